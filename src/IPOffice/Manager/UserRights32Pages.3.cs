@@ -1,0 +1,21 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using WindowsControlLibrary;
+using CoreServices.Privileges;
+
+namespace Galdevia.IPOffice.Manager
+{
+	public partial class UserRights32Pages : DetailsPaneControl
+	{
+		/// <summary>
+		/// Same shape as EventHandler.
+		/// </summary>
+		private delegate void icHandler(object sender, EventArgs e);
+		/// <summary>
+		/// Matches ListChangedEventHandler's signature, so list notifications can carry the change
+		/// type and index.
+		/// </summary>
+		private delegate void lcHandler(object sender, ListChangedEventArgs e);
+	}
+}
