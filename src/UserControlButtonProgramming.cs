@@ -3,10 +3,7 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
-using Galdevia.IPOffice.AvailabiltyValidationVisability;
 using System.Drawing.Imaging;
-using Core;
-using Manager;
 using System . Collections . Generic ;
 
 namespace Galdevia . IPOffice . Manager

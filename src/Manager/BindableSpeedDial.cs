@@ -2,7 +2,7 @@ using System;
 
 using Galdevia.IPOffice.Localise;
 
-namespace Manager
+namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
     /// Bindable wrapper over one directory entry: the Name, Number and SpeedDial setters write

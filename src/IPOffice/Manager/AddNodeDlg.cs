@@ -10,9 +10,6 @@ using WindowsControlLibrary;
 using UpgdWiz;
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Help;
-using Galdevia.IPOffice.Linework;
-using Galdevia.IPOffice.Uc;
-using Galdevia.IPOffice.Utilities;
 using W7Manager = Galdevia.IPOffice.Manager.Properties;
 
 

@@ -9,7 +9,6 @@ using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using Galdevia.IPOffice.Localise;
 using Diag = System.Diagnostics;
-using Galdevia.IPOffice.SecurityManager;
 using System.Drawing;
 using Galdevia.IPOffice.Help;
 using UpgdWiz;

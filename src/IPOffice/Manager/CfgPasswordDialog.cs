@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Galdevia.IPOffice.Common;
 using Galdevia.IPOffice.Localise;
 
 namespace Galdevia.IPOffice.Manager

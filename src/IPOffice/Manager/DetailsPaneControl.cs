@@ -1206,7 +1206,7 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
+        protected System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Required method for Designer support - do not modify

@@ -8,11 +8,8 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using Galdevia.IPOffice.Localise;
-using Galdevia.IPOffice.Manager.Channels;
-using Galdevia.IPOffice.Security;
 using Galdevia.IPOffice.SecurityManager;
 using Galdevia.IPOffice.SecurityManager.DataServices;
-using Galdevia.ServiceMisc;
 using UpgdWiz;
 
 namespace Galdevia.IPOffice.Manager

@@ -5,11 +5,7 @@ using System.ComponentModel;
 using System.Resources;
 using System.Text.RegularExpressions;
 
-using Galdevia.IPOffice.Manager.TreeElements;
-using Galdevia.IPOffice.Manager.Collections;
 using UpgdWiz;
-using Galdevia.IPOffice.Manager.Customizations;
-using Galdevia.IPOffice.Manager.Randomization;
 using Galdevia.IPOffice.Help;
 
 namespace Galdevia.IPOffice.Manager

@@ -3,13 +3,11 @@ using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager.Properties;
 using Galdevia.IPOffice.Manager.UserControls;
 using Galdevia.IPOffice.Services.Extensions;
-using Galdevia.IPOffice.Services.ManagerMode;
 using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using UpgdWiz;
-using Galdevia.Get;
 
 namespace Galdevia.IPOffice.Manager
 {

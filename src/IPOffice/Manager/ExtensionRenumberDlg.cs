@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Reflection;
 using System.Resources;
 
-using Galdevia.TFE.Converter;
-using Galdevia.TFE.IPOManagedTypes;
 
 using Galdevia.IPOffice.Help;
 

@@ -1,5 +1,3 @@
-using Galdevia.IPOffice.Localise;
-using Galdevia.IPOffice.TFTPService;
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;

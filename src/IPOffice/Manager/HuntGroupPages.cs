@@ -5,12 +5,8 @@ using System.ComponentModel;
 using System.Collections.Generic;
 
 using Galdevia.IPOffice.Manager;
-using Galdevia.ManagementObjectInterface;
-using Galdevia.IPOffice.Services;
 using Galdevia.IPOffice;
-using Galdevia.WindowsControlLibrary;
 
-using Galdevia.AvailabilityValidationVisability;
 using AV = Galdevia.AvailabilityValidationVisability;
 
 namespace Galdevia.IPOffice.Manager

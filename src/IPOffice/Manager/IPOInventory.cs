@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager.Properties;
-using Galdevia.IPOffice.Manager.SecurityManager;
 using Galdevia.IPOffice.Manager.UserControls;
-using Galdevia.IPOffice.Manager.WindowsControlLibrary;
 
 namespace Galdevia.IPOffice.Manager
 {

@@ -10,16 +10,8 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
-using Galdevia.ApplicationIntegration.WhoIsV2;
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager.Properties;
-using Galdevia.IPOffice.Support;
-using Galdevia.IPOffice.Support.SecurityManager;
-using Galdevia.IPOffice.UpgdWiz;
-using Galdevia.IPOffice.UpgdWiz.WISystems;
-using Galdevia.IPOffice.UpgdWiz.WISystemCommon;
-using Galdevia.IPOffice.Versioning;
-using Galdevia.WindowsControlLibrary;
 
 using Microsoft.Win32;
 

@@ -2,12 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using UpgdWiz;
-using RegistryUtilityLibrary;
 using Microsoft.Win32;
-using WindowsControlLibrary;
 using System.Runtime.InteropServices;
 using Galdevia.IPOffice.Manager.Properties;
-using WebSocketConfig;
 namespace Galdevia.IPOffice.Manager
 {
     public partial class InitialInstallationIP1000 : System.Windows.Forms.Form

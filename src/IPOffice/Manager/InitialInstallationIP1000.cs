@@ -1,6 +1,3 @@
-using Galdevia.IPOffice.Configuration;
-using Galdevia.IPOffice.Manager.OfflineConfigurationFrameWork;
-using GaldeviaIPOffice.Manager.Source;
 using System;
 using System.Windows.Forms;
 namespace Galdevia.IPOffice.Manager

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Globalization;
 using System.Net;
-using Galdevia.IPOffice.TCPHandling;
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Help;
 using Galdevia.IPOffice.Manager.Properties;

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using Galdevia.IPOffice.Localise;
-using UpgdWiz;
-using Galdevia.IPOffice.WindowsControlLibrary;
 
 namespace Galdevia.IPOffice.Manager
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Galdevia.IPOffice;
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Help;
-using WindowsControlLibrary; // IPAddressControl
 
 namespace Galdevia.IPOffice.Manager
 {

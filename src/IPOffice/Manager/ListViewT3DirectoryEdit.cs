@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Globalization;
 using Galdevia.IPOffice;
 using Galdevia.IPOffice.Manager;
-using Galdevia.IPOffice.Help;
 using Galdevia.IPOffice.Localise;
 
 namespace Galdevia.IPOffice.Manager

@@ -9,27 +9,13 @@ using System.Security.Principal;
 using System.Timers;
 using System.Windows.Forms;
 
-using Galdevia.IPOffice.Bridge;
-using Galdevia.IPOffice.Configuration.Extensions;
-using Galdevia.IPOffice.Core;
-using Galdevia.IPOffice.Import;
 using Galdevia.IPOffice.Localise;
-using Galdevia.IPOffice.Logging;
 using Galdevia.IPOffice.Manager;
 using Galdevia.IPOffice.Manager.Properties;
-using Galdevia.IPOffice.Manager.TFTPServices;
-using Galdevia.IPOffice.Manager.TFTPServices.Unicode;
 using Galdevia.IPOffice.SecurityManager;
-using Galdevia.IPOffice.SecurityManager.Compatibility;
 using Galdevia.IPOffice.SecurityManager.DataServices;
-using Galdevia.IPOffice.SecurityManager.ProxyConfig;
-using Galdevia.IPOffice.WindowsControlLibrary;
 
-using CoreServices;
-using SecurityManager;
 using UpgdWiz;
-using AvailabilityValidationVisability;
-using Galdevia.IPOffice.Localise.KeyValue;
 
 namespace Galdevia.IPOffice.Manager
 	{

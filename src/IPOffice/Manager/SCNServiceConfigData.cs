@@ -1,5 +1,4 @@
 using UpgdWiz;
-using Galdevia.IPOffice.Security;
 
 
 namespace Galdevia.IPOffice.Manager

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Galdevia.IPOffice.SecurityManager;
 
 namespace Galdevia.IPOffice.Manager
 {

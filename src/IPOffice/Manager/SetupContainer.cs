@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
-using IPOffice.Forms.Manager;
 using System.Resources;
 using Galdevia.IPOffice.Manager.Properties;
 

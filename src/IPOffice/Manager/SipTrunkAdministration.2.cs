@@ -7,15 +7,10 @@ using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using Galdevia.IPOffice.Configuration;
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager;
 using Galdevia.IPOffice.Manager.Properties;
-using AvailabiltyValidationVisability;
-using CoreServices;
 using UpgdWiz;
-using WhoIs2;
-using WinControlLibrary;
 
 
 namespace Galdevia.IPOffice.Manager

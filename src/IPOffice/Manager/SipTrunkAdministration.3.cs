@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager.Properties;
 using UpgdWiz;
-using WindowsControlLibrary;
 
 namespace Galdevia.IPOffice.Manager
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using CoreServices;
 
 namespace Galdevia.IPOffice.Manager
 {

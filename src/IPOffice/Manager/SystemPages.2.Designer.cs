@@ -1,4 +1,3 @@
-using Galdevia.IPOffice.Manager.Controls;
 
 namespace Galdevia.IPOffice.Manager
 {

@@ -9,12 +9,6 @@ using System.Security.Cryptography;
 using Microsoft.VisualBasic;
 using System.Net.NetworkInformation;
 using Galdevia.IPOffice.Manager;
-using Galdevia.IPOffice.Common;
-using Galdevia.IPOffice.UpgdWiz;
-using Galdevia.Common;
-using Galdevia.Utilities;
-using Galdevia.IPOffice.Common.Diagnostics;
-using Galdevia.IPOffice.Common.SSLCertificate;
 namespace Galdevia.IPOffice.Manager
 {
     public partial class SystemPages : DetailsPaneControl

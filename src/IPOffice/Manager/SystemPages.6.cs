@@ -2,18 +2,11 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
 
-using UpgdWiz;
-using UpgdWiz.Ctrls;
 
-using Galdevia.ChallengeResponse;
-using Galdevia.F5;
-using Galdevia.IPOffice.Controls;
 using Galdevia.IPOffice.Manager.Properties;
 using Galdevia.IPOffice.Manager.UserControls;
 using Galdevia.IPOffice.SecurityManager;
-using Galdevia.IPOffice.Translation;
 
-using OneXSupportLibraries.ExceptionHandler.CommonException;
 
 
 namespace Galdevia.IPOffice.Manager

@@ -3,11 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
-using Galdevia.IPOffice.Manager.ControlObjects;
 using Galdevia.IPOffice.Manager.SystemConfiguration;
-using Galdevia.IPOffice.Manager.Validation;
-using Galdevia.IPOffice.Manager.Dialogs;
-using WindowsControlLibrary;
 
 namespace Galdevia.IPOffice.Manager
 {

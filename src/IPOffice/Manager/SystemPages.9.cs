@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using Galdevia.ProgressManager;
 using System.Threading;
 using System.Collections.Generic;
 using System.Windows.Forms;

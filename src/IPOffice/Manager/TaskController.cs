@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Collections;
 using UpgdWiz;
 using Galdevia.IPOffice.Manager.Properties;
-using Galdevia.IPOffice.Help;
 
 namespace Galdevia.IPOffice.Manager
 {

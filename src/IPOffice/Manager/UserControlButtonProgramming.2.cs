@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Galdevia.IPOffice.AvailabiltyValidationVisability;
 using System.Xml;
 
 namespace Galdevia.IPOffice.Manager

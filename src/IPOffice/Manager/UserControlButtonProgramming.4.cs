@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Galdevia.IPOffice.Localise;
-using UpgdWiz;
 
 namespace Galdevia.IPOffice.Manager
 {

@@ -11,7 +11,6 @@ using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice;
 using System.IO;
 using System.Xml;
-using Galdevia.IPOffice.AvailabiltyValidationVisability;
 using System.Text.RegularExpressions;
 
 namespace Galdevia.IPOffice.Manager

@@ -7,7 +7,6 @@ using System.Resources;
 using System.Drawing.Imaging;
 using System.IO;
 
-using Galdevia.IPOffice.PerCom;
 using Galdevia.IPOffice.Manager;
 
 

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using Galdevia.IPOffice.Security.ExternalMessageSecurity;
-using Galdevia.IPOffice.Security.Password;
 
 
 namespace Galdevia.IPOffice.Manager

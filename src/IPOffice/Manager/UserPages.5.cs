@@ -4,8 +4,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using Galdevia.IPOffice.Services;
-using Ipo.Manager.CommonControls;
 
 namespace Galdevia.IPOffice.Manager
 {

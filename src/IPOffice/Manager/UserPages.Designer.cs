@@ -1,6 +1,4 @@
 using Galdevia.IPOffice.SecurityManager;
-using UpgdWiz;
-using WindowsControlLibrary;
 
 namespace Galdevia.IPOffice.Manager
 {

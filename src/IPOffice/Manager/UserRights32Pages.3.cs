@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using WindowsControlLibrary;
-using CoreServices.Privileges;
 
 namespace Galdevia.IPOffice.Manager
 {

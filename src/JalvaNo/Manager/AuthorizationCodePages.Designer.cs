@@ -1,4 +1,4 @@
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     partial class AuthorizationCodePages
     {
@@ -79,8 +79,8 @@ namespace Galdevia.JalvaNo.Manager
             this.AutoRecordingMailbox = new System.Windows.Forms.Label();
             this.ManualRecordingMailbox = new System.Windows.Forms.Label();
 			this.autovrl_CB = new System.Windows.Forms.CheckBox();
-			this.ManualRecordingComboBox = new Galdevia.JalvaNo.Manager.NoneCombo();
-			this.AutoRecordingComboBox = new Galdevia.JalvaNo.Manager.NoneCombo();
+			this.ManualRecordingComboBox = new Galdevia.IPOffice.Manager.NoneCombo();
+			this.AutoRecordingComboBox = new Galdevia.IPOffice.Manager.NoneCombo();
 			this.manvrl_CB = new System.Windows.Forms.CheckBox();
 			this.RecTimeprof_label = new System.Windows.Forms.Label();
 			((System.ComponentModel.ISupportInitialize)(this.managedCfgAuthorizationCodeBindingSource)).BeginInit();
@@ -94,11 +94,11 @@ namespace Galdevia.JalvaNo.Manager
 			//
 			// managedCfgAuthorizationCodeBindingSource
 			//
-			this.managedCfgAuthorizationCodeBindingSource.DataSource = typeof(Galdevia.JalvaNo.Manager.ManagedCfgAuthorizationCode);
+			this.managedCfgAuthorizationCodeBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ManagedCfgAuthorizationCode);
 			//
 			// controlLimitsBindingSource
 			//
-			this.controlLimitsBindingSource.DataSource = typeof(Galdevia.JalvaNo.Manager.ControlLimits);
+			this.controlLimitsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ControlLimits);
 			//
 			// cfgAuthCodeTab
 			//

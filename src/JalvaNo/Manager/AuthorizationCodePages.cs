@@ -3,9 +3,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Collections;
 using System.Diagnostics;
-using Galdevia.JalvaNo.Help;
+using Galdevia.IPOffice.Help;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
     /// Summary description for AuthorizationCodePages.
@@ -14,15 +14,15 @@ namespace Galdevia.JalvaNo.Manager
     {
         private ManagedCfgAuthorizationCode _currentRecord;
 
-        public override Galdevia.JalvaNo.Help.HelpContextEnum HelpContext
+        public override Galdevia.IPOffice.Help.HelpContextEnum HelpContext
         {
             get
             {
                 // Any tab other than the Authorization page gets the voice recording help context.
                 if (this.cfgAuthCodeTab.SelectedTab == this.AuthorizationPage)
-                    return Galdevia.JalvaNo.Help.HelpContextEnum.Physical_Auth; 
+                    return Galdevia.IPOffice.Help.HelpContextEnum.Physical_Auth; 
                 else
-                    return Galdevia.JalvaNo.Help.HelpContextEnum.AuthorizationCodes;  // Voice recording
+                    return Galdevia.IPOffice.Help.HelpContextEnum.AuthorizationCodes;  // Voice recording
             }
         }
 

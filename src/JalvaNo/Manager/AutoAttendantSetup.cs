@@ -5,12 +5,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Forms;
-using Galdevia.JalvaNo.Help;
-using Galdevia.JalvaNo.Localise;
+using Galdevia.IPOffice.Help;
+using Galdevia.IPOffice.Localise;
 using UpgdWiz;
-using Galdevia.JalvaNo.Manager.Properties;
+using Galdevia.IPOffice.Manager.Properties;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
     /// Manager task control for configuring auto attendants.
@@ -1108,7 +1108,7 @@ namespace Galdevia.JalvaNo.Manager
                 {
                     if (!ValidateTimeProfiles(aa))
                     {
-                        UpgdWiz.UpgradeWiz.ShowMessageBox(this, Galdevia.JalvaNo.Manager.Properties.Resources.INVALID_TIMEPROFILES, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        UpgdWiz.UpgradeWiz.ShowMessageBox(this, Galdevia.IPOffice.Manager.Properties.Resources.INVALID_TIMEPROFILES, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         valid = false;
                         break;
                     }
@@ -2518,7 +2518,7 @@ namespace Galdevia.JalvaNo.Manager
                 bool isDuplicateName = false;
                 if (((TextBox)sender).Text == "")
                 {
-                    UpgdWiz.UpgradeWiz.ShowMessageBox(this, Galdevia.JalvaNo.Manager.Properties.Resources.AUTOATTENDANT_BLANK_NAME, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    UpgdWiz.UpgradeWiz.ShowMessageBox(this, Galdevia.IPOffice.Manager.Properties.Resources.AUTOATTENDANT_BLANK_NAME, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     ((TextBox)sender).Focus();
                     return;
                 }
@@ -2541,7 +2541,7 @@ namespace Galdevia.JalvaNo.Manager
                 }
                 else
                 {
-                    UpgdWiz.UpgradeWiz.ShowMessageBox(this, Galdevia.JalvaNo.Manager.Properties.Resources.AUTOATTENDANT_DUPLICATE_NAME, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    UpgdWiz.UpgradeWiz.ShowMessageBox(this, Galdevia.IPOffice.Manager.Properties.Resources.AUTOATTENDANT_DUPLICATE_NAME, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     ((TextBox)sender).Text = "";
                     ((TextBox)sender).Focus();
                 }
@@ -2807,7 +2807,7 @@ namespace Galdevia.JalvaNo.Manager
             }
             else
             {
-                UpgdWiz.UpgradeWiz.ShowMessageBox(this, Galdevia.JalvaNo.Manager.Properties.Resources.AUTOATTENDANT_MAXLIMIT, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                UpgdWiz.UpgradeWiz.ShowMessageBox(this, Galdevia.IPOffice.Manager.Properties.Resources.AUTOATTENDANT_MAXLIMIT, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
 
@@ -4119,7 +4119,7 @@ namespace Galdevia.JalvaNo.Manager
             // plHelper
             // 
             resources.ApplyResources(this.plHelper, "plHelper");
-            this.plHelper.BackgroundImage = global::Galdevia.JalvaNo.Manager.Properties.Resources.corneredSystem;
+            this.plHelper.BackgroundImage = global::Galdevia.IPOffice.Manager.Properties.Resources.corneredSystem;
             this.plHelper.Controls.Add(this.tlpHelper);
             this.plHelper.Name = "plHelper";
             // 

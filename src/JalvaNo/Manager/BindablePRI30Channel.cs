@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
-using Galdevia.JalvaNo.Localise;
+using Galdevia.IPOffice.Localise;
 using System.Text;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     public class BindablePRI30Channel
     {

@@ -3,7 +3,7 @@ using System.Collections;
 using System.IO;
 using System.Windows.Forms;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
     /// Loads one kind of record per instance from a delimited file. Each Read method consumes lines

@@ -5,9 +5,9 @@ using System.Security.Permissions;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Galdevia.JalvaNo.Manager.Properties;
+using Galdevia.IPOffice.Manager.Properties;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
     /// Displays reconsolidation information in a list.

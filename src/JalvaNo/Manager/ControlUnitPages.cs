@@ -1,10 +1,10 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Galdevia.JalvaNo.Localise;
-using Galdevia.JalvaNo.Help;
+using Galdevia.IPOffice.Localise;
+using Galdevia.IPOffice.Help;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
 	public class ControlUnitPages : DetailsPaneControl
 	{
@@ -372,7 +372,7 @@ namespace Galdevia.JalvaNo.Manager
             // 
             // managedCfgUnitBindingSource
             // 
-            this.managedCfgUnitBindingSource.DataSource = typeof(Galdevia.JalvaNo.Manager.ManagedCfgUnit);
+            this.managedCfgUnitBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ManagedCfgUnit);
             // 
             // iconntxt
             // 

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     public partial class CreateModulesPage : WizardPageBase
     {
@@ -191,7 +191,7 @@ namespace Galdevia.JalvaNo.Manager
                     description = expModule.ToString();
                 }
                 description = description.Replace(' ', '_');
-                p.Image = (System.Drawing.Bitmap)Galdevia.JalvaNo.Manager.Properties.Resources.ResourceManager.GetObject(description, Galdevia.JalvaNo.Manager.Properties.Resources.Culture);
+                p.Image = (System.Drawing.Bitmap)Galdevia.IPOffice.Manager.Properties.Resources.ResourceManager.GetObject(description, Galdevia.IPOffice.Manager.Properties.Resources.Culture);
             }
             else
             {

@@ -1,4 +1,4 @@
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
   partial class FCfgE911ZonePages
   {

@@ -5,10 +5,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Galdevia.JalvaNo.Help;
-using Galdevia.JalvaNo.Localise;
+using Galdevia.IPOffice.Help;
+using Galdevia.IPOffice.Localise;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
   public partial class FCfgE911ZonePages : DetailsPaneControl
   {

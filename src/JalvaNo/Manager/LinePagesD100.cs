@@ -7,17 +7,17 @@ using System.Net;
 using System.Text;
 using System.Windows.Forms;
 
-using Galdevia.JalvaNo.Localise;
-using Galdevia.JalvaNo.Help;
+using Galdevia.IPOffice.Localise;
+using Galdevia.IPOffice.Help;
 
 using UpgdWiz;
 using DbProxy;
 using AvailabiltyValidationVisability;
-using Galdevia.JalvaNo.Manager.UserControls;
+using Galdevia.IPOffice.Manager.UserControls;
 using WindowsControlLibrary;
-using Galdevia.JalvaNo.Manager.Properties;
+using Galdevia.IPOffice.Manager.Properties;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     public class LinePagesD100 : LinePagesBase
     {
@@ -408,11 +408,11 @@ namespace Galdevia.JalvaNo.Manager
                 // add-specific message text.
                 if (EntriesPane.CheckForMaxRecordSize(_currentRecord))
                 {
-                    string message = Galdevia.JalvaNo.Manager.Properties.Resources.MAXIMUMBUFFERSIZEEXCEEDED;
+                    string message = Galdevia.IPOffice.Manager.Properties.Resources.MAXIMUMBUFFERSIZEEXCEEDED;
                     if (RecStatus == RecordStatus.New)
-                        message = Galdevia.JalvaNo.Manager.Properties.Resources.MAXIMUMBUFFERSIZEEXCEEDED_ADD_MSG;
+                        message = Galdevia.IPOffice.Manager.Properties.Resources.MAXIMUMBUFFERSIZEEXCEEDED_ADD_MSG;
                     UpgradeWiz.ShowMessageBox(this, String.Format(message, _mySystem.GetListName(_currentRecord.Type, true)),
-                                             Galdevia.JalvaNo.Manager.Properties.Resources.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                                             Galdevia.IPOffice.Manager.Properties.Resources.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     e.Cancel = true;
                     return;
                 }
@@ -442,16 +442,16 @@ namespace Galdevia.JalvaNo.Manager
                 // example, with a limit of 10, an eleventh line of that type cancels the OK.
                 if (d100LinesCount > controlLimit.MaxSIPDECTLinesOfTypeD100)
                 {
-                    UpgradeWiz.ShowMessageBox(this, string.Format(Galdevia.JalvaNo.Manager.Properties.Resources.SIPDECTLINE_LIMIT_MSG,
-                        Galdevia.JalvaNo.Manager.Properties.Resources.SIP_DECT_D100, controlLimit.MaxSIPDECTLinesOfTypeD100), Galdevia.JalvaNo.Manager.Properties.Resources.ERROR,
+                    UpgradeWiz.ShowMessageBox(this, string.Format(Galdevia.IPOffice.Manager.Properties.Resources.SIPDECTLINE_LIMIT_MSG,
+                        Galdevia.IPOffice.Manager.Properties.Resources.SIP_DECT_D100, controlLimit.MaxSIPDECTLinesOfTypeD100), Galdevia.IPOffice.Manager.Properties.Resources.ERROR,
                     MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     e.Cancel = true;
                     return;
                 }
                 if (d200LinesCount > controlLimit.MaxSIPDECTLinesOfTypeD200)
                 {
-                    UpgradeWiz.ShowMessageBox(this, string.Format(Galdevia.JalvaNo.Manager.Properties.Resources.SIPDECTLINE_LIMIT_MSG,
-                       Galdevia.JalvaNo.Manager.Properties.Resources.SIP_DECT_D200, controlLimit.MaxSIPDECTLinesOfTypeD200), Galdevia.JalvaNo.Manager.Properties.Resources.ERROR,
+                    UpgradeWiz.ShowMessageBox(this, string.Format(Galdevia.IPOffice.Manager.Properties.Resources.SIPDECTLINE_LIMIT_MSG,
+                       Galdevia.IPOffice.Manager.Properties.Resources.SIP_DECT_D200, controlLimit.MaxSIPDECTLinesOfTypeD200), Galdevia.IPOffice.Manager.Properties.Resources.ERROR,
                     MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     e.Cancel = true;
                     return;
@@ -907,7 +907,7 @@ namespace Galdevia.JalvaNo.Manager
             this.lblCallbasedLocationInformation = new System.Windows.Forms.Label();
             this.controlLimitsBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.VoIPTab = new System.Windows.Forms.TabPage();
-            this.voipControl = new Galdevia.JalvaNo.Manager.UserControls.VoipControl();
+            this.voipControl = new Galdevia.IPOffice.Manager.UserControls.VoipControl();
             this.managedCfgVoIPBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.LineBaseTabControl.SuspendLayout();
             this.D100BaseTab.SuspendLayout();
@@ -1017,7 +1017,7 @@ namespace Galdevia.JalvaNo.Manager
             // 
             // managedCfgD100LineBindingSource
             // 
-            this.managedCfgD100LineBindingSource.DataSource = typeof(Galdevia.JalvaNo.Manager.ManagedCfgD100Line);
+            this.managedCfgD100LineBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ManagedCfgD100Line);
             // 
             // lvExtensions
             // 
@@ -1225,7 +1225,7 @@ namespace Galdevia.JalvaNo.Manager
             // 
             // controlLimitsBindingSource
             // 
-            this.controlLimitsBindingSource.DataSource = typeof(Galdevia.JalvaNo.Manager.ControlLimits);
+            this.controlLimitsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ControlLimits);
             // 
             // VoIPTab
             // 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Globalization;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
 	public class MSNConfigurationForm : System.Windows.Forms.Form
 	{
@@ -449,7 +449,7 @@ namespace Galdevia.JalvaNo.Manager
 
 		private void HelpBtn_Click(object sender, System.EventArgs e)
 		{
-			MainForm.Instance.ProvideHelp( Galdevia.JalvaNo.Help.HelpContextEnum.HELP_MSN_CONFIG_FORM );
+			MainForm.Instance.ProvideHelp( Galdevia.IPOffice.Help.HelpContextEnum.HELP_MSN_CONFIG_FORM );
 		}
 
 		/// <summary>
@@ -526,7 +526,7 @@ namespace Galdevia.JalvaNo.Manager
 
 		private void MSNConfigurationForm_HelpRequested(object sender, HelpEventArgs hlpevent)
 		{
-			MainForm.Instance.ProvideHelp(Galdevia.JalvaNo.Help.HelpContextEnum.HELP_MSN_CONFIG_FORM);
+			MainForm.Instance.ProvideHelp(Galdevia.IPOffice.Help.HelpContextEnum.HELP_MSN_CONFIG_FORM);
 			// Marking the request handled keeps it from also going to parent controls.
 			hlpevent.Handled = true;
 		}
@@ -581,7 +581,7 @@ namespace Galdevia.JalvaNo.Manager
 		private void InitializeComponent()
 		{
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Galdevia.JalvaNo.Manager.MSNConfigurationForm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Galdevia.IPOffice.Manager.MSNConfigurationForm));
             this.listView1 = new System.Windows.Forms.ListView();
             this.chLineGroupId = ((System.Windows.Forms.ColumnHeader)(new System.Windows.Forms.ColumnHeader()));
             this.chIncomingNumber = ((System.Windows.Forms.ColumnHeader)(new System.Windows.Forms.ColumnHeader()));
@@ -706,7 +706,7 @@ namespace Galdevia.JalvaNo.Manager
             // 
             // controlLimitsBindingSource
             // 
-            this.controlLimitsBindingSource.DataSource = typeof(Galdevia.JalvaNo.Manager.ControlLimits);
+            this.controlLimitsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ControlLimits);
             // 
             // cbAutoMinusPrefix
             // 

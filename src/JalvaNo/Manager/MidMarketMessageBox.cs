@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
     /// Represents the Manager Message box
@@ -134,12 +134,12 @@ namespace Galdevia.JalvaNo.Manager
                 // btnOK is reused as the Yes button. btnNo already returns No from the designer,
                 // so only Cancel is hidden.
                 case MessageBoxButtons.YesNo:
-                    btnOK.Text = Galdevia.JalvaNo.Manager.Properties.Resources.BOOLEANYES;
+                    btnOK.Text = Galdevia.IPOffice.Manager.Properties.Resources.BOOLEANYES;
                     btnOK.DialogResult = DialogResult.Yes;
                     btnCancel.Visible = false;
                     break;
                 case MessageBoxButtons.YesNoCancel:
-                    btnOK.Text = Galdevia.JalvaNo.Manager.Properties.Resources.BOOLEANYES;
+                    btnOK.Text = Galdevia.IPOffice.Manager.Properties.Resources.BOOLEANYES;
                     btnOK.DialogResult = DialogResult.Yes;
                     break;
                 case MessageBoxButtons.AbortRetryIgnore://no implemented
@@ -178,12 +178,12 @@ namespace Galdevia.JalvaNo.Manager
             //CANCEL Button is not Visible
             btnCancel.Visible = false;
 
-            btnOK.Text = Galdevia.JalvaNo.Manager.Properties.Resources.BOOLEANYES;
+            btnOK.Text = Galdevia.IPOffice.Manager.Properties.Resources.BOOLEANYES;
             btnOK.DialogResult = DialogResult.Yes;
             btnOK.Height = 24;
             btnOK.FlatStyle = FlatStyle.System;
 
-            btnNo.Text = Galdevia.JalvaNo.Manager.Properties.Resources.BOOLEANNO;
+            btnNo.Text = Galdevia.IPOffice.Manager.Properties.Resources.BOOLEANNO;
             btnNo.DialogResult = DialogResult.No;
             btnNo.Height = 24;
             btnNo.FlatStyle = FlatStyle.System;

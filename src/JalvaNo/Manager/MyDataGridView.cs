@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
     /// Required work around because of WinForm bugs etc.

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
 	// Summary description for PanelEX.
 	//

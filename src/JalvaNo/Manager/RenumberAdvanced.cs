@@ -8,11 +8,11 @@ using System.Globalization;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using Galdevia.JalvaNo.Help;
+using Galdevia.IPOffice.Help;
 using UpgdWiz;
-using Galdevia.JalvaNo.Localise;
+using Galdevia.IPOffice.Localise;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
     /// Renumbers a chosen contiguous range of existing extensions to consecutive numbers starting
@@ -228,7 +228,7 @@ namespace Galdevia.JalvaNo.Manager
             if (bmanagedExtnNum == true)
             {
                 DialogResult messageResult;
-                messageResult = MessageBox.Show(Galdevia.JalvaNo.Localise.LocalisedString.GetString("RENUMBERINGWARNING"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                messageResult = MessageBox.Show(Galdevia.IPOffice.Localise.LocalisedString.GetString("RENUMBERINGWARNING"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (messageResult == DialogResult.Yes)
                 {
                     isUpdateRequired = true;
@@ -456,7 +456,7 @@ namespace Galdevia.JalvaNo.Manager
 
         private void RenumberAdvanced_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
-            MainForm.Instance.ProvideHelp(Galdevia.JalvaNo.Help.HelpContextEnum.RenumberAdvanced);
+            MainForm.Instance.ProvideHelp(Galdevia.IPOffice.Help.HelpContextEnum.RenumberAdvanced);
             hlpevent.Handled = true;
         }
 

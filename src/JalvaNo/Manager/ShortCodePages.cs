@@ -2,15 +2,15 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Galdevia.JalvaNo.Help;
-using Galdevia.JalvaNo.Localise;
-using Galdevia.JalvaNo.Manager;
-using Galdevia.JalvaNo.Manager.Properties;
+using Galdevia.IPOffice.Help;
+using Galdevia.IPOffice.Localise;
+using Galdevia.IPOffice.Manager;
+using Galdevia.IPOffice.Manager.Properties;
 using UpgdWiz;
 using System.Linq;
 using System.Drawing;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
     /// Details page for one short code. It edits a working copy and on OK writes it to one system,

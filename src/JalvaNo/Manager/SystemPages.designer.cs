@@ -1,4 +1,4 @@
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     public partial class SystemPages : DetailsPaneControl
     {

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
-using Galdevia.JalvaNo.SecurityManager;
+using Galdevia.IPOffice.SecurityManager;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
 	/// <summary>
 	/// Holds toolbar and combo box references that it is given. It creates none of them and only

@@ -1,6 +1,6 @@
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
-    using Galdevia.JalvaNo.Localise;
+    using Galdevia.IPOffice.Localise;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -8,15 +8,15 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using Galdevia.JalvaNo.LineControl;
+using Galdevia.IPOffice.LineControl;
 
 using UpgdWiz;
-using Galdevia.JalvaNo.Manager.Properties;
+using Galdevia.IPOffice.Manager.Properties;
 
-using Galdevia.JalvaNo;
-using Galdevia.JalvaNo.Localise;
+using Galdevia.IPOffice;
+using Galdevia.IPOffice.Localise;
 using System.Management;
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
 	public partial class UserRights32Pages : Manager.DetailsPaneControl
 	{
@@ -362,7 +362,7 @@ namespace Galdevia.JalvaNo.Manager
             LOGHGCalls_gb.Visible = _bV5plus;
             LogMissedCallsFromHGs_LV.Items.Clear();
 
-            foreach (Galdevia.JalvaNo.ManagedCfgHuntGroup hunt in _HGs)
+            foreach (Galdevia.IPOffice.ManagedCfgHuntGroup hunt in _HGs)
             {
                 // Hunt groups with no name get no row, so they can never be ticked for missed-call
                 // logging.
@@ -732,8 +732,8 @@ namespace Galdevia.JalvaNo.Manager
                             }
                             else
                             {
-                                string msg = Galdevia.JalvaNo.Localise.LocalisedString.GetString("SCN_CHANGE_IN_USERRIGHTS");
-                                if (UpgdWiz.UpgradeWiz.ShowMessageBox(this, msg, Galdevia.JalvaNo.Localise.LocalisedString.GetString("MANAGER_TITLE"),
+                                string msg = Galdevia.IPOffice.Localise.LocalisedString.GetString("SCN_CHANGE_IN_USERRIGHTS");
+                                if (UpgdWiz.UpgradeWiz.ShowMessageBox(this, msg, Galdevia.IPOffice.Localise.LocalisedString.GetString("MANAGER_TITLE"),
                                         MessageBoxButtons.YesNo, MessageBoxIcon.Question)
                                         == DialogResult.No)
                                 {

@@ -4,12 +4,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using Galdevia.JalvaNo.Localise;
+using Galdevia.IPOffice.Localise;
 using System.Collections;
 using System.Resources;
-using Galdevia.JalvaNo.Help;
+using Galdevia.IPOffice.Help;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
     /// UserControl representing the selected WAN port

@@ -1,4 +1,4 @@
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     using System.Windows.Forms;
 
@@ -32,7 +32,7 @@ namespace Galdevia.JalvaNo.Manager
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WANServicePages));
             this.DialInTabPage = new System.Windows.Forms.TabPage();
-            this.listViewItemEdit1 = new Galdevia.JalvaNo.Manager.ListViewItemEdit();
+            this.listViewItemEdit1 = new Galdevia.IPOffice.Manager.ListViewItemEdit();
             this.CfgServiceTab.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.managedCfgServiceBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.managedCfgPPPBindingSource)).BeginInit();
@@ -61,7 +61,7 @@ namespace Galdevia.JalvaNo.Manager
             this.listViewItemEdit1.EditEntryCaption = "Edit Telephone Number";
             this.listViewItemEdit1.Editing = false;
             this.listViewItemEdit1.EditTabItemLabel = "Telephone Number";
-            this.listViewItemEdit1.EditTabItemText = global::Galdevia.JalvaNo.Manager.Properties.Resources.Dele;
+            this.listViewItemEdit1.EditTabItemText = global::Galdevia.IPOffice.Manager.Properties.Resources.Dele;
             this.listViewItemEdit1.ItemArray = null;
             this.listViewItemEdit1.ListSortOrder = System.Windows.Forms.SortOrder.None;
             this.listViewItemEdit1.Name = "listViewItemEdit1";

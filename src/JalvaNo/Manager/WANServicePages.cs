@@ -1,4 +1,4 @@
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
     using System;
     using System.Collections;
@@ -7,7 +7,7 @@ namespace Galdevia.JalvaNo.Manager
     using System.Drawing;
     using System.Windows.Forms;
 
-    using Galdevia.JalvaNo.Localise;
+    using Galdevia.IPOffice.Localise;
 
     /// <summary>
     /// Manages the wan service pages

@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using Galdevia.JalvaNo.Localise;
+using Galdevia.IPOffice.Localise;
 
-namespace Galdevia.JalvaNo.Manager
+namespace Galdevia.IPOffice.Manager
 {
   /// <summary>
   /// Tries these orders in turn: missing column, all-digit number, IP address, date, validation

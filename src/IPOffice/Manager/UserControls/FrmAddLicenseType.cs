@@ -1,5 +1,4 @@
 using System;
-using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager;
 
 namespace Galdevia.IPOffice.Manager.UserControls

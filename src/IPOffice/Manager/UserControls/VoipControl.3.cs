@@ -3,13 +3,9 @@ namespace Galdevia.IPOffice.Manager.UserControls {
     using System.ComponentModel;
     using System.Security.Principal;
     using System.Windows.Forms;
-    using Galdevia.IPOffice.Manager.Managed;
-    using Galdevia.IPOffice.Manager.LibraryExtensions;
     using System.Drawing;
-    using Galdevia.IPOffice.Manager.General;
     using System.Collections.Generic;
     using System.Text;
-    using Galdevia.IPOffice.Manager.AvailabilityValidationVisability.Control;
 
     public partial class VoipControl : UserControl {
         /// <summary>

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Galdevia.JalvaNo.Manager.Properties {
+namespace Galdevia.IPOffice.Manager.Properties {
     
     
     /// <summary>

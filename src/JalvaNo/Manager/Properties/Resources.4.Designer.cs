@@ -1,4 +1,4 @@
-namespace Galdevia.JalvaNo.Manager.Properties {
+namespace Galdevia.IPOffice.Manager.Properties {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>

@@ -1,4 +1,4 @@
-namespace Galdevia.JalvaNo.Manager.Properties {
+namespace Galdevia.IPOffice.Manager.Properties {
     internal partial class Resources {
         
         internal static string SETTPTOLATCHEDINACTIVE {

@@ -1,4 +1,4 @@
-namespace Galdevia.JalvaNo.Manager.UserControls
+namespace Galdevia.IPOffice.Manager.UserControls
 {
     partial class OutDialerControl
     {
@@ -178,12 +178,12 @@ namespace Galdevia.JalvaNo.Manager.UserControls
             resources.ApplyResources(this.listViewOutdialerEdit1, "listViewOutdialerEdit1");
             this.tableLayoutPanel1.SetColumnSpan(this.listViewOutdialerEdit1, 3);
             this.listViewOutdialerEdit1.DataRecord = typeof(ManagedCfgProactiveJalvaNoServer);
-            this.listViewOutdialerEdit1.EditEntryCaption = Galdevia.JalvaNo.Manager.Properties.Resources.Dele;
+            this.listViewOutdialerEdit1.EditEntryCaption = Galdevia.IPOffice.Manager.Properties.Resources.Dele;
             this.listViewOutdialerEdit1.Editing = false;
             this.listViewOutdialerEdit1.ItemArray = null;
             this.listViewOutdialerEdit1.ListSortOrder = System.Windows.Forms.SortOrder.None;
             this.listViewOutdialerEdit1.Name = "listViewOutdialerEdit1";
-            this.listViewOutdialerEdit1.NewEntryCaption = Galdevia.JalvaNo.Manager.Properties.Resources.Dele;
+            this.listViewOutdialerEdit1.NewEntryCaption = Galdevia.IPOffice.Manager.Properties.Resources.Dele;
             this.listViewOutdialerEdit1.ParentProactiveApp = null;
             this.listViewOutdialerEdit1.ServerList = ((System.Collections.ArrayList)(resources.GetObject("listViewOutdialerEdit1.ServerList")));
             // 

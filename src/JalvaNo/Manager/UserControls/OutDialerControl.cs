@@ -1,11 +1,11 @@
-using Galdevia.JalvaNo.Localise;
-using Galdevia.JalvaNo.Manager.Properties;
+using Galdevia.IPOffice.Localise;
+using Galdevia.IPOffice.Manager.Properties;
 using SecurityManager;
 using System;
 using System.Collections;
 using System.Windows.Forms;
 
-namespace Galdevia.JalvaNo.Manager.UserControls
+namespace Galdevia.IPOffice.Manager.UserControls
 {
     public partial class OutDialerControl : UserControl
     {

@@ -1,4 +1,4 @@
-namespace Galdevia.JalvaNo.Manager.UserControls
+namespace Galdevia.IPOffice.Manager.UserControls
 {
   partial class PageNParkDTMFBreakout
   {

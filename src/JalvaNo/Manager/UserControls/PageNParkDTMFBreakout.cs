@@ -4,10 +4,10 @@ using System.Data;
 using System.Drawing; 
 using System.Text; 
 using System.Windows.Forms; 
-using Galdevia.JalvaNo.Localise;
+using Galdevia.IPOffice.Localise;
 using System.Text.RegularExpressions;
 
-namespace Galdevia.JalvaNo.Manager.UserControls 
+namespace Galdevia.IPOffice.Manager.UserControls 
 {
   public partial class PageNParkDTMFBreakout : UserControl
   {
@@ -605,7 +605,7 @@ namespace Galdevia.JalvaNo.Manager.UserControls
       {
         // The transfer number is seeded from the slot's current park-and-page record, so switching
         // to transfer shows any number the record already holds.
-        tbTransferNumberX.Text = ((Galdevia.JalvaNo.Manager.ManagedCfgParkAndPage)PageNParkOptionsX.DataRecord).TransferNumber;
+        tbTransferNumberX.Text = ((Galdevia.IPOffice.Manager.ManagedCfgParkAndPage)PageNParkOptionsX.DataRecord).TransferNumber;
         ShowHideControls(DTMFRecordType.CentrexTransfer, RecNo);
         SystemDefaultSettingIcon(PageNParkOptionsX, false);
       }

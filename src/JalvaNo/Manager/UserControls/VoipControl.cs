@@ -2,12 +2,12 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Galdevia.JalvaNo.Common;
-using Galdevia.JalvaNo.Localise;
-using Galdevia.JalvaNo.WindowsControlLibrary;
-using Galdevia.JalvaNo.Reports;
+using Galdevia.IPOffice.Common;
+using Galdevia.IPOffice.Localise;
+using Galdevia.IPOffice.WindowsControlLibrary;
+using Galdevia.IPOffice.Reports;
 
-namespace Galdevia.JalvaNo.Manager.UserControls
+namespace Galdevia.IPOffice.Manager.UserControls
 {
     /// <summary>
     /// Provides the user control for VoIP editing
