@@ -1331,7 +1331,7 @@ namespace Galdevia.IPOffice.Manager
                 //Needed to overide the HelpContext for the new page so that F1 key works properly
                 if (ExtensionBaseTabControl.SelectedTab == ExtensionPageDS)
                 {
-                    helpContextId = HelpContextIDs.ppExnsDS;
+                    helpContextId = HelpContextEnum.ppExnsDS;
                 }
                 return helpContextId;
             }
