@@ -1,0 +1,87 @@
+using System;
+using System.Collections;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// Holds one value of the enum T for a record field and shows it in combo boxes; the Managed*Id and
+    /// *TypeInfo display wrappers derive from it.
+    /// </summary>
+    public class GenericEnumClass<T> where T : struct
+    {
+        /// <summary>The value held.</summary>
+        public T Native { get; set; }
+
+        /// <summary>The value held, boxed.</summary>
+        public object Value
+        {
+            get { return Native; }
+        }
+
+        /// <summary>A wrapper of the same type holding the given value.</summary>
+        public object Translate2(T value)
+        {
+            GenericEnumClass<T> copy = (GenericEnumClass<T>)MemberwiseClone();
+            copy.Native = value;
+            return copy;
+        }
+
+        /// <summary>A wrapper of the same type holding the enum value of the given number.</summary>
+        public object Translate2(int value)
+        {
+            return Translate2(ToEnum(value));
+        }
+
+        /// <summary>Sets the value from an enum value, a number or a value name.</summary>
+        public void SetValue(object value)
+        {
+            Native = ToEnum(value);
+        }
+
+        /// <summary>One wrapper of this type for each value of T, sorted by display text when asked.</summary>
+        public object[] Values(bool sorted)
+        {
+            Array values = typeof(T).IsEnum ? Enum.GetValues(typeof(T)) : new T[0];
+            object[] result = (object[])Array.CreateInstance(GetType(), values.Length);
+            for (int i = 0; i < values.Length; i++)
+            {
+                result[i] = Translate2((T)values.GetValue(i));
+            }
+            if (sorted)
+            {
+                Array.Sort(result, (a, b) => string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCulture));
+            }
+            return result;
+        }
+
+        private static T ToEnum(object value)
+        {
+            if (value is string)
+            {
+                return (T)Enum.Parse(typeof(T), (string)value, true);
+            }
+            if (typeof(T).IsEnum)
+            {
+                return (T)Enum.ToObject(typeof(T), value);
+            }
+            return (T)Convert.ChangeType(value, typeof(T));
+        }
+
+        /// <summary>Two wrappers are equal when they are of one type and hold one value.</summary>
+        public override bool Equals(object obj)
+        {
+            return obj != null && obj.GetType() == GetType() && ((GenericEnumClass<T>)obj).Native.Equals(Native);
+        }
+
+        public override int GetHashCode()
+        {
+            return Native.GetHashCode();
+        }
+
+        /// <summary>The display text of the value.</summary>
+        public override string ToString()
+        {
+            return Native.ToString();
+        }
+    }
+}
