@@ -1,0 +1,9 @@
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// AssociationMethodId values of the configuration model.
+    /// </summary>
+    public enum AssociationMethodId
+    {
+    }
+}

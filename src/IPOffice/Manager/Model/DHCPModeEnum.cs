@@ -1,0 +1,10 @@
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// DHCPModeEnum values of the configuration model.
+    /// </summary>
+    public enum DHCPModeEnum
+    {
+        Server
+    }
+}

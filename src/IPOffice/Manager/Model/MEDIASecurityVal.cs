@@ -1,0 +1,13 @@
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// MEDIASecurityVal values of the configuration model.
+    /// </summary>
+    public enum MEDIASecurityVal
+    {
+        NONE,
+        PREFER_DIRECT,
+        Disabled,
+        SECURITY_DISABLED
+    }
+}

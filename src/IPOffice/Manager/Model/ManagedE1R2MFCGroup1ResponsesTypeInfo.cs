@@ -1,0 +1,9 @@
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// Display wrapper of a value of ManagedE1R2MFCGroup1ResponsesType for a record field and its combo box.
+    /// </summary>
+    public class ManagedE1R2MFCGroup1ResponsesTypeInfo : GenericEnumClass<ManagedE1R2MFCGroup1ResponsesType>
+    {
+    }
+}

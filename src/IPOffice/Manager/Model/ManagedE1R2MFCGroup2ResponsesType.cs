@@ -1,0 +1,9 @@
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// ManagedE1R2MFCGroup2ResponsesType values of the configuration model.
+    /// </summary>
+    public enum ManagedE1R2MFCGroup2ResponsesType
+    {
+    }
+}

@@ -1,0 +1,14 @@
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// OutDialerModeType values of the configuration model.
+    /// </summary>
+    public enum OutDialerModeType
+    {
+        None,
+        OFF,
+        Legacy,
+        Dialer,
+        dialerWithAgentMap
+    }
+}

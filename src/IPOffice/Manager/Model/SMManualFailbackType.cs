@@ -1,0 +1,10 @@
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// SMManualFailbackType values of the configuration model.
+    /// </summary>
+    public enum SMManualFailbackType
+    {
+        DISABLED
+    }
+}

@@ -1,0 +1,18 @@
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// mBusyToneDetectionType values of the configuration model.
+    /// </summary>
+    public enum mBusyToneDetectionType
+    {
+        GENERIC_BUSY,
+        SIGNLE_FREQ,
+        DUAL_FREQ,
+        Single,
+        Dual,
+        DialTone,
+        HARRIS_MAC1,
+        HARRIS_MAC3,
+        SPIRIT
+    }
+}
