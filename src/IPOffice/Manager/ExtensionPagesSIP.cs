@@ -671,11 +671,11 @@ namespace Galdevia.IPOffice.Manager
 
                 // A SoftphoneH323 extension counts as native only when it is not centralized.
                 // Centralized ones are counted as survivable instead.
-                if (extn.TypeInfo.Type == Services.Extensions.ExtnType.H323 ||
-                    extn.TypeInfo.Type == Services.Extensions.ExtnType.Digital ||
-                    extn.TypeInfo.Type == Services.Extensions.ExtnType.SIP ||
-                    extn.TypeInfo.Type == Services.Extensions.ExtnType.HiPath8000Native ||
-                    (extn.TypeInfo.Type == Services.Extensions.ExtnType.SoftphoneH323 && !extn.IsExtnCentralized))
+                if (extn.TypeInfo.Type == ExtnType.H323 ||
+                    extn.TypeInfo.Type == ExtnType.Digital ||
+                    extn.TypeInfo.Type == ExtnType.SIP ||
+                    extn.TypeInfo.Type == ExtnType.HiPath8000Native ||
+                    (extn.TypeInfo.Type == ExtnType.SoftphoneH323 && !extn.IsExtnCentralized))
                     nativeStations++;
             }
 
@@ -706,7 +706,7 @@ namespace Galdevia.IPOffice.Manager
                 if (extn.Id == _currentRecord.Id)
                     continue;
 
-                if (extn.TypeInfo.Type == Services.Extensions.ExtnType.SoftphoneH323 &&
+                if (extn.TypeInfo.Type == ExtnType.SoftphoneH323 &&
                     extn.IsExtnCentralized)
                     survivableStations++;
             }

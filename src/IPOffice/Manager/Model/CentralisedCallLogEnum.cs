@@ -1,0 +1,10 @@
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// Centralised call logging setting of a user.
+    /// </summary>
+    public enum CentralisedCallLogEnum
+    {
+        None
+    }
+}

@@ -1,0 +1,11 @@
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// When a user right condition applies.
+    /// </summary>
+    public enum UserRightConditionType
+    {
+        Default,
+        Never
+    }
+}
