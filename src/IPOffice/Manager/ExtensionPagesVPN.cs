@@ -81,7 +81,7 @@ namespace Galdevia.IPOffice.Manager
                     // For an online launch with the R11_0 template, every tab is disabled after
                     // binding, which leaves the page read-only.
                     if (MainForm.Instance.CurrentManagerMode.LaunchType == LaunchType.ABG_ONLINE &&
-                        MainForm.Instance.CurrentManagerMode.TemplateType == Galdevia.SecurityManager.TemplateType.R11_0)
+                        MainForm.Instance.CurrentManagerMode.TemplateType == TemplateType.R11_0)
                     {
                         foreach (TabPage tPage in this.ExtensionBaseTabControl.TabPages)
                         {

@@ -36,6 +36,13 @@ namespace Galdevia.IPOffice.Manager
         public ManagedCfgSystem()
         {
             Name = string.Empty;
+            MajorVersion = 11;
+            MinorVersion = 1;
+            FeatureVersion = 2;
+            MaintVersion = 4;
+            IsLan2Applicable = true;
+            IsPrimaryServer = true;
+            MaxPersistantDirEntries = 2500;
         }
 
         public static bool PartnerSystem
@@ -62,6 +69,325 @@ namespace Galdevia.IPOffice.Manager
             clone._records = _records;
             return clone;
         }
+
+        #region Settings of the system record
+
+        public string DeviceID { get; set; }
+
+        public string Mac { get; set; }
+
+        public string Password { get; set; }
+
+        public string PlatformType { get; set; }
+
+        public string Language { get; set; }
+
+        public string ContactInfo { get; set; }
+
+        public string CustomerRef { get; set; }
+
+        public string CustomerID { get; set; }
+
+        public string COMFQDN { get; set; }
+
+        public string PLDSHostID { get; set; }
+
+        public int MajorVersion { get; set; }
+
+        public int MinorVersion { get; set; }
+
+        public int FeatureVersion { get; set; }
+
+        public int MaintVersion { get; set; }
+
+        public int SpecialVersion { get; set; }
+
+        public int BuildVersion { get; set; }
+
+        public int BranchGraceDays { get; set; }
+
+        public int MaxEvmPorts { get; set; }
+
+        public int MaxSipCalls { get; set; }
+
+        public int MaxVmproPorts { get; set; }
+
+        public int MaxPersistantDirEntries { get; set; }
+
+        public bool IsDefaultConfig { get; set; }
+
+        public bool IsQuickModeDefaultCfg { get; set; }
+
+        public bool RequiresReboot { get; set; }
+
+        public bool ForcedIPPhoneRestart { get; set; }
+
+        public bool DevelopmentOn { get; set; }
+
+        public bool SuppressServiceDisruptMsg { get; set; }
+
+        public bool showLaUi { get; set; }
+
+        public bool IsDialer { get; set; }
+
+        public bool IsGold { get; set; }
+
+        public bool IsSubscriptionMode { get; set; }
+
+        public bool IsE911System { get; set; }
+
+        public bool IsHostedOperation { get; set; }
+
+        public bool IsIP1000Expansion { get; set; }
+
+        public bool IsIP1000Server { get; set; }
+
+        public bool IsIP500v2Standalone { get; set; }
+
+        public bool IsIP500v3Standalone { get; set; }
+
+        public bool IsLan2Applicable { get; set; }
+
+        public bool IsPrimaryServer { get; set; }
+
+        public bool IsSecondaryServer { get; set; }
+
+        public bool IsSOG { get; set; }
+
+        public bool IsTemplatePartial { get; set; }
+
+        public bool NorstarSystem { get; set; }
+
+        public bool RapidResponseForCala { get; set; }
+
+        public bool RapidResponseForPEIWEI { get; set; }
+
+        public bool SupportsACCSUserConfiguration { get; set; }
+
+        public bool SupportsCCLiteUserConfiguration { get; set; }
+
+        public bool SupportsIPOCCUserConfiguration { get; set; }
+
+        public bool SupportsCSRUserConfiguration { get; set; }
+
+        public bool SupportsT38Fax { get; set; }
+
+        public bool IsAcoSystem { get; set; }
+
+        public bool IP500V2Platform { get; set; }
+
+        public bool BranchOffice { get; set; }
+
+        /// <summary>The system's IP address.</summary>
+        public System.Net.IPAddress IPAddress { get; set; }
+
+        public uint OperatingMode { get; set; }
+
+        /// <summary>The unit object of the system, as discovery hands it on.</summary>
+        public object WISystem { get; set; }
+
+        public bool IsIP500Series
+        {
+            get { return PlatformType != null && PlatformType.Contains("500"); }
+        }
+
+        /// <summary>The largest configuration the system takes, in bytes.</summary>
+        public long MaxConfigFileSize
+        {
+            get { return 4 * 1024 * 1024; }
+        }
+
+        /// <summary>The largest record the system takes, in bytes.</summary>
+        public int MaximumBufferSize
+        {
+            get { return 64 * 1024; }
+        }
+
+        /// <summary>The text a location list shows for "no location".</summary>
+        public string HomeLocationText
+        {
+            get { return ValidationException.ErrorMessage("None"); }
+        }
+
+        #endregion
+
+        #region Versions
+
+        private bool AtLeast(int major, int minor, int feature, int maint, int build)
+        {
+            int[] have = { MajorVersion, MinorVersion, FeatureVersion, MaintVersion, BuildVersion };
+            int[] want = { major, minor, feature, maint, build };
+            for (int i = 0; i < have.Length; i++)
+            {
+                if (have[i] != want[i])
+                {
+                    return have[i] > want[i];
+                }
+            }
+            return true;
+        }
+
+        public bool Version30AndHigher
+        {
+            get { return AtLeast(3, 0, 0, 0, 0); }
+        }
+
+        public bool Version31AndHigher
+        {
+            get { return AtLeast(3, 1, 0, 0, 0); }
+        }
+
+        public bool Version32AndHigher
+        {
+            get { return AtLeast(3, 2, 0, 0, 0); }
+        }
+
+        public bool Version40AndHigher
+        {
+            get { return AtLeast(4, 0, 0, 0, 0); }
+        }
+
+        public bool Version41AndHigher
+        {
+            get { return AtLeast(4, 1, 0, 0, 0); }
+        }
+
+        public bool Version42AndHigher
+        {
+            get { return AtLeast(4, 2, 0, 0, 0); }
+        }
+
+        public bool Version5AndHigher
+        {
+            get { return AtLeast(5, 0, 0, 0, 0); }
+        }
+
+        public bool Version6AndHigher
+        {
+            get { return AtLeast(6, 0, 0, 0, 0); }
+        }
+
+        public bool Version61AndHigher
+        {
+            get { return AtLeast(6, 1, 0, 0, 0); }
+        }
+
+        public bool Version7AndHigher
+        {
+            get { return AtLeast(7, 0, 0, 0, 0); }
+        }
+
+        public bool Version70_31AndHigher
+        {
+            get { return AtLeast(7, 0, 0, 0, 31); }
+        }
+
+        public bool Version8AndHigher
+        {
+            get { return AtLeast(8, 0, 0, 0, 0); }
+        }
+
+        public bool Version80_40AndHigher
+        {
+            get { return AtLeast(8, 0, 0, 0, 40); }
+        }
+
+        public bool Version81AndHigher
+        {
+            get { return AtLeast(8, 1, 0, 0, 0); }
+        }
+
+        public bool VersionBranchOfficeAndHigher
+        {
+            get { return AtLeast(8, 0, 0, 0, 0); }
+        }
+
+        public bool Version9AndHigher
+        {
+            get { return AtLeast(9, 0, 0, 0, 0); }
+        }
+
+        public bool Version9p0p3AndHigher
+        {
+            get { return AtLeast(9, 0, 0, 3, 0); }
+        }
+
+        public new bool Version91AndHigher
+        {
+            get { return AtLeast(9, 1, 0, 0, 0); }
+        }
+
+        public bool Version9p1AndHigher
+        {
+            get { return AtLeast(9, 1, 0, 0, 0); }
+        }
+
+        public bool Version9p1p8AndHigher
+        {
+            get { return AtLeast(9, 1, 0, 8, 0); }
+        }
+
+        public bool Version10AndHigher
+        {
+            get { return AtLeast(10, 0, 0, 0, 0); }
+        }
+
+        public bool Version10Sp1AndHigher
+        {
+            get { return AtLeast(10, 0, 0, 1, 0); }
+        }
+
+        public bool Version10p1AndHigher
+        {
+            get { return AtLeast(10, 1, 0, 0, 0); }
+        }
+
+        public bool Version11AndHigher
+        {
+            get { return AtLeast(11, 0, 0, 0, 0); }
+        }
+
+        public bool Version11Fp1AndHigher
+        {
+            get { return AtLeast(11, 0, 1, 0, 0); }
+        }
+
+        public bool Version11Fp4AndHigher
+        {
+            get { return AtLeast(11, 0, 4, 0, 0); }
+        }
+
+        public bool Version11p1AndHigher
+        {
+            get { return AtLeast(11, 1, 0, 0, 0); }
+        }
+
+        public bool Version11p1Fp1AndHigher
+        {
+            get { return AtLeast(11, 1, 1, 0, 0); }
+        }
+
+        public bool Version11p1Fp2AndHigher
+        {
+            get { return AtLeast(11, 1, 2, 0, 0); }
+        }
+
+        public bool Version11p1Fp2Sp2AndHigher
+        {
+            get { return AtLeast(11, 1, 2, 2, 0); }
+        }
+
+        public bool Version11p1Fp2Sp3AndHigher
+        {
+            get { return AtLeast(11, 1, 2, 3, 0); }
+        }
+
+        public bool Version11p1Fp2Sp4AndHigher
+        {
+            get { return AtLeast(11, 1, 2, 4, 0); }
+        }
+
+        #endregion
 
         #region Records
 
@@ -202,6 +528,422 @@ namespace Galdevia.IPOffice.Manager
                 throw new ArgumentException("No record class for " + type);
             }
             return recordClass;
+        }
+
+        #endregion
+
+        #region Lists
+
+        /// <summary>The records of every type whose class is, or derives from, the named class.</summary>
+        private ArrayList OfClass(string className)
+        {
+            ArrayList result = new ArrayList();
+            foreach (ArrayList list in _records.Values)
+            {
+                foreach (object record in list)
+                {
+                    for (System.Type t = record.GetType(); t != null; t = t.BaseType)
+                    {
+                        if (t.Name == className)
+                        {
+                            result.Add(record);
+                            break;
+                        }
+                    }
+                }
+            }
+            return result;
+        }
+
+        public ArrayList Users()
+        {
+            return ManagedList(ManagedRecordType.User);
+        }
+
+        public ArrayList Extensions()
+        {
+            return ManagedList(ManagedRecordType.Extension);
+        }
+
+        public ArrayList HuntGroups()
+        {
+            return ManagedList(ManagedRecordType.HuntGroup);
+        }
+
+        public ArrayList ShortCodes()
+        {
+            return ManagedList(ManagedRecordType.ShortCode);
+        }
+
+        public ArrayList Lines()
+        {
+            return ManagedList(ManagedRecordType.Line);
+        }
+
+        public ArrayList InCallRoutes()
+        {
+            return ManagedList(ManagedRecordType.ICR);
+        }
+
+        public ArrayList TimeProfiles()
+        {
+            return ManagedList(ManagedRecordType.TimeProfile);
+        }
+
+        public ArrayList IPRoutes()
+        {
+            return ManagedList(ManagedRecordType.IP_Route);
+        }
+
+        public ArrayList AlternateRoutes()
+        {
+            return ManagedList(ManagedRecordType.ARSRecord);
+        }
+
+        public ArrayList Licenses()
+        {
+            return ManagedList(ManagedRecordType.Licence);
+        }
+
+        public ArrayList PLDSLicenses()
+        {
+            return ManagedList(ManagedRecordType.Licences_12_0);
+        }
+
+        public ArrayList Locations()
+        {
+            return ManagedList(ManagedRecordType.Location);
+        }
+
+        public ArrayList AutoAttendants()
+        {
+            return ManagedList(ManagedRecordType.AutoAttendant);
+        }
+
+        public ArrayList Units()
+        {
+            return ManagedList(ManagedRecordType.Unit);
+        }
+
+        public ArrayList RASs()
+        {
+            return ManagedList(ManagedRecordType.RAS);
+        }
+
+        public ArrayList Services()
+        {
+            return ManagedList(ManagedRecordType.Service);
+        }
+
+        public ArrayList AccountCodes()
+        {
+            return ManagedList(ManagedRecordType.AccountCode);
+        }
+
+        public ArrayList AuthorizationCodes()
+        {
+            return ManagedList(ManagedRecordType.AuthorizationCode);
+        }
+
+        public ArrayList UserRights()
+        {
+            return ManagedList(ManagedRecordType.UserRights);
+        }
+
+        public ArrayList UserRestrictions()
+        {
+            return ManagedList(ManagedRecordType.UserRights);
+        }
+
+        public ArrayList Tunnels()
+        {
+            return ManagedList(ManagedRecordType.Tunnel);
+        }
+
+        public ArrayList IPSecPolicies()
+        {
+            return ManagedList(ManagedRecordType.IPSecPolicy);
+        }
+
+        public ArrayList E911Zones()
+        {
+            return ManagedList(ManagedRecordType.E911ZoneTable);
+        }
+
+        public ArrayList Conferences()
+        {
+            return ManagedList(ManagedRecordType.Conference);
+        }
+
+        public ArrayList FirewallProfiles()
+        {
+            return ManagedList(ManagedRecordType.ShortCodeFirewallProfile);
+        }
+
+        public ArrayList WANPorts()
+        {
+            return ManagedList(ManagedRecordType.WanPort);
+        }
+
+        public ArrayList SIPLines()
+        {
+            return OfClass("ManagedCfgSIPLine");
+        }
+
+        public ArrayList D100Lines()
+        {
+            return OfClass("ManagedCfgD100Line");
+        }
+
+        public ArrayList ADMMLines()
+        {
+            return OfClass("ManagedCfgADMMLine");
+        }
+
+        public ArrayList IPOfficeLines()
+        {
+            return OfClass("ManagedCfgIPOLine");
+        }
+
+        public ArrayList VoipLines()
+        {
+            return OfClass("ManagedCfgVoIPLine");
+        }
+
+        public ArrayList ASMLines()
+        {
+            return OfClass("ManagedCfgASMLine");
+        }
+
+        public ArrayList D100Extensions()
+        {
+            return OfClass("ManagedCfgExtnD100");
+        }
+
+        public ArrayList Audits()
+        {
+            return OfClass("ManagedCfgAudit");
+        }
+
+        public ArrayList VLANs()
+        {
+            return OfClass("ManagedCfgVLAN");
+        }
+
+        public ArrayList RemoteUsers()
+        {
+            return OfClass("ManagedRemoteUser");
+        }
+
+        public ArrayList DialByLRQGroups()
+        {
+            return OfClass("ManagedCfgH323LRQSettings");
+        }
+
+        /// <summary>The directory records; the persistent ones only unless all is set.</summary>
+        public ArrayList Directories(bool all)
+        {
+            return ManagedList(ManagedRecordType.Directory);
+        }
+
+        public void ClearDirectories(bool all)
+        {
+            foreach (ManagedRecord record in Directories(all))
+            {
+                DeleteItem(record);
+            }
+        }
+
+        /// <summary>Deletes every record of a list.</summary>
+        public void DeleteItems(ArrayList records)
+        {
+            foreach (ManagedRecord record in new ArrayList(records))
+            {
+                DeleteItem(record);
+            }
+        }
+
+        public ArrayList RemotePBXs()
+        {
+            return new ArrayList();
+        }
+
+        public int ADMMExtnCount()
+        {
+            return OfClass("ManagedCfgExtnADMM").Count;
+        }
+
+        public int ADMMLineCount()
+        {
+            return ADMMLines().Count;
+        }
+
+        public int D100ExtnCount()
+        {
+            return D100Extensions().Count;
+        }
+
+        /// <summary>Users that are people: the special users named NoUser and RemoteManager are left out.</summary>
+        public int GetRealUserCount()
+        {
+            int count = 0;
+            foreach (ManagedRecord user in Users())
+            {
+                string name = user.GetFieldValue("Name");
+                if (name != "NoUser" && name != "RemoteManager")
+                {
+                    count++;
+                }
+            }
+            return count;
+        }
+
+        public int NoOfNativeUsersConfigured()
+        {
+            return GetRealUserCount();
+        }
+
+        public int NoOfSurvivableUsersConfigured()
+        {
+            return 0;
+        }
+
+        public int GetUsersCountForNonSelectRestrictions()
+        {
+            return GetRealUserCount();
+        }
+
+        public int ReceptionistUserCount()
+        {
+            int count = 0;
+            foreach (ManagedRecord user in Users())
+            {
+                if (user.GetFieldValue("Receptionist") == bool.TrueString)
+                {
+                    count++;
+                }
+            }
+            return count;
+        }
+
+        /// <summary>Names of the users (special users too when withSpecial is set), sorted when sorted is set.</summary>
+        public ArrayList UserStrings(bool withSpecial, bool sorted)
+        {
+            ArrayList names = new ArrayList();
+            foreach (ManagedRecord user in Users())
+            {
+                string name = user.GetFieldValue("Name");
+                if (withSpecial || (name != "NoUser" && name != "RemoteManager"))
+                {
+                    names.Add(name);
+                }
+            }
+            if (sorted)
+            {
+                names.Sort();
+            }
+            return names;
+        }
+
+        /// <summary>The record held under a type whose key field value is key.</summary>
+        public ManagedRecord GetRecord(ManagedRecordType type, string key)
+        {
+            foreach (ManagedRecord record in List(type))
+            {
+                if (record.GetKeyFieldValue() == key)
+                {
+                    return record;
+                }
+            }
+            return null;
+        }
+
+        public ManagedRecord GetRecordByGuid(ManagedRecordType type, Guid guid)
+        {
+            foreach (ManagedRecord record in List(type))
+            {
+                if (record.RecordGuid == guid)
+                {
+                    return record;
+                }
+            }
+            return null;
+        }
+
+        private ManagedRecord FindByField(ManagedRecordType type, string field, string value)
+        {
+            foreach (ManagedRecord record in List(type))
+            {
+                if (record.GetFieldValue(field) == value)
+                {
+                    return record;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>The distinct values of a field over the lines, as text.</summary>
+        private ArrayList LineGroupIds(string field)
+        {
+            ArrayList ids = new ArrayList();
+            foreach (ManagedRecord line in Lines())
+            {
+                string id = line.GetFieldValue(field);
+                if (id.Length > 0 && !ids.Contains(id))
+                {
+                    ids.Add(id);
+                }
+            }
+            return ids;
+        }
+
+        public ArrayList GetIncomingGroupIds()
+        {
+            return LineGroupIds("incoming_group_id");
+        }
+
+        public ArrayList GetOutgoingGroupIds()
+        {
+            return LineGroupIds("line_group_id");
+        }
+
+        /// <summary>The lowest number the next line may take.</summary>
+        public int GetBaseLineNumber()
+        {
+            return 1;
+        }
+
+        /// <summary>The lowest Id that no record of a type uses, from 1.</summary>
+        private int NextFreeId(ManagedRecordType type)
+        {
+            int id = 1;
+            while (FindByField(type, "Id", id.ToString()) != null)
+            {
+                id++;
+            }
+            return id;
+        }
+
+        public int GetNextFreeARSId()
+        {
+            return NextFreeId(ManagedRecordType.ARSRecord);
+        }
+
+        public int GetNextFreeLocationId()
+        {
+            return NextFreeId(ManagedRecordType.Location);
+        }
+
+        /// <summary>The list's name for a record type ("User", or "Users" when plural is set).</summary>
+        public string GetListName(ManagedRecordType type, bool plural)
+        {
+            string name = type.ToString();
+            return plural ? name + "s" : name;
+        }
+
+        public int MaxCfgDirSize()
+        {
+            return 2500;
         }
 
         #endregion

@@ -153,7 +153,7 @@ namespace Galdevia.IPOffice.Manager
 
         public bool Version91AndHigher
         {
-            get { return _system != null && _system.Version91AndHigher; }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version91AndHigher; }
         }
 
         /// <summary>The system that holds the record (the system itself for a system record).</summary>

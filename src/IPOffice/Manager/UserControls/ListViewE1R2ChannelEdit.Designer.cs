@@ -270,7 +270,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
             // 
             // controlLimitsBindingSource
             // 
-            this.controlLimitsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.UserControls.ControlLimits);
+            this.controlLimitsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ControlLimits);
             // 
             // label4
             // 
@@ -1720,7 +1720,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
 
             errorList.Add(new ValidationErrorInfo(
             ParentControl.CfgSystem.GetKey(), //key
-            IPOffice.Manager.UserControls.ManagedRecord.ManagedRecordType.MRT_LINE,
+            IPOffice.Manager.ManagedRecord.ManagedRecordType.MRT_LINE,
             ValidationErrorType.Error,
             _Line.GetKey(),  // value
             "line_group_id",  // propertyName
