@@ -640,7 +640,7 @@ namespace Galdevia.IPOffice.Manager
             // Only SIP lines are kept. Each is cloned so the export dialog works on copies.
             foreach (ManagedCfgLine line in MainForm.Instance.CurrentSystem.Lines())
             {
-                if (line.line_type.line_type == LineTypeInfo.Type.SIP)
+                if (line.line_type.line_type == LineTypeInfo.SIP)
                 {
                     ManagedRecord cloneLine = (ManagedRecord)line.Clone();
                     clonnedLineList.Add(cloneLine);
@@ -697,7 +697,7 @@ namespace Galdevia.IPOffice.Manager
                     if (recordSelected.Type == ManagedRecord.ManagedRecordType.Line)
                     {
                         ManagedCfgLine line = recordSelected as ManagedCfgLine;
-                        if (line.line_type.line_type == LineTypeInfo.Type.SIP)
+                        if (line.line_type.line_type == LineTypeInfo.SIP)
                         {
                             // For a SIP line the .xml filter comes first, so it is the default
                             // choice, and the record's own extension moves to the second entry.

@@ -43,12 +43,12 @@ namespace Galdevia.IPOffice.Manager
                 channelInfo = ((ManagedT1Channel)channel).LineAppearanceID + @"::" + Localise.LocalisedString.GetString("T1CHANNEL");
                 int.TryParse(((ManagedT1Channel)channel).LineAppearanceID, out lineAppearanceId);
             }
-            else if (line.line_type.line_type == ManagedLineType.LineTypeInfo.SIP3)
+            else if (line.line_type.line_type == LineTypeInfo.SIP3)
             {
                 channelInfo = ((ManagedSIPChannel)channel).AppearanceId + @"::" + Localise.LocalisedString.GetString("SIPCHANNEL");
                 int.TryParse(((ManagedSIPChannel)channel).AppearanceId, out lineAppearanceId);
             }
-            else if (line.line_type.line_type == ManagedLineType.LineTypeInfo.TRUNK)
+            else if (line.line_type.line_type == LineTypeInfo.TRUNK)
             {
                 channelInfo = ((ManagedCfgAnalogueLine)line).LineAppearanceId + @"::" + Localise.LocalisedString.GetString("ANALOGUETRUNK");
                 int.TryParse(((ManagedCfgAnalogueLine)line).LineAppearanceId, out lineAppearanceId);

@@ -1,0 +1,23 @@
+using System.Collections;
+using System.Net;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// ManagedCfgBootP record of the configuration.
+    /// </summary>
+    public class ManagedCfgBootP : ManagedRecord
+    {
+        /// <summary>A copy of this record.</summary>
+        public new ManagedCfgBootP Clone()
+        {
+            return (ManagedCfgBootP)base.Clone();
+        }
+        public bool Enabled { get; set; }
+        public string Filename { get; set; }
+        public string IpAddr { get; set; }
+        public string Mac { get; set; }
+        public string SystemName { get; set; }
+        public string TimeOffset { get; set; }
+    }
+}

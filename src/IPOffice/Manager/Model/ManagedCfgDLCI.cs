@@ -1,0 +1,26 @@
+using System.Collections;
+using System.Net;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// ManagedCfgDLCI record of the configuration.
+    /// </summary>
+    public class ManagedCfgDLCI : ManagedRecord
+    {
+        public uint CIR { get; set; }
+        /// <summary>A copy of this record.</summary>
+        public new ManagedCfgDLCI Clone()
+        {
+            return (ManagedCfgDLCI)base.Clone();
+        }
+        public string DLCI { get; set; }
+        public string EIR { get; set; }
+        public string FrameLinkType { get; set; }
+        public bool IPHCEnabled { get; set; }
+        public int NonTCPContext { get; set; }
+        public string RasName { get; set; }
+        public string TC { get; set; }
+        public int TCPContext { get; set; }
+    }
+}

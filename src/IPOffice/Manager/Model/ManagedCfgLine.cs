@@ -1,0 +1,109 @@
+using System.Collections;
+using System.Net;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// ManagedCfgLine record of the configuration.
+    /// </summary>
+    public class ManagedCfgLine : ManagedRecord
+    {
+        /// <summary>Whether a line or channel is in service.</summary>
+        public enum AdminStateId
+        {
+            INSERVICE,
+            OUTOFSERVICE
+        }
+
+        /// <summary>Whether the system of the record runs at least the given release.</summary>
+        internal static bool AtLeastVersion(ManagedRecord record, int major, int minor)
+        {
+            ManagedCfgSystem system = record.ObjectsManagedSystem();
+            return system != null && (system.GetFingerPrintMajor() > major
+                || (system.GetFingerPrintMajor() == major && system.GetFingerPrintMinor() >= minor));
+        }
+
+        /// <summary>Whether a line of the system has the given line number.</summary>
+        internal static bool IsLineNumberUsed(ManagedCfgSystem system, int number)
+        {
+            foreach (ManagedCfgLine line in system.ManagedList(ManagedRecordType.Line))
+            {
+                if (line.line_number == number)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        public AdminStateId AdminState { get; set; }
+        public static ArrayList AlogLines(ManagedCfgSystem system)
+        {
+            ArrayList lines = new ArrayList();
+            foreach (ManagedCfgLine line in system.ManagedList(ManagedRecordType.Line))
+            {
+                if (line.line_type != null && line.line_type.line_type == LineTypeInfo.ANALOGUE)
+                {
+                    lines.Add(line);
+                }
+            }
+            return lines;
+        }
+        public string CLIDtoMobileFwdTwin { get; set; }
+        public string CardOrModule { get; set; }
+        /// <summary>A copy of this record.</summary>
+        public new ManagedCfgLine Clone()
+        {
+            return (ManagedCfgLine)base.Clone();
+        }
+        public int FindNextFreeID(int baseLineNumber)
+        {
+            int number = baseLineNumber;
+            ManagedCfgSystem system = ObjectsManagedSystem();
+            while (system != null && IsLineNumberUsed(system, number))
+            {
+                number++;
+            }
+            return number;
+        }
+        public string GetLineAppearanceId(int channel)
+        {
+            if (LineChannels == null || channel < 0 || channel >= LineChannels.Count)
+            {
+                return string.Empty;
+            }
+            return LineChannels.GetChannel(channel).LineAppearanceID ?? string.Empty;
+        }
+        public bool IsSipLine()
+        {
+            return line_type != null && line_type.line_type == LineTypeInfo.SIP;
+        }
+        public ManagedLineChannels LineChannels { get; set; }
+        public int LineNumber { get; set; }
+        public string Port { get; set; }
+        public bool SendOriginalCLIDtoMobileCallFwdTwin { get; set; }
+        public ArrayList USPRIChannels { get; set; }
+        public bool UniversalPRI { get; set; }
+        public bool Version40AndHigher
+        {
+            get { return ManagedCfgLine.AtLeastVersion(this, 4, 0); }
+        }
+        public bool Version42AndHigher
+        {
+            get { return ManagedCfgLine.AtLeastVersion(this, 4, 2); }
+        }
+        public bool Version61AndHigher
+        {
+            get { return ManagedCfgLine.AtLeastVersion(this, 6, 1); }
+        }
+        public ManagedCfgVoIP VoipFields { get; set; }
+        public int crc { get; set; }
+        public int incoming_group_id { get; set; }
+        public int line_group_id { get; set; }
+        public int line_number { get; set; }
+        public ManagedLineSubTypeId line_subtype { get; set; }
+        public ManagedLineType line_type { get; set; }
+        public int number_of_channels { get; set; }
+        public string telephone_number { get; set; }
+    }
+}

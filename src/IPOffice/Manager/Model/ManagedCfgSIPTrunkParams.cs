@@ -1,0 +1,18 @@
+using System.Collections;
+using System.Net;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// ManagedCfgSIPTrunkParams record of the configuration.
+    /// </summary>
+    public class ManagedCfgSIPTrunkParams : ManagedRecord
+    {
+        public string AuthName { get; set; }
+        public string Contact { get; set; }
+        public bool DoRegister { get; set; }
+        public uint Expires { get; set; }
+        public string Password { get; set; }
+        public string Username { get; set; }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Collections;
+using System.Net;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// ManagedCfgService record of the configuration.
+    /// </summary>
+    public class ManagedCfgService : ManagedRecord
+    {
+        public string AccessMode { get; set; }
+        public string AcctName { get; set; }
+        public int ActiveIdlePeriod { get; set; }
+        public int AutoConnectTime { get; set; }
+        public string AutoConnectTimeProfile { get; set; }
+        public string BandwidthMode { get; set; }
+        public string CallbackNumber { get; set; }
+        /// <summary>A copy of this record.</summary>
+        public new ManagedCfgService Clone()
+        {
+            return (ManagedCfgService)base.Clone();
+        }
+        public bool DefaultRoute { get; set; }
+        public int ExtraBWThreshold { get; set; }
+        public string FallbackService { get; set; }
+        public string FirewallProfile { get; set; }
+        public bool ForwardMCastMessages { get; set; }
+        public string IPAddress { get; set; }
+        public string IPMask { get; set; }
+        public int IdlePeriod { get; set; }
+        public bool InFallBack { get; set; }
+        public int MaxChannels { get; set; }
+        public int MinCallTime { get; set; }
+        public int MinChannels { get; set; }
+        public string Name { get; set; }
+        public ManagedCfgPPP PPP { get; set; }
+        public string Password { get; set; }
+        public string PrimaryTraslationIPAddr { get; set; }
+        public string Quota { get; set; }
+        public int QuotaTime { get; set; }
+        public int ReduceBWThreshold { get; set; }
+        public string RipMode { get; set; }
+        public string SrvType { get; set; }
+        public string TelNo { get; set; }
+        public string TimeProfile { get; set; }
+    }
+}

@@ -1,0 +1,85 @@
+using System.Collections;
+using System.Net;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// ManagedCfgVoIP record of the configuration.
+    /// </summary>
+    public class ManagedCfgVoIP : ManagedRecord
+    {
+        public bool AllowDirectMediaPath { get; set; }
+        public bool AllowEmptyInvite { get; set; }
+        public bool AnnexFSupported { get; set; }
+        public bool BackupHuntgroups { get; set; }
+        public bool BackupPhones { get; set; }
+        public bool BackupVoicemail { get; set; }
+        public int CallTimeout { get; set; }
+        public bool CodecLockdown { get; set; }
+        public string Compression { get; set; }
+        public ManagedDtmfSuport DTMFSupport { get; set; }
+        public bool EarlyH245Supported { get; set; }
+        public bool EnableFastStart { get; set; }
+        public bool FaxECANEnabled { get; set; }
+        public FAXMethodTypeId FaxTransportMethod { get; set; }
+        public bool FaxTransportSupport { get; set; }
+        public bool ForceDirectMedia { get; set; }
+        public bool ForceEarlyDirectMedia { get; set; }
+        public string GateKeeperPrimaryIPAddr { get; set; }
+        public string GateKeeperSecondaryIPAddr { get; set; }
+        public string GatewayAddress { get; set; }
+        public bool GetNameFromDisplay { get; set; }
+        public bool H245Supported { get; set; }
+        public string H450Support { get; set; }
+        public string IPAddr { get; set; }
+        public string IPAddrv6 { get; set; }
+        public bool IndicateHold { get; set; }
+        public int InputGain { get; set; }
+        public string LRQSubnetMask { get; set; }
+        public bool LRQSupport { get; set; }
+        public bool LocalHoldMusic { get; set; }
+        public bool LocalTones { get; set; }
+        public string Location { get; set; }
+        public string Mac { get; set; }
+        public bool MediaSecurity_RTCP_Authentication { get; set; }
+        public bool MediaSecurity_RTCP_Encryption { get; set; }
+        public bool MediaSecurity_RTP_Authentication { get; set; }
+        public bool MediaSecurity_RTP_Encryption { get; set; }
+        public string MediaSecurity_SRTP_WindowSize { get; set; }
+        public bool MediaWait { get; set; }
+        public string Media_Security { get; set; }
+        public bool OutOfBandDTMF { get; set; }
+        public int OutputGain { get; set; }
+        public bool OverlapMedia { get; set; }
+        public bool ParallelH245 { get; set; }
+        public bool PauseOnEndRequired { get; set; }
+        public bool PauseRequired { get; set; }
+        public int Port { get; set; }
+        public bool ProgressEndsOverlapSend { get; set; }
+        public bool RFC2833 { get; set; }
+        public bool Rel100Supported { get; set; }
+        public bool Renegotiate { get; set; }
+        public bool RenegotiationSupported { get; set; }
+        public bool SendSilenceSuppOff { get; set; }
+        public bool SilenceSuppression { get; set; }
+        public string StandbyIPAddr { get; set; }
+        public string SupServices { get; set; }
+        public string ThirdPartyAutoAns { get; set; }
+        public bool UseAdvVoiceCodecPrefs { get; set; }
+        public bool UseEmptyReinvite { get; set; }
+        public bool UseOfferersCodec { get; set; }
+        public bool UseVocoder { get; set; }
+        public bool Version7AndHigher
+        {
+            get { return ManagedCfgLine.AtLeastVersion(this, 7, 0); }
+        }
+        public bool Version9p1AndHigher
+        {
+            get { return ManagedCfgLine.AtLeastVersion(this, 9, 1); }
+        }
+        public bool VoiceNetworkingBool { get; set; }
+        public string VoicePacketSize { get; set; }
+        public uint VoipFlags { get; set; }
+        public string VoipFlagsText { get; set; }
+    }
+}

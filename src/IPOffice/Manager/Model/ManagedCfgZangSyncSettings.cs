@@ -1,0 +1,21 @@
+using System.Collections;
+using System.Net;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// ManagedCfgZangSyncSettings record of the configuration.
+    /// </summary>
+    public class ManagedCfgZangSyncSettings : ManagedRecord
+    {
+        public string EnableSettingsFileURLSync { get; set; }
+        public bool ManualSyncEnabled { get; set; }
+        public bool UserSyncEnabled { get; set; }
+        public string ZangAPIKey { get; set; }
+        public string ZangAPISecret { get; set; }
+        public string ZangAccountURL { get; set; }
+        public string ZangDomain { get; set; }
+        public bool ZangEnabled { get; set; }
+        public string ZangProfileName { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Collections;
+using System.Net;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// ManagedChannel record of the configuration.
+    /// </summary>
+    public class ManagedChannel : ManagedRecord
+    {
+        public int IncomingGroupID { get; set; }
+        public string LineAppearanceID { get; set; }
+        public string LocalNumber { get; set; }
+        public int OutGoingGroupID { get; set; }
+        public bool Privacy { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections;
+using System.Net;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// ManagedSIPChannel record of the configuration.
+    /// </summary>
+    public class ManagedSIPChannel : ManagedChannel
+    {
+        public string AppearanceId { get; set; }
+        public string AuthName { get; set; }
+        /// <summary>A copy of this record.</summary>
+        public new ManagedSIPChannel Clone()
+        {
+            return (ManagedSIPChannel)base.Clone();
+        }
+        public string Contact { get; set; }
+        public bool DIDIncoming { get; set; }
+        public string DisplayName { get; set; }
+        public string DivHeader { get; set; }
+        public ManagedIdentityHeader HeaderIdentity { get; set; }
+        public int LineNumber { get; set; }
+        public string Name { get; set; }
+        public int NumChannels { get; set; }
+        public string OriginatorNumber { get; set; }
+        public string PAIName { get; set; }
+        public string Password { get; set; }
+        public bool RegAccount { get; set; }
+        public int RegIndex { get; set; }
+        public ManagedSIPCallerIDMethod SendCallerID { get; set; }
+        public int UseProfile { get; set; }
+    }
+}
