@@ -7,6 +7,7 @@ namespace Galdevia.IPOffice.Manager
     {
         SCN,
         Is_Managed,
-        NativeNetworking
+        NativeNetworking,
+        ON
     }
 }

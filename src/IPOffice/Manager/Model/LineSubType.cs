@@ -19,6 +19,7 @@ namespace Galdevia.IPOffice.Manager
         ISDN,
         PRI_T1_US,
         IP,
-        LS_CENTREX_BRI_PT_MP
+        LS_CENTREX_BRI_PT_MP,
+        OFFICE_EXTERNAL_LINE
     }
 }

@@ -8,6 +8,9 @@ namespace Galdevia.IPOffice.Manager
         NONE,
         PREFER_DIRECT,
         Disabled,
-        SECURITY_DISABLED
+        SECURITY_DISABLED,
+        ON,
+        AUX,
+        OFF
     }
 }

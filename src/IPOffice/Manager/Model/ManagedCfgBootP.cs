@@ -8,6 +8,14 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgBootP : ManagedRecord
     {
+        public ManagedCfgBootP()
+        {
+        }
+
+        public ManagedCfgBootP(ManagedCfgSystem system) : base(system)
+        {
+        }
+
         /// <summary>A copy of this record.</summary>
         public new ManagedCfgBootP Clone()
         {

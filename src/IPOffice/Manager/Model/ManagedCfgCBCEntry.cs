@@ -8,6 +8,14 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgCBCEntry : ManagedRecord
     {
+        public ManagedCfgCBCEntry()
+        {
+        }
+
+        public ManagedCfgCBCEntry(ManagedCfgSystem system) : base(system)
+        {
+        }
+
         public string Bearer { get; set; }
         /// <summary>A copy of this record.</summary>
         public new ManagedCfgCBCEntry Clone()

@@ -8,6 +8,15 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgDLCI : ManagedRecord
     {
+        public ManagedCfgDLCI()
+        {
+        }
+
+        /// <summary>A DLCI of the given WAN port.</summary>
+        public ManagedCfgDLCI(ManagedCfgWANPort wanPort) : base(wanPort.ObjectsManagedSystem())
+        {
+        }
+
         public uint CIR { get; set; }
         /// <summary>A copy of this record.</summary>
         public new ManagedCfgDLCI Clone()

@@ -8,6 +8,15 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgFirewallEntry : ManagedRecord
     {
+        public ManagedCfgFirewallEntry()
+        {
+        }
+
+        /// <summary>An entry of the given firewall profile.</summary>
+        public ManagedCfgFirewallEntry(ManagedCfgFirewallProfile profile) : base(profile.ObjectsManagedSystem())
+        {
+        }
+
         /// <summary>A copy of this record.</summary>
         public new ManagedCfgFirewallEntry Clone()
         {

@@ -8,6 +8,19 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgSIPCallDescriptor : ManagedRecord
     {
+        public ManagedCfgSIPCallDescriptor()
+        {
+        }
+
+        public ManagedCfgSIPCallDescriptor(ManagedCfgSystem system) : base(system)
+        {
+        }
+
+        public ManagedCfgSIPCallDescriptor(ManagedCfgSystem system, bool outgoingFromLowerToHigherId) : base(system)
+        {
+            OutgoingFromLowerToHigherId = outgoingFromLowerToHigherId;
+        }
+
         public string ActiveCallCounter { get; set; }
         public string AppearanceId { get; set; }
         /// <summary>A copy of this record.</summary>

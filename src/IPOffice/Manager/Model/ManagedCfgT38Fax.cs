@@ -8,6 +8,21 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgT38Fax : ManagedRecord
     {
+        public int T38FaxVersion { get; set; }
+        public ManagedFaxTransport FaxTransport { get; set; }
+        public int RedundancyLowSpeed { get; set; }
+        public int RedundancyHighSpeed { get; set; }
+        public ManagedTCFMethod TCFMethod { get; set; }
+        public ManagedMaxFaxRate MaxFaxRate { get; set; }
+        public int EflagStartTimer { get; set; }
+        public int EflagStopTimer { get; set; }
+        public bool Defaulted { get; set; }
+        public bool ScanLineFixup { get; set; }
+        public bool TopEnhancement { get; set; }
+        public bool DisableT30ECM { get; set; }
+        public bool DisableEFlagsForFirstDis { get; set; }
+        public bool DisableT30MR { get; set; }
+        public bool NSFOveride { get; set; }
 
     }
 }

@@ -8,6 +8,8 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgVoIP : ManagedRecord
     {
+        public ArrayList AdvCodecPref { get; set; }
+        public ArrayList MediaSecurity_Crypto_Suite { get; set; }
         public bool AllowDirectMediaPath { get; set; }
         public bool AllowEmptyInvite { get; set; }
         public bool AnnexFSupported { get; set; }

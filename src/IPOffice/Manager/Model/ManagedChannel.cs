@@ -8,6 +8,14 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedChannel : ManagedRecord
     {
+        public ManagedChannel()
+        {
+        }
+
+        public ManagedChannel(ManagedCfgSystem system) : base(system)
+        {
+        }
+
         public int IncomingGroupID { get; set; }
         public string LineAppearanceID { get; set; }
         public string LocalNumber { get; set; }

@@ -8,6 +8,14 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedSIPChannel : ManagedChannel
     {
+        public ManagedSIPChannel()
+        {
+        }
+
+        public ManagedSIPChannel(ManagedCfgSystem system) : base(system)
+        {
+        }
+
         public string AppearanceId { get; set; }
         public string AuthName { get; set; }
         /// <summary>A copy of this record.</summary>

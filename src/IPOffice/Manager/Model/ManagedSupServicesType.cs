@@ -10,6 +10,8 @@ namespace Galdevia.IPOffice.Manager
         H323_NON_SCN,
         Standard,
         Advanced,
-        ManagedVoIPNetworking
+        ManagedVoIPNetworking,
+        TRUNKSTTACTUAL,
+        TRUNKSTTALL
     }
 }

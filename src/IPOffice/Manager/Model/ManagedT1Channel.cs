@@ -13,8 +13,8 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedT1Channel)base.Clone();
         }
-        public string IncomingHandshake { get; set; }
-        public string OutgoingHandshake { get; set; }
+        public ManagedAddressHandshakeId IncomingHandshake { get; set; }
+        public ManagedAddressHandshakeId OutgoingHandshake { get; set; }
         public ManagedT1GainTypeId RxGain { get; set; }
         public ManagedTrunkTypeId T1Type { get; set; }
         public ManagedT1GainTypeId TxGain { get; set; }

@@ -1,0 +1,38 @@
+using System.Collections;
+using System.Net;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// ManagedCfgD100Line record of the configuration.
+    /// </summary>
+    public class ManagedCfgD100Line : ManagedCfgLine
+    {
+        public string BaseName { get; set; }
+        public bool CallBasedLocationInformation { get; set; }
+        /// <summary>A copy of this record.</summary>
+        public new ManagedCfgD100Line Clone()
+        {
+            return (ManagedCfgD100Line)base.Clone();
+        }
+        public bool ConfigureBaseIP { get; set; }
+        public bool DHCPClient { get; set; }
+        public string Description { get; set; }
+        public static int FindNextFreeId(ManagedCfgSystem system)
+        {
+            int number = 1;
+            while (IsLineNumberUsed(system, number))
+            {
+                number++;
+            }
+            return number;
+        }
+        public string IPAddress { get; set; }
+        public string IPGateway { get; set; }
+        public string IPMask { get; set; }
+        public IPAddress ProvisioningServer { get; set; }
+        public bool ReserveGaldeviaIPLicense { get; set; }
+        public string ReserveIPEndPointLicence { get; set; }
+        public ManagedSIPDectLineTypeInfo SIPDectlnTypeInfo { get; set; }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Collections;
+using System.Net;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// ManagedCfgUnit record of the configuration.
+    /// </summary>
+    public class ManagedCfgUnit : ManagedRecord
+    {
+        public int Branch_Major { get; set; }
+        public int Branch_Minor { get; set; }
+        public int Build { get; set; }
+        /// <summary>A copy of this record.</summary>
+        public new ManagedCfgUnit Clone()
+        {
+            return (ManagedCfgUnit)base.Clone();
+        }
+        public int DevNo { get; set; }
+        public string DevType { get; set; }
+        public string Feature { get; set; }
+        public string IPAddress { get; set; }
+        public int InterconnectNumber { get; set; }
+        public bool IsCPU { get; set; }
+        public bool IsInternal { get; set; }
+        public bool IsService { get; set; }
+        public string Mac { get; set; }
+        public string Maint { get; set; }
+        public int Major { get; set; }
+        public int Minor { get; set; }
+        public string ModuleNumber { get; set; }
+        public UnitOpModeTypeInfo OperatingMode { get; set; }
+        public string SerialNumber { get; set; }
+        public string Special { get; set; }
+        public string Version { get; set; }
+    }
+}
