@@ -43,7 +43,11 @@ namespace Galdevia.IPOffice.Manager
             IsLan2Applicable = true;
             IsPrimaryServer = true;
             MaxPersistantDirEntries = 2500;
+            CreateSettings();
         }
+
+        /// <summary>Makes the settings objects of a new system.</summary>
+        partial void CreateSettings();
 
         public static bool PartnerSystem
         {
@@ -951,7 +955,7 @@ namespace Galdevia.IPOffice.Manager
         #region Validation
 
         /// <summary>Validates the system record and every record of the configuration.</summary>
-        public override ArrayList ValidateAllFields()
+        public ArrayList ValidateConfig()
         {
             ArrayList errors = Validate(null);
             foreach (ArrayList list in _records.Values)

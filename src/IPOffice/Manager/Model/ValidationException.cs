@@ -12,7 +12,14 @@ namespace Galdevia.IPOffice.Manager
         /// </summary>
         public static string ErrorMessage(string key)
         {
-            string text = Properties.Resources.ResourceManager.GetString(key);
+            string text = null;
+            try
+            {
+                text = Properties.Resources.ResourceManager.GetString(key);
+            }
+            catch (System.Resources.MissingManifestResourceException)
+            {
+            }
             return string.IsNullOrEmpty(text) ? key : text;
         }
     }
