@@ -1,0 +1,32 @@
+using Galdevia.IPOffice.Manager;
+using Xunit;
+
+namespace Manager.Tests
+{
+    public class ModelRecordsTests
+    {
+        [Fact]
+        public void NewLineTakesTheNextFreeLineNumber()
+        {
+            var system = new ManagedCfgSystem();
+            var first = (ManagedCfgLine)system.NewItem(ManagedRecord.ManagedRecordType.Line);
+            first.line_number = 1;
+            var second = (ManagedCfgLine)system.NewItem(ManagedRecord.ManagedRecordType.Line);
+            second.line_number = 0;
+
+            Assert.Equal(2, second.FindNextFreeID(1));
+        }
+
+        [Fact]
+        public void ComboValuesAreWrappersOfTheCallersTypeAndMatchTheRecordValue()
+        {
+            var impedance = new ManagedImpedanceTypeId();
+            var values = (ManagedImpedanceTypeId[])impedance.Values(false);
+
+            Assert.Equal(System.Enum.GetValues(typeof(AnalogueImpedanceType)).Length, values.Length);
+            var chosen = (ManagedImpedanceTypeId)impedance.Translate2(AnalogueImpedanceType.IMP_4_720r);
+            Assert.Equal(AnalogueImpedanceType.IMP_4_720r, chosen.Native);
+            Assert.Contains(chosen, values);
+        }
+    }
+}
