@@ -8,6 +8,20 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgVoIPLine : ManagedCfgLine
     {
+        private readonly ArrayList _groupTemplateFlags = new ArrayList();
+
+        /// <summary>Whether the record is flagged as changed by the given partial template group.</summary>
+        public bool CheckGroupTemplateFlags(PartialSysTemplate group)
+        {
+            return _groupTemplateFlags.Contains(group);
+        }
+
+        /// <summary>Drops the flag of the given partial template group.</summary>
+        public void ClearGroupTemplateFlags(PartialSysTemplate group)
+        {
+            _groupTemplateFlags.Remove(group);
+        }
+
         /// <summary>A copy of this record.</summary>
         public new ManagedCfgVoIPLine Clone()
         {
