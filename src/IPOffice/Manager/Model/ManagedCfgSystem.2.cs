@@ -27,6 +27,51 @@ namespace Galdevia.IPOffice.Manager
 
         public ManagedCfgApplicationProactive ProactiveApp { get; set; }
 
+        /// <summary>The BootP entries the Manager serves, shared by every configuration.</summary>
+        private static readonly System.Collections.ArrayList BootPEntries = new System.Collections.ArrayList();
+
+        public static void AddBootP(ManagedCfgBootP bootP)
+        {
+            if (!BootPEntries.Contains(bootP))
+            {
+                BootPEntries.Add(bootP);
+            }
+        }
+
+        public static ManagedCfgBootP GetBootPByMac(string mac)
+        {
+            foreach (ManagedCfgBootP bootP in BootPEntries)
+            {
+                if (string.Equals(bootP.Mac, mac, StringComparison.OrdinalIgnoreCase))
+                {
+                    return bootP;
+                }
+            }
+            return null;
+        }
+
+        public ManagedCfgService GetServiceRecordByName(string name)
+        {
+            return (ManagedCfgService)FindByField(ManagedRecordType.Service, "Name", name);
+        }
+
+        public ManagedCfgRAS GetRASRecordByName(string name)
+        {
+            return (ManagedCfgRAS)FindByField(ManagedRecordType.RAS, "Name", name);
+        }
+
+        public ManagedCfgUnit GetUnitRecordByDeviceNo(int deviceNo)
+        {
+            return (ManagedCfgUnit)FindByField(ManagedRecordType.Unit, "DevNo", deviceNo.ToString());
+        }
+
+        /// <summary>The audit entry at an index of the audit trail.</summary>
+        public ManagedCfgAudit GetAuditByIndex(int index)
+        {
+            System.Collections.ArrayList audits = Audits();
+            return index >= 0 && index < audits.Count ? (ManagedCfgAudit)audits[index] : null;
+        }
+
         private T Setting<T>() where T : ManagedRecord
         {
             return (T)CreateRecord(typeof(T), this);

@@ -1052,7 +1052,7 @@ namespace Galdevia.IPOffice.Manager
             Read(reader, this);
             while (reader.PeekLine() != null && reader.PeekLine().StartsWith("{ "))
             {
-                System.Type type = FindType(reader.PeekLine().Substring(2).Split(' ')[0]);
+                System.Type type = FindType(reader.PeekLine().Substring(2).Split('|')[0]);
                 if (type == null || !typeof(ManagedRecord).IsAssignableFrom(type))
                 {
                     Read(reader, null);

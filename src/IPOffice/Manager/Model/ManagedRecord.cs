@@ -396,7 +396,7 @@ namespace Galdevia.IPOffice.Manager
         public static ManagedRecordType TypeFromStream(Stream stream, bool throwOnError)
         {
             string line = new StreamLineReader(stream).ReadLine();
-            System.Type type = line != null && line.StartsWith("{ ") ? FindType(line.Substring(2).Split(' ')[0]) : null;
+            System.Type type = line != null && line.StartsWith("{ ") ? FindType(line.Substring(2).Split('|')[0]) : null;
             if (type == null || !typeof(ManagedRecord).IsAssignableFrom(type))
             {
                 if (throwOnError)
@@ -431,14 +431,14 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// Writes an object block: "{ class [guid]", its fields ("name=text", "name~" for null,
-        /// "name:" and a block, "name[" items "]"), then "}".
+        /// Writes an object block: "{ class[|guid]", its fields ("name=text", "name~" for null,
+        /// "name:" and a block, "name[" items ("type\ttext", "~" or blocks) "]"), then "}".
         /// </summary>
         internal static void Write(TextWriter writer, object o, ManagedCfgSystem system, Hashtable seen, int depth)
         {
             seen[o] = true;
             ManagedRecord record = o as ManagedRecord;
-            writer.WriteLine("{ " + o.GetType().FullName + (record != null ? " " + record._guid : ""));
+            writer.WriteLine("{ " + o.GetType().FullName + (record != null ? "|" + record._guid : ""));
             foreach (PropertyInfo p in Fields(o.GetType()))
             {
                 object value = SafeGet(p, o);
@@ -464,7 +464,7 @@ namespace Galdevia.IPOffice.Manager
                         }
                         else if (IsScalar(item.GetType()))
                         {
-                            writer.WriteLine(item.GetType().FullName + FieldSeparator + Escape(ToText(item)));
+                            writer.WriteLine(item.GetType().FullName + "\t" + Escape(ToText(item)));
                         }
                         else if (Writable(item, system, seen, depth))
                         {
@@ -501,7 +501,7 @@ namespace Galdevia.IPOffice.Manager
             {
                 throw new InvalidDataException("Bad record data: " + header);
             }
-            string[] parts = header.Substring(2).Split(' ');
+            string[] parts = header.Substring(2).Split('|');
             ManagedRecord record = target as ManagedRecord;
             if (record != null && parts.Length > 1)
             {
@@ -550,7 +550,7 @@ namespace Galdevia.IPOffice.Manager
         {
             PropertyInfo p = target == null ? null : target.GetType().GetProperty(name);
             object value = p == null ? null : SafeGet(p, target);
-            System.Type type = FindType(reader.PeekLine().Substring(2).Split(' ')[0]);
+            System.Type type = FindType(reader.PeekLine().Substring(2).Split('|')[0]);
             if (p != null && (value == null || value.GetType() != type) && p.CanWrite && type != null)
             {
                 value = SafeCreate(type, system);
@@ -576,15 +576,15 @@ namespace Galdevia.IPOffice.Manager
                 }
                 if (line.StartsWith("{ "))
                 {
-                    System.Type type = FindType(line.Substring(2).Split(' ')[0]);
+                    System.Type type = FindType(line.Substring(2).Split('|')[0]);
                     object item = type == null ? null : SafeCreate(type, system);
                     Read(reader, item);
                     items.Add(item);
                     continue;
                 }
                 reader.ReadLine();
-                int eq = line.IndexOf(FieldSeparator, StringComparison.Ordinal);
-                items.Add(eq < 0 ? null : FromText(Unescape(line.Substring(eq + 1)), FindType(line.Substring(0, eq))));
+                int tab = line.IndexOf('\t');
+                items.Add(tab < 0 ? null : FromText(Unescape(line.Substring(tab + 1)), FindType(line.Substring(0, tab))));
             }
             reader.ReadLine();
             if (p == null)
