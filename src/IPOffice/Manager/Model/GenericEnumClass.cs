@@ -41,11 +41,19 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>One wrapper of this type for each value of T, sorted by display text when asked.</summary>
         public object[] Values(bool sorted)
         {
-            Array values = typeof(T).IsEnum ? Enum.GetValues(typeof(T)) : new T[0];
-            object[] result = (object[])Array.CreateInstance(GetType(), values.Length);
-            for (int i = 0; i < values.Length; i++)
+            ArrayList values = new ArrayList();
+            foreach (T value in typeof(T).IsEnum ? Enum.GetValues(typeof(T)) : new T[0])
             {
-                result[i] = Translate2((T)values.GetValue(i));
+                // A value with several names is listed once.
+                if (!values.Contains(value))
+                {
+                    values.Add(value);
+                }
+            }
+            object[] result = (object[])Array.CreateInstance(GetType(), values.Count);
+            for (int i = 0; i < values.Count; i++)
+            {
+                result[i] = Translate2((T)values[i]);
             }
             if (sorted)
             {

@@ -8,6 +8,6 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgBaseVoIP : ManagedRecord
     {
-        public string IPAddr { get; set; }
+        public IPAddress IPAddr { get; set; }
     }
 }

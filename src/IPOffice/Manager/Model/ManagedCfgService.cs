@@ -54,7 +54,7 @@ namespace Galdevia.IPOffice.Manager
         public int QuotaTime { get; set; }
         public int ReduceBWThreshold { get; set; }
         public string RipMode { get; set; }
-        public string SrvType { get; set; }
+        public ServiceType SrvType { get; set; }
         public string TelNo { get; set; }
         public string TimeProfile { get; set; }
     }

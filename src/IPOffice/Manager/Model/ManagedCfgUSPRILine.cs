@@ -11,7 +11,7 @@ namespace Galdevia.IPOffice.Manager
         public ArrayList GetCallByCallList { get; set; }
         public ArrayList GetSpecialServicesList { get; set; }
         public ArrayList PRIChannels { get; set; }
-        public string ServiceProvider { get; set; }
+        public ManagedServiceProviderId ServiceProvider { get; set; }
         public ArrayList T1Channels { get; set; }
     }
 }

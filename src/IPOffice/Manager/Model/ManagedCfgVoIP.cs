@@ -6,8 +6,9 @@ namespace Galdevia.IPOffice.Manager
     /// <summary>
     /// ManagedCfgVoIP record of the configuration.
     /// </summary>
-    public class ManagedCfgVoIP : ManagedRecord
+    public class ManagedCfgVoIP : ManagedCfgBaseVoIP
     {
+        public bool MediaSecurityOption { get; set; }
         public ArrayList AdvCodecPref { get; set; }
         public ArrayList MediaSecurity_Crypto_Suite { get; set; }
         public bool AllowDirectMediaPath { get; set; }
@@ -18,7 +19,7 @@ namespace Galdevia.IPOffice.Manager
         public bool BackupVoicemail { get; set; }
         public int CallTimeout { get; set; }
         public bool CodecLockdown { get; set; }
-        public string Compression { get; set; }
+        public VoiceCompInfo Compression { get; set; }
         public ManagedDtmfSuport DTMFSupport { get; set; }
         public bool EarlyH245Supported { get; set; }
         public bool EnableFastStart { get; set; }
@@ -33,7 +34,6 @@ namespace Galdevia.IPOffice.Manager
         public bool GetNameFromDisplay { get; set; }
         public bool H245Supported { get; set; }
         public string H450Support { get; set; }
-        public string IPAddr { get; set; }
         public string IPAddrv6 { get; set; }
         public bool IndicateHold { get; set; }
         public int InputGain { get; set; }
@@ -49,7 +49,7 @@ namespace Galdevia.IPOffice.Manager
         public bool MediaSecurity_RTP_Encryption { get; set; }
         public string MediaSecurity_SRTP_WindowSize { get; set; }
         public bool MediaWait { get; set; }
-        public string Media_Security { get; set; }
+        public MEDIASecurityTypeId Media_Security { get; set; }
         public bool OutOfBandDTMF { get; set; }
         public int OutputGain { get; set; }
         public bool OverlapMedia { get; set; }
@@ -65,7 +65,7 @@ namespace Galdevia.IPOffice.Manager
         public bool SendSilenceSuppOff { get; set; }
         public bool SilenceSuppression { get; set; }
         public string StandbyIPAddr { get; set; }
-        public string SupServices { get; set; }
+        public ManagedSupServicesTypeInfo SupServices { get; set; }
         public string ThirdPartyAutoAns { get; set; }
         public bool UseAdvVoiceCodecPrefs { get; set; }
         public bool UseEmptyReinvite { get; set; }

@@ -1,9 +1,9 @@
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// Display wrapper of a value of ManagedVoiceNetworkingType for a record field and its combo box.
+    /// Display wrapper of a value of LineIPONtwkingLevel for a record field and its combo box.
     /// </summary>
-    public class ManagedVoiceNetworkingTypeInfo : GenericEnumClass<ManagedVoiceNetworkingType>
+    public class ManagedVoiceNetworkingTypeInfo : GenericEnumClass<LineIPONtwkingLevel>
     {
     }
 }

@@ -8,11 +8,11 @@ namespace Galdevia.IPOffice.Manager
         GENERIC_BUSY,
         SIGNLE_FREQ,
         DUAL_FREQ,
-        Single,
-        Dual,
         DialTone,
         HARRIS_MAC1,
         HARRIS_MAC3,
-        SPIRIT
+        SPIRIT,
+        Single = SIGNLE_FREQ,
+        Dual = DUAL_FREQ
     }
 }

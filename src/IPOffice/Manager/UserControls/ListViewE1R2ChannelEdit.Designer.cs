@@ -257,7 +257,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
             // 
             // managedE1R2ChannelBindingSource
             // 
-            this.managedE1R2ChannelBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.UserControls.ManagedE1R2Channel);
+            this.managedE1R2ChannelBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ManagedE1R2Channel);
             // 
             // tbLineAppearanceId
             // 
@@ -972,7 +972,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
         }
         #endregion
 
-        private UserControls.ManagedCfgLine _Line = null;
+        private ManagedCfgLine _Line = null;
         private DetailsPaneControl _parentCtrl;
         private BindingSource managedE1R2ChannelBindingSource;
         private ColumnHeader admincolheader;
