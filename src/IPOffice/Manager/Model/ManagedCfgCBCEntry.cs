@@ -16,7 +16,7 @@ namespace Galdevia.IPOffice.Manager
         {
         }
 
-        public string Bearer { get; set; }
+        public ManagedCBCBearerId Bearer { get; set; }
         /// <summary>A copy of this record.</summary>
         public new ManagedCfgCBCEntry Clone()
         {

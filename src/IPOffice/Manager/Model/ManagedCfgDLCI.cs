@@ -25,7 +25,7 @@ namespace Galdevia.IPOffice.Manager
         }
         public string DLCI { get; set; }
         public string EIR { get; set; }
-        public string FrameLinkType { get; set; }
+        public FrameLinkTypeInfo FrameLinkType { get; set; }
         public bool IPHCEnabled { get; set; }
         public int NonTCPContext { get; set; }
         public string RasName { get; set; }

@@ -18,7 +18,7 @@ namespace Galdevia.IPOffice.Manager
         public int FirstRemoteVoipPortLAN2 { get; set; }
         public int FirstVoipPortLAN2 { get; set; }
         public bool GatekeeperEnabled { get; set; }
-        public string H323ClientsTlsConnection { get; set; }
+        public ManagedH323ClientsTlsConnection H323ClientsTlsConnection { get; set; }
         public bool H323RemoteExtnEnabled { get; set; }
         public int H323RemoteExtnSignallingPort { get; set; }
         public int LastRemoteVoipPortLAN2 { get; set; }

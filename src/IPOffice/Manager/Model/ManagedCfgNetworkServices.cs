@@ -20,7 +20,7 @@ namespace Galdevia.IPOffice.Manager
         public string HTTPServerIPAddr { get; set; }
         public string HTTPServerIPAddrv6 { get; set; }
         public string HTTPServerURI { get; set; }
-        public string HTTP_RedirectionType { get; set; }
+        public ManagedHTTPRedirectionType HTTP_RedirectionType { get; set; }
         public string ManagerPCIPAddress { get; set; }
         public string PowerConferenceIPAddr { get; set; }
         public string PowerConferenceURL { get; set; }

@@ -10,9 +10,9 @@ namespace Galdevia.IPOffice.Manager
     {
         public bool BACPMode { get; set; }
         public bool BiDirectionalChap { get; set; }
-        public string CallbackMode { get; set; }
+        public PPPCallbackModeTypeInfo CallbackMode { get; set; }
         public string ChapChallengeTimeout { get; set; }
-        public string CompressionMode { get; set; }
+        public PPPCompressionModeTypeInfo CompressionMode { get; set; }
         public string DataPacketSize { get; set; }
         public bool EnLCPNegotiation { get; set; }
         public bool EncryptedPassword { get; set; }

@@ -14,8 +14,8 @@ namespace Galdevia.IPOffice.Manager
         public string SNMPAgentConfAuthenticationPassword { get; set; }
         public string SNMPAgentConfEncryptionPassword { get; set; }
         public string SNMPAgentConfLocalEngineID { get; set; }
-        public string SNMPAgentConfProtocol { get; set; }
-        public string SNMPAgentConfSecurityLevel { get; set; }
+        public ManagedAgentConfProtocol SNMPAgentConfProtocol { get; set; }
+        public ManagedAgentConfSNMPv3SecurityLevel SNMPAgentConfSecurityLevel { get; set; }
         public string SNMPAgentConfServiceUserName { get; set; }
         public bool SNMPServerEnable { get; set; }
         public string SNMPServerPort { get; set; }

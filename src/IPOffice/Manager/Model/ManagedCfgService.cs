@@ -22,12 +22,12 @@ namespace Galdevia.IPOffice.Manager
             _groupTemplateFlags.Remove(group);
         }
 
-        public string AccessMode { get; set; }
+        public AccessModeTypeInfo AccessMode { get; set; }
         public string AcctName { get; set; }
         public int ActiveIdlePeriod { get; set; }
         public int AutoConnectTime { get; set; }
         public string AutoConnectTimeProfile { get; set; }
-        public string BandwidthMode { get; set; }
+        public BWModeTypeInfo BandwidthMode { get; set; }
         public string CallbackNumber { get; set; }
         /// <summary>A copy of this record.</summary>
         public new ManagedCfgService Clone()
@@ -50,7 +50,7 @@ namespace Galdevia.IPOffice.Manager
         public ManagedCfgPPP PPP { get; set; }
         public string Password { get; set; }
         public string PrimaryTraslationIPAddr { get; set; }
-        public string Quota { get; set; }
+        public QuotaTypeInfo Quota { get; set; }
         public int QuotaTime { get; set; }
         public int ReduceBWThreshold { get; set; }
         public string RipMode { get; set; }

@@ -14,17 +14,17 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedCfgTunnelIPSecPolicy)base.Clone();
         }
-        public string DHGroup { get; set; }
+        public DHGroupTypeInfo DHGroup { get; set; }
         public IKECipherTypeInfo Encryption { get; set; }
-        public string ExchangeType { get; set; }
+        public IKEexchangeTypeInfo ExchangeType { get; set; }
         public IPSecHashTypeInfo IPSecAuthentication { get; set; }
         public IPSecCipherTypeInfo IPSecEncryption { get; set; }
         public int IPSecLife { get; set; }
-        public string IPSecLifeType { get; set; }
-        public string IPSecProtocol { get; set; }
-        public string IPsecDHGroup { get; set; }
+        public LifeTypeInfo IPSecLifeType { get; set; }
+        public IPSecProtTypeInfo IPSecProtocol { get; set; }
+        public DHGroupTypeInfo IPsecDHGroup { get; set; }
         public int Life { get; set; }
-        public string LifeType { get; set; }
+        public LifeTypeInfo LifeType { get; set; }
         public string LocalEndpointIPAddress { get; set; }
         public string LocalIPAddress { get; set; }
         public string LocalIPMask { get; set; }

@@ -12,7 +12,7 @@ namespace Galdevia.IPOffice.Manager
         public int AnswerSupervisionTimer { get; set; }
         public int AnswerSupervisionTimerMax { get; set; }
         public int AnswerSupervisionTimerMin { get; set; }
-        public string BearerCapability { get; set; }
+        public ManagedCBCBearerId BearerCapability { get; set; }
         /// <summary>A copy of this record.</summary>
         public new ManagedE1R2Channel Clone()
         {
@@ -25,7 +25,7 @@ namespace Galdevia.IPOffice.Manager
         public int DisconnectedSignalErrorTimer { get; set; }
         public int DisconnectedSignalErrorTimerMax { get; set; }
         public int DisconnectedSignalErrorTimerMin { get; set; }
-        public string E1R2DialType { get; set; }
+        public ManagedE1R2DialTypeInfo E1R2DialType { get; set; }
         public int FirstIncomingDigitTimer { get; set; }
         public int FirstIncomingDigitTimerMax { get; set; }
         public int FirstIncomingDigitTimerMin { get; set; }
@@ -56,7 +56,7 @@ namespace Galdevia.IPOffice.Manager
         public int IncomingWinkDelayTimer { get; set; }
         public int IncomingWinkDelayTimerMax { get; set; }
         public int IncomingWinkDelayTimerMin { get; set; }
-        public string LineSignallingType { get; set; }
+        public ManagedE1R2SignallingTypeInfo LineSignallingType { get; set; }
         public int LongRingDurationTimer { get; set; }
         public int LongRingDurationTimerMax { get; set; }
         public int LongRingDurationTimerMin { get; set; }
