@@ -56,6 +56,36 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedCfgLine)base.Clone();
         }
+        /// <summary>
+        /// Whether a channel of the system's lines other than the given line's channel (numbered from 1)
+        /// already has the line appearance ID.
+        /// </summary>
+        public static bool HasAppearanceIdBeenUsed(ManagedCfgSystem system, string appearanceId, ManagedCfgLine line, int channelNumber)
+        {
+            foreach (ManagedCfgLine other in system.ManagedList(ManagedRecordType.Line))
+            {
+                ArrayList channels = new ArrayList();
+                if (other.LineChannels != null)
+                {
+                    channels.AddRange(other.LineChannels.Channels);
+                }
+                if (other.USPRIChannels != null)
+                {
+                    channels.AddRange(other.USPRIChannels);
+                }
+                for (int i = 0; i < channels.Count; i++)
+                {
+                    ManagedChannel channel = channels[i] as ManagedChannel;
+                    bool self = other.line_number == line.line_number && i + 1 == channelNumber;
+                    if (!self && channel != null && channel.LineAppearanceID == appearanceId)
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+
         public int FindNextFreeID(int baseLineNumber)
         {
             int number = baseLineNumber;
@@ -79,7 +109,12 @@ namespace Galdevia.IPOffice.Manager
             return line_type != null && line_type.line_type == LineTypeInfo.SIP;
         }
         public ManagedLineChannels LineChannels { get; set; }
-        public int LineNumber { get; set; }
+        /// <summary>The line number (line_number under the name some pages use).</summary>
+        public int LineNumber
+        {
+            get { return line_number; }
+            set { line_number = value; }
+        }
         public string Port { get; set; }
         public bool SendOriginalCLIDtoMobileCallFwdTwin { get; set; }
         public ArrayList USPRIChannels { get; set; }
