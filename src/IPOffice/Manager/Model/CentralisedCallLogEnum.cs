@@ -5,6 +5,8 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public enum CentralisedCallLogEnum
     {
-        None
+        None,
+        Off,
+        On
     }
 }

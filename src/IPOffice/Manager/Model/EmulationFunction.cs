@@ -194,6 +194,11 @@ namespace Galdevia.IPOffice.Manager
         VoicemailPro_Stop,
         VoicemailRingback,
         autoDialICM,
-        autoDialInt
+        autoDialInt,
+        BridgedAppearance,
+        CoverageAppearance,
+        MADNSingleCallAppearance,
+        MADNMultipleCallAppearance,
+        MobileTwinning
     }
 }

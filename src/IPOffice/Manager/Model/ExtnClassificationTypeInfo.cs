@@ -1,0 +1,11 @@
+using System;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// The role of an extension for auxiliary equipment.
+    /// </summary>
+    public class ExtnClassificationTypeInfo : GenericEnumClass<ExtnClassificationType>
+    {
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// A digital station or analogue extension on a port of a control unit or module.
+    /// </summary>
+    public class ManagedCfgExtnDS : ManagedCfgExtn
+    {
+        public uint AdmmIpei { get; set; }
+        public ManagedFallbackAsRemoteWorkerType FallbackAsRemoteWorkerType { get; set; } = new ManagedFallbackAsRemoteWorkerType();
+        public string AdmmType { get; set; } = "";
+        public bool AdmmUseHandsetConfig { get; set; }
+        public string AgentPhonePassword { get; set; } = "";
+        public ArrayList CentralizedDDINumber { get; set; } = new ArrayList();
+        public int DeviceWarningFlags { get; set; }
+        public bool InService { get; set; }
+        public int InputGain { get; set; }
+        public bool IsAnalogPotsExtn { get; set; }
+        public bool IsDigitalExtn { get; set; }
+        public bool IsIVRPort { get; set; }
+        public bool IsNortelPhone { get; set; }
+        public bool IsQuietHeadset { get; set; }
+        public string LastKnownDeviceLang { get; set; } = "";
+        public int OutputGain { get; set; }
+        public int PhoneTypeIndex { get; set; }
+        public bool Version31AndHigher { get; set; }
+        public bool Version6AndHigher { get; set; }
+        public bool DisableSpeaker { get; set; }
+        public bool ResetVolumeAfterCalls { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// An extension of a VPN phone.
+    /// </summary>
+    public class ManagedCfgExtnVPN : ManagedCfgExtn
+    {
+        public ManagedCfgVoIP Voip { get; set; }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Collections;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// An incoming call route: which calls from which line group go to which destination.
+    /// </summary>
+    public class ManagedCfgInCallRoute : ManagedRecord
+    {
+        public ManagedCfgInCallRoute()
+        {
+        }
+
+        public ManagedCfgInCallRoute(ManagedCfgSystem system) : base(system)
+        {
+        }
+
+        public string AutoRecMailBox { get; set; } = "";
+        public ManagedCBCBearerId BearerCapability { get; set; } = new ManagedCBCBearerId();
+        public string AutoRecTimeProfile { get; set; } = "";
+        public bool AutoVRL { get; set; }
+        public string CLI { get; set; } = "";
+        public string Destination { get; set; } = "";
+        public string DisplayLocale { get; set; } = "";
+        public bool EnforceTranslation { get; set; }
+        public bool ExemptionMode { get; set; }
+        public string FallbackExtn { get; set; } = "";
+        public bool FromTemplate { get; set; }
+        public ManagedAutoRecInfoId InboundAutoRecord { get; set; } = new ManagedAutoRecInfoId();
+        public string IncomingNumber { get; set; } = "";
+        public int LineGroupId { get; set; }
+        public string Locale { get; set; } = "";
+        public string MOHSource { get; set; } = "";
+        public ArrayList ManagedICRTargets { get; set; } = new ArrayList();
+        public bool Modified { get; set; }
+        public bool MultipleEditMode { get; set; }
+        public string NightServiceDestination { get; set; } = "";
+        public string NightServiceTimeProfile { get; set; } = "";
+        public ManagedPartnerICR PartnerConfig { get; set; }
+        public uint Priority { get; set; }
+        public string PriorityAsString { get; set; } = "";
+        public string RouteTag { get; set; } = "";
+        public string SubAddress { get; set; } = "";
+        public string Destination2 { get; set; } = "";
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// A location: a site with its subnet, time settings and call admission limits.
+    /// </summary>
+    public class ManagedCfgLocation : ManagedRecord
+    {
+        public ArrayList CivicAddressList { get; set; } = new ArrayList();
+        public ManagedCfgCBCEntry TotalRestriction { get; set; } = new ManagedCfgCBCEntry();
+        public ManagedCfgCBCEntry OnNetRestriction { get; set; } = new ManagedCfgCBCEntry();
+        public ManagedCfgCBCEntry OffNetRestriction { get; set; } = new ManagedCfgCBCEntry();
+        public ManagedCfgTimeHandling BasicTimeHandling { get; set; } = new ManagedCfgTimeHandling();
+        public static string CloudId { get; set; } = "";
+        public uint Id { get; set; }
+        public string Name { get; set; } = "";
+        public uint ParentLocation { get; set; }
+        public string SubnetAddress { get; set; } = "";
+        public string SubnetMask { get; set; } = "";
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// A phone model.
+    /// </summary>
+    public class ManagedPhoneTypeId : GenericEnumClass<PhoneTypes>
+    {
+        /// <summary>The phone model whose name or display text is given; NotKnown when none is.</summary>
+        public PhoneTypes FromString(string text)
+        {
+            foreach (PhoneTypes type in Enum.GetValues(typeof(PhoneTypes)))
+            {
+                if (string.Equals(type.ToString(), text, StringComparison.OrdinalIgnoreCase) || Translate2(type).ToString() == text)
+                {
+                    return type;
+                }
+            }
+            return default(PhoneTypes);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// How an extension shows waiting messages.
+    /// </summary>
+    public class MessageLampTypeInfo : GenericEnumClass<MessageLampType>
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// Where a recording is put.
+    /// </summary>
+    public enum RecordingDestinationEnum
+    {
+        Native,
+        Mailbox,
+        MediaManager
+    }
+}
