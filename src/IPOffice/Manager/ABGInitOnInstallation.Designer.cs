@@ -46,7 +46,7 @@ namespace Galdevia.IPOffice.Manager
 			this.txtIPAddress = new WindowsControlLibrary.IPAddressControl();
 			this.managedCfgLANSettingsBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.txtIPMask = new WindowsControlLibrary.IPNetMaskControl();
-			this.chkCentralMgmt = new WindowsControlLibrary.NoLabelCheckBox();
+			this.chkCentralMgmt = new NoLabelCheckBox();
 			this.GatewayIPAddress = new WindowsControlLibrary.IPAddressControl();
 			this.groupBox2 = new System.Windows.Forms.GroupBox();
 			this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
@@ -590,7 +590,7 @@ namespace Galdevia.IPOffice.Manager
 		private System.Windows.Forms.TextBox SNMPCommunity;
 		private WindowsControlLibrary.IPAddressControl txtIPAddress;
 		private WindowsControlLibrary.IPNetMaskControl txtIPMask;
-		private WindowsControlLibrary.NoLabelCheckBox chkCentralMgmt;
+		private NoLabelCheckBox chkCentralMgmt;
 		private WindowsControlLibrary.IPAddressControl GatewayIPAddress;
 		private System.Windows.Forms.BindingSource managedCfgLANSettingsBindingSource;
 		private System.Windows.Forms.BindingSource managedCfgSystemBindingSource;

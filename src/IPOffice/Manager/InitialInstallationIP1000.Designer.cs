@@ -45,7 +45,7 @@ namespace Galdevia.IPOffice.Manager
             this.SNMPCommunity = new System.Windows.Forms.TextBox();
             this.txtIPMask = new WindowsControlLibrary.IPNetMaskControl();
             this.managedCfgLANSettingsBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.chkCentralMgmt = new WindowsControlLibrary.NoLabelCheckBox();
+            this.chkCentralMgmt = new NoLabelCheckBox();
             this.txtGatewayIPAddress = new WindowsControlLibrary.IPAddressControl();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel();
