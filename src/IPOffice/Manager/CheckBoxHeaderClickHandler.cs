@@ -1,0 +1,4 @@
+namespace Galdevia.IPOffice.Manager
+{
+    public delegate void CheckBoxHeaderClickHandler(CheckBoxHeaderCellEventArgs e);
+}
