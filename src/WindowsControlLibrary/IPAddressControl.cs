@@ -17,6 +17,7 @@ namespace WindowsControlLibrary
 
         public IPAddressControl()
         {
+            SuspendLayout();
             BackColor = SystemColors.Window;
             BorderStyle = BorderStyle.Fixed3D;
             for (int i = 0; i < 4; i++)
@@ -34,6 +35,7 @@ namespace WindowsControlLibrary
                 }
             }
             Size = new Size(120, 20);
+            ResumeLayout();
         }
 
         /// <summary>Accepts a prefix length ("/24" or "24") for Text as the equivalent net mask.</summary>

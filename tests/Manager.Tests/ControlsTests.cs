@@ -1,0 +1,54 @@
+using Galdevia.IPOffice.Manager;
+using WindowsControlLibrary;
+using Xunit;
+
+namespace Manager.Tests
+{
+    public class ControlsTests
+    {
+        [Fact]
+        public void IPAddressControlKeepsOnlyValidDottedAddresses()
+        {
+            var control = new IPAddressControl();
+            control.Text = "192.168.42.1";
+            Assert.Equal("192.168.42.1", control.IPAddress.ToString());
+
+            control.Text = "10.0.0.256";
+            Assert.Equal("0.0.0.0", control.Text);
+            control.Text = "10.0.1";
+            Assert.Equal("0.0.0.0", control.Text);
+
+            control.Text = "/24";
+            Assert.Equal("0.0.0.0", control.Text);
+            control.AllowNetmaskInput = true;
+            control.Text = "/20";
+            Assert.Equal("255.255.240.0", control.Text);
+        }
+
+        [Fact]
+        public void OffNumericUpDownShowsOffAtMinimumAndWrapsToOff()
+        {
+            var control = new OffNumericUpDown(null) { Minimum = 0, Maximum = 10, Increment = 5, OffEntry = "Off" };
+            control.Value = 0;
+            Assert.True(control.IsOff());
+            Assert.Equal("Off", control.Text);
+
+            control.Value = 10;
+            control.UpButton();
+            Assert.Equal(10, control.Value);
+            control.IncrementToOff = true;
+            control.UpButton();
+            Assert.True(control.IsOff());
+        }
+
+        [Fact]
+        public void MacAddressComparesDigitsWhateverTheSeparators()
+        {
+            var mac = new MacAddress("00:e0:07:0a:0b:0c");
+            Assert.Equal("00E0070A0B0C", mac.AsString);
+            Assert.True(mac.Equals("00-E0-07-0A-0B-0C"));
+            Assert.True(mac.Equals(mac.Clone()));
+            Assert.False(mac.Equals(new MacAddress("00E0070A0B0D")));
+        }
+    }
+}
