@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace Galdevia.IPOffice.Manager.UserControls
@@ -17,4 +18,12 @@ namespace Galdevia.IPOffice.Manager.UserControls
     public delegate void TopologyChanged(object sender, object control);
 
     public delegate void TopologyIsChanged(object sender, object control);
+
+    public delegate void MediaSecChanged(object sender, EventArgs e);
+
+    public delegate void LocChanged(object sender, EventArgs e);
+
+    public delegate void FaxTransSupportChanged(object sender, EventArgs e);
+
+    public delegate void reInviteSupportedCheckChanged(object sender, EventArgs e);
 }

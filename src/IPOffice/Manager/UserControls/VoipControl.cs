@@ -23,6 +23,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
         public event LocChanged CACLocationChanged;
         public event FaxTransSupportChanged FaxTransportSupportChanged;
         public event reInviteSupportedCheckChanged reinviteSupportedCheckChanged;
+        public delegate void fireGWIpValidating(object sender, CancelEventArgs e);
         public event fireGWIpValidating efireGWIpValidating;
         /// <summary>
         /// Bit tested in the value returned by GetKeyState; a set high bit means the key is
