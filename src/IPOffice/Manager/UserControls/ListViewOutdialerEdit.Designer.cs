@@ -7,7 +7,7 @@ using Galdevia.IPOffice.Kernel;
 
 namespace Galdevia.IPOffice.Manager.UserControls
 {
-    public class ListViewOutdialerEdit : Galdevia.IPOffice.Manager.UserControls.ListViewItemEditBase
+    public class ListViewOutdialerEdit : ListViewItemEditBase
     {
 
         #region MEMBERS
