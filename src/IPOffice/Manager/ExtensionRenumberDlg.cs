@@ -806,7 +806,7 @@ namespace Galdevia.IPOffice.Manager
             catch 
             {
                 successful = false;
-                Galdevia.UpgdWiz.UpgradeWiz.ShowMessageBox(this, Galdevia.IPOffice.Manager.Properties.Resources.SM_QUICKMODE_DUPLICATE_EXTNS, string.Empty, MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                UpgdWiz.UpgradeWiz.ShowMessageBox(this, Galdevia.IPOffice.Manager.Properties.Resources.SM_QUICKMODE_DUPLICATE_EXTNS, string.Empty, MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                 this.DialogResult = DialogResult.Cancel;
             }
 
@@ -833,7 +833,7 @@ namespace Galdevia.IPOffice.Manager
                     successful = isValidRenumberToExtn();
                     if (!successful) 
                     {
-                        Galdevia.UpgdWiz.UpgradeWiz.ShowMessageBox(this, Galdevia.IPOffice.Manager.Properties.Resources.INVALID_EXTN_RANGE, string.Empty, MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                        UpgdWiz.UpgradeWiz.ShowMessageBox(this, Galdevia.IPOffice.Manager.Properties.Resources.INVALID_EXTN_RANGE, string.Empty, MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                     }
                     else
                     {

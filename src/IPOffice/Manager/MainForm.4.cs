@@ -49,7 +49,7 @@ namespace Galdevia.IPOffice.Manager
 
                 // The prompt shows "IPO" as "IP500 V2", e.g. "IP500 V2 A-LAW". Nothing on the card
                 // is written unless the user answers Yes.
-                var result = Galdevia.IPOffice.Manager.UpgdWiz.UpgradeWiz.ShowMessageBox(this, String.Format(Galdevia.IPOffice.Localise.LocalisedString.GetString("SD_CONV_V2_TO_V3_CONFRM_MSG"), sdCardType.Replace("IPO", "IP500 V2")),
+                var result = UpgdWiz.UpgradeWiz.ShowMessageBox(this, String.Format(Galdevia.IPOffice.Localise.LocalisedString.GetString("SD_CONV_V2_TO_V3_CONFRM_MSG"), sdCardType.Replace("IPO", "IP500 V2")),
                                                                     Galdevia.IPOffice.Localise.LocalisedString.GetString("SD_CONV_TITLE"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                 if (result == DialogResult.Yes)
@@ -101,7 +101,7 @@ namespace Galdevia.IPOffice.Manager
 
                 // The prompt shows "V3" as "IP500 V3". Nothing is cleared or written unless the
                 // user answers Yes.
-                var result = Galdevia.IPOffice.Manager.UpgdWiz.UpgradeWiz.ShowMessageBox(this, String.Format(Galdevia.IPOffice.Localise.LocalisedString.GetString("SD_CONV_V3_TO_V2_CONFRM_MSG"), sdCardType.Replace("V3", "IP500 V3")),
+                var result = UpgdWiz.UpgradeWiz.ShowMessageBox(this, String.Format(Galdevia.IPOffice.Localise.LocalisedString.GetString("SD_CONV_V3_TO_V2_CONFRM_MSG"), sdCardType.Replace("V3", "IP500 V3")),
                                                                     Galdevia.IPOffice.Localise.LocalisedString.GetString("SD_CONV_TITLE"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {

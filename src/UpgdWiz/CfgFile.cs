@@ -1,0 +1,9 @@
+namespace UpgdWiz
+{
+    /// <summary>
+    /// A configuration file that a unit entry is made from.
+    /// </summary>
+    public class CfgFile
+    {
+    }
+}
