@@ -19,7 +19,7 @@ namespace UnitStandIn
     {
         public string Name = "StandIn";
         public string Type = "IP 500 V2";
-        public string Version = "11.1.0";
+        public string Version = "3.1 (0)";
         public string Mode = "IPOffice";
         public string MAC = "00e007000001";
         public string UserName = "Administrator";

@@ -1,0 +1,88 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using UnitStandIn;
+using UpgdWiz;
+using Xunit;
+
+namespace Manager.Tests
+{
+    public class UnitCommsTests : IDisposable
+    {
+        private readonly UnitServer unit = new UnitServer(0);
+
+        public UnitCommsTests()
+        {
+            unit.Start();
+            UpgradeWiz.UnitAddress = "127.0.0.1";
+            UpgradeWiz.UnitPort = unit.Port;
+        }
+
+        public void Dispose()
+        {
+            unit.Stop();
+        }
+
+        private WISystems DiscoverUnit(string password)
+        {
+            ArrayList found = UpgradeWiz.Discover(UpgradeWiz.UnitAddress);
+            WISystems system = Assert.IsType<WISystems>(Assert.Single(found.Cast<object>()));
+            system.Password = password;
+            return system;
+        }
+
+        private static byte[] Bytes(int count)
+        {
+            return Enumerable.Range(0, count).Select(i => (byte)(i * 7)).ToArray();
+        }
+
+        [Fact]
+        public void ReceivesTheConfigurationOfADiscoveredUnit()
+        {
+            // Two full blocks: the transfer ends with an empty third block.
+            unit.Config = Bytes(1024);
+            WISystems system = DiscoverUnit(unit.Password);
+            Assert.Equal(unit.Name, system.Name);
+            Assert.Equal(WISystems.IPOMode.IPOffice, system.SystemMode);
+            Assert.False(system.Version32AndHigher);
+
+            MemoryStream received = new MemoryStream();
+            Assert.True(new TFTPClient(null, false).ReceiveConfig(system, received));
+            Assert.Equal(unit.Config, received.ToArray());
+        }
+
+        [Fact]
+        public void SendsAConfigurationAndRebootsTheUnit()
+        {
+            WISystems discovered = DiscoverUnit("");
+            WISystems system = new WISystems(discovered.EndPoint.Address, discovered.MAC, unit.Password);
+            TFTPClient client = new TFTPClient(null, true);
+            byte[] config = Bytes(1300);
+
+            Assert.True(client.SendConfig(system, new MemoryStream(config)));
+            Assert.True(client.SendReboot(system, ""));
+            Assert.Equal(config, unit.Config);
+            Assert.Equal(1, unit.Reboots);
+        }
+
+        [Fact]
+        public void EraseClearsTheUnitsConfiguration()
+        {
+            unit.Config = Bytes(100);
+            Assert.True(new TFTPClient(null, false).SendErase(DiscoverUnit(unit.Password)));
+            Assert.Empty(unit.Config);
+        }
+
+        [Fact]
+        public void WrongPasswordIsRefused()
+        {
+            unit.Config = Bytes(10);
+            WISystems system = DiscoverUnit("wrong");
+            TFTPClient client = new TFTPClient(null, false);
+            Assert.False(client.ReceiveConfig(system, new MemoryStream()));
+            Assert.False(client.SendConfig(system, new MemoryStream(Bytes(5))));
+            Assert.Equal(Bytes(10), unit.Config);
+        }
+    }
+}
