@@ -34,12 +34,28 @@ namespace UpgdWiz
         public bool ReceiveConfig(WISystems system, Stream config)
         {
             Report(0, system, "Receiving configuration from " + system.Name);
-            return Transfer(system, false, "config", config);
+            return ReceiveFile(system, "config", config);
         }
 
         public bool SendConfig(WISystems system, Stream config)
         {
-            return Transfer(system, true, "config", config);
+            return SendFile(system, "config", config);
+        }
+
+        /// <summary>
+        /// Reads the unit's file (or listing, "files/") into data.
+        /// </summary>
+        public bool ReceiveFile(WISystems system, string file, Stream data)
+        {
+            return Transfer(system, false, file, data);
+        }
+
+        /// <summary>
+        /// Writes data to the unit's file, or carries out the command the file names.
+        /// </summary>
+        public bool SendFile(WISystems system, string file, Stream data)
+        {
+            return Transfer(system, true, file, data);
         }
 
         public bool SendMergeConfig(WISystems system)
@@ -62,9 +78,9 @@ namespace UpgdWiz
             return SendCommand(system, "rebootwhenfree", when + ";" + options);
         }
 
-        private bool SendCommand(WISystems system, string command, string argument)
+        public bool SendCommand(WISystems system, string command, string argument)
         {
-            return Transfer(system, true, command, new MemoryStream(Encoding.ASCII.GetBytes(argument)));
+            return Transfer(system, true, command, new MemoryStream(Encoding.UTF8.GetBytes(argument)));
         }
 
         private bool Transfer(WISystems system, bool write, string file, Stream data)

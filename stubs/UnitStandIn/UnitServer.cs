@@ -26,12 +26,16 @@ namespace UnitStandIn
         public string Password = "password";
         public byte[] Config = new byte[0];
         public readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();
+        public long Capacity = 64 << 20;
         public Dictionary<string, byte[]> Backup;
         public readonly List<string> AuditTrail = new List<string>();
         public int Reboots;
         public string PendingReboot;
         public bool ShutDown;
         public bool MemoryCardStopped;
+
+        private const string FilesFolder = "files/";
+        private static readonly string[] Commands = { "config", "merge", "erase", "reboot", "rebootwhenfree", "shutdown", "memorycard", "backup", "restore", "delete" };
 
         private readonly UdpClient socket;
         private Thread listener;
@@ -104,7 +108,11 @@ namespace UnitStandIn
                     SendError(udp, client, 2, "Access violation");
                     return;
                 }
-                if (request[1] == 1)
+                if (request[1] == 2 && Array.IndexOf(Commands, file) < 0 && !file.StartsWith(FilesFolder))
+                {
+                    SendError(udp, client, 4, "Illegal TFTP operation");
+                }
+                else if (request[1] == 1)
                 {
                     byte[] content = Read(file);
                     if (content == null)
@@ -132,9 +140,18 @@ namespace UnitStandIn
                     case "status":
                         return Encoding.UTF8.GetBytes(string.Format("name={0}\nversion={1}\nreboots={2}\nshutdown={3}\nmemorycard={4}\nconfig={5}\n",
                             Name, Version, Reboots, ShutDown, MemoryCardStopped ? "stopped" : "started", Config.Length));
+                    case FilesFolder:
+                        StringBuilder listing = new StringBuilder();
+                        long used = 0;
+                        foreach (KeyValuePair<string, byte[]> entry in Files)
+                        {
+                            listing.AppendFormat("{0}\t{1}\n", entry.Key, entry.Value.Length);
+                            used += entry.Value.Length;
+                        }
+                        return Encoding.UTF8.GetBytes("free\t" + (Capacity - used) + "\n" + listing);
                     default:
                         byte[] content;
-                        return Files.TryGetValue(file, out content) ? content : null;
+                        return file.StartsWith(FilesFolder) && Files.TryGetValue(file.Substring(FilesFolder.Length), out content) ? content : null;
                 }
             }
         }
@@ -142,7 +159,7 @@ namespace UnitStandIn
         private void Write(string file, byte[] content)
         {
             string argument = Encoding.UTF8.GetString(content);
-            AuditTrail.Add(DateTime.Now.ToString("s") + " " + file + (file == "config" ? "" : " " + argument));
+            AuditTrail.Add(DateTime.Now.ToString("s") + " " + file + (Array.IndexOf(Commands, file) > 0 ? " " + argument : ""));
             switch (file)
             {
                 case "config":
@@ -177,8 +194,11 @@ namespace UnitStandIn
                             Files[entry.Key] = entry.Value;
                     }
                     break;
+                case "delete":
+                    Files.Remove(argument);
+                    break;
                 default:
-                    Files[file] = content;
+                    Files[file.Substring(FilesFolder.Length)] = content;
                     break;
             }
         }
