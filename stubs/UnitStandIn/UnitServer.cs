@@ -1,6 +1,7 @@
 // Stand-in for the telephone system (a device that is not rebuilt). It listens on 127.0.0.1 only,
 // answers discovery with its identity, serves and stores its configuration over TFTP (RFC 1350)
-// and carries out the unit commands written to it as TFTP files, on its own state.
+// and carries out the unit commands written to it as TFTP files, on its own state; on TCP (same
+// port) it serves the configuration and security services to clients of release 3.2 and above.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -25,6 +26,7 @@ namespace UnitStandIn
         public string UserName = "Administrator";
         public string Password = "password";
         public byte[] Config = new byte[0];
+        public byte[] SecurityConfig = new byte[0];
         public readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();
         public long Capacity = 64 << 20;
         public Dictionary<string, byte[]> Backup;
@@ -35,14 +37,16 @@ namespace UnitStandIn
         public bool MemoryCardStopped;
 
         private const string FilesFolder = "files/";
-        private static readonly string[] Commands = { "config", "merge", "erase", "reboot", "rebootwhenfree", "shutdown", "memorycard", "backup", "restore", "delete" };
+        private static readonly string[] Commands = { "config", "security", "merge", "erase", "reboot", "rebootwhenfree", "shutdown", "memorycard", "backup", "restore", "delete" };
+        private const byte NotLoggedIn = 255;
 
         private readonly UdpClient socket;
-        private Thread listener;
+        private readonly TcpListener serviceListener;
 
         public UnitServer(int port)
         {
             socket = new UdpClient(new IPEndPoint(IPAddress.Loopback, port));
+            serviceListener = new TcpListener(IPAddress.Loopback, Port);
         }
 
         public int Port
@@ -52,13 +56,118 @@ namespace UnitStandIn
 
         public void Start()
         {
-            listener = new Thread(Listen) { IsBackground = true };
-            listener.Start();
+            new Thread(Listen) { IsBackground = true }.Start();
+            serviceListener.Start();
+            new Thread(ListenForSessions) { IsBackground = true }.Start();
         }
 
         public void Stop()
         {
             socket.Close();
+            serviceListener.Stop();
+        }
+
+        private void ListenForSessions()
+        {
+            try
+            {
+                while (true)
+                {
+                    TcpClient session = serviceListener.AcceptTcpClient();
+                    new Thread(() => ServeSession(session)) { IsBackground = true }.Start();
+                }
+            }
+            catch (Exception)
+            {
+                // Stop closed the listener.
+            }
+        }
+
+        /// <summary>
+        /// A service session: frames of a 4-byte big-endian length, message id and data. Login (1:
+        /// service, installation mode, user NUL password) must come first; then read (2), write
+        /// (3) the service's file, or a unit command (4: command, its data).
+        /// </summary>
+        private void ServeSession(TcpClient session)
+        {
+            byte service = NotLoggedIn;
+            try
+            {
+                using (session)
+                using (NetworkStream stream = session.GetStream())
+                {
+                    while (true)
+                    {
+                        byte[] frame = ReadExactly(stream, 4);
+                        frame = ReadExactly(stream, frame[0] << 24 | frame[1] << 16 | frame[2] << 8 | frame[3]);
+                        byte[] data = new byte[frame.Length - 1];
+                        Array.Copy(frame, 1, data, 0, data.Length);
+                        byte[] answer;
+                        if (frame[0] == 1)
+                        {
+                            string[] credentials = Encoding.UTF8.GetString(data, 2, data.Length - 2).Split('\0');
+                            bool valid = credentials.Length == 2 && credentials[0] == UserName && credentials[1] == Password;
+                            service = valid ? data[0] : NotLoggedIn;
+                            answer = new byte[18];
+                            answer[0] = (byte)(valid ? 0 : 1);
+                            BitConverter.GetBytes(valid ? -1L : 0L).CopyTo(answer, 10);
+                            if (!valid)
+                                answer = Concat(answer, "Invalid user name or password");
+                        }
+                        else if (service == NotLoggedIn)
+                            answer = Concat(new byte[] { 1 }, "Not logged in");
+                        else if (frame[0] == 2)
+                            lock (this)
+                                answer = Concat(new byte[] { 0 }, service == 0 ? Config : SecurityConfig);
+                        else if (frame[0] == 3 || (frame[0] == 4 && data.Length > 0 && data[0] >= 1 && data[0] <= 4))
+                        {
+                            lock (this)
+                            {
+                                if (frame[0] == 3)
+                                    Write(service == 0 ? "config" : "security", data);
+                                else if (data[0] == 3)
+                                    Write("rebootwhenfree", Encoding.UTF8.GetBytes(string.Format("{0:00}:{1:00}", data[3], data[4])));
+                                else
+                                    Write(new[] { "merge", "reboot", "", "rebootwhenfree" }[data[0] - 1], new byte[0]);
+                            }
+                            answer = new byte[] { 0 };
+                        }
+                        else
+                            answer = Concat(new byte[] { 2 }, "Not understood");
+                        byte[] reply = Concat(new byte[] { 0, 0, 0, 0, frame[0] }, answer);
+                        int length = reply.Length - 4;
+                        reply[0] = (byte)(length >> 24);
+                        reply[1] = (byte)(length >> 16);
+                        reply[2] = (byte)(length >> 8);
+                        reply[3] = (byte)length;
+                        stream.Write(reply, 0, reply.Length);
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                // The client closed the session.
+            }
+        }
+
+        private static byte[] ReadExactly(Stream stream, int count)
+        {
+            byte[] buffer = new byte[count];
+            for (int read = 0, n; read < count; read += n)
+            {
+                if ((n = stream.Read(buffer, read, count - read)) == 0)
+                    throw new IOException("closed");
+            }
+            return buffer;
+        }
+
+        private static byte[] Concat(byte[] head, object tail)
+        {
+            byte[] more = tail as byte[] ?? Encoding.UTF8.GetBytes((string)tail);
+            byte[] all = new byte[head.Length + more.Length];
+            head.CopyTo(all, 0);
+            more.CopyTo(all, head.Length);
+            return all;
         }
 
         private void Listen()
@@ -159,13 +268,16 @@ namespace UnitStandIn
         private void Write(string file, byte[] content)
         {
             string argument = Encoding.UTF8.GetString(content);
-            AuditTrail.Add(DateTime.Now.ToString("s") + " " + file + (Array.IndexOf(Commands, file) > 0 ? " " + argument : ""));
+            AuditTrail.Add(DateTime.Now.ToString("s") + " " + file + (Array.IndexOf(Commands, file) > 1 ? " " + argument : ""));
             switch (file)
             {
                 case "config":
                     Config = content;
                     break;
                 case "merge":
+                    break;
+                case "security":
+                    SecurityConfig = content;
                     break;
                 case "erase":
                     Config = new byte[0];

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
+using Galdevia.IPOffice.SecurityManager.DataServices;
 using UnitStandIn;
 using UpgdWiz;
 using Xunit;
@@ -67,6 +68,26 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void ConfigurationServiceSavesLoadsAndReboots()
+        {
+            WISystems system = DiscoverUnit(unit.Password);
+            system.UserName = unit.UserName;
+            ServiceAccessHost host = IPOConfigServiceAccess.Login(system, false);
+            IPOConfigServiceAccess service = Assert.IsType<IPOConfigServiceAccess>(host.ServiceAccess);
+            Assert.Equal(eStatus.Success, service.Result.Status);
+            Assert.True(IPOConfigServiceAccess.HasRights(service.GetConfigurationAccess(), ManagedConfigServiceAccessType.REBOOT_IMMEDIATE));
+
+            byte[] config = Bytes(70000);
+            byte[] request = new byte[4], reply;
+            Assert.True(service.SaveIPOConfigData(new MemoryStream(config)));
+            Assert.True(service.SwitchCommand(IPOServiceAccess.eConfigurationAdminMsgID.REBOOT, 0, ref request, out reply));
+            Assert.Equal(config, ((MemoryStream)service.LoadIPOConfigData()).ToArray());
+            service.Dispose();
+            Assert.Equal(config, unit.Config);
+            Assert.Equal(1, unit.Reboots);
+        }
+
+        [Fact]
         public void EraseClearsTheUnitsConfiguration()
         {
             unit.Config = Bytes(100);
@@ -82,6 +103,11 @@ namespace Manager.Tests
             TFTPClient client = new TFTPClient(null, false);
             Assert.False(client.ReceiveConfig(system, new MemoryStream()));
             Assert.False(client.SendConfig(system, new MemoryStream(Bytes(5))));
+            system.UserName = unit.UserName;
+            IPOConfigServiceAccess service = (IPOConfigServiceAccess)IPOConfigServiceAccess.Login(system, false).ServiceAccess;
+            Assert.Equal(eStatus.Fail, service.Result.Status);
+            Assert.False(service.SaveIPOConfigData(new MemoryStream(Bytes(5))));
+            service.Dispose();
             Assert.Equal(Bytes(10), unit.Config);
         }
     }
