@@ -37,8 +37,12 @@ namespace UpgdWiz
             return ReceiveFile(system, "config", config);
         }
 
+        /// <summary>
+        /// Sends the whole of config, wherever its position stands.
+        /// </summary>
         public bool SendConfig(WISystems system, Stream config)
         {
+            config.Position = 0;
             return SendFile(system, "config", config);
         }
 

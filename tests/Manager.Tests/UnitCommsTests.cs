@@ -61,7 +61,10 @@ namespace Manager.Tests
             TFTPClient client = new TFTPClient(null, true);
             byte[] config = Bytes(1300);
 
-            Assert.True(client.SendConfig(system, new MemoryStream(config)));
+            // The send form hands over the stream just written, positioned at its end.
+            MemoryStream written = new MemoryStream();
+            written.Write(config, 0, config.Length);
+            Assert.True(client.SendConfig(system, written));
             Assert.True(client.SendReboot(system, ""));
             Assert.Equal(config, unit.Config);
             Assert.Equal(1, unit.Reboots);
@@ -79,7 +82,9 @@ namespace Manager.Tests
 
             byte[] config = Bytes(70000);
             byte[] request = new byte[4], reply;
-            Assert.True(service.SaveIPOConfigData(new MemoryStream(config)));
+            MemoryStream written = new MemoryStream();
+            written.Write(config, 0, config.Length);
+            Assert.True(service.SaveIPOConfigData(written));
             Assert.True(service.SwitchCommand(IPOServiceAccess.eConfigurationAdminMsgID.REBOOT, 0, ref request, out reply));
             Assert.Equal(config, ((MemoryStream)service.LoadIPOConfigData()).ToArray());
             service.Dispose();
