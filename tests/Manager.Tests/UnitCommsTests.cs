@@ -100,6 +100,19 @@ namespace Manager.Tests
             Assert.Empty(unit.Config);
         }
 
+        [Theory]
+        [InlineData("3.1 (65)", false, false)]
+        [InlineData("3.2 (1)", true, false)]
+        [InlineData("9.1.0", true, true)]
+        [InlineData("10.0 (5)", true, true)]
+        [InlineData("", false, false)]
+        public void VersionDecidesTheProtocol(string version, bool serviceProtocol, bool version9p1)
+        {
+            WISystems system = new WISystems(System.Net.IPAddress.Loopback, "", "") { Version = version };
+            Assert.Equal(serviceProtocol, system.Version32AndHigher);
+            Assert.Equal(version9p1, system.Version9p1AndHigher);
+        }
+
         [Fact]
         public void WrongPasswordIsRefused()
         {
