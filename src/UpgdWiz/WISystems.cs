@@ -8,7 +8,7 @@ namespace UpgdWiz
     /// A unit found by discovery (or named by address): its end point, identity, mode and the
     /// credentials used to talk to it.
     /// </summary>
-    public class WISystems
+    public class WISystems : WISystems.WISystem
     {
         /// <summary>
         /// Operating mode a unit reports.
@@ -40,23 +40,13 @@ namespace UpgdWiz
         }
 
         /// <summary>
-        /// A unit's own description as its configuration names it.
+        /// What the initial installation asks of a unit's entry.
         /// </summary>
-        public class WISystem
+        public interface WISystem
         {
-            public string Type = "";
-            public IPOMode Mode;
-            public bool AlternateBinary;
-
-            public bool IsBasicMode()
-            {
-                return Mode == IPOMode.BasicMode;
-            }
-
-            public bool AlternateModeBinaryPresent()
-            {
-                return AlternateBinary;
-            }
+            string Type { get; }
+            bool IsBasicMode();
+            bool AlternateModeBinaryPresent();
         }
 
         private static readonly Regex versionRegex = new Regex(@"(?<major>\d+)\.(?<minor>\d+)\D+(?<build>\d+)");
@@ -75,9 +65,11 @@ namespace UpgdWiz
         public IPAddress PrivateIP;
         public IPAddress ActualIPForVPN;
         public bool IsOffline;
+        public bool AlternateBinary;
 
         /// <summary>
-        /// Makes an entry from a discovery reply: lines of key=value (name, type, version, mode, mac).
+        /// Makes an entry from a discovery reply: lines of key=value (name, type, version, mode, mac,
+        /// alternate: 1 when the unit holds the binary of its other mode).
         /// </summary>
         public WISystems(IPEndPoint endPoint, string reply)
         {
@@ -96,6 +88,7 @@ namespace UpgdWiz
                     case "version": Version = value; break;
                     case "mac": MAC = value; break;
                     case "mode": SystemMode = (IPOMode)Enum.Parse(typeof(IPOMode), value); break;
+                    case "alternate": AlternateBinary = value == "1"; break;
                 }
             }
             PrivateIP = ActualIPForVPN = endPoint.Address;
@@ -116,6 +109,7 @@ namespace UpgdWiz
             PrivateIP = other.PrivateIP;
             ActualIPForVPN = other.ActualIPForVPN;
             IsOffline = other.IsOffline;
+            AlternateBinary = other.AlternateBinary;
         }
 
         public WISystems(IPAddress address, string mac, string password)
@@ -138,6 +132,21 @@ namespace UpgdWiz
             Name = match.Groups["name"].Value;
             Type = match.Groups["type"].Value;
             Version = match.Groups["version"].Value;
+        }
+
+        string WISystem.Type
+        {
+            get { return Type; }
+        }
+
+        public bool IsBasicMode()
+        {
+            return SystemMode == IPOMode.BasicMode;
+        }
+
+        public bool AlternateModeBinaryPresent()
+        {
+            return AlternateBinary;
         }
 
         public bool Version32AndHigher

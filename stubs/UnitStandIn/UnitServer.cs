@@ -23,6 +23,7 @@ namespace UnitStandIn
         public string Version = "3.1 (0)";
         public string Mode = "IPOffice";
         public string MAC = "00e007000001";
+        public bool AlternateBinary;
         public string UserName = "Administrator";
         public string Password = "password";
         public byte[] Config = new byte[0];
@@ -180,7 +181,7 @@ namespace UnitStandIn
                     byte[] packet = socket.Receive(ref from);
                     if (Encoding.ASCII.GetString(packet) == "DISCOVER")
                     {
-                        byte[] reply = Encoding.UTF8.GetBytes(string.Format("name={0}\ntype={1}\nversion={2}\nmode={3}\nmac={4}\n", Name, Type, Version, Mode, MAC));
+                        byte[] reply = Encoding.UTF8.GetBytes(string.Format("name={0}\ntype={1}\nversion={2}\nmode={3}\nmac={4}\nalternate={5}\n", Name, Type, Version, Mode, MAC, AlternateBinary ? 1 : 0));
                         socket.Send(reply, reply.Length, from);
                     }
                     else if (packet.Length > 2 && packet[0] == 0 && (packet[1] == 1 || packet[1] == 2))
