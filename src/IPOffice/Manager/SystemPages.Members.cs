@@ -1,5 +1,11 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager.UserControls;
 using Galdevia.IPOffice.SecurityManager;
+using UpgdWiz;
 
 namespace Galdevia.IPOffice.Manager
 {
@@ -1399,5 +1405,644 @@ namespace Galdevia.IPOffice.Manager
         private System.Windows.Forms.Label vmailtxt;
         private System.Windows.Forms.Label winsipaddrtxt;
         private System.Windows.Forms.Label winsscopetxt;
+
+        private const int maxDSTItems = 10;
+        private ManagedCfgSystem data;
+        private ManagedCfgSystem _currentRecord;
+        private string Lan1PeriodicTimeout = "";
+        private string Lan2PeriodicTimeout = "";
+        private string SRTPWindowSize = "64";
+        private bool TimeSourceChanged;
+        private List<TimeZoneInformation> timeZones;
+
+        public SystemPages()
+        {
+            InitializeComponent();
+        }
+
+        public SystemPages(DetailsPaneBase parent, ManagedCfgSystem mSystem)
+            : base(parent, ManagedRecord.ManagedRecordType.System, mSystem)
+        {
+            InitializeComponent();
+            controlLimitsBindingSource.DataSource = new ControlLimits();
+            managedCfgSystemBindingSource.ListChanged += new ListChangedEventHandler(lcCallback);
+            EnablePage(this, false);
+        }
+
+        /// <summary>
+        /// Edits go to a clone of the system record; each settings binding source shows its part.
+        /// </summary>
+        public override object DataRecord
+        {
+            get { return managedCfgSystemBindingSource.DataSource; }
+            set
+            {
+                if (value != null)
+                {
+                    IsIgnoreDirty = true;
+                    _currentRecord = value as ManagedCfgSystem;
+                    data = (ManagedCfgSystem)_currentRecord.Clone();
+                    managedCfgSystemBindingSource.DataSource = data;
+                    managedCfgTelephonySettingsBindingSource.DataSource = data.Telephony;
+                    managedCfgVoiceServicesBindingSource.DataSource = data.Voice;
+                    managedCfgLAN1SettingsBindingSource.DataSource = data.Lan1;
+                    managedCfgLAN2SettingsBindingSource.DataSource = data.Lan2;
+                    managedCfgH323GatekeeperSettingsBindingSource.DataSource = data.H323GateKeeper;
+                    managedCfgH323GatekeeperLan2SettingsBindingSource.DataSource = data.H323GateKeeperLan2;
+                    managedCfgNetworkServicesBindingSource.DataSource = data.Network;
+                    managedCfgSNMPSettingsBindingSource.DataSource = data.SNMP;
+                    managedCfgSNMPMgmtSettingsBindingSource.DataSource = data.SNMPManagementAlarmInfo;
+                    managedCfgCDRSettingsBindingSource.DataSource = data.CDRSettings;
+                    managedCfgSBCCSettingsBindingSource.DataSource = data.SBCCSettings;
+                    managedCfgTimeHandlingBindingSource.DataSource = data.TimeHandling;
+                    managedCfgCloudBindingSource.DataSource = data.CloudSettings;
+                    managedCfgApplicationProactiveBindingSource.DataSource = data.ProactiveApp;
+                    EnableLan1RTPKeepalivesGrpbox();
+                    EnableLan2RTPKeepalivesGrpbox();
+                    AutoCreateSettings();
+                    IsIgnoreDirty = false;
+                }
+                base.DataRecord = value;
+            }
+        }
+
+        protected override void UpdateCaption()
+        {
+            if (_currentRecord != null)
+                Caption = _currentRecord.Name;
+        }
+
+        private List<TimeZoneInformation> TimeZones
+        {
+            get
+            {
+                if (timeZones == null)
+                {
+                    timeZones = new List<TimeZoneInformation>();
+                    TimeZoneInformation.LoadZoneInfoXML(ref timeZones);
+                }
+                return timeZones;
+            }
+        }
+
+        /// <summary>
+        /// Formats an offset in minutes as the UTC offset list shows it, e.g. -05:30.
+        /// </summary>
+        private string GetTimeOffsetInHrMinFormat(int offset)
+        {
+            return (offset < 0 ? "-" : "+") + (Math.Abs(offset) / 60).ToString("00") + ":" + (Math.Abs(offset) % 60).ToString("00");
+        }
+
+        /// <summary>
+        /// Selects the first time zone that lists the locale.
+        /// </summary>
+        private void SelectTimeZone(string locale)
+        {
+            foreach (TimeZoneInformation tzi in TimeZones)
+            {
+                if (tzi.Locales.Contains(locale))
+                {
+                    cmbTimeZone.SelectedItem = TimeZoneInformation.GetLocalisedTimeZoneString(tzi.ZoneName);
+                    return;
+                }
+            }
+        }
+
+        private void EnableLan1RTPKeepalivesGrpbox()
+        {
+            tlpLan1RTPKeepalives.Enabled = cbLan1Scope.SelectedIndex > 0;
+        }
+
+        private void EnableLan2RTPKeepalivesGrpbox()
+        {
+            tlpLan2RTPKeepalives.Enabled = cbLan2Scope.SelectedIndex > 0;
+        }
+
+        /// <summary>
+        /// The default extension password is needed only while a LAN auto-creates extensions.
+        /// </summary>
+        private void AutoCreateSettings()
+        {
+            tlpDefaultExtPassword.Enabled = AutoCreateExtnChb.Checked || AutoCreateExtnChbLan2.Checked || chkSIPRegAutoCreateLAN1.Checked || chkSIPRegAutoCreateLAN2.Checked;
+        }
+
+        private bool IsValidNetworkTopology()
+        {
+            return data.Lan1.Connectivity.Native == FirewallType.NAT2WAY || data.Lan2.Connectivity.Native == FirewallType.NAT2WAY;
+        }
+
+        /// <summary>
+        /// The public port fields of a LAN are used only behind a one-to-one NAT.
+        /// </summary>
+        private void UpdateOneToOneNATSettings(int lan, bool enable)
+        {
+            if (lan == 1)
+                grpRTPPortRangeRemoteExtnLAN1.Enabled = enable || cbH323RemoteExtnLAN1.Checked;
+            else
+                grpRTPPortRangeRemoteExtnLAN2.Enabled = enable || cbH323RemoteExtnLAN2.Checked;
+        }
+
+        private void ItemChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void makeDirty(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void VCMItemChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void RadioClicked(object sender, EventArgs e)
+        {
+            RadioButton rb = sender as RadioButton;
+            if (rb != null && !rb.Checked)
+            {
+                rb.Checked = true;
+                IsDirty = true;
+            }
+        }
+
+        private void NumberOnlyTextBox_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
+        }
+
+        private void txtVoicemailDest_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            NumberOnlyTextBox_KeyPress(sender, e);
+        }
+
+        private void TextClidToTwinMobile_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            NumberOnlyTextBox_KeyPress(sender, e);
+        }
+
+        private void SyncHex(NumericUpDown from, NumericUpDown to)
+        {
+            if (to.Value != from.Value)
+            {
+                to.Value = from.Value;
+                IsDirty = true;
+            }
+        }
+
+        private void DSCPNUD_ValueChanged(object sender, EventArgs e) { SyncHex(DSCPNUD, DSCPHexNUD); }
+        private void DSCPHexNUD_ValueChanged(object sender, EventArgs e) { SyncHex(DSCPHexNUD, DSCPNUD); }
+        private void DSCPNUDV_ValueChanged(object sender, EventArgs e) { SyncHex(DSCPNUDV, DSCPHexNUDV); }
+        private void DSCPHexNUDV_ValueChanged(object sender, EventArgs e) { SyncHex(DSCPHexNUDV, DSCPNUDV); }
+        private void DSCPMaskNUD_ValueChanged(object sender, EventArgs e) { SyncHex(DSCPMaskNUD, DSCPMaskHexNUD); }
+        private void DSCPMaskHexNUD_ValueChanged(object sender, EventArgs e) { SyncHex(DSCPMaskHexNUD, DSCPMaskNUD); }
+        private void SIGDSCPNUD_ValueChanged(object sender, EventArgs e) { SyncHex(SIGDSCPNUD, SIGDSCPHexNUD); }
+        private void SIGDSCPHexNUD_ValueChanged(object sender, EventArgs e) { SyncHex(SIGDSCPHexNUD, SIGDSCPNUD); }
+        private void DSCPNUDLan2_ValueChanged(object sender, EventArgs e) { SyncHex(DSCPNUDLan2, DSCPHexNUDLan2); }
+        private void DSCPHexNUDLan2_ValueChanged(object sender, EventArgs e) { SyncHex(DSCPHexNUDLan2, DSCPNUDLan2); }
+        private void DSCPNUDLan2v_ValueChanged(object sender, EventArgs e) { SyncHex(DSCPNUDLan2v, DSCPHexNUDLan2v); }
+        private void DSCPHexNUDLan2v_ValueChanged(object sender, EventArgs e) { SyncHex(DSCPHexNUDLan2v, DSCPNUDLan2v); }
+        private void DSCPMaskNUDLan2_ValueChanged(object sender, EventArgs e) { SyncHex(DSCPMaskNUDLan2, DSCPMaskHexNUDLan2); }
+        private void DSCPMaskHexNUDLan2_ValueChanged(object sender, EventArgs e) { SyncHex(DSCPMaskHexNUDLan2, DSCPMaskNUDLan2); }
+        private void SIGDSCPNUDLan2_ValueChanged(object sender, EventArgs e) { SyncHex(SIGDSCPNUDLan2, SIGDSCPHexNUDLan2); }
+        private void SIGDSCPHexNUDLan2_ValueChanged(object sender, EventArgs e) { SyncHex(SIGDSCPHexNUDLan2, SIGDSCPNUDLan2); }
+
+        private void AutoCreateExtn_CheckedChanged(object sender, EventArgs e)
+        {
+            AutoCreateSettings();
+            IsDirty = true;
+        }
+
+        private void AutoCreateExtn_SIP_CheckedChanged(object sender, EventArgs e)
+        {
+            AutoCreateSettings();
+            IsDirty = true;
+        }
+
+        private void SetGatekeeperStatus(object sender, EventArgs e)
+        {
+            AutoCreateExtnChb.Enabled = GatekeeperChb.Checked;
+            AutoCreateUserChb.Enabled = GatekeeperChb.Checked || SIPProxyChb.Checked;
+            IsDirty = true;
+        }
+
+        private void SetGatekeeperLan2Status(object sender, EventArgs e)
+        {
+            AutoCreateExtnChbLan2.Enabled = GatekeeperChbLan2.Checked;
+            AutoCreateUserChbLan2.Enabled = GatekeeperChbLan2.Checked || SIPProxyChbLan2.Checked;
+            IsDirty = true;
+        }
+
+        private void SipRegEnable_cb_CheckedChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void SipRegLan2Enable_cb_CheckedChanged(object sender, EventArgs e)
+        {
+            tableLayoutPanel56.Enabled = SipRegLan2Enable_cb.Checked;
+            IsDirty = true;
+        }
+
+        private void SipReg1_PortTLS_Chk_CheckedChanged(object sender, EventArgs e)
+        {
+            numericUpDown5.Enabled = checkBox4.Checked;
+            IsDirty = true;
+        }
+
+        private void SipReg2_PortTLS_Chk_CheckedChanged(object sender, EventArgs e)
+        {
+            SipReg2_PortTLS_NUD.Enabled = SipReg2_PortTLS_Chk.Checked;
+            SipReg2_RemotePortTLS_NUD.Enabled = SipReg2_PortTLS_Chk.Checked;
+            IsDirty = true;
+        }
+
+        private void LAN1OneToOneNATLocked_ValueChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void LAN2OneToOneNATLocked_ValueChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void EnableRTCPMonitoring_cb_CheckedChanged(object sender, EventArgs e)
+        {
+            ipRTCPCollectorIPAddressLAN1.Enabled = EnableRTCPMonitoring_cb.Checked;
+            IsDirty = true;
+        }
+
+        private void EnableRTCPMonitong_Lan2_cb_CheckedChanged(object sender, EventArgs e)
+        {
+            ipRTCPCollectorIPAddressLAN2.Enabled = EnableRTCPMonitong_Lan2_cb.Checked;
+            IsDirty = true;
+        }
+
+        private void ipRTCPCollectorIPAddressLAN1_Validating(object sender, CancelEventArgs e)
+        {
+            DisplayErrorInformation(ipRTCPCollectorIPAddressLAN1, PerformValidation(ipRTCPCollectorIPAddressLAN1, data.H323GateKeeper, "RTCPCollectorIPAddress"), true);
+        }
+
+        private void ipRTCPCollectorIPAddressLAN2_Validating(object sender, CancelEventArgs e)
+        {
+            DisplayErrorInformation(ipRTCPCollectorIPAddressLAN2, PerformValidation(ipRTCPCollectorIPAddressLAN2, data.H323GateKeeperLan2, "RTCPCollectorIPAddress"), true);
+        }
+
+        private void SNMPPortEdit_Validating(object sender, CancelEventArgs e)
+        {
+            DisplayErrorInformation(SNMPPortEdit, PerformValidation(SNMPPortEdit, data.SNMP, "SNMPServerPort"), true);
+        }
+
+        private void SNMPEnabledCheck_CheckedChanged(object sender, EventArgs e)
+        {
+            foreach (Control c in tableLayoutPanel13.Controls)
+            {
+                if (c != SNMPEnabledCheck)
+                    c.Enabled = SNMPEnabledCheck.Checked;
+            }
+            IsDirty = true;
+        }
+
+        private void LDAPEnabledChb_CheckedChanged(object sender, EventArgs e)
+        {
+            LDAP_tab_TLP1.Enabled = LDAPEnabledChb.Checked;
+            IsDirty = true;
+        }
+
+        private void IPOSNet_CheckedChanged(object sender, EventArgs e)
+        {
+            tableLayoutPanel26.Enabled = SubtendingEnabledChb.Checked;
+            IsDirty = true;
+        }
+
+        private void PPPoE_CheckedChanged(object sender, EventArgs e)
+        {
+            tableLayoutPanel27.Enabled = PPPoEChb.Checked;
+            IsDirty = true;
+        }
+
+        private void SMTPServerRequiresAuthentication_CheckedChanged(object sender, EventArgs e)
+        {
+            bool on = SMTPServerRequiresAuthentication.Checked;
+            UserNameTB.Enabled = on;
+            PasswordTB.Enabled = on;
+            ConfirmPasswordTB.Enabled = on;
+            chkUseCRAMMD5.Enabled = on;
+            IsDirty = true;
+        }
+
+        private void PasswordTB_TextChanged(object sender, EventArgs e)
+        {
+            ConfirmPasswordTB.Text = string.Empty;
+            IsDirty = true;
+        }
+
+        private void ConfirmPasswordTB_Validating(object sender, CancelEventArgs e)
+        {
+            if (ConfirmPasswordTB.Text != PasswordTB.Text)
+            {
+                UpgradeWiz.ShowMessageBox(this, LocalisedString.GetString("PASSWORD_MISMATCH"));
+                e.Cancel = true;
+            }
+        }
+
+        /// <summary>
+        /// A confirmation box must repeat the password box it follows.
+        /// </summary>
+        private void confirmPassword_Validating(object sender, CancelEventArgs e)
+        {
+            TextBox pwd = sender == ConfPwdEdit ? PasswdEdit : sender == ConfMonPwdEdit ? monpwdedit : LDAPPwdTB;
+            if (((TextBox)sender).Text != pwd.Text)
+            {
+                UpgradeWiz.ShowMessageBox(this, LocalisedString.GetString("PASSWORD_MISMATCH"));
+                e.Cancel = true;
+            }
+        }
+
+        private void chkConfigureCCMA_CheckedChanged(object sender, EventArgs e)
+        {
+            bool on = chkConfigureCCMA.Checked;
+            tbCCMAUrl.Enabled = on;
+            tbCCMAUsername.Enabled = on;
+            tbCCMAPassword.Enabled = on;
+            cbCallCenterApp.Enabled = on;
+            IsDirty = true;
+        }
+
+        private void cbCallCenterApp_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void chkOriginalTwinMobileCLID_CheckedChanged(object sender, EventArgs e)
+        {
+            TextClidToTwinMobile.Enabled = !chkOriginalTwinMobileCLID.Checked;
+            IsDirty = true;
+        }
+
+        private void chkLCSecurityEnforcement_CheckedChanged(object sender, EventArgs e)
+        {
+            numLCMinimumLength.Enabled = chkLCSecurityEnforcement.Checked;
+            ckhLCComplexity.Enabled = chkLCSecurityEnforcement.Checked;
+            IsDirty = true;
+        }
+
+        private void cbVMCodeComplexityEnforced_CheckedChanged(object sender, EventArgs e)
+        {
+            numVMCodeMinLength.Enabled = cbVMCodeComplexityEnforced.Checked;
+            cbVMCodeComplexity.Enabled = cbVMCodeComplexityEnforced.Checked;
+            IsDirty = true;
+        }
+
+        private void HTTP_httpsEnabled_checkbox_CheckStateChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void HTTPDirType_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void HTTPLineGRoupId_comboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void HTTPList_combo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void AutoCodecPref_combo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void chbLan2Port8_CheckedChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void btnAdvancedLan1_Click(object sender, EventArgs e)
+        {
+            AdvancedDHCPIPV6LAN1_Click(sender, e);
+        }
+
+        private void btnAdvancedLan2_Click(object sender, EventArgs e)
+        {
+            AdvancedDHCPIPV6LAN2_Click(sender, e);
+        }
+
+        private void ALawrb_CheckedChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void BusyToneDetectionModeCB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbTonePlan_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cmbCLIType_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void chkRestrictXConnect_CheckedChanged(object sender, EventArgs e)
+        {
+            if (data.Telephony.RestrictInterconnect != chkRestrictXConnect.Checked)
+                IsDirty = true;
+        }
+
+        private void LocaleCB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (data.TimeHandling.TimeZoneString == "" && data.Telephony.Locale != null)
+                SelectTimeZone(data.Telephony.Locale);
+            IsDirty = true;
+        }
+
+        private void PhoneFileServerType_combo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ManagerPC_IPAddress_ipaddr.Enabled = PhoneFileServerType_combo.SelectedIndex > 0;
+            IsDirty = true;
+        }
+
+        private void cbOutput_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void VoicemailTypeCB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void VoicemailDestinationCB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void tbMMNumber_TextChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        /// <summary>
+        /// The channels reserved for each voicemail use may not together exceed the ports there are.
+        /// </summary>
+        private void ValidateReservations(object sender, EventArgs e)
+        {
+            DisplayErrorInformation((Control)sender, PerformValidation((Control)sender, data.Voice, "Reservations"), true);
+            IsDirty = true;
+        }
+
+        private void btnVCMDefault_Click(object sender, EventArgs e)
+        {
+            foreach (Control c in new Control[] { modemTxLevel_NUD, ModemNoActTimeout_NUD })
+                ((NumericUpDown)c).Value = ((NumericUpDown)c).Minimum;
+            foreach (ComboBox c in new ComboBox[] { ModemCDThreshold_combo, cbERL, cbNLP, cbComfortAttenuation, cbComfortCeiling })
+                c.SelectedIndex = c.Items.Count > 0 ? 0 : -1;
+            IsDirty = true;
+        }
+
+        private void dtSIOEndDate_ValueChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void comboVLAN_KeyDown(object sender, KeyEventArgs e)
+        {
+            e.SuppressKeyPress = !(e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9 || e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9 || e.KeyCode == Keys.Back || e.KeyCode == Keys.Delete || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right || e.KeyCode == Keys.Tab);
+        }
+
+        private void comboVLAN_Leave(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void dataGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            foreach (DataGridViewRow row in dgvBNAReasonCodes.SelectedRows)
+            {
+                if (!row.IsNewRow)
+                    dgvBNAReasonCodes.Rows.Remove(row);
+            }
+            IsDirty = true;
+        }
+
+        private void dgvBNAReasonCodes_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+                dgvBNAReasonCodes.BeginEdit(true);
+        }
+
+        private void dgvBNAReasonCodes_SelectionChanged(object sender, EventArgs e)
+        {
+            deleteToolStripMenuItem.Enabled = dgvBNAReasonCodes.SelectedRows.Count > 0;
+        }
+
+        private void dgvMOHSources_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+                dgvMOHSources.BeginEdit(true);
+        }
+
+        private void dgvMOHSources_RowHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            dgvMOHSources.Rows[e.RowIndex].Selected = true;
+        }
+
+        private void dgvMOHSources_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void dgvMOHSources_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void avlblRingTones_Tick(object sender, EventArgs e)
+        {
+            ((Timer)sender).Stop();
+            dgvAvlblRingTones.Refresh();
+        }
+
+        private void ringTonesPlan_Tick(object sender, EventArgs e)
+        {
+            ((Timer)sender).Stop();
+            dgvRingTonePlan.Refresh();
+        }
+
+        private void tbEdit_Leave(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void btnAddParknPageTarget(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void btnRemoveParknPageTarget(object sender, EventArgs e)
+        {
+            foreach (ListViewItem item in lvParknPageList.SelectedItems)
+                lvParknPageList.Items.Remove(item);
+            IsDirty = true;
+        }
+
+        private void lvParknPageList_ItemMouseHover(object sender, ListViewItemMouseHoverEventArgs e)
+        {
+            e.Item.ToolTipText = e.Item.Text;
+        }
+
+        private void txtCntrlParkRange_TextChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void txtCntrlParkRange_MouseDown(object sender, MouseEventArgs e)
+        {
+            txtCntrlParkRange.Focus();
+        }
+
+        private void pageConfig_Click(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void tbContactInfo_Enter(object sender, EventArgs e)
+        {
+            tbContactInfo.SelectAll();
+        }
+
+        private void tbContactInfo_Leave(object sender, EventArgs e)
+        {
+            tbContactInfo.Text = tbContactInfo.Text.Trim();
+        }
+
+        private void topologyLan1_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void CfgSysTab_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            TabControl tab = (TabControl)sender;
+            e.DrawBackground();
+            TextRenderer.DrawText(e.Graphics, tab.TabPages[e.Index].Text, e.Font, e.Bounds, e.ForeColor);
+        }
     }
 }
