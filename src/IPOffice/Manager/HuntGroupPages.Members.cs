@@ -1,3 +1,8 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
+
 namespace Galdevia.IPOffice.Manager
 {
     public partial class HuntGroupPages
@@ -206,5 +211,301 @@ namespace Galdevia.IPOffice.Manager
         private System.Windows.Forms.TableLayoutPanel tlpOverflow;
         private System.Windows.Forms.Label vmailcodetxt;
         private System.Windows.Forms.Label vmailemailtxt;
+
+        private ManagedCfgHuntGroup _currentRecord;
+
+        public HuntGroupPages()
+        {
+            InitializeComponent();
+        }
+
+        public HuntGroupPages(DetailsPaneBase parent, ManagedCfgSystem mSystem)
+            : base(parent, ManagedRecord.ManagedRecordType.HuntGroup, mSystem)
+        {
+            InitializeComponent();
+            controlLimitsBindingSource.DataSource = new ControlLimits();
+            managedCfgHuntGroupBindingSource.ListChanged += new ListChangedEventHandler(lcCallback);
+            EnablePage(this, false);
+        }
+
+        /// <summary>
+        /// Edits go to a clone of the group; the member list shows the clone's members.
+        /// </summary>
+        public override object DataRecord
+        {
+            get { return managedCfgHuntGroupBindingSource.DataSource; }
+            set
+            {
+                if (value != null)
+                {
+                    IsIgnoreDirty = true;
+                    _currentRecord = value as ManagedCfgHuntGroup;
+                    managedCfgHuntGroupBindingSource.DataSource = _currentRecord.Clone();
+                    managedCfgSystemBindingSource.DataSource = _mySystem;
+                    FillMembers();
+                    IsIgnoreDirty = false;
+                }
+                base.DataRecord = value;
+            }
+        }
+
+        private ManagedCfgHuntGroup Group
+        {
+            get { return managedCfgHuntGroupBindingSource.DataSource as ManagedCfgHuntGroup; }
+        }
+
+        protected override void UpdateCaption()
+        {
+            if (_currentRecord != null)
+                Caption = _currentRecord.Name;
+        }
+
+        private void FillMembers()
+        {
+            lvExtensionList.Items.Clear();
+            ArrayList members = new ArrayList(Group.GroupMembers);
+            members.Sort(new MemberComparer());
+            foreach (ManagedGroupMember member in members)
+            {
+                ListViewItem item = new ListViewItem(new string[] { member.Name, member.Extn, member.PBXAddress });
+                item.Checked = member.Enabled;
+                item.Tag = member;
+                lvExtensionList.Items.Add(item);
+            }
+        }
+
+        private void btnAddGroupMember_Click(object sender, EventArgs e)
+        {
+            SelectionDlg dlg = new SelectionDlg();
+            dlg.AllowDuplicate = false;
+            ArrayList available = new ArrayList();
+            ArrayList selected = new ArrayList();
+            foreach (ManagedCfgUser user in _mySystem.Users())
+            {
+                if (Group.IsMember(user))
+                    selected.Add(user);
+                else
+                    available.Add(user);
+            }
+            dlg.AvaliableList = available;
+            dlg.SelectedList = selected;
+            if (dlg.ShowDialog(this) == DialogResult.OK)
+            {
+                foreach (ManagedCfgUser user in dlg.SelectedList)
+                {
+                    if (!Group.IsMember(user))
+                        Group.AddGroupMember(user, true);
+                }
+                FillMembers();
+                IsDirty = true;
+            }
+        }
+
+        private void btnRemoveGroupMember_Click(object sender, EventArgs e)
+        {
+            foreach (ListViewItem item in lvExtensionList.SelectedItems)
+                Group.RemoveGroupMember(((ManagedGroupMember)item.Tag).User);
+            FillMembers();
+            IsDirty = true;
+        }
+
+        private void btnAddFallbackGroup_Click(object sender, EventArgs e)
+        {
+            SelectionDlg dlg = new SelectionDlg();
+            dlg.AllowDuplicate = false;
+            ArrayList groups = new ArrayList();
+            foreach (ManagedCfgHuntGroup group in _mySystem.HuntGroups())
+            {
+                if (group.Name != Group.Name)
+                    groups.Add(group);
+            }
+            dlg.AvaliableList = groups;
+            if (dlg.ShowDialog(this) == DialogResult.OK)
+            {
+                foreach (ManagedCfgHuntGroup group in dlg.SelectedList)
+                    lvOverflowGroupList.Items.Add(new ListViewItem(new string[] { group.Name, group.Extn }));
+                IsDirty = true;
+            }
+        }
+
+        private void btnRemoveOverflowGroup_Click(object sender, EventArgs e)
+        {
+            foreach (ListViewItem item in lvOverflowGroupList.SelectedItems)
+                lvOverflowGroupList.Items.Remove(item);
+            IsDirty = true;
+        }
+
+        private void DataChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void ItemChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void RadioClicked(object sender, EventArgs e)
+        {
+            cbTimeProfile.Enabled = rbControlledByTimeProfile.Checked;
+            IsDirty = true;
+        }
+
+        private void NumberOnlyTextBox_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
+        }
+
+        private void ExtnEdit_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            NumberOnlyTextBox_KeyPress(sender, e);
+        }
+
+        private void CfgHuntGroupTab_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            TabControl tab = (TabControl)sender;
+            e.DrawBackground();
+            TextRenderer.DrawText(e.Graphics, tab.TabPages[e.Index].Text, e.Font, e.Bounds, e.ForeColor);
+        }
+
+        private void CfgHuntGroupTab_Selecting(object sender, TabControlCancelEventArgs e)
+        {
+            Tab_Selecting_Callback(sender, e);
+        }
+
+        private void tbHgName_TextChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void tbHgName_Validating(object sender, CancelEventArgs e)
+        {
+            DisplayErrorInformation(tbHgName, PerformValidation(tbHgName, Group, "Name"), true);
+        }
+
+        private void VoicemailOnchb_CheckedChanged(object sender, EventArgs e)
+        {
+            tableLayoutPanel5.Enabled = VoicemailOnchb.Checked;
+            IsDirty = true;
+        }
+
+        private void VmailEmailEdit_TextChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void ConfVMailCodeEdit_TextChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void confirmPassword_Enter(object sender, EventArgs e)
+        {
+            ConfVMailCodeEdit.SelectAll();
+        }
+
+        private void confirmPassword_Validating(object sender, CancelEventArgs e)
+        {
+            if (ConfVMailCodeEdit.Text != VmailCodeEdit.Text)
+            {
+                UpgdWiz.UpgradeWiz.ShowMessageBox(this, Galdevia.IPOffice.Localise.LocalisedString.GetString("PASSWORD_MISMATCH"));
+                e.Cancel = true;
+            }
+        }
+
+        private void chkAnnOn_CheckedChanged(object sender, EventArgs e)
+        {
+            tableLayoutPanel12.Enabled = chkAnnOn.Checked;
+            IsDirty = true;
+        }
+
+        private void chkFollowAnnOn_CheckedChanged(object sender, EventArgs e)
+        {
+            numSecondAnnTime.Enabled = chkFollowAnnOn.Checked;
+            PostAnnToneCombo.Enabled = chkFollowAnnOn.Checked;
+            IsDirty = true;
+        }
+
+        private void chkLoopAnnOn_CheckedChanged(object sender, EventArgs e)
+        {
+            numBetweenAnnTime.Enabled = chkLoopAnnOn.Checked;
+            IsDirty = true;
+        }
+
+        private void chkSyncAnnOn_CheckedChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void chkQueuingOn_CheckedChanged(object sender, EventArgs e)
+        {
+            tableLayoutPanel13.Enabled = chkQueuingOn.Checked;
+            IsDirty = true;
+        }
+
+        private void chkCSRGroup_CheckedChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void autovrl_CB_CheckedChanged(object sender, EventArgs e)
+        {
+            cbMailBoxVoiceRecording.Enabled = !autovrl_CB.Checked;
+            IsDirty = true;
+        }
+
+        private void cbMailBoxVoiceRecording_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbRecordInbound_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbRingMode_SelectionChangedCommitted(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbProfile_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbQueueType_DropDown(object sender, EventArgs e)
+        {
+        }
+
+        private void cbCentralizedHuntGrp_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbCentralizedHuntGrpBE_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void CallsInQueuePotsExtn_comboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void numSecondAnnTime_TextChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void numSecondAnnTime_VisibleChanged(object sender, EventArgs e)
+        {
+            lbSecondAnnTime.Visible = numSecondAnnTime.Visible;
+        }
+
+        private void offNumericUpDown1_ValueChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
     }
 }
