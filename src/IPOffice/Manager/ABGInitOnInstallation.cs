@@ -1,4 +1,3 @@
-using Galdevia.IPOffice.ControlUtilities;
 using System;
 using System.Text.RegularExpressions;
 using Galdevia.IPOffice.Security;
@@ -8,10 +7,8 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Galdevia.IPOffice.Properties;
 using Galdevia.IPOffice.Help;
 using Galdevia.IPOffice.Localise;
-using Manager.Manager.ControlServices;
 using System.Net;
 using System.Net.NetworkInformation;
 using WindowsControlLibrary;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Galdevia.IPOffice.Manager.Properties;
 using Galdevia.IPOffice.Localise;
-using Galdevia.IPOffice.Managers;
 using Galdevia.IPOffice.SecurityManager;
 using System.Collections;
 

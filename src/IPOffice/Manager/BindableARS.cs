@@ -4,12 +4,7 @@ using System.Collections.Generic;
 using System.Net.NetworkInformation;
 using System.Text;
 using System.Windows.Forms;
-using Galdevia.ASBUProfiles.LineProviderDiscoveryService;
 using Galdevia.IPOffice.Localise;
-using Galdevia.IPOffice.ManagedServices;
-using Galdevia.IPOffice.ManagedServices.Lines;
-using Galdevia.IPOffice.ManagedServices.Lines.Common;
-using RemoteManager;
 
 namespace Galdevia.IPOffice.Manager
 {

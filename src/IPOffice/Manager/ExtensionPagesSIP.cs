@@ -2,7 +2,6 @@ using Galdevia.IPOffice.Help;
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager.Properties;
 using Galdevia.IPOffice.Manager.UserControls;
-using Galdevia.IPOffice.Services.Extensions;
 using System;
 using System.Collections;
 using System.ComponentModel;

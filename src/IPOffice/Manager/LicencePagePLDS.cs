@@ -13,10 +13,7 @@ using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Help;
 using UpgdWiz;
 
-using AvailabilityValidation;
 
-using SecurityManager.Ldap;
-using Galdevia.IPOffice.AppEngine;
 
 namespace Galdevia.IPOffice.Manager
 {

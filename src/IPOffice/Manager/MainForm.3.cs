@@ -1,11 +1,8 @@
-using Galdevia.IPOffice.CoreUtilities;
 using Galdevia.IPOffice.Help;
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager.Properties;
 using Galdevia.IPOffice.SecurityManager;
 using Galdevia.IPOffice.SecurityManager.DataServices;
-using Galdevia.Manager.NoticeManager;
-using Galdevia.Tapi;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -15,7 +15,6 @@ using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager.Properties;
 using Galdevia.IPOffice.SecurityManager;
 using Galdevia.IPOffice.SecurityManager.DataServices;
-using BASL;
 using Microsoft.Win32;
 using UpgdWiz;
 using WindowsControlLibrary;

@@ -9,18 +9,10 @@ using System.Security.Principal;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using AvailabiltyValidationVisability;
 using Galdevia.IPOffice.Manager.Properties;
-using Galdevia.IPOffice.Unified.UcmServerAdmin;
 using Microsoft.VisualBasic.ApplicationServices;
-using SecurityManager.LockSettings;
 using UpgdWiz;
 using WindowsControlLibrary;
-using WindowsControlLibrary.HtmlRenderer;
-using WhoIs2;
-using WhoIs2.ConfigurationObjects;
-using WhoIs2.ConfigurationObjects.Header;
-using SecurityManager;
 using Galdevia.IPOffice.Localise;
 
 namespace Galdevia.IPOffice.Manager

@@ -7,7 +7,6 @@ namespace Galdevia.IPOffice.Manager
 	using System.Net;
 	using System.Windows.Forms;
 	using os = System.OperatingSystem;
-	using ObjectTreeView;
 	using Galdevia.IPOffice.Localise;
 	using UpgdWiz;
 

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using Galdevia.IPOffice.Localise;
-using Galdevia.IPOffice.Manager.Decoupling;
 using Galdevia.IPOffice.Manager.Properties;
-using Galdevia.IPOffice.Manager.WhoIs2;
 
 namespace Galdevia.IPOffice.Manager
 {

@@ -5,13 +5,9 @@ using System.Threading;
 using System.Windows.Forms;
 
 using Galdevia.IPOffice;
-using Galdevia.IPOffice.Hardware;
-using Galdevia.IPOffice.InstallWiz;
 using Galdevia.IPOffice.Localise;
-using Galdevia.IPOffice.Manager.ManagerGui.ManagerGuiSupport;
 using Galdevia.IPOffice.Manager.Properties;
 using Galdevia.IPOffice.Security;
-using Galdevia.IPOffice.UpgradeWizard;
 
 using WindowsControlLibrary;
 

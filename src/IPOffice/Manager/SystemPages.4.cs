@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager.Properties;
-using Galdevia.IPOffice.Manager.SecurityManager.Logic.Misc;
 using UpgdWiz;
 using Microsoft.Win32;
 using System.Text.RegularExpressions;

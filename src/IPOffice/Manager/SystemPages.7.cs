@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
-using Galdevia.IPOffice.Manager.SystemConfiguration;
 
 namespace Galdevia.IPOffice.Manager
 {

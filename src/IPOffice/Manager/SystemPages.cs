@@ -9,15 +9,12 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Galdevia.IPOffice;
-using Galdevia.IPOffice.NetUtils;
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager;
 using Galdevia.IPOffice.Manager.Properties;
-using Galdevia.IPOffice.AvailabiltyValidationVisability;
 using Microsoft.VisualBasic.Devices;
 using Microsoft.Win32;
 using Galdevia.IPOffice.Codes;
-using Galdevia.IPOffice.Validation;
 using UpgdWiz;
 
 namespace Galdevia.IPOffice.Manager

@@ -1,6 +1,5 @@
 namespace Galdevia.IPOffice.Manager
 {
-    using Galdevia.IPOffice.Base;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Galdevia.IPOffice.Services;
 using Galdevia.IPOffice.Help;
 
 namespace Galdevia.IPOffice.Manager

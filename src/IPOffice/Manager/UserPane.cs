@@ -1,7 +1,6 @@
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.SecurityManager;
 using System;
-using Galdevia.IPOffice.WhoIS2;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,10 +8,7 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using TimeZoneSetup;
 using UpgdWiz;
-using Galdevia.IPOffice.AvailabiltyValidationVisability;
-using Galdevia.IPOffice.AvailabiltyValidationVisability.Validation;
 
 namespace Galdevia.IPOffice.Manager
 {

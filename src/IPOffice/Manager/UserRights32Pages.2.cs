@@ -7,8 +7,6 @@ using System.Xml.Serialization;
 using Galdevia.IPOffice.Manager.Properties;
 using ConnectedDevices = Galdevia.IPOffice.Manager.Properties.Resources;
 using UpgdWiz;
-using WinManager;
-using CoreServ.Tools;
 
 namespace Galdevia.IPOffice.Manager
 {

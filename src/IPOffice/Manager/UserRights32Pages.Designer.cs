@@ -1,4 +1,3 @@
-using Galdevia.Libraries.ManagedConfiguration;
 using Galdevia.IPOffice.Manager.UserControls;
 
 namespace Galdevia.IPOffice.Manager

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Galdevia.IPOffice;
-using Galdevia.IPOffice.Services;
 using Galdevia.IPOffice.Help;
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Controls.NumberEditorControl;

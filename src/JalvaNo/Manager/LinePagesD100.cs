@@ -11,8 +11,6 @@ using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Help;
 
 using UpgdWiz;
-using DbProxy;
-using AvailabiltyValidationVisability;
 using Galdevia.IPOffice.Manager.UserControls;
 using WindowsControlLibrary;
 using Galdevia.IPOffice.Manager.Properties;

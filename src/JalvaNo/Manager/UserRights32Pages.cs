@@ -8,7 +8,6 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using Galdevia.IPOffice.LineControl;
 
 using UpgdWiz;
 using Galdevia.IPOffice.Manager.Properties;

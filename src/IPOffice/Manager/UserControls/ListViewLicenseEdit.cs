@@ -7,15 +7,11 @@ using System.Threading;
 using Microsoft.Win32;
 using System.Text;
 
-using Galdevia.Licensing.Client;  // LicenseMode_t
-using Galdevia.Licensing;
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager;
 using Galdevia.IPOffice.Manager.Properties;
 using UpgdWiz;
 
-using Galdevia.ValidatedObjects;
-using Galdevia.ValidatedObjects.Exceptions;
 
 namespace Galdevia.IPOffice.Manager.UserControls
 {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Net;
-using Galdevia.IPOffice.Kernel;
 
 namespace Galdevia.IPOffice.Manager.UserControls
 {

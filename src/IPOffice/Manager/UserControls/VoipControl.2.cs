@@ -4,11 +4,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Galdevia.IPOffice.Manager.CertManagerLibrary;
-using Galdevia.IPOffice.Manager.CertManagerLibrary.Certificates;
 using Galdevia.IPOffice.Manager.Properties;
 using CustomIPControl = Galdevia.IPOffice.Manager.UserControls.IPAddressControl;
-using Galdevia.IPOffice.Manager.Client.SetupWizard;
 
 namespace Galdevia.IPOffice.Manager.UserControls
 {

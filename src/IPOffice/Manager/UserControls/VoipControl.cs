@@ -1,20 +1,12 @@
 using System;
 using System.Windows.Forms;
-using Galdevia.IPOffice.Configuration;
 using WindowsControlLibrary;
-using Galdevia.IPOffice.Manager.Validations;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text;
-using Galdevia.IPOffice.Logging;
 using System.Drawing;
 using System.Runtime.InteropServices;
-using Galdevia.IPOffice.Hardware;
 using Galdevia.IPOffice.Localise;
-using Galdevia.IPOffice.Manager.SortRecords;
-using Galdevia.IPOffice.Configuration.H323ExtensionConfigurationVersionProtocol;
-using Galdevia.IPOffice.Configuration.ConfigurationSDK;
-using Galdevia.IPOffice.Configuration.ConfigurationSDK.Models;
 namespace Galdevia.IPOffice.Manager.UserControls
 {
     public partial class VoipControl : UserControl

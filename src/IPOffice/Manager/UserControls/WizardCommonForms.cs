@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Galdevia.IPOffice.Manager.Properties;
 using Galdevia.IPOffice.Manager.UserControls;
-using Galdevia.IPOffice.Manager.UserControls.AvailabilityValidationVisabilityUserControls;
 using UpgdWiz;
 
 namespace Galdevia.IPOffice.Manager.UserControls

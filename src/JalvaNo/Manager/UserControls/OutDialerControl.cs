@@ -1,6 +1,5 @@
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager.Properties;
-using SecurityManager;
 using System;
 using System.Collections;
 using System.Windows.Forms;

@@ -2,10 +2,7 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Galdevia.IPOffice.Common;
 using Galdevia.IPOffice.Localise;
-using Galdevia.IPOffice.WindowsControlLibrary;
-using Galdevia.IPOffice.Reports;
 
 namespace Galdevia.IPOffice.Manager.UserControls
 {
