@@ -257,7 +257,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
             // 
             // managedE1R2ChannelBindingSource
             // 
-            this.managedE1R2ChannelBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.UserControls.ManagedE1R2Channel);
+            this.managedE1R2ChannelBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ManagedE1R2Channel);
             // 
             // tbLineAppearanceId
             // 
@@ -270,7 +270,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
             // 
             // controlLimitsBindingSource
             // 
-            this.controlLimitsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.UserControls.ControlLimits);
+            this.controlLimitsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ControlLimits);
             // 
             // label4
             // 
@@ -972,7 +972,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
         }
         #endregion
 
-        private UserControls.ManagedCfgLine _Line = null;
+        private ManagedCfgLine _Line = null;
         private DetailsPaneControl _parentCtrl;
         private BindingSource managedE1R2ChannelBindingSource;
         private ColumnHeader admincolheader;
@@ -1720,7 +1720,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
 
             errorList.Add(new ValidationErrorInfo(
             ParentControl.CfgSystem.GetKey(), //key
-            IPOffice.Manager.UserControls.ManagedRecord.ManagedRecordType.MRT_LINE,
+            IPOffice.Manager.ManagedRecord.ManagedRecordType.MRT_LINE,
             ValidationErrorType.Error,
             _Line.GetKey(),  // value
             "line_group_id",  // propertyName
