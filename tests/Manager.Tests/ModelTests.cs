@@ -20,7 +20,16 @@ namespace Manager.Tests
             var route = (ManagedCfgIPRoute)system.NewItem(ManagedRecord.ManagedRecordType.IP_Route);
             route.IPAddr = IPAddress.Parse("10.0.0.0");
             route.Metric = 3;
-            var line = system.NewItem(ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.LineSIP);
+            system.NewItem(ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.LineSIP);
+            var user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
+            user.Name = "Alice";
+            user.Extn = "201";
+            var extn = (ManagedCfgExtn)system.NewItem(ManagedRecord.ManagedRecordType.Extension, ManagedRecord.ManagedRecordSubType.H323Extension);
+            extn.Extn = "201";
+            var group = (ManagedCfgHuntGroup)system.NewItem(ManagedRecord.ManagedRecordType.HuntGroup);
+            group.Name = "Sales";
+            group.Extn = "300";
+            system.Telephony.Locale = "enu";
             var unnamed = system.NewItem(ManagedRecord.ManagedRecordType.RAS);
 
             ArrayList errors = system.ValidateConfig();
@@ -50,6 +59,10 @@ namespace Manager.Tests
                 Assert.Equal(3, reRoute.Metric);
                 Assert.Equal(route.GetGuidValueAsByteArray(), reRoute.GetGuidValueAsByteArray());
                 Assert.IsType<ManagedCfgSIPLine>(Assert.Single(reopened.Lines()));
+                Assert.Equal("Alice", reopened.GetUserRecordByExtn("201").Name);
+                Assert.IsType<ManagedCfgExtnVPN>(reopened.GetExtnRecordByExtn("201"));
+                Assert.Equal("300", reopened.GetHuntGroupRecord("Sales").Extn);
+                Assert.True(reopened.IsSystemLocaleUS);
                 Assert.Empty(reopened.ValidateConfig());
             }
             finally

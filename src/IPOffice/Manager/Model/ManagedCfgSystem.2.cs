@@ -72,9 +72,82 @@ namespace Galdevia.IPOffice.Manager
             return index >= 0 && index < audits.Count ? (ManagedCfgAudit)audits[index] : null;
         }
 
-        private T Setting<T>() where T : ManagedRecord
+        public ManagedCfgTelephonySettings Telephony { get; set; }
+
+        public ManagedCfgE911System E911 { get; set; }
+
+        public ManagedcfgPartnerEmulation PartnerEmulation { get; set; }
+
+        /// <summary>The operator (user and rights group) that the configuration was opened as; null offline.</summary>
+        public ManagedCfgOperator Operator { get; set; }
+
+        public bool IsSystemLocaleUS
         {
-            return (T)CreateRecord(typeof(T), this);
+            get { return Telephony != null && Telephony.Locale == "enu"; }
+        }
+
+        public ManagedCfgUser GetUserRecordByExtn(string extn)
+        {
+            return (ManagedCfgUser)FindByField(ManagedRecordType.User, "Extn", extn);
+        }
+
+        public ManagedCfgUser GetUserRecordByName(string name)
+        {
+            return (ManagedCfgUser)FindByField(ManagedRecordType.User, "Name", name);
+        }
+
+        public ManagedCfgHuntGroup GetHuntGroupRecord(string name)
+        {
+            return (ManagedCfgHuntGroup)FindByField(ManagedRecordType.HuntGroup, "Name", name);
+        }
+
+        public ManagedCfgHuntGroup GetHuntGroupRecordByExtn(string extn)
+        {
+            return (ManagedCfgHuntGroup)FindByField(ManagedRecordType.HuntGroup, "Extn", extn);
+        }
+
+        public ManagedCfgExtn GetExtnRecordByExtn(string extn)
+        {
+            return (ManagedCfgExtn)FindByField(ManagedRecordType.Extension, "Extn", extn);
+        }
+
+        public ManagedCfgInCallRoute GetInCallRouteRecord(string lineGroupId)
+        {
+            return (ManagedCfgInCallRoute)FindByField(ManagedRecordType.ICR, "LineGroupId", lineGroupId);
+        }
+
+        /// <summary>How many other directory records have the name or the number of the given one.</summary>
+        public int DuplicateDirectoryRecords(ManagedCfgDirectory directory)
+        {
+            int count = 0;
+            foreach (ManagedCfgDirectory other in Directories(true))
+            {
+                if (directory != null && other != directory && !other.RecordGuid.Equals(directory.RecordGuid)
+                    && ((other.Name.Length > 0 && other.Name == directory.Name) || (other.Number.Length > 0 && other.Number == directory.Number)))
+                {
+                    count++;
+                }
+            }
+            return count;
+        }
+
+        /// <summary>Makes the given records the configuration's list of a type.</summary>
+        public void UpdateICR(System.Collections.ArrayList records, ManagedRecordType type, UpdateType update)
+        {
+            System.Collections.ArrayList list = List(type);
+            System.Collections.ArrayList kept = new System.Collections.ArrayList(records);
+            list.Clear();
+            foreach (ManagedRecord record in kept)
+            {
+                record.SetSystem(this);
+                list.Add(record);
+            }
+            AnyModifications = true;
+        }
+
+        private T Setting<T>() where T : class
+        {
+            return (T)CreateObject(typeof(T), this);
         }
 
         partial void CreateSettings()
@@ -89,6 +162,9 @@ namespace Galdevia.IPOffice.Manager
             H323GateKeeperLan2 = Setting<ManagedCfgH323GatekeeperSettings>();
             SNMPManagementAlarmInfo = Setting<ManagedCfgSNMPManagementAlarmInfo>();
             ProactiveApp = Setting<ManagedCfgApplicationProactive>();
+            Telephony = Setting<ManagedCfgTelephonySettings>();
+            E911 = Setting<ManagedCfgE911System>();
+            PartnerEmulation = Setting<ManagedcfgPartnerEmulation>();
         }
     }
 }

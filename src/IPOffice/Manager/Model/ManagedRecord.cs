@@ -413,7 +413,7 @@ namespace Galdevia.IPOffice.Manager
             return (ManagedRecord)CreateObject(type, system);
         }
 
-        private static object CreateObject(System.Type type, ManagedCfgSystem system)
+        internal static object CreateObject(System.Type type, ManagedCfgSystem system)
         {
             ConstructorInfo withSystem = type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(ManagedCfgSystem) }, null);
             object o = withSystem != null ? withSystem.Invoke(new object[] { system }) : Activator.CreateInstance(type, true);
