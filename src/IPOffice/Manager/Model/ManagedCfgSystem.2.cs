@@ -145,6 +145,77 @@ namespace Galdevia.IPOffice.Manager
             AnyModifications = true;
         }
 
+        /// <summary>Adds the records every new configuration has: the NoUser and RemoteManager users and the Main hunt group.</summary>
+        public void CreateOfflineDefaultConfigObjects(bool withDefaultRecords, TemplateType templateType)
+        {
+            if (!withDefaultRecords)
+            {
+                return;
+            }
+            foreach (string name in new string[] { "NoUser", "RemoteManager" })
+            {
+                if (GetUserRecordByName(name) == null)
+                {
+                    ((ManagedCfgUser)NewItem(ManagedRecordType.User)).Name = name;
+                }
+            }
+            if (GetHuntGroupRecord("Main") == null)
+            {
+                ManagedCfgHuntGroup main = (ManagedCfgHuntGroup)NewItem(ManagedRecordType.HuntGroup);
+                main.Name = "Main";
+                main.Extn = "200";
+            }
+        }
+
+        public void SetDefaultLocaleSettings(string locale)
+        {
+            Telephony.Locale = locale;
+        }
+
+        /// <summary>Analogue lines keep the defaults of their class; no locale changes them in this model.</summary>
+        public void UpdateAnalogDefaults(string locale)
+        {
+        }
+
+        /// <summary>The telephony settings hold no busy-not-available reason codes in this model, so none are set.</summary>
+        public void SetDefaultBNAReasonCodes(string locale)
+        {
+        }
+
+        /// <summary>Sets the configuration's directory size when the extended directory option is on.</summary>
+        public void SetDirSize(bool extended, uint size)
+        {
+            if (extended)
+            {
+                _cfgDirSize = (int)size;
+            }
+        }
+
+        /// <summary>Sets the number of persistent (LDAP) directory entries when the extended option is on.</summary>
+        public void SetLDAPDirSize(bool extended, uint size, ManagedCfgUser user)
+        {
+            if (extended)
+            {
+                MaxPersistantDirEntries = (int)size;
+            }
+        }
+
+        /// <summary>True when a user's button is a line appearance of the given appearance id.</summary>
+        public bool HasLineAppearances(string lineAppearanceId)
+        {
+            foreach (ManagedCfgUser user in Users())
+            {
+                foreach (ManagedDSSKey key in user.DSSKeys)
+                {
+                    if (key.IsLineAppearance && key.Data == lineAppearanceId)
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+
         private T Setting<T>() where T : class
         {
             return (T)CreateObject(typeof(T), this);

@@ -29,9 +29,7 @@ namespace Galdevia.IPOffice.Manager
 
         private Dictionary<ManagedRecordType, ArrayList> _records = new Dictionary<ManagedRecordType, ArrayList>();
         private readonly ArrayList _modified = new ArrayList();
-        private int _fingerPrintMajor;
-        private int _fingerPrintMinor;
-        private int _fingerPrintBuild;
+        private int[] _fingerPrint = new int[6];
 
         public ManagedCfgSystem()
         {
@@ -389,6 +387,123 @@ namespace Galdevia.IPOffice.Manager
         public bool Version11p1Fp2Sp4AndHigher
         {
             get { return AtLeast(11, 1, 2, 4, 0); }
+        }
+
+        #endregion
+
+        #region System kind and features
+
+        public int LicenseVersion { get; set; }
+
+        public void SetBranchOffice(bool branchOffice)
+        {
+            BranchOffice = branchOffice;
+        }
+
+        public bool IsBranchEdition()
+        {
+            return BranchOffice;
+        }
+
+        /// <summary>Turns the Gold feature set on; true when it is on.</summary>
+        public bool SetGold()
+        {
+            IsGold = true;
+            return IsGold;
+        }
+
+        public void ConvertToGold()
+        {
+            IsGold = true;
+            IsSubscriptionMode = false;
+        }
+
+        /// <summary>The number of embedded voicemail cards fitted; none in a configuration made offline.</summary>
+        public int IsGaldeviaInside()
+        {
+            return 0;
+        }
+
+        public bool IsAardvarkSupported()
+        {
+            return false;
+        }
+
+        public bool IsContainerOperation()
+        {
+            return IsHostedOperation;
+        }
+
+        public bool IsInternalTwinningSupported()
+        {
+            return Version5AndHigher;
+        }
+
+        public bool IsVoiceRecordingSupported()
+        {
+            return true;
+        }
+
+        public bool IsFaxSupportMismatchForIPOL()
+        {
+            return false;
+        }
+
+        /// <summary>The name of this system when it has the given address, else empty.</summary>
+        public string GetSystemNameFromAddress(string address)
+        {
+            return IPAddress != null && IPAddress.ToString() == address ? Name : string.Empty;
+        }
+
+        #endregion
+
+        #region Locales
+
+        /// <summary>IP Office locale codes and the names shown for them.</summary>
+        private static readonly string[,] Locales =
+        {
+            { "eng", "English (United Kingdom)" }, { "enu", "English (United States)" }, { "fra", "French" },
+            { "deu", "German" }, { "ita", "Italian" }, { "esp", "Spanish" }, { "nld", "Dutch" },
+            { "ptb", "Portuguese (Brazil)" }, { "sve", "Swedish" }, { "nor", "Norwegian" }, { "dan", "Danish" },
+            { "fin", "Finnish" }, { "rus", "Russian" }, { "chi", "Chinese" }, { "jpn", "Japanese" }
+        };
+
+        /// <summary>The names of the supported locales (their codes when names is false).</summary>
+        public string[] SupportedLocales(bool names, bool withDefault, bool sorted)
+        {
+            List<string> result = new List<string>();
+            for (int i = 0; i < Locales.GetLength(0); i++)
+            {
+                result.Add(Locales[i, names ? 1 : 0]);
+            }
+            if (sorted)
+            {
+                result.Sort();
+            }
+            return result.ToArray();
+        }
+
+        public string[] SupportedLanguages(bool names, bool sorted)
+        {
+            return SupportedLocales(names, false, sorted);
+        }
+
+        /// <summary>The locale code of a locale name (or code); empty when unknown.</summary>
+        public string DisplayLocaleToIPOLocale(string locale)
+        {
+            for (int i = 0; i < Locales.GetLength(0); i++)
+            {
+                if (Locales[i, 1] == locale || Locales[i, 0] == locale)
+                {
+                    return Locales[i, 0];
+                }
+            }
+            return string.Empty;
+        }
+
+        public bool IsLineTesterLocale(string locale)
+        {
+            return false;
         }
 
         #endregion
@@ -945,9 +1060,11 @@ namespace Galdevia.IPOffice.Manager
             return plural ? name + "s" : name;
         }
 
+        private int _cfgDirSize = 2500;
+
         public int MaxCfgDirSize()
         {
-            return 2500;
+            return _cfgDirSize;
         }
 
         #endregion
@@ -972,22 +1089,43 @@ namespace Galdevia.IPOffice.Manager
 
         #region Configuration files
 
-        /// <summary>Sets the version that the next save writes into the file's fingerprint.</summary>
+        /// <summary>Sets the version of the configuration, which the next save writes into the file's fingerprint.</summary>
         public void FingerPrint(int major, int minor, int build)
         {
-            _fingerPrintMajor = major;
-            _fingerPrintMinor = minor;
-            _fingerPrintBuild = build;
+            MajorVersion = major;
+            MinorVersion = minor;
+            BuildVersion = build;
+            _fingerPrint = new int[] { major, minor, FeatureVersion, MaintVersion, SpecialVersion, build };
         }
 
         public int GetFingerPrintMajor()
         {
-            return _fingerPrintMajor;
+            return _fingerPrint[0];
         }
 
         public int GetFingerPrintMinor()
         {
-            return _fingerPrintMinor;
+            return _fingerPrint[1];
+        }
+
+        public int GetFingerPrintFeature()
+        {
+            return _fingerPrint[2];
+        }
+
+        public int GetFingerPrintMaint()
+        {
+            return _fingerPrint[3];
+        }
+
+        public int GetFingerPrintSpecial()
+        {
+            return _fingerPrint[4];
+        }
+
+        public int GetFingerPrintBuild()
+        {
+            return _fingerPrint[5];
         }
 
         /// <summary>Reads the fingerprint (version) of a configuration file; false when it is not one.</summary>
@@ -1012,13 +1150,19 @@ namespace Galdevia.IPOffice.Manager
             string[] print = (reader.ReadLine() ?? string.Empty).Split(' ');
             int format;
             if (header == null || !header.StartsWith(FileHeader + " ") || !int.TryParse(header.Substring(FileHeader.Length + 1), out format)
-                || format > FileFormatVersion || print.Length != 4 || print[0] != "FingerPrint")
+                || format > FileFormatVersion || print.Length != 7 || print[0] != "FingerPrint")
             {
                 return false;
             }
-            _fingerPrintMajor = int.Parse(print[1]);
-            _fingerPrintMinor = int.Parse(print[2]);
-            _fingerPrintBuild = int.Parse(print[3]);
+            int[] fingerPrint = new int[6];
+            for (int i = 0; i < 6; i++)
+            {
+                if (!int.TryParse(print[i + 1], out fingerPrint[i]))
+                {
+                    return false;
+                }
+            }
+            _fingerPrint = fingerPrint;
             return true;
         }
 
@@ -1028,7 +1172,7 @@ namespace Galdevia.IPOffice.Manager
             StreamWriter writer = new StreamWriter(stream, new UTF8Encoding(false));
             writer.NewLine = "\n";
             writer.WriteLine(FileHeader + " " + FileFormatVersion);
-            writer.WriteLine("FingerPrint " + _fingerPrintMajor + " " + _fingerPrintMinor + " " + _fingerPrintBuild);
+            writer.WriteLine("FingerPrint " + string.Join(" ", Array.ConvertAll(_fingerPrint, n => n.ToString())));
             Hashtable seen = new Hashtable();
             Write(writer, this, this, seen, 0);
             foreach (ArrayList list in _records.Values)
@@ -1075,6 +1219,15 @@ namespace Galdevia.IPOffice.Manager
             }
             _modified.Clear();
             AnyModifications = false;
+        }
+
+        /// <summary>Opens a template file (a configuration file, whole or partial) into this system.</summary>
+        public void OpenTemplateFile(string path, TemplateType templateType)
+        {
+            using (FileStream stream = File.OpenRead(path))
+            {
+                OpenConfigStream(stream);
+            }
         }
 
         public static ManagedCfgSystem OpenConfigFile(string path)

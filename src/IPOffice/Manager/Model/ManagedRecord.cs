@@ -416,7 +416,9 @@ namespace Galdevia.IPOffice.Manager
         internal static object CreateObject(System.Type type, ManagedCfgSystem system)
         {
             ConstructorInfo withSystem = type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(ManagedCfgSystem) }, null);
-            object o = withSystem != null ? withSystem.Invoke(new object[] { system }) : Activator.CreateInstance(type, true);
+            object o = withSystem != null ? withSystem.Invoke(new object[] { system })
+                : type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null) != null
+                ? Activator.CreateInstance(type, true) : System.Runtime.Serialization.FormatterServices.GetUninitializedObject(type);
             ManagedRecord record = o as ManagedRecord;
             if (record != null && record._system == null && !(record is ManagedCfgSystem))
             {
