@@ -7,7 +7,7 @@ namespace Galdevia.IPOffice.Manager
     public class BusyToneFrequencyTypeInfo
     {
         public bool BusyToneDetection { get; set; }
-        public BusyToneDetectionTypeInfo Mode { get; set; }
+        public BusyToneDetectionTypeInfo Mode { get; set; } = new BusyToneDetectionTypeInfo();
         public int FirstFrequency { get; set; }
         public int SecondFrequency { get; set; }
         public int OnWidth { get; set; }

@@ -5,6 +5,9 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public enum DHCPModeEnum
     {
-        Server
+        Disabled,
+        Server,
+        Client,
+        DialIn
     }
 }

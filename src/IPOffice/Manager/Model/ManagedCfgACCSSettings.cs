@@ -8,8 +8,8 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgACCSSettings : ManagedRecord
     {
-        public string CCMAPassword { get; set; }
-        public string CCMAUrl { get; set; }
-        public string CCMAUsername { get; set; }
+        public string CCMAPassword { get; set; } = "";
+        public string CCMAUrl { get; set; } = "";
+        public string CCMAUsername { get; set; } = "";
     }
 }

@@ -8,7 +8,7 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgACOPersistGWSettings : ManagedRecord
     {
-        public string AcoPersistantGwURL { get; set; }
+        public string AcoPersistantGwURL { get; set; } = "";
         public int AcoPollingTime { get; set; }
         public bool EnablePersitantGw { get; set; }
     }

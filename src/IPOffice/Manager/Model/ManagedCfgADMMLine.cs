@@ -10,7 +10,7 @@ namespace Galdevia.IPOffice.Manager
     {
         public bool AdmmProvisioning { get; set; }
         public bool AutoCreateUser { get; set; }
-        public string FixedMac { get; set; }
+        public string FixedMac { get; set; } = "";
         public bool auto_create { get; set; }
     }
 }

@@ -8,9 +8,9 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgAPNPSettings : ManagedRecord
     {
-        public string APNPAddress { get; set; }
+        public string APNPAddress { get; set; } = "";
         public bool EnableAPN { get; set; }
-        public string PNApplicationType { get; set; }
+        public string PNApplicationType { get; set; } = "";
         public bool PayloadEncryption { get; set; }
     }
 }

@@ -15,25 +15,25 @@ namespace Galdevia.IPOffice.Manager
         public int DTMFSpace { get; set; }
         public int DetectDisconnectClear { get; set; }
         public int DisconnectClear { get; set; }
-        public ManagedEchoDelayId EchoDelay { get; set; }
+        public ManagedEchoDelayId EchoDelay { get; set; } = new ManagedEchoDelayId();
         public int FlashPulseWidth { get; set; }
-        public ManagedImpedanceTypeId ImpedanceType { get; set; }
+        public ManagedImpedanceTypeId ImpedanceType { get; set; } = new ManagedImpedanceTypeId();
         public int InterDigitPause { get; set; }
-        public string LineAppearanceId { get; set; }
-        public ManagedMainsHumFilterId MainsHumFilter { get; set; }
+        public string LineAppearanceId { get; set; } = "";
+        public ManagedMainsHumFilterId MainsHumFilter { get; set; } = new ManagedMainsHumFilterId();
         public int MatchingDigit { get; set; }
         public int ModemEnabled { get; set; }
         public int ModemPermitted { get; set; }
         public int PulseOffWidth { get; set; }
         public int PulseOnWidth { get; set; }
-        public ManagedDBGainTypeId RXGain { get; set; }
-        public ManagedDBGainTypeIdHighVer RXGainHighVer { get; set; }
+        public ManagedDBGainTypeId RXGain { get; set; } = new ManagedDBGainTypeId();
+        public ManagedDBGainTypeIdHighVer RXGainHighVer { get; set; } = new ManagedDBGainTypeIdHighVer();
         public int RingOffMaximum { get; set; }
         public int RingPersistency { get; set; }
         public int SecondaryDialTone { get; set; }
-        public ManagedSignallingTypeId SignallingType { get; set; }
-        public ManagedDBGainTypeId TXGain { get; set; }
-        public ManagedDBGainTypeIdHighVer TXGainHighVer { get; set; }
+        public ManagedSignallingTypeId SignallingType { get; set; } = new ManagedSignallingTypeId();
+        public ManagedDBGainTypeId TXGain { get; set; } = new ManagedDBGainTypeId();
+        public ManagedDBGainTypeIdHighVer TXGainHighVer { get; set; } = new ManagedDBGainTypeIdHighVer();
         public bool Version70_31AndHigher
         {
             get { return ManagedCfgLine.AtLeastVersion(this, 7, 0); }

@@ -8,8 +8,8 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgApplicationDeploymentSettings : ManagedRecord
     {
-        public string DeploymentBusinessPartnerId { get; set; }
-        public string DeploymentURL { get; set; }
+        public string DeploymentBusinessPartnerId { get; set; } = "";
+        public string DeploymentURL { get; set; } = "";
         public bool EnableApplicationDeployment { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgAuditCfgChange : ManagedRecord
     {
-        public string ChangedRecord { get; set; }
-        public string ChangedRecordName { get; set; }
+        public string ChangedRecord { get; set; } = "";
+        public string ChangedRecordName { get; set; } = "";
     }
 }

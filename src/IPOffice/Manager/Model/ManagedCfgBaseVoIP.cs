@@ -8,6 +8,6 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgBaseVoIP : ManagedRecord
     {
-        public IPAddress IPAddr { get; set; }
+        public IPAddress IPAddr { get; set; } = IPAddress.Any;
     }
 }

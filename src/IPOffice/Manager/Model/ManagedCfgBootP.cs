@@ -22,10 +22,10 @@ namespace Galdevia.IPOffice.Manager
             return (ManagedCfgBootP)base.Clone();
         }
         public bool Enabled { get; set; }
-        public string Filename { get; set; }
-        public string IpAddr { get; set; }
-        public string Mac { get; set; }
-        public string SystemName { get; set; }
-        public string TimeOffset { get; set; }
+        public string Filename { get; set; } = "";
+        public string IpAddr { get; set; } = "";
+        public string Mac { get; set; } = "";
+        public string SystemName { get; set; } = "";
+        public string TimeOffset { get; set; } = "";
     }
 }

@@ -16,14 +16,14 @@ namespace Galdevia.IPOffice.Manager
         {
         }
 
-        public ManagedCBCBearerId Bearer { get; set; }
+        public ManagedCBCBearerId Bearer { get; set; } = new ManagedCBCBearerId();
         /// <summary>A copy of this record.</summary>
         public new ManagedCfgCBCEntry Clone()
         {
             return (ManagedCfgCBCEntry)base.Clone();
         }
-        public string Number { get; set; }
+        public string Number { get; set; } = "";
         public byte Service { get; set; }
-        public string ShortCode { get; set; }
+        public string ShortCode { get; set; } = "";
     }
 }

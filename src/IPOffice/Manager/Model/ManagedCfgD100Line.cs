@@ -22,7 +22,7 @@ namespace Galdevia.IPOffice.Manager
             _groupTemplateFlags.Remove(group);
         }
 
-        public string BaseName { get; set; }
+        public string BaseName { get; set; } = "";
         public bool CallBasedLocationInformation { get; set; }
         /// <summary>A copy of this record.</summary>
         public new ManagedCfgD100Line Clone()
@@ -31,7 +31,7 @@ namespace Galdevia.IPOffice.Manager
         }
         public bool ConfigureBaseIP { get; set; }
         public bool DHCPClient { get; set; }
-        public string Description { get; set; }
+        public string Description { get; set; } = "";
         public static int FindNextFreeId(ManagedCfgSystem system)
         {
             int number = 1;
@@ -41,12 +41,12 @@ namespace Galdevia.IPOffice.Manager
             }
             return number;
         }
-        public string IPAddress { get; set; }
-        public string IPGateway { get; set; }
-        public string IPMask { get; set; }
-        public IPAddress ProvisioningServer { get; set; }
+        public string IPAddress { get; set; } = "";
+        public string IPGateway { get; set; } = "";
+        public string IPMask { get; set; } = "";
+        public IPAddress ProvisioningServer { get; set; } = System.Net.IPAddress.Any;
         public bool ReserveGaldeviaIPLicense { get; set; }
-        public string ReserveIPEndPointLicence { get; set; }
-        public ManagedSIPDectLineTypeInfo SIPDectlnTypeInfo { get; set; }
+        public string ReserveIPEndPointLicence { get; set; } = "";
+        public ManagedSIPDectLineTypeInfo SIPDectlnTypeInfo { get; set; } = new ManagedSIPDectLineTypeInfo();
     }
 }

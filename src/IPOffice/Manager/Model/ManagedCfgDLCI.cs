@@ -23,13 +23,13 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedCfgDLCI)base.Clone();
         }
-        public string DLCI { get; set; }
-        public string EIR { get; set; }
-        public FrameLinkTypeInfo FrameLinkType { get; set; }
+        public string DLCI { get; set; } = "";
+        public string EIR { get; set; } = "";
+        public FrameLinkTypeInfo FrameLinkType { get; set; } = new FrameLinkTypeInfo();
         public bool IPHCEnabled { get; set; }
         public int NonTCPContext { get; set; }
-        public string RasName { get; set; }
-        public string TC { get; set; }
+        public string RasName { get; set; } = "";
+        public string TC { get; set; } = "";
         public int TCPContext { get; set; }
     }
 }

@@ -22,19 +22,19 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedCfgFirewallEntry)base.Clone();
         }
-        public string IPProtocol { get; set; }
+        public string IPProtocol { get; set; } = "";
         public bool IsDirectionBothway { get; set; }
         public bool IsDirectionDrop { get; set; }
         public bool IsDirectionIn { get; set; }
         public bool IsDirectionOut { get; set; }
-        public IPAddress LocaleIpAddress { get; set; }
-        public IPAddress LocaleIpMask { get; set; }
-        public string MatchData { get; set; }
+        public IPAddress LocaleIpAddress { get; set; } = IPAddress.Any;
+        public IPAddress LocaleIpMask { get; set; } = IPAddress.Any;
+        public string MatchData { get; set; } = "";
         public int MatchLength { get; set; }
-        public string MatchMask { get; set; }
-        public string MatchOffset { get; set; }
-        public string Notes { get; set; }
-        public IPAddress RemoteIpAddress { get; set; }
-        public IPAddress RemoteIpMask { get; set; }
+        public string MatchMask { get; set; } = "";
+        public string MatchOffset { get; set; } = "";
+        public string Notes { get; set; } = "";
+        public IPAddress RemoteIpAddress { get; set; } = IPAddress.Any;
+        public IPAddress RemoteIpMask { get; set; } = IPAddress.Any;
     }
 }

@@ -8,6 +8,6 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgFirewallProfile : ManagedRecord
     {
-        public string Name { get; set; }
+        public string Name { get; set; } = "";
     }
 }

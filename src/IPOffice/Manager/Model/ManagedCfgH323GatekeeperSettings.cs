@@ -8,29 +8,29 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgH323GatekeeperSettings : ManagedRecord
     {
-        public string AllowedSIPUAs { get; set; }
+        public string AllowedSIPUAs { get; set; } = "";
         public bool AutoCreateExtnEnabled { get; set; }
         public bool AutoCreateUserEnabled { get; set; }
-        public string DHCPAVPP { get; set; }
+        public string DHCPAVPP { get; set; } = "";
         public int DHCPSSON { get; set; }
         public bool DirectRoutedSignalingEnabled { get; set; }
         public bool EnableRTCPMonitor { get; set; }
         public int FirstRemoteVoipPortLAN2 { get; set; }
         public int FirstVoipPortLAN2 { get; set; }
         public bool GatekeeperEnabled { get; set; }
-        public ManagedH323ClientsTlsConnection H323ClientsTlsConnection { get; set; }
+        public ManagedH323ClientsTlsConnection H323ClientsTlsConnection { get; set; } = new ManagedH323ClientsTlsConnection();
         public bool H323RemoteExtnEnabled { get; set; }
         public int H323RemoteExtnSignallingPort { get; set; }
         public int LastRemoteVoipPortLAN2 { get; set; }
         public int LastVoipPortLAN2 { get; set; }
-        public string NortelVLanIDs { get; set; }
+        public string NortelVLanIDs { get; set; } = "";
         public int NortelVLanSSon { get; set; }
-        public string RTCPCollectorIPAddress { get; set; }
-        public string SIPDomainName { get; set; }
+        public string RTCPCollectorIPAddress { get; set; } = "";
+        public string SIPDomainName { get; set; } = "";
         public bool SIPProxyEnabled { get; set; }
         public bool SIPRegistrarAutoCreate { get; set; }
         public int SIPRegistrarChallengeExpiry { get; set; }
-        public string SIPRegistrarDomain { get; set; }
+        public string SIPRegistrarDomain { get; set; } = "";
         public int SIPRegistrarPortTCP { get; set; }
         public int SIPRegistrarPortTLS { get; set; }
         public int SIPRegistrarPortUDP { get; set; }
@@ -42,7 +42,7 @@ namespace Galdevia.IPOffice.Manager
         public bool SIPRegistrarUDP { get; set; }
         public bool SIPRemoteExtnEnabled { get; set; }
         public int SecondaryDHCPSSON { get; set; }
-        public string SipRegistrarTCPorUDP { get; set; }
-        public string SubtendingKey { get; set; }
+        public string SipRegistrarTCPorUDP { get; set; } = "";
+        public string SubtendingKey { get; set; } = "";
     }
 }

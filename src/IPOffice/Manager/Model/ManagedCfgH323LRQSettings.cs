@@ -14,7 +14,7 @@ namespace Galdevia.IPOffice.Manager
             return (ManagedCfgH323LRQSettings)base.Clone();
         }
         public int Id { get; set; }
-        public ArrayList LRQAddressList { get; set; }
+        public ArrayList LRQAddressList { get; set; } = new ArrayList();
         public int LRQTimeout { get; set; }
         public string ToExtendedString()
         {

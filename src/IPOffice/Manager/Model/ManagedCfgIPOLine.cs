@@ -8,15 +8,15 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgIPOLine : ManagedCfgVoIPLine
     {
-        public string GatewayAddress { get; set; }
+        public string GatewayAddress { get; set; } = "";
         public bool GuidEquals(ManagedRecord other)
         {
             return other != null && System.Linq.Enumerable.SequenceEqual(GetGuidValueAsByteArray(), other.GetGuidValueAsByteArray());
         }
-        public ManagedVoiceNetworkingTypeInfo IPOVoiceNetworking { get; set; }
-        public string Password { get; set; }
-        public string RemoteSystemName { get; set; }
-        public MEDIASecurityTypeId Security { get; set; }
-        public string SupportsFallback { get; set; }
+        public ManagedVoiceNetworkingTypeInfo IPOVoiceNetworking { get; set; } = new ManagedVoiceNetworkingTypeInfo();
+        public string Password { get; set; } = "";
+        public string RemoteSystemName { get; set; } = "";
+        public MEDIASecurityTypeId Security { get; set; } = new MEDIASecurityTypeId();
+        public string SupportsFallback { get; set; } = "";
     }
 }

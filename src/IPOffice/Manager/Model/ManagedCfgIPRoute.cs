@@ -27,10 +27,10 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedCfgIPRoute)base.Clone();
         }
-        public string Destination { get; set; }
-        public string Gateway { get; set; }
-        public IPAddress IPAddr { get; set; }
-        public IPAddress IPMask { get; set; }
+        public string Destination { get; set; } = "";
+        public string Gateway { get; set; } = "";
+        public IPAddress IPAddr { get; set; } = IPAddress.Any;
+        public IPAddress IPMask { get; set; } = IPAddress.Any;
         public int Metric { get; set; }
         public bool ProxyARP { get; set; }
     }

@@ -49,8 +49,8 @@ namespace Galdevia.IPOffice.Manager
             }
             return lines;
         }
-        public string CLIDtoMobileFwdTwin { get; set; }
-        public string CardOrModule { get; set; }
+        public string CLIDtoMobileFwdTwin { get; set; } = "";
+        public string CardOrModule { get; set; } = "";
         /// <summary>A copy of this record.</summary>
         public new ManagedCfgLine Clone()
         {
@@ -108,16 +108,16 @@ namespace Galdevia.IPOffice.Manager
         {
             return line_type != null && line_type.line_type == LineTypeInfo.SIP;
         }
-        public ManagedLineChannels LineChannels { get; set; }
+        public ManagedLineChannels LineChannels { get; set; } = new ManagedLineChannels(null);
         /// <summary>The line number (line_number under the name some pages use).</summary>
         public int LineNumber
         {
             get { return line_number; }
             set { line_number = value; }
         }
-        public string Port { get; set; }
+        public string Port { get; set; } = "";
         public bool SendOriginalCLIDtoMobileCallFwdTwin { get; set; }
-        public ArrayList USPRIChannels { get; set; }
+        public ArrayList USPRIChannels { get; set; } = new ArrayList();
         public bool UniversalPRI { get; set; }
         public bool Version40AndHigher
         {
@@ -131,14 +131,14 @@ namespace Galdevia.IPOffice.Manager
         {
             get { return ManagedCfgLine.AtLeastVersion(this, 6, 1); }
         }
-        public ManagedCfgVoIP VoipFields { get; set; }
+        public ManagedCfgVoIP VoipFields { get; set; } = new ManagedCfgVoIP();
         public int crc { get; set; }
         public int incoming_group_id { get; set; }
         public int line_group_id { get; set; }
         public int line_number { get; set; }
-        public ManagedLineSubTypeId line_subtype { get; set; }
-        public ManagedLineType line_type { get; set; }
+        public ManagedLineSubTypeId line_subtype { get; set; } = new ManagedLineSubTypeId();
+        public ManagedLineType line_type { get; set; } = new ManagedLineType();
         public int number_of_channels { get; set; }
-        public string telephone_number { get; set; }
+        public string telephone_number { get; set; } = "";
     }
 }

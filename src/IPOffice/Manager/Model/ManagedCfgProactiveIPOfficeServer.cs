@@ -15,7 +15,7 @@ namespace Galdevia.IPOffice.Manager
         }
         public int FirstTrunk { get; set; }
         public int LastTrunk { get; set; }
-        public string LineGroupId { get; set; }
-        public string RemoteIP { get; set; }
+        public string LineGroupId { get; set; } = "";
+        public string RemoteIP { get; set; } = "";
     }
 }

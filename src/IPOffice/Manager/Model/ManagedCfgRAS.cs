@@ -27,10 +27,10 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedCfgRAS)base.Clone();
         }
-        public string ComPort { get; set; }
-        public string Extn { get; set; }
-        public string Name { get; set; }
-        public ManagedCfgPPP PPP { get; set; }
+        public string ComPort { get; set; } = "";
+        public string Extn { get; set; } = "";
+        public string Name { get; set; } = "";
+        public ManagedCfgPPP PPP { get; set; } = new ManagedCfgPPP();
         public bool TAEnable { get; set; }
     }
 }

@@ -9,13 +9,13 @@ namespace Galdevia.IPOffice.Manager
     public class ManagedCfgSNMPManagementAlarmInfo : ManagedRecord
     {
         public bool CramMD5Authentication { get; set; }
-        public string EmailFrom { get; set; }
-        public string MailServerPort { get; set; }
-        public string Password { get; set; }
-        public string SMTPMailServerIPAddress { get; set; }
+        public string EmailFrom { get; set; } = "";
+        public string MailServerPort { get; set; } = "";
+        public string Password { get; set; } = "";
+        public string SMTPMailServerIPAddress { get; set; } = "";
         public bool ServerRequiresAuthentication { get; set; }
-        public string SmtpServerFqdn { get; set; }
+        public string SmtpServerFqdn { get; set; } = "";
         public bool UseTLS { get; set; }
-        public string UserName { get; set; }
+        public string UserName { get; set; } = "";
     }
 }

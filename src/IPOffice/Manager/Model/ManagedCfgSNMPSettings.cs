@@ -11,27 +11,27 @@ namespace Galdevia.IPOffice.Manager
         public int QOS_Jitter { get; set; }
         public int QOS_PacketLoss { get; set; }
         public int QOS_RoundTripDelay { get; set; }
-        public string SNMPAgentConfAuthenticationPassword { get; set; }
-        public string SNMPAgentConfEncryptionPassword { get; set; }
-        public string SNMPAgentConfLocalEngineID { get; set; }
-        public ManagedAgentConfProtocol SNMPAgentConfProtocol { get; set; }
-        public ManagedAgentConfSNMPv3SecurityLevel SNMPAgentConfSecurityLevel { get; set; }
-        public string SNMPAgentConfServiceUserName { get; set; }
+        public string SNMPAgentConfAuthenticationPassword { get; set; } = "";
+        public string SNMPAgentConfEncryptionPassword { get; set; } = "";
+        public string SNMPAgentConfLocalEngineID { get; set; } = "";
+        public ManagedAgentConfProtocol SNMPAgentConfProtocol { get; set; } = new ManagedAgentConfProtocol();
+        public ManagedAgentConfSNMPv3SecurityLevel SNMPAgentConfSecurityLevel { get; set; } = new ManagedAgentConfSNMPv3SecurityLevel();
+        public string SNMPAgentConfServiceUserName { get; set; } = "";
         public bool SNMPServerEnable { get; set; }
-        public string SNMPServerPort { get; set; }
-        public string SNMPServerROCommunity { get; set; }
-        public string SNMPServerRWCommunity { get; set; }
-        public string SNMPTrapDest1Community { get; set; }
+        public string SNMPServerPort { get; set; } = "";
+        public string SNMPServerROCommunity { get; set; } = "";
+        public string SNMPServerRWCommunity { get; set; } = "";
+        public string SNMPTrapDest1Community { get; set; } = "";
         public uint SNMPTrapDest1EventMask { get; set; }
-        public IPAddress SNMPTrapDest1IPAddress { get; set; }
+        public IPAddress SNMPTrapDest1IPAddress { get; set; } = IPAddress.Any;
         public int SNMPTrapDest1Port { get; set; }
-        public string SNMPTrapDest1fqdn { get; set; }
-        public string SNMPTrapDest2Community { get; set; }
+        public string SNMPTrapDest1fqdn { get; set; } = "";
+        public string SNMPTrapDest2Community { get; set; } = "";
         public uint SNMPTrapDest2EventMask { get; set; }
-        public ManagedTrapFormat SNMPTrapDest2Format { get; set; }
-        public string SNMPTrapDest2IPAddress { get; set; }
+        public ManagedTrapFormat SNMPTrapDest2Format { get; set; } = new ManagedTrapFormat();
+        public string SNMPTrapDest2IPAddress { get; set; } = "";
         public int SNMPTrapDest2Port { get; set; }
-        public string SNMPTrapDest2fqdn { get; set; }
-        public ManagedSysTrapSeverity SNMP_TrapDest2_Min_Severity { get; set; }
+        public string SNMPTrapDest2fqdn { get; set; } = "";
+        public ManagedSysTrapSeverity SNMP_TrapDest2_Min_Severity { get; set; } = new ManagedSysTrapSeverity();
     }
 }

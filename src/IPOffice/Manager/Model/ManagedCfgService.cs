@@ -22,13 +22,13 @@ namespace Galdevia.IPOffice.Manager
             _groupTemplateFlags.Remove(group);
         }
 
-        public AccessModeTypeInfo AccessMode { get; set; }
-        public string AcctName { get; set; }
+        public AccessModeTypeInfo AccessMode { get; set; } = new AccessModeTypeInfo();
+        public string AcctName { get; set; } = "";
         public int ActiveIdlePeriod { get; set; }
         public int AutoConnectTime { get; set; }
-        public string AutoConnectTimeProfile { get; set; }
-        public BWModeTypeInfo BandwidthMode { get; set; }
-        public string CallbackNumber { get; set; }
+        public string AutoConnectTimeProfile { get; set; } = "";
+        public BWModeTypeInfo BandwidthMode { get; set; } = new BWModeTypeInfo();
+        public string CallbackNumber { get; set; } = "";
         /// <summary>A copy of this record.</summary>
         public new ManagedCfgService Clone()
         {
@@ -36,26 +36,26 @@ namespace Galdevia.IPOffice.Manager
         }
         public bool DefaultRoute { get; set; }
         public int ExtraBWThreshold { get; set; }
-        public string FallbackService { get; set; }
-        public string FirewallProfile { get; set; }
+        public string FallbackService { get; set; } = "";
+        public string FirewallProfile { get; set; } = "";
         public bool ForwardMCastMessages { get; set; }
-        public string IPAddress { get; set; }
-        public string IPMask { get; set; }
+        public string IPAddress { get; set; } = "";
+        public string IPMask { get; set; } = "";
         public int IdlePeriod { get; set; }
         public bool InFallBack { get; set; }
         public int MaxChannels { get; set; }
         public int MinCallTime { get; set; }
         public int MinChannels { get; set; }
-        public string Name { get; set; }
-        public ManagedCfgPPP PPP { get; set; }
-        public string Password { get; set; }
-        public string PrimaryTraslationIPAddr { get; set; }
-        public QuotaTypeInfo Quota { get; set; }
+        public string Name { get; set; } = "";
+        public ManagedCfgPPP PPP { get; set; } = new ManagedCfgPPP();
+        public string Password { get; set; } = "";
+        public string PrimaryTraslationIPAddr { get; set; } = "";
+        public QuotaTypeInfo Quota { get; set; } = new QuotaTypeInfo();
         public int QuotaTime { get; set; }
         public int ReduceBWThreshold { get; set; }
-        public string RipMode { get; set; }
+        public string RipMode { get; set; } = "";
         public ServiceType SrvType { get; set; }
-        public string TelNo { get; set; }
-        public string TimeProfile { get; set; }
+        public string TelNo { get; set; } = "";
+        public string TimeProfile { get; set; } = "";
     }
 }

@@ -9,11 +9,11 @@ namespace Galdevia.IPOffice.Manager
     public class ManagedCfgT38Fax : ManagedRecord
     {
         public int T38FaxVersion { get; set; }
-        public ManagedFaxTransport FaxTransport { get; set; }
+        public ManagedFaxTransport FaxTransport { get; set; } = new ManagedFaxTransport();
         public int RedundancyLowSpeed { get; set; }
         public int RedundancyHighSpeed { get; set; }
-        public ManagedTCFMethod TCFMethod { get; set; }
-        public ManagedMaxFaxRate MaxFaxRate { get; set; }
+        public ManagedTCFMethod TCFMethod { get; set; } = new ManagedTCFMethod();
+        public ManagedMaxFaxRate MaxFaxRate { get; set; } = new ManagedMaxFaxRate();
         public int EflagStartTimer { get; set; }
         public int EflagStopTimer { get; set; }
         public bool Defaulted { get; set; }

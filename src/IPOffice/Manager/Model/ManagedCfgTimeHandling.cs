@@ -8,7 +8,9 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgTimeHandling : ManagedRecord
     {
+        public int NTPUTCOffset { get; set; }
+        public ArrayList TimeADSTDatePairList { get; set; } = new ArrayList();
         public bool AutoDst { get; set; }
-        public string TimeZoneString { get; set; }
+        public string TimeZoneString { get; set; } = "";
     }
 }

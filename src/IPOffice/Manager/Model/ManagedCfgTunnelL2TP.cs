@@ -8,6 +8,6 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgTunnelL2TP : ManagedCfgTunnel
     {
-        public string Name { get; set; }
+        public string Name { get; set; } = "";
     }
 }

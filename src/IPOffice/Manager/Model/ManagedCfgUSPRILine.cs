@@ -8,10 +8,10 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgUSPRILine : ManagedCfgLine
     {
-        public ArrayList GetCallByCallList { get; set; }
-        public ArrayList GetSpecialServicesList { get; set; }
-        public ArrayList PRIChannels { get; set; }
-        public ManagedServiceProviderId ServiceProvider { get; set; }
-        public ArrayList T1Channels { get; set; }
+        public ArrayList GetCallByCallList { get; set; } = new ArrayList();
+        public ArrayList GetSpecialServicesList { get; set; } = new ArrayList();
+        public ArrayList PRIChannels { get; set; } = new ArrayList();
+        public ManagedServiceProviderId ServiceProvider { get; set; } = new ManagedServiceProviderId();
+        public ArrayList T1Channels { get; set; } = new ArrayList();
     }
 }

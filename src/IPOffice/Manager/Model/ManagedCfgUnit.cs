@@ -17,21 +17,21 @@ namespace Galdevia.IPOffice.Manager
             return (ManagedCfgUnit)base.Clone();
         }
         public int DevNo { get; set; }
-        public string DevType { get; set; }
-        public string Feature { get; set; }
-        public string IPAddress { get; set; }
+        public string DevType { get; set; } = "";
+        public string Feature { get; set; } = "";
+        public string IPAddress { get; set; } = "";
         public int InterconnectNumber { get; set; }
         public bool IsCPU { get; set; }
         public bool IsInternal { get; set; }
         public bool IsService { get; set; }
-        public string Mac { get; set; }
-        public string Maint { get; set; }
+        public string Mac { get; set; } = "";
+        public string Maint { get; set; } = "";
         public int Major { get; set; }
         public int Minor { get; set; }
-        public string ModuleNumber { get; set; }
-        public UnitOpModeTypeInfo OperatingMode { get; set; }
-        public string SerialNumber { get; set; }
-        public string Special { get; set; }
-        public string Version { get; set; }
+        public string ModuleNumber { get; set; } = "";
+        public UnitOpModeTypeInfo OperatingMode { get; set; } = new UnitOpModeTypeInfo();
+        public string SerialNumber { get; set; } = "";
+        public string Special { get; set; } = "";
+        public string Version { get; set; } = "";
     }
 }

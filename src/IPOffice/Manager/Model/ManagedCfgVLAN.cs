@@ -8,6 +8,6 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgVLAN : ManagedRecord
     {
-        public string Name { get; set; }
+        public string Name { get; set; } = "";
     }
 }

@@ -9,8 +9,8 @@ namespace Galdevia.IPOffice.Manager
     public class ManagedCfgVoIP : ManagedCfgBaseVoIP
     {
         public bool MediaSecurityOption { get; set; }
-        public ArrayList AdvCodecPref { get; set; }
-        public ArrayList MediaSecurity_Crypto_Suite { get; set; }
+        public ArrayList AdvCodecPref { get; set; } = new ArrayList();
+        public ArrayList MediaSecurity_Crypto_Suite { get; set; } = new ArrayList();
         public bool AllowDirectMediaPath { get; set; }
         public bool AllowEmptyInvite { get; set; }
         public bool AnnexFSupported { get; set; }
@@ -19,37 +19,37 @@ namespace Galdevia.IPOffice.Manager
         public bool BackupVoicemail { get; set; }
         public int CallTimeout { get; set; }
         public bool CodecLockdown { get; set; }
-        public VoiceCompInfo Compression { get; set; }
-        public ManagedDtmfSuport DTMFSupport { get; set; }
+        public VoiceCompInfo Compression { get; set; } = new VoiceCompInfo();
+        public ManagedDtmfSuport DTMFSupport { get; set; } = new ManagedDtmfSuport();
         public bool EarlyH245Supported { get; set; }
         public bool EnableFastStart { get; set; }
         public bool FaxECANEnabled { get; set; }
-        public FAXMethodTypeId FaxTransportMethod { get; set; }
+        public FAXMethodTypeId FaxTransportMethod { get; set; } = new FAXMethodTypeId();
         public bool FaxTransportSupport { get; set; }
         public bool ForceDirectMedia { get; set; }
         public bool ForceEarlyDirectMedia { get; set; }
-        public string GateKeeperPrimaryIPAddr { get; set; }
-        public string GateKeeperSecondaryIPAddr { get; set; }
-        public string GatewayAddress { get; set; }
+        public string GateKeeperPrimaryIPAddr { get; set; } = "";
+        public string GateKeeperSecondaryIPAddr { get; set; } = "";
+        public string GatewayAddress { get; set; } = "";
         public bool GetNameFromDisplay { get; set; }
         public bool H245Supported { get; set; }
-        public string H450Support { get; set; }
-        public string IPAddrv6 { get; set; }
+        public string H450Support { get; set; } = "";
+        public string IPAddrv6 { get; set; } = "";
         public bool IndicateHold { get; set; }
         public int InputGain { get; set; }
-        public string LRQSubnetMask { get; set; }
+        public string LRQSubnetMask { get; set; } = "";
         public bool LRQSupport { get; set; }
         public bool LocalHoldMusic { get; set; }
         public bool LocalTones { get; set; }
-        public string Location { get; set; }
-        public string Mac { get; set; }
+        public string Location { get; set; } = "";
+        public string Mac { get; set; } = "";
         public bool MediaSecurity_RTCP_Authentication { get; set; }
         public bool MediaSecurity_RTCP_Encryption { get; set; }
         public bool MediaSecurity_RTP_Authentication { get; set; }
         public bool MediaSecurity_RTP_Encryption { get; set; }
-        public string MediaSecurity_SRTP_WindowSize { get; set; }
+        public string MediaSecurity_SRTP_WindowSize { get; set; } = "";
         public bool MediaWait { get; set; }
-        public MEDIASecurityTypeId Media_Security { get; set; }
+        public MEDIASecurityTypeId Media_Security { get; set; } = new MEDIASecurityTypeId();
         public bool OutOfBandDTMF { get; set; }
         public int OutputGain { get; set; }
         public bool OverlapMedia { get; set; }
@@ -64,9 +64,9 @@ namespace Galdevia.IPOffice.Manager
         public bool RenegotiationSupported { get; set; }
         public bool SendSilenceSuppOff { get; set; }
         public bool SilenceSuppression { get; set; }
-        public string StandbyIPAddr { get; set; }
-        public ManagedSupServicesTypeInfo SupServices { get; set; }
-        public string ThirdPartyAutoAns { get; set; }
+        public string StandbyIPAddr { get; set; } = "";
+        public ManagedSupServicesTypeInfo SupServices { get; set; } = new ManagedSupServicesTypeInfo();
+        public string ThirdPartyAutoAns { get; set; } = "";
         public bool UseAdvVoiceCodecPrefs { get; set; }
         public bool UseEmptyReinvite { get; set; }
         public bool UseOfferersCodec { get; set; }
@@ -80,8 +80,8 @@ namespace Galdevia.IPOffice.Manager
             get { return ManagedCfgLine.AtLeastVersion(this, 9, 1); }
         }
         public bool VoiceNetworkingBool { get; set; }
-        public string VoicePacketSize { get; set; }
+        public string VoicePacketSize { get; set; } = "";
         public uint VoipFlags { get; set; }
-        public string VoipFlagsText { get; set; }
+        public string VoipFlagsText { get; set; } = "";
     }
 }

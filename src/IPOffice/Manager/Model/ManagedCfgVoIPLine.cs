@@ -27,22 +27,22 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedCfgVoIPLine)base.Clone();
         }
-        public string Description { get; set; }
-        public FAXMethodTypeId FaxTransportMethod { get; set; }
-        public string IPAddr { get; set; }
-        public string LineName { get; set; }
-        public string Location { get; set; }
+        public string Description { get; set; } = "";
+        public FAXMethodTypeId FaxTransportMethod { get; set; } = new FAXMethodTypeId();
+        public string IPAddr { get; set; } = "";
+        public string LineName { get; set; } = "";
+        public string Location { get; set; } = "";
         public int NetworkTypeIndex { get; set; }
-        public ArrayList ShortCodes { get; set; }
-        public ManagedSupServicesTypeInfo SupServices { get; set; }
-        public ManagedVoiceNetworkingTypeInfo VoiceNetworking { get; set; }
+        public ArrayList ShortCodes { get; set; } = new ArrayList();
+        public ManagedSupServicesTypeInfo SupServices { get; set; } = new ManagedSupServicesTypeInfo();
+        public ManagedVoiceNetworkingTypeInfo VoiceNetworking { get; set; } = new ManagedVoiceNetworkingTypeInfo();
         public bool VoiceNetworkingBool { get; set; }
-        public string international_prefix { get; set; }
-        public string national_prefix { get; set; }
+        public string international_prefix { get; set; } = "";
+        public string national_prefix { get; set; } = "";
         public int number_of_data { get; set; }
         public int number_of_outgoing { get; set; }
         public int number_of_voice { get; set; }
-        public string prefix { get; set; }
+        public string prefix { get; set; } = "";
         public int tei { get; set; }
     }
 }

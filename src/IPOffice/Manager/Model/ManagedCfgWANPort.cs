@@ -13,13 +13,13 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedCfgWANPort)base.Clone();
         }
-        public ArrayList DLCIs { get; set; }
-        public string FragmentationType { get; set; }
-        public string FrameLearnMode { get; set; }
-        public string FrameManagementType { get; set; }
-        public WANModeInfo Mode { get; set; }
-        public string Name { get; set; }
-        public string RasName { get; set; }
+        public ArrayList DLCIs { get; set; } = new ArrayList();
+        public string FragmentationType { get; set; } = "";
+        public string FrameLearnMode { get; set; } = "";
+        public string FrameManagementType { get; set; } = "";
+        public WANModeInfo Mode { get; set; } = new WANModeInfo();
+        public string Name { get; set; } = "";
+        public string RasName { get; set; } = "";
         public int Speed { get; set; }
     }
 }

@@ -17,8 +17,8 @@ namespace Galdevia.IPOffice.Manager
         }
 
         public int IncomingGroupID { get; set; }
-        public string LineAppearanceID { get; set; }
-        public string LocalNumber { get; set; }
+        public string LineAppearanceID { get; set; } = "";
+        public string LocalNumber { get; set; } = "";
         public int OutGoingGroupID { get; set; }
         public bool Privacy { get; set; }
     }

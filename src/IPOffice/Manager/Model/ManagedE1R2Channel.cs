@@ -12,7 +12,7 @@ namespace Galdevia.IPOffice.Manager
         public int AnswerSupervisionTimer { get; set; }
         public int AnswerSupervisionTimerMax { get; set; }
         public int AnswerSupervisionTimerMin { get; set; }
-        public ManagedCBCBearerId BearerCapability { get; set; }
+        public ManagedCBCBearerId BearerCapability { get; set; } = new ManagedCBCBearerId();
         /// <summary>A copy of this record.</summary>
         public new ManagedE1R2Channel Clone()
         {
@@ -21,11 +21,11 @@ namespace Galdevia.IPOffice.Manager
         public int DelayEndTimer { get; set; }
         public int DelayEndTimerMax { get; set; }
         public int DelayEndTimerMin { get; set; }
-        public string Direction { get; set; }
+        public ManagedChanDirectionId Direction { get; set; } = new ManagedChanDirectionId();
         public int DisconnectedSignalErrorTimer { get; set; }
         public int DisconnectedSignalErrorTimerMax { get; set; }
         public int DisconnectedSignalErrorTimerMin { get; set; }
-        public ManagedE1R2DialTypeInfo E1R2DialType { get; set; }
+        public ManagedE1R2DialTypeInfo E1R2DialType { get; set; } = new ManagedE1R2DialTypeInfo();
         public int FirstIncomingDigitTimer { get; set; }
         public int FirstIncomingDigitTimerMax { get; set; }
         public int FirstIncomingDigitTimerMin { get; set; }
@@ -56,14 +56,14 @@ namespace Galdevia.IPOffice.Manager
         public int IncomingWinkDelayTimer { get; set; }
         public int IncomingWinkDelayTimerMax { get; set; }
         public int IncomingWinkDelayTimerMin { get; set; }
-        public ManagedE1R2SignallingTypeInfo LineSignallingType { get; set; }
+        public ManagedE1R2SignallingTypeInfo LineSignallingType { get; set; } = new ManagedE1R2SignallingTypeInfo();
         public int LongRingDurationTimer { get; set; }
         public int LongRingDurationTimerMax { get; set; }
         public int LongRingDurationTimerMin { get; set; }
         public int MinimumInterdigitTimer { get; set; }
         public int MinimumInterdigitTimerMax { get; set; }
         public int MinimumInterdigitTimerMin { get; set; }
-        public string Name { get; set; }
+        public string Name { get; set; } = "";
         public int OugoingDisconnectGuardTimer { get; set; }
         public int OugoingDisconnectGuardTimerMax { get; set; }
         public int OugoingDisconnectGuardTimerMin { get; set; }

@@ -16,7 +16,7 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>The channels, in order.</summary>
-        public ArrayList Channels { get; set; }
+        public ArrayList Channels { get; set; } = new ArrayList();
 
         public int Count
         {

@@ -16,27 +16,27 @@ namespace Galdevia.IPOffice.Manager
         {
         }
 
-        public string AppearanceId { get; set; }
-        public string AuthName { get; set; }
+        public string AppearanceId { get; set; } = "";
+        public string AuthName { get; set; } = "";
         /// <summary>A copy of this record.</summary>
         public new ManagedSIPChannel Clone()
         {
             return (ManagedSIPChannel)base.Clone();
         }
-        public string Contact { get; set; }
+        public string Contact { get; set; } = "";
         public bool DIDIncoming { get; set; }
-        public string DisplayName { get; set; }
-        public string DivHeader { get; set; }
-        public ManagedIdentityHeader HeaderIdentity { get; set; }
+        public string DisplayName { get; set; } = "";
+        public string DivHeader { get; set; } = "";
+        public ManagedIdentityHeader HeaderIdentity { get; set; } = new ManagedIdentityHeader();
         public int LineNumber { get; set; }
-        public string Name { get; set; }
+        public string Name { get; set; } = "";
         public int NumChannels { get; set; }
-        public string OriginatorNumber { get; set; }
-        public string PAIName { get; set; }
-        public string Password { get; set; }
+        public string OriginatorNumber { get; set; } = "";
+        public string PAIName { get; set; } = "";
+        public string Password { get; set; } = "";
         public bool RegAccount { get; set; }
         public int RegIndex { get; set; }
-        public ManagedSIPCallerIDMethod SendCallerID { get; set; }
+        public ManagedSIPCallerIDMethod SendCallerID { get; set; } = new ManagedSIPCallerIDMethod();
         public int UseProfile { get; set; }
     }
 }

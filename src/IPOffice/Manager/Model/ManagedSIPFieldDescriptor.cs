@@ -5,11 +5,11 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedSIPFieldDescriptor
     {
-        public string Content { get; set; }
-        public string Display { get; set; }
-        public string ContentMeaning { get; set; }
-        public ManagedSIPCallerIDMethod OutGoingCallMeaning { get; set; }
-        public ManagedSIPCallerIDMethod ForwardTwinningMeaning { get; set; }
-        public ManagedSIPCallerIDMethod IncomingCallMeaning { get; set; }
+        public string Content { get; set; } = "";
+        public string Display { get; set; } = "";
+        public string ContentMeaning { get; set; } = "";
+        public ManagedSIPCallerIDMethod OutGoingCallMeaning { get; set; } = new ManagedSIPCallerIDMethod();
+        public ManagedSIPCallerIDMethod ForwardTwinningMeaning { get; set; } = new ManagedSIPCallerIDMethod();
+        public ManagedSIPCallerIDMethod IncomingCallMeaning { get; set; } = new ManagedSIPCallerIDMethod();
     }
 }

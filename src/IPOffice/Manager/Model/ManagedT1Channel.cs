@@ -13,10 +13,10 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedT1Channel)base.Clone();
         }
-        public ManagedAddressHandshakeId IncomingHandshake { get; set; }
-        public ManagedAddressHandshakeId OutgoingHandshake { get; set; }
-        public ManagedT1GainTypeId RxGain { get; set; }
-        public ManagedTrunkTypeId T1Type { get; set; }
-        public ManagedT1GainTypeId TxGain { get; set; }
+        public ManagedAddressHandshakeId IncomingHandshake { get; set; } = new ManagedAddressHandshakeId();
+        public ManagedAddressHandshakeId OutgoingHandshake { get; set; } = new ManagedAddressHandshakeId();
+        public ManagedT1GainTypeId RxGain { get; set; } = new ManagedT1GainTypeId();
+        public ManagedTrunkTypeId T1Type { get; set; } = new ManagedTrunkTypeId();
+        public ManagedT1GainTypeId TxGain { get; set; } = new ManagedT1GainTypeId();
     }
 }

@@ -14,9 +14,9 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedUSPRIChannel)base.Clone();
         }
-        public string Name { get; set; }
-        public ManagedT1GainTypeId RxGain { get; set; }
+        public string Name { get; set; } = "";
+        public ManagedT1GainTypeId RxGain { get; set; } = new ManagedT1GainTypeId();
         public int Service { get; set; }
-        public ManagedT1GainTypeId TxGain { get; set; }
+        public ManagedT1GainTypeId TxGain { get; set; } = new ManagedT1GainTypeId();
     }
 }

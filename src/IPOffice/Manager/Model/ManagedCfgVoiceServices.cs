@@ -1,0 +1,50 @@
+using System.Collections;
+using System.Net;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// ManagedCfgVoiceServices record of the configuration.
+    /// </summary>
+    public class ManagedCfgVoiceServices : ManagedRecord
+    {
+        public int Announcements { get; set; }
+        public int AutoAttendant { get; set; }
+        public string BackupIPAddress { get; set; } = "";
+        public bool DTMFVoiceMailInstructions { get; set; }
+        public bool GoogleSpeechAPI { get; set; }
+        public string LVMPromptMode { get; set; } = "";
+        public int MailboxAccess { get; set; }
+        public int MandatoryVoiceRecording { get; set; }
+        public int MaxCallRecordTime { get; set; }
+        public int MaxCustomerRetention { get; set; }
+        public int MaxRecordTime { get; set; }
+        public bool MessagesGoToVisualVoice { get; set; }
+        public int MinPasswordLength { get; set; }
+        public bool OutcallingControlEnabled { get; set; }
+        public ManagedCfgParkAndPage ParkAndPage1 { get; set; }
+        public ManagedCfgParkAndPage ParkAndPage2 { get; set; }
+        public ManagedCfgParkAndPage ParkAndPage3 { get; set; }
+        public int PauseRecordingTimer { get; set; }
+        public string PhoneContext { get; set; } = "";
+        public bool PlayCallRecordingAdvice { get; set; }
+        public bool SIPAnonymous { get; set; }
+        public string SIPContact { get; set; } = "";
+        public string SIPDisplayName { get; set; } = "";
+        public string SIPName { get; set; } = "";
+        public bool UseLocalCallRec { get; set; }
+        public bool VMPINComplexityEnabled { get; set; }
+        public bool VMPINSecuriyEnforced { get; set; }
+        public bool VoiceMailAAOverride { get; set; }
+        public int VoiceRecording { get; set; }
+        public string VoicemailAudixNumber { get; set; } = "";
+        public string VoicemailDestination { get; set; } = "";
+        public string VoicemailIPAddress { get; set; } = "";
+        public string VoicemailMMNumber { get; set; } = "";
+        public string VoicemailPassword { get; set; } = "";
+        public string VoicemailReception1 { get; set; } = "";
+        public string VoicemailReception2 { get; set; } = "";
+        public string VoicemailReception3 { get; set; } = "";
+        public string VoicemailTypeForDisplay { get; set; } = "";
+    }
+}
