@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgACCSSettings record of the configuration.
+    /// Settings of the configuration: the ManagedCfgACCSSettings record.
     /// </summary>
     public class ManagedCfgACCSSettings : ManagedRecord
     {

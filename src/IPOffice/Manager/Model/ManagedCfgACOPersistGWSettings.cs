@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgACOPersistGWSettings record of the configuration.
+    /// Settings of the configuration: the ManagedCfgACOPersistGWSettings record.
     /// </summary>
     public class ManagedCfgACOPersistGWSettings : ManagedRecord
     {

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgADMMLine record of the configuration.
+    /// A DECT (ADMM) line.
     /// </summary>
     public class ManagedCfgADMMLine : ManagedCfgLine
     {

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgAPNPSettings record of the configuration.
+    /// Settings of the configuration: the ManagedCfgAPNPSettings record.
     /// </summary>
     public class ManagedCfgAPNPSettings : ManagedRecord
     {

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgAnalogueLine record of the configuration.
+    /// An analogue trunk line: its signalling, gains, impedance and dialling timers.
     /// </summary>
     public class ManagedCfgAnalogueLine : ManagedCfgLine
     {

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgApplicationDeploymentSettings record of the configuration.
+    /// Settings of the configuration: the ManagedCfgApplicationDeploymentSettings record.
     /// </summary>
     public class ManagedCfgApplicationDeploymentSettings : ManagedRecord
     {

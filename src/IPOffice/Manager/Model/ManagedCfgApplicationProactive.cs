@@ -1,10 +1,9 @@
 using System.Collections;
-using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgApplicationProactive record of the configuration.
+    /// The settings of the outbound dialer application.
     /// </summary>
     public class ManagedCfgApplicationProactive : ManagedRecord
     {

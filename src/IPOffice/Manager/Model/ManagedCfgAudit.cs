@@ -4,7 +4,7 @@ using System.Net;
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgAudit record of the configuration.
+    /// An entry of the system's audit trail.
     /// </summary>
     public class ManagedCfgAudit : ManagedRecord
     {

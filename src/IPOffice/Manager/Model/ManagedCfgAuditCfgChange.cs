@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgAuditCfgChange record of the configuration.
+    /// A record change of an audit trail entry.
     /// </summary>
     public class ManagedCfgAuditCfgChange : ManagedRecord
     {

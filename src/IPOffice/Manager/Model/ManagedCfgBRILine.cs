@@ -1,13 +1,9 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgBRILine record of the configuration.
+    /// A BRI (ISDN basic rate) trunk line.
     /// </summary>
     public class ManagedCfgBRILine : ManagedCfgLine
     {
-
     }
 }

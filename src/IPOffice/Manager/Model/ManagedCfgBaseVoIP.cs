@@ -1,10 +1,9 @@
-using System.Collections;
 using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgBaseVoIP record of the configuration.
+    /// The address of a VoIP line or extension.
     /// </summary>
     public class ManagedCfgBaseVoIP : ManagedRecord
     {

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgBootP record of the configuration.
+    /// A BootP entry: the file a device of a MAC address loads.
     /// </summary>
     public class ManagedCfgBootP : ManagedRecord
     {

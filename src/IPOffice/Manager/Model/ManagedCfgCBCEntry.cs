@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgCBCEntry record of the configuration.
+    /// A call-by-call entry of a PRI line.
     /// </summary>
     public class ManagedCfgCBCEntry : ManagedRecord
     {

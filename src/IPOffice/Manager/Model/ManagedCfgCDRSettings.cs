@@ -1,10 +1,9 @@
-using System.Collections;
 using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgCDRSettings record of the configuration.
+    /// The system's call detail (SMDR) output settings.
     /// </summary>
     public class ManagedCfgCDRSettings : ManagedRecord
     {

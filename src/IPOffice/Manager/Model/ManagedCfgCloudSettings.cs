@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgCloudSettings record of the configuration.
+    /// Settings of the configuration: the ManagedCfgCloudSettings record.
     /// </summary>
     public class ManagedCfgCloudSettings : ManagedRecord
     {

@@ -4,7 +4,7 @@ using System.Net;
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgD100Line record of the configuration.
+    /// A D100 or D200 DECT base station line.
     /// </summary>
     public class ManagedCfgD100Line : ManagedCfgLine
     {

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgDLCI record of the configuration.
+    /// A frame relay DLCI of a WAN port.
     /// </summary>
     public class ManagedCfgDLCI : ManagedRecord
     {

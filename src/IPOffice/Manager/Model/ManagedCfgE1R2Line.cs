@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgE1R2Line record of the configuration.
+    /// An E1 R2 trunk line with its MFC signalling groups.
     /// </summary>
     public class ManagedCfgE1R2Line : ManagedCfgLine
     {

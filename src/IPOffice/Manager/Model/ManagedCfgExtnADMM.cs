@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgExtnADMM record of the configuration.
+    /// A DECT (ADMM) extension.
     /// </summary>
     public class ManagedCfgExtnADMM : ManagedCfgExtn
     {

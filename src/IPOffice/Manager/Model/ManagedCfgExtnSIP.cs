@@ -1,10 +1,9 @@
 using System.Collections;
-using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgExtnSIP record of the configuration.
+    /// A SIP extension.
     /// </summary>
     public class ManagedCfgExtnSIP : ManagedCfgExtn
     {

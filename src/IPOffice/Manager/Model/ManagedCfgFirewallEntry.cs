@@ -1,10 +1,9 @@
-using System.Collections;
 using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgFirewallEntry record of the configuration.
+    /// An entry of a firewall profile.
     /// </summary>
     public class ManagedCfgFirewallEntry : ManagedRecord
     {

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgFirewallProfile record of the configuration.
+    /// A firewall profile.
     /// </summary>
     public class ManagedCfgFirewallProfile : ManagedRecord
     {

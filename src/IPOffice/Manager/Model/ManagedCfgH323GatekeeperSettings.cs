@@ -1,10 +1,9 @@
-using System.Collections;
 using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgH323GatekeeperSettings record of the configuration.
+    /// The system's H.323 gatekeeper and SIP registrar settings.
     /// </summary>
     public class ManagedCfgH323GatekeeperSettings : ManagedRecord
     {

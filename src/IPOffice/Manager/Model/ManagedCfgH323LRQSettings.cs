@@ -1,10 +1,9 @@
 using System.Collections;
-using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgH323LRQSettings record of the configuration.
+    /// An H.323 location request (LRQ) group and its addresses.
     /// </summary>
     public class ManagedCfgH323LRQSettings : ManagedRecord
     {

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgIPOLine record of the configuration.
+    /// An IP Office (SCN) line to another system.
     /// </summary>
     public class ManagedCfgIPOLine : ManagedCfgVoIPLine
     {

@@ -4,7 +4,7 @@ using System.Net;
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgIPRoute record of the configuration.
+    /// A static IP route.
     /// </summary>
     public class ManagedCfgIPRoute : ManagedRecord
     {

@@ -4,7 +4,7 @@ using System.Net;
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgLANSettings record of the configuration.
+    /// The settings of a LAN interface of the system.
     /// </summary>
     public class ManagedCfgLANSettings : ManagedRecord
     {

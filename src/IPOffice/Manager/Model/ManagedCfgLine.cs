@@ -1,10 +1,9 @@
 using System.Collections;
-using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgLine record of the configuration.
+    /// A trunk line of the system: its number, type, subtype, channels and VoIP fields.
     /// </summary>
     public class ManagedCfgLine : ManagedRecord
     {

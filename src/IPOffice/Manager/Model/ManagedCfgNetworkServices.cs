@@ -1,10 +1,9 @@
-using System.Collections;
 using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgNetworkServices record of the configuration.
+    /// The system's network services (DNS, web, WebLM, ...).
     /// </summary>
     public class ManagedCfgNetworkServices : ManagedRecord
     {

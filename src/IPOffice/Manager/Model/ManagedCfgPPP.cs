@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgPPP record of the configuration.
+    /// The PPP settings of a service or remote access service.
     /// </summary>
     public class ManagedCfgPPP : ManagedRecord
     {

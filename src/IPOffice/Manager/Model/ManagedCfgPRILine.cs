@@ -1,13 +1,9 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgPRILine record of the configuration.
+    /// A PRI (ISDN primary rate) trunk line.
     /// </summary>
     public class ManagedCfgPRILine : ManagedCfgLine
     {
-
     }
 }

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgProactiveIPOfficeServer record of the configuration.
+    /// A system served by the outbound dialer application.
     /// </summary>
     public class ManagedCfgProactiveIPOfficeServer : ManagedRecord
     {

@@ -1,13 +1,9 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgProactiveJalvaNoServer record of the configuration.
+    /// Settings of the configuration: the ManagedCfgProactiveJalvaNoServer record.
     /// </summary>
     public class ManagedCfgProactiveJalvaNoServer : ManagedRecord
     {
-
     }
 }

@@ -1,10 +1,9 @@
 using System.Collections;
-using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgRAS record of the configuration.
+    /// A remote access service.
     /// </summary>
     public class ManagedCfgRAS : ManagedRecord
     {

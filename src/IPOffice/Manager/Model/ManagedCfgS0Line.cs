@@ -1,13 +1,9 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgS0Line record of the configuration.
+    /// An S0 (BRI point-to-point) trunk line.
     /// </summary>
     public class ManagedCfgS0Line : ManagedCfgLine
     {
-
     }
 }

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgSBCCSettings record of the configuration.
+    /// Settings of the configuration: the ManagedCfgSBCCSettings record.
     /// </summary>
     public class ManagedCfgSBCCSettings : ManagedRecord
     {

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgSIPCallDescriptor record of the configuration.
+    /// How the SIP headers of calls on a SIP line are filled.
     /// </summary>
     public class ManagedCfgSIPCallDescriptor : ManagedRecord
     {

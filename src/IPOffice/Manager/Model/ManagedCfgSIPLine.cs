@@ -4,7 +4,7 @@ using System.Net;
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgSIPLine record of the configuration.
+    /// A SIP trunk line: its ITSP, transport, SIP URIs (channels), credentials, call descriptors and options.
     /// </summary>
     public class ManagedCfgSIPLine : ManagedCfgLine
     {

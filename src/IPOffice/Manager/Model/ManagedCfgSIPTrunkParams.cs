@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgSIPTrunkParams record of the configuration.
+    /// The registration credentials of a SIP line.
     /// </summary>
     public class ManagedCfgSIPTrunkParams : ManagedRecord
     {

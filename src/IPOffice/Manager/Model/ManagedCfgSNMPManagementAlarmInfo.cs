@@ -1,10 +1,9 @@
-using System.Collections;
 using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgSNMPManagementAlarmInfo record of the configuration.
+    /// Settings of the configuration: the ManagedCfgSNMPManagementAlarmInfo record.
     /// </summary>
     public class ManagedCfgSNMPManagementAlarmInfo : ManagedRecord
     {

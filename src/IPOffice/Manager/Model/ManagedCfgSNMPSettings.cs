@@ -1,10 +1,9 @@
-using System.Collections;
 using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgSNMPSettings record of the configuration.
+    /// The system's SNMP agent and trap settings.
     /// </summary>
     public class ManagedCfgSNMPSettings : ManagedRecord
     {

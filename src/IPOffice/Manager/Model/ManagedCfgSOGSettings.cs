@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgSOGSettings record of the configuration.
+    /// Settings of the configuration: the ManagedCfgSOGSettings record.
     /// </summary>
     public class ManagedCfgSOGSettings : ManagedRecord
     {

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgSSOSettings record of the configuration.
+    /// Settings of the configuration: the ManagedCfgSSOSettings record.
     /// </summary>
     public class ManagedCfgSSOSettings : ManagedRecord
     {

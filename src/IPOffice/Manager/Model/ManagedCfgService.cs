@@ -4,7 +4,7 @@ using System.Net;
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgService record of the configuration.
+    /// A data service (dial-out, dial-in or WAN connection).
     /// </summary>
     public class ManagedCfgService : ManagedRecord
     {

@@ -1,10 +1,9 @@
-using System.Collections;
 using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgSubtendingSettings record of the configuration.
+    /// Settings of the configuration: the ManagedCfgSubtendingSettings record.
     /// </summary>
     public class ManagedCfgSubtendingSettings : ManagedRecord
     {

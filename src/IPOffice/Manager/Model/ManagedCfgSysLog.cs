@@ -1,13 +1,9 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgSysLog record of the configuration.
+    /// Settings of the configuration: the ManagedCfgSysLog record.
     /// </summary>
     public class ManagedCfgSysLog : ManagedRecord
     {
-
     }
 }

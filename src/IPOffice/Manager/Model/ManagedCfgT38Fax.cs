@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgT38Fax record of the configuration.
+    /// The T.38 fax fields of a line or extension.
     /// </summary>
     public class ManagedCfgT38Fax : ManagedRecord
     {

@@ -1,10 +1,9 @@
 using System.Collections;
-using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgTimeHandling record of the configuration.
+    /// The system's time zone and daylight saving settings.
     /// </summary>
     public class ManagedCfgTimeHandling : ManagedRecord
     {

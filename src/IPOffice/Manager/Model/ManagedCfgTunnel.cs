@@ -1,13 +1,9 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgTunnel record of the configuration.
+    /// A tunnel to another network.
     /// </summary>
     public class ManagedCfgTunnel : ManagedRecord
     {
-
     }
 }

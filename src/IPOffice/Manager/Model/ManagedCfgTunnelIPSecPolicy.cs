@@ -1,10 +1,9 @@
-using System.Collections;
 using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgTunnelIPSecPolicy record of the configuration.
+    /// An IPSec tunnel policy (IKE and IPSec settings).
     /// </summary>
     public class ManagedCfgTunnelIPSecPolicy : ManagedCfgTunnel
     {

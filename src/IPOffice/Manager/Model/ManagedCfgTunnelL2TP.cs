@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgTunnelL2TP record of the configuration.
+    /// An L2TP tunnel.
     /// </summary>
     public class ManagedCfgTunnelL2TP : ManagedCfgTunnel
     {

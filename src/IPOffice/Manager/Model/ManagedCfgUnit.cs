@@ -1,10 +1,9 @@
-using System.Collections;
 using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgUnit record of the configuration.
+    /// A hardware unit (control unit or module) of the system.
     /// </summary>
     public class ManagedCfgUnit : ManagedRecord
     {

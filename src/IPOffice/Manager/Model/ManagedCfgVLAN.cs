@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgVLAN record of the configuration.
+    /// A VLAN of the system.
     /// </summary>
     public class ManagedCfgVLAN : ManagedRecord
     {

@@ -1,10 +1,9 @@
 using System.Collections;
-using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgVoIP record of the configuration.
+    /// The VoIP fields of a line or extension.
     /// </summary>
     public class ManagedCfgVoIP : ManagedCfgBaseVoIP
     {

@@ -1,10 +1,9 @@
 using System.Collections;
-using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgVoIPLine record of the configuration.
+    /// A VoIP trunk line (H.323).
     /// </summary>
     public class ManagedCfgVoIPLine : ManagedCfgLine
     {

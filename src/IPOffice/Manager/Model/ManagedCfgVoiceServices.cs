@@ -1,10 +1,9 @@
-using System.Collections;
 using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgVoiceServices record of the configuration.
+    /// The system's voicemail and park-and-page settings.
     /// </summary>
     public class ManagedCfgVoiceServices : ManagedRecord
     {

@@ -1,10 +1,9 @@
 using System.Collections;
-using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgWANPort record of the configuration.
+    /// A WAN port with its frame relay DLCIs.
     /// </summary>
     public class ManagedCfgWANPort : ManagedRecord
     {

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgZangSyncSettings record of the configuration.
+    /// Settings of the configuration: the ManagedCfgZangSyncSettings record.
     /// </summary>
     public class ManagedCfgZangSyncSettings : ManagedRecord
     {

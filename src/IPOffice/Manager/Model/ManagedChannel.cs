@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedChannel record of the configuration.
+    /// A channel of a digital trunk line.
     /// </summary>
     public class ManagedChannel : ManagedRecord
     {

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedE1R2Channel record of the configuration.
+    /// A channel of an E1 R2 line.
     /// </summary>
     public class ManagedE1R2Channel : ManagedChannel
     {

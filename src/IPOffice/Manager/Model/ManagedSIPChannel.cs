@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedSIPChannel record of the configuration.
+    /// A SIP URI (channel group) of a SIP line.
     /// </summary>
     public class ManagedSIPChannel : ManagedChannel
     {

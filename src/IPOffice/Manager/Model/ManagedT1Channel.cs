@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedT1Channel record of the configuration.
+    /// A channel of a T1 line.
     /// </summary>
     public class ManagedT1Channel : ManagedChannel
     {

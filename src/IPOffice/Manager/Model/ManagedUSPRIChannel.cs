@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedUSPRIChannel record of the configuration.
+    /// A channel of a US PRI line.
     /// </summary>
     public class ManagedUSPRIChannel : ManagedChannel
     {
