@@ -426,7 +426,7 @@ namespace Galdevia.IPOffice.Manager
             // Checks the default extension PIN with the login code complexity policy passed as 0
             // or 1, the extension validation level, the value 9 and empty strings for the last
             // text arguments.
-            error = ManagedAssistant.PasswordComplexityCheckVersion10p1AndHigher(txtDefaultExtPassword.Text, ManagedAssistant.ExtValidationLevel, (byte)9, pwPolicyEnabled, "", "", pinType);
+            error = (ValidationError)ManagedAssistant.PasswordComplexityCheckVersion10p1AndHigher(txtDefaultExtPassword.Text, ManagedAssistant.ExtValidationLevel, (byte)9, pwPolicyEnabled, "", "", pinType);
             if (error != ValidationError.NoError)
             {
                 string errMessage = string.Empty;

@@ -362,7 +362,7 @@ namespace Galdevia.IPOffice.Manager
             LOGHGCalls_gb.Visible = _bV5plus;
             LogMissedCallsFromHGs_LV.Items.Clear();
 
-            foreach (Galdevia.IPOffice.ManagedCfgHuntGroup hunt in _HGs)
+            foreach (ManagedCfgHuntGroup hunt in _HGs)
             {
                 // Hunt groups with no name get no row, so they can never be ticked for missed-call
                 // logging.

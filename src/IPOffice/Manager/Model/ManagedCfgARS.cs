@@ -12,11 +12,11 @@ namespace Galdevia.IPOffice.Manager
         public string Name { get; set; } = "";
         public ArrayList ShortCodeList { get; set; } = new ArrayList();
         public string TimeProfile { get; set; } = "";
-        public int alternate_ars_id { get; set; }
+        public uint alternate_ars_id { get; set; }
         public uint ars_dial_delay_time { get; set; }
         public bool in_service { get; set; }
-        public int ooh_ars_id { get; set; }
-        public int oos_ars_id { get; set; }
+        public uint ooh_ars_id { get; set; }
+        public uint oos_ars_id { get; set; }
         public ManagedARSToneSource secondary_dial_tone { get; set; } = new ManagedARSToneSource();
         public bool secondary_dial_tone_applied { get; set; }
         public uint timeout { get; set; }

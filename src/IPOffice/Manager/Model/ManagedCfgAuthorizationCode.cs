@@ -18,5 +18,25 @@ namespace Galdevia.IPOffice.Manager
         public bool AutoVRL { get; set; }
         public bool ManualVRL { get; set; }
         public string TimeProfile { get; set; } = "";
+
+        /// <summary>The lowest code above start (from 1 when start is negative) that no authorization code of the system uses.</summary>
+        public string GetNextValue(int start)
+        {
+            ArrayList used = new ArrayList();
+            ManagedCfgSystem system = ObjectsManagedSystem();
+            if (system != null)
+            {
+                foreach (ManagedCfgAuthorizationCode code in system.AuthorizationCodes())
+                {
+                    used.Add(code.AuthorizationCode);
+                }
+            }
+            int next = Math.Max(start + 1, 1);
+            while (used.Contains(next.ToString()))
+            {
+                next++;
+            }
+            return next.ToString();
+        }
     }
 }

@@ -25,5 +25,33 @@ namespace Galdevia.IPOffice.Manager
         public bool DirectDial { get; set; }
         public ArrayList KeyActions { get; set; } = new ArrayList();
         public int MaxInactivity { get; set; }
+
+        /// <summary>The lowest auto attendant number ("01", "02", ...) that no auto attendant of the system has.</summary>
+        public static string NextAANumber(ManagedCfgSystem system)
+        {
+            ArrayList used = new ArrayList();
+            foreach (ManagedCfgAutoAttendant aa in system.AutoAttendants())
+            {
+                used.Add(aa.AANumber);
+            }
+            int number = 1;
+            while (used.Contains(number.ToString("00")))
+            {
+                number++;
+            }
+            return number.ToString("00");
+        }
+
+        /// <summary>Sets the short codes of the auto attendant from its number: 780n access, 781n to 785n greetings.</summary>
+        public void PrepareShortcodesForNewAA()
+        {
+            string n = AANumber.StartsWith("0") ? AANumber.Substring(1) : AANumber;
+            AccessCode = "780" + n;
+            AMShortCode = "781" + n;
+            PMShortCode = "782" + n;
+            EVShortCode = "783" + n;
+            GreetingShortCode = "784" + n;
+            NightShortCode = "785" + n;
+        }
     }
 }

@@ -20,5 +20,14 @@ namespace Galdevia.IPOffice.Manager
         public string Number { get; set; } = "";
         public uint SpeedDial { get; set; }
         public string KName { get; set; } = "";
+
+        /// <summary>Makes the entry one of the user's own (T3) directory entries.</summary>
+        public void AssignToT3User(ManagedCfgUser user)
+        {
+            if (!user.T3DirectoryEntries.Contains(this))
+            {
+                user.T3DirectoryEntries.Add(this);
+            }
+        }
     }
 }

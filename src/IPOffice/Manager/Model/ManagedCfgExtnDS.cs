@@ -16,18 +16,24 @@ namespace Galdevia.IPOffice.Manager
         public ArrayList CentralizedDDINumber { get; set; } = new ArrayList();
         public int DeviceWarningFlags { get; set; }
         public bool InService { get; set; }
-        public int InputGain { get; set; }
         public bool IsAnalogPotsExtn { get; set; }
         public bool IsDigitalExtn { get; set; }
         public bool IsIVRPort { get; set; }
         public bool IsNortelPhone { get; set; }
         public bool IsQuietHeadset { get; set; }
         public string LastKnownDeviceLang { get; set; } = "";
-        public int OutputGain { get; set; }
         public int PhoneTypeIndex { get; set; }
-        public bool Version31AndHigher { get; set; }
-        public bool Version6AndHigher { get; set; }
         public bool DisableSpeaker { get; set; }
         public bool ResetVolumeAfterCalls { get; set; }
+
+        public bool Version31AndHigher
+        {
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version31AndHigher; }
+        }
+
+        public bool Version6AndHigher
+        {
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version6AndHigher; }
+        }
     }
 }

@@ -57,7 +57,6 @@ namespace Galdevia.IPOffice.Manager
         public bool SyncAnnouncementsOn { get; set; }
         public string TimeProfile { get; set; } = "";
         public uint ULNoAnswerTime { get; set; }
-        public bool Version41AndHigher { get; set; }
         public string VoicemailCode { get; set; } = "";
         public string VoicemailEmail { get; set; } = "";
         public bool VoicemailHelp { get; set; }
@@ -113,6 +112,11 @@ namespace Galdevia.IPOffice.Manager
                 }
             }
             return null;
+        }
+
+        public bool Version41AndHigher
+        {
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version41AndHigher; }
         }
     }
 }

@@ -8,12 +8,14 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgLocation : ManagedRecord
     {
+        /// <summary>The Location value of an extension or line that is in the cloud.</summary>
+        public const int CloudId = 9999;
+
         public ArrayList CivicAddressList { get; set; } = new ArrayList();
         public ManagedCfgCBCEntry TotalRestriction { get; set; } = new ManagedCfgCBCEntry();
         public ManagedCfgCBCEntry OnNetRestriction { get; set; } = new ManagedCfgCBCEntry();
         public ManagedCfgCBCEntry OffNetRestriction { get; set; } = new ManagedCfgCBCEntry();
         public ManagedCfgTimeHandling BasicTimeHandling { get; set; } = new ManagedCfgTimeHandling();
-        public static string CloudId { get; set; } = "";
         public uint Id { get; set; }
         public string Name { get; set; } = "";
         public uint ParentLocation { get; set; }

@@ -6,7 +6,7 @@ namespace Galdevia.IPOffice.Manager
     /// <summary>
     /// The telephony settings of the system.
     /// </summary>
-    public class ManagedCfgTelephonySettings
+    public class ManagedCfgTelephonySettings : ManagedRecord
     {
         public int PBXLocation { get; set; }
         public ManagedConnPreservation ConnectPreservation { get; set; } = new ManagedConnPreservation();
@@ -40,7 +40,7 @@ namespace Galdevia.IPOffice.Manager
         public string LocalNumberLength { get; set; } = "";
         public string Locale { get; set; } = "";
         public bool LoginCodeComplexityEnabled { get; set; }
-        public uint LoginCodeMinLength { get; set; }
+        public byte LoginCodeMinLength { get; set; }
         public bool LoginCodeSecuriyEnforced { get; set; }
         public uint MaxExtensionNumberLength { get; set; }
         public string MediaSecurityForH323 { get; set; } = "";
@@ -78,5 +78,31 @@ namespace Galdevia.IPOffice.Manager
         public string TonePlan { get; set; } = "";
         public bool UnknownCodecPassthrough { get; set; }
         public bool ValidationPresentation { get; set; }
+        public MEDIASecurityTypeId Media_Security { get; set; } = new MEDIASecurityTypeId();
+        public ArrayList MediaSecurity_Crypto_Suite { get; set; } = new ArrayList();
+        public ManagedSysMOHSource ExternalMOH { get; set; } = new ManagedSysMOHSource();
+        public ArrayList MOHSources { get; set; } = new ArrayList();
+        public bool CallLogDefaultCentralOn { get; set; }
+        public bool CallLogLostGroupCalls { get; set; }
+        public bool RestrictInterconnect { get; set; }
+        public bool DefaultLineNamePriorityFavourTrunk { get; set; }
+        public bool InhibitOffSwitchCalls { get; set; }
+        public bool ConferenceTone { get; set; }
+        public bool BViewDSS { get; set; }
+        public bool UnSupervisedDisconnect { get; set; }
+        public bool IsCompandingULaw { get; set; }
+        public bool IsCompandingALaw { get; set; }
+        public bool IsLinesCompandingULaw { get; set; }
+        public bool IsLinesCompandingALaw { get; set; }
+        public bool SupportsSRTP { get; set; }
+        public bool IncludeLocationSpecInfo { get; set; }
+        public bool HighQualityConferencing { get; set; }
+        public bool AutoCreateUserDigitalAnalogue { get; set; }
+
+        /// <summary>An alternate music on hold source of the system.</summary>
+        public class AltMOHSource
+        {
+            public string SourceName { get; set; } = "";
+        }
     }
 }

@@ -138,7 +138,6 @@ namespace Galdevia.IPOffice.Manager
         public string UserRights { get; set; } = "";
         public ManagedCfgUserRights UserRightsObject { get; set; }
         public string UserRightsTimeProfile { get; set; } = "";
-        public bool Version7AndHigher { get; set; }
         public string VoicemailCode { get; set; } = "";
         public string VoicemailEmail { get; set; } = "";
         public bool VoicemailOn { get; set; }
@@ -435,6 +434,11 @@ namespace Galdevia.IPOffice.Manager
                     key.Data = newExtn;
                 }
             }
+        }
+
+        public bool Version7AndHigher
+        {
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version7AndHigher; }
         }
     }
 }

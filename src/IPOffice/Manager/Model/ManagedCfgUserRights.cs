@@ -117,5 +117,16 @@ namespace Galdevia.IPOffice.Manager
         public bool ForceLogin { get; set; }
         public string PriorityAsString { get; set; } = "";
         public bool dtmf_call_ctrl { get; set; }
+        public bool unlocked_acw_time { get; set; }
+        public bool unlocked_acw_auto { get; set; }
+        public bool unlocked_acw_control { get; set; }
+        public bool unlocked_VoicemailReception { get; set; }
+        public bool unlocked_VoicemailReception2 { get; set; }
+        public bool unlocked_VoicemailReception3 { get; set; }
+
+        public bool Version5AndHigher
+        {
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version5AndHigher; }
+        }
     }
 }

@@ -7,5 +7,11 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class MessageLampTypeInfo : GenericEnumClass<MessageLampType>
     {
+
+        /// <summary>The value held.</summary>
+        public new MessageLampType Value
+        {
+            get { return Native; }
+        }
     }
 }
