@@ -49,13 +49,43 @@ namespace Galdevia.IPOffice.Manager
             }
             return lines;
         }
-        public string CLIDtoMobileFwdTwin { get; set; }
-        public string CardOrModule { get; set; }
+        public string CLIDtoMobileFwdTwin { get; set; } = "";
+        public string CardOrModule { get; set; } = "";
         /// <summary>A copy of this record.</summary>
         public new ManagedCfgLine Clone()
         {
             return (ManagedCfgLine)base.Clone();
         }
+        /// <summary>
+        /// Whether a channel of the system's lines other than the given line's channel (numbered from 1)
+        /// already has the line appearance ID.
+        /// </summary>
+        public static bool HasAppearanceIdBeenUsed(ManagedCfgSystem system, string appearanceId, ManagedCfgLine line, int channelNumber)
+        {
+            foreach (ManagedCfgLine other in system.ManagedList(ManagedRecordType.Line))
+            {
+                ArrayList channels = new ArrayList();
+                if (other.LineChannels != null)
+                {
+                    channels.AddRange(other.LineChannels.Channels);
+                }
+                if (other.USPRIChannels != null)
+                {
+                    channels.AddRange(other.USPRIChannels);
+                }
+                for (int i = 0; i < channels.Count; i++)
+                {
+                    ManagedChannel channel = channels[i] as ManagedChannel;
+                    bool self = other.line_number == line.line_number && i + 1 == channelNumber;
+                    if (!self && channel != null && channel.LineAppearanceID == appearanceId)
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+
         public int FindNextFreeID(int baseLineNumber)
         {
             int number = baseLineNumber;
@@ -78,11 +108,16 @@ namespace Galdevia.IPOffice.Manager
         {
             return line_type != null && line_type.line_type == LineTypeInfo.SIP;
         }
-        public ManagedLineChannels LineChannels { get; set; }
-        public int LineNumber { get; set; }
-        public string Port { get; set; }
+        public ManagedLineChannels LineChannels { get; set; } = new ManagedLineChannels(null);
+        /// <summary>The line number (line_number under the name some pages use).</summary>
+        public int LineNumber
+        {
+            get { return line_number; }
+            set { line_number = value; }
+        }
+        public string Port { get; set; } = "";
         public bool SendOriginalCLIDtoMobileCallFwdTwin { get; set; }
-        public ArrayList USPRIChannels { get; set; }
+        public ArrayList USPRIChannels { get; set; } = new ArrayList();
         public bool UniversalPRI { get; set; }
         public bool Version40AndHigher
         {
@@ -96,14 +131,14 @@ namespace Galdevia.IPOffice.Manager
         {
             get { return ManagedCfgLine.AtLeastVersion(this, 6, 1); }
         }
-        public ManagedCfgVoIP VoipFields { get; set; }
+        public ManagedCfgVoIP VoipFields { get; set; } = new ManagedCfgVoIP();
         public int crc { get; set; }
         public int incoming_group_id { get; set; }
         public int line_group_id { get; set; }
         public int line_number { get; set; }
-        public ManagedLineSubTypeId line_subtype { get; set; }
-        public ManagedLineType line_type { get; set; }
+        public ManagedLineSubTypeId line_subtype { get; set; } = new ManagedLineSubTypeId();
+        public ManagedLineType line_type { get; set; } = new ManagedLineType();
         public int number_of_channels { get; set; }
-        public string telephone_number { get; set; }
+        public string telephone_number { get; set; } = "";
     }
 }
