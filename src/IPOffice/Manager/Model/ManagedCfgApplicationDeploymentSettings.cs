@@ -1,15 +1,12 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgApplicationDeploymentSettings record of the configuration.
+    /// Settings of the configuration: the ManagedCfgApplicationDeploymentSettings record.
     /// </summary>
     public class ManagedCfgApplicationDeploymentSettings : ManagedRecord
     {
-        public string DeploymentBusinessPartnerId { get; set; }
-        public string DeploymentURL { get; set; }
+        public string DeploymentBusinessPartnerId { get; set; } = "";
+        public string DeploymentURL { get; set; } = "";
         public bool EnableApplicationDeployment { get; set; }
     }
 }

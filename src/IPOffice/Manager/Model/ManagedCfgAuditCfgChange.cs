@@ -1,14 +1,11 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgAuditCfgChange record of the configuration.
+    /// A record change of an audit trail entry.
     /// </summary>
     public class ManagedCfgAuditCfgChange : ManagedRecord
     {
-        public string ChangedRecord { get; set; }
-        public string ChangedRecordName { get; set; }
+        public string ChangedRecord { get; set; } = "";
+        public string ChangedRecordName { get; set; } = "";
     }
 }

@@ -1,13 +1,12 @@
-using System.Collections;
 using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgBaseVoIP record of the configuration.
+    /// The address of a VoIP line or extension.
     /// </summary>
     public class ManagedCfgBaseVoIP : ManagedRecord
     {
-        public IPAddress IPAddr { get; set; }
+        public IPAddress IPAddr { get; set; } = IPAddress.Any;
     }
 }

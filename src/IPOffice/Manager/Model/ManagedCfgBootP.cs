@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgBootP record of the configuration.
+    /// A BootP entry: the file a device of a MAC address loads.
     /// </summary>
     public class ManagedCfgBootP : ManagedRecord
     {
@@ -22,10 +19,10 @@ namespace Galdevia.IPOffice.Manager
             return (ManagedCfgBootP)base.Clone();
         }
         public bool Enabled { get; set; }
-        public string Filename { get; set; }
-        public string IpAddr { get; set; }
-        public string Mac { get; set; }
-        public string SystemName { get; set; }
-        public string TimeOffset { get; set; }
+        public string Filename { get; set; } = "";
+        public string IpAddr { get; set; } = "";
+        public string Mac { get; set; } = "";
+        public string SystemName { get; set; } = "";
+        public string TimeOffset { get; set; } = "";
     }
 }

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedChannel record of the configuration.
+    /// A channel of a digital trunk line.
     /// </summary>
     public class ManagedChannel : ManagedRecord
     {
@@ -17,8 +14,8 @@ namespace Galdevia.IPOffice.Manager
         }
 
         public int IncomingGroupID { get; set; }
-        public string LineAppearanceID { get; set; }
-        public string LocalNumber { get; set; }
+        public string LineAppearanceID { get; set; } = "";
+        public string LocalNumber { get; set; } = "";
         public int OutGoingGroupID { get; set; }
         public bool Privacy { get; set; }
     }
