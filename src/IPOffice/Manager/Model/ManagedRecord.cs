@@ -177,7 +177,7 @@ namespace Galdevia.IPOffice.Manager
         {
             foreach (string name in KeyFieldNames)
             {
-                PropertyInfo p = GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+                PropertyInfo p = Property(GetType(), name, false);
                 if (p != null && p.CanRead && p.GetIndexParameters().Length == 0)
                 {
                     return new ManagedFieldInfo[] { new ManagedFieldInfo(name, name, false, true) };
@@ -268,7 +268,7 @@ namespace Galdevia.IPOffice.Manager
 
         private PropertyInfo Field(string name)
         {
-            PropertyInfo p = GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+            PropertyInfo p = Property(GetType(), name, true);
             return (p != null && p.CanRead && p.GetIndexParameters().Length == 0) ? p : null;
         }
 
@@ -531,7 +531,7 @@ namespace Galdevia.IPOffice.Manager
                 }
                 else if (kind == '~')
                 {
-                    PropertyInfo p = target == null ? null : target.GetType().GetProperty(name);
+                    PropertyInfo p = target == null ? null : Property(target.GetType(), name, false);
                     if (p != null && p.CanWrite && !p.PropertyType.IsValueType)
                     {
                         SafeSet(p, target, null);
@@ -550,7 +550,7 @@ namespace Galdevia.IPOffice.Manager
 
         private static void ReadNested(LineReader reader, object target, string name, ManagedCfgSystem system)
         {
-            PropertyInfo p = target == null ? null : target.GetType().GetProperty(name);
+            PropertyInfo p = target == null ? null : Property(target.GetType(), name, false);
             object value = p == null ? null : SafeGet(p, target);
             System.Type type = FindType(reader.PeekLine().Substring(2).Split('|')[0]);
             if (p != null && (value == null || value.GetType() != type) && p.CanWrite && type != null)
@@ -566,7 +566,7 @@ namespace Galdevia.IPOffice.Manager
 
         private static void ReadList(LineReader reader, object target, string name, ManagedCfgSystem system)
         {
-            PropertyInfo p = target == null ? null : target.GetType().GetProperty(name);
+            PropertyInfo p = target == null ? null : Property(target.GetType(), name, false);
             IList existing = p == null ? null : SafeGet(p, target) as IList;
             ArrayList items = new ArrayList();
             string line;
@@ -627,7 +627,7 @@ namespace Galdevia.IPOffice.Manager
 
         private static void SetField(object target, string name, string text)
         {
-            PropertyInfo p = target == null ? null : target.GetType().GetProperty(name);
+            PropertyInfo p = target == null ? null : Property(target.GetType(), name, false);
             if (p == null)
             {
                 return;
@@ -662,12 +662,26 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
+        /// <summary>The public instance property of a name, the most derived one where a class hides another.</summary>
+        private static PropertyInfo Property(System.Type type, string name, bool ignoreCase)
+        {
+            for (System.Type t = type; t != null; t = t.BaseType)
+            {
+                PropertyInfo p = t.GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly | (ignoreCase ? BindingFlags.IgnoreCase : 0));
+                if (p != null)
+                {
+                    return p;
+                }
+            }
+            return null;
+        }
+
         /// <summary>The public instance properties that hold a record's data.</summary>
         private static IEnumerable<PropertyInfo> Fields(System.Type type)
         {
             foreach (PropertyInfo p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {
-                if (p.CanRead && p.GetIndexParameters().Length == 0 && p.DeclaringType != typeof(ManagedRecord)
+                if (p.CanRead && p.GetIndexParameters().Length == 0 && p.DeclaringType != typeof(ManagedRecord) && Property(type, p.Name, false).DeclaringType == p.DeclaringType
                     && p.PropertyType != typeof(object) && (p.GetSetMethod() != null || !IsPlainScalar(p.PropertyType)))
                 {
                     yield return p;
@@ -715,7 +729,7 @@ namespace Galdevia.IPOffice.Manager
         {
             foreach (MethodInfo m in type.GetMethods(BindingFlags.Public | BindingFlags.Instance))
             {
-                if (m.Name == "SetValue" && m.GetParameters().Length == 1 && type.GetProperty("Value") != null
+                if (m.Name == "SetValue" && m.GetParameters().Length == 1 && Property(type, "Value", false) != null
                     && (m.GetParameters()[0].ParameterType == typeof(int) || m.GetParameters()[0].ParameterType.IsEnum))
                 {
                     return m;
@@ -753,7 +767,7 @@ namespace Galdevia.IPOffice.Manager
             }
             if (!IsPlainScalar(value.GetType()))
             {
-                object inner = value.GetType().GetProperty("Value").GetValue(value, null);
+                object inner = Property(value.GetType(), "Value", false).GetValue(value, null);
                 return inner == null ? "0" : Convert.ToInt64(inner).ToString();
             }
             return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);

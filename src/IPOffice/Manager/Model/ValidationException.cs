@@ -1,4 +1,5 @@
 using System;
+using Galdevia.IPOffice.Localise;
 
 namespace Galdevia.IPOffice.Manager
 {
@@ -8,19 +9,11 @@ namespace Galdevia.IPOffice.Manager
     public static class ValidationException
     {
         /// <summary>
-        /// The text of a validation message, or its key when no text is held for it.
+        /// The localised text of a validation message, or its key when no text is held for it.
         /// </summary>
         public static string ErrorMessage(string key)
         {
-            string text = null;
-            try
-            {
-                text = Properties.Resources.ResourceManager.GetString(key);
-            }
-            catch (System.Resources.MissingManifestResourceException)
-            {
-            }
-            return string.IsNullOrEmpty(text) ? key : text;
+            return LocalisedString.GetString(key);
         }
     }
 }
