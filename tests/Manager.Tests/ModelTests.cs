@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Linq;
 using System.IO;
 using System.Net;
 using Galdevia.IPOffice.Manager;
@@ -64,6 +65,83 @@ namespace Manager.Tests
                 Assert.Equal("300", reopened.GetHuntGroupRecord("Sales").Extn);
                 Assert.True(reopened.IsSystemLocaleUS);
                 Assert.Empty(reopened.ValidateConfig());
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void EditsOfACloneReachTheRecordOnlyThroughUpdate()
+        {
+            var system = new ManagedCfgSystem { Name = "Office" };
+            var user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
+            user.Name = "Alice";
+            system.SaveConfigStream(new MemoryStream());
+            system.ModifiedList.Clear();
+            system.AnyModifications = false;
+
+            var clone = (ManagedCfgUser)user.Clone();
+            clone.Name = "Bob";
+            Assert.True(clone.IsCloned);
+            Assert.Equal("Alice", user.Name);
+            Assert.False(system.AnyModifications);
+            clone.Update();
+            Assert.Equal("Bob", user.Name);
+            Assert.True(system.AnyModifications);
+            Assert.Same(user, Assert.Single(system.ModifiedList));
+
+            var clonedSystem = (ManagedCfgSystem)system.Clone();
+            clonedSystem.Lan1.DHCPAddressNumber = 77;
+            Assert.Same(user, Assert.Single(clonedSystem.Users()));
+            Assert.NotEqual(77, system.Lan1.DHCPAddressNumber);
+            clonedSystem.Update();
+            Assert.Equal(77, system.Lan1.DHCPAddressNumber);
+        }
+
+        [Fact]
+        public void RecordsCopiedToOneStreamArePastedBackInTurn()
+        {
+            var system = new ManagedCfgSystem();
+            var group = (ManagedCfgHuntGroup)system.NewItem(ManagedRecord.ManagedRecordType.HuntGroup);
+            group.Name = "Sales\nDesk";
+            var user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
+            user.Name = "Alice";
+            var stream = new MemoryStream();
+            group.GetAsStream().CopyTo(stream);
+            user.GetAsStream().CopyTo(stream);
+            stream.Position = 0;
+
+            Assert.Equal(ManagedRecord.ManagedRecordType.HuntGroup, ManagedRecord.TypeFromStream(stream, false));
+            stream.Position = 0;
+            var pastedGroup = (ManagedCfgHuntGroup)system.NewItem(ManagedRecord.ManagedRecordType.HuntGroup, system.NewItem(ManagedRecord.ManagedRecordType.HuntGroup));
+            pastedGroup.SetAsStream(stream);
+            long position = stream.Position;
+            Assert.Equal(ManagedRecord.ManagedRecordType.User, ManagedRecord.TypeFromStream(stream, false));
+            stream.Position = position;
+            var template = new ManagedCfgUser();
+            template.SetAsStream(stream);
+            var pastedUser = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User, template);
+
+            Assert.Equal("Sales\nDesk", pastedGroup.Name);
+            Assert.Equal("Alice", pastedUser.Name);
+            Assert.NotEqual(user.GetGuidValueAsByteArray(), pastedUser.GetGuidValueAsByteArray());
+            Assert.Equal(2, system.ValidateConfig().Cast<ValidationErrorInfo>().Count(e => e.Key == "Alice"));
+            Assert.Equal(ManagedRecord.ManagedRecordType.BadManagedType, ManagedRecord.TypeFromStream(stream, false));
+            Assert.Throws<InvalidDataException>(() => ManagedRecord.TypeFromStream(new MemoryStream(new byte[] { 1, 2 }), true));
+        }
+
+        [Fact]
+        public void FileThatIsNoConfigurationIsRefused()
+        {
+            string path = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(path, "Name,Extension\nAlice,201\n");
+                var system = new ManagedCfgSystem();
+                Assert.False(system.FingerPrintFromFile(path));
+                Assert.Throws<InvalidDataException>(() => ManagedCfgSystem.OpenConfigFile(path));
             }
             finally
             {
