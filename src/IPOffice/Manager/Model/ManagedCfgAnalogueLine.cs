@@ -33,15 +33,15 @@ namespace Galdevia.IPOffice.Manager
         public ManagedDBGainTypeIdHighVer TXGainHighVer { get; set; } = new ManagedDBGainTypeIdHighVer();
         public bool Version70_31AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 7, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version70_31AndHigher; }
         }
         public bool Version80_40AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 8, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version80_40AndHigher; }
         }
         public bool Version8AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 8, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version8AndHigher; }
         }
         public int longCliLine { get; set; }
     }

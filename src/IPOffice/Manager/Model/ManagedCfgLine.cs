@@ -14,14 +14,6 @@ namespace Galdevia.IPOffice.Manager
             OUTOFSERVICE
         }
 
-        /// <summary>Whether the system of the record runs at least the given release.</summary>
-        internal static bool AtLeastVersion(ManagedRecord record, int major, int minor)
-        {
-            ManagedCfgSystem system = record.ObjectsManagedSystem();
-            return system != null && (system.GetFingerPrintMajor() > major
-                || (system.GetFingerPrintMajor() == major && system.GetFingerPrintMinor() >= minor));
-        }
-
         /// <summary>Whether a line of the system has the given line number.</summary>
         internal static bool IsLineNumberUsed(ManagedCfgSystem system, int number)
         {
@@ -120,15 +112,15 @@ namespace Galdevia.IPOffice.Manager
         public bool UniversalPRI { get; set; }
         public bool Version40AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 4, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version40AndHigher; }
         }
         public bool Version42AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 4, 2); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version42AndHigher; }
         }
         public bool Version61AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 6, 1); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version61AndHigher; }
         }
         public ManagedCfgVoIP VoipFields { get; set; } = new ManagedCfgVoIP();
         public int crc { get; set; }

@@ -90,7 +90,7 @@ namespace Galdevia.IPOffice.Manager
         public string ValidCharacters { get; set; } = "";
         public bool Version6AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 6, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version6AndHigher; }
         }
         public bool ViaNAT { get; set; }
         public string international_prefix { get; set; } = "";

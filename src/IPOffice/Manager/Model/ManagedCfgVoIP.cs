@@ -72,11 +72,11 @@ namespace Galdevia.IPOffice.Manager
         public bool UseVocoder { get; set; }
         public bool Version7AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 7, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version7AndHigher; }
         }
         public bool Version9p1AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 9, 1); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version9p1AndHigher; }
         }
         public bool VoiceNetworkingBool { get; set; }
         public string VoicePacketSize { get; set; } = "";

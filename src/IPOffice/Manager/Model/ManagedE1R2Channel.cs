@@ -105,15 +105,15 @@ namespace Galdevia.IPOffice.Manager
         public int SilentIntervalTimerMin { get; set; }
         public bool Version30AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 3, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version30AndHigher; }
         }
         public bool Version40AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 4, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version40AndHigher; }
         }
         public bool Version61AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 6, 1); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version61AndHigher; }
         }
         public int WinkEndTimer { get; set; }
         public int WinkEndTimerMax { get; set; }
