@@ -18,6 +18,16 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void NewSipLineIsASipLine()
+        {
+            var system = new ManagedCfgSystem();
+            var line = (ManagedCfgLine)system.NewItem(ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.LineSIP);
+
+            Assert.IsType<ManagedCfgSIPLine>(line);
+            Assert.True(line.IsSipLine());
+        }
+
+        [Fact]
         public void ComboValuesAreWrappersOfTheCallersTypeAndMatchTheRecordValue()
         {
             var impedance = new ManagedImpedanceTypeId();

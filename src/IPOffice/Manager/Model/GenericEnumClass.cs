@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using Galdevia.IPOffice.Localise;
 
 namespace Galdevia.IPOffice.Manager
 {
@@ -86,10 +87,10 @@ namespace Galdevia.IPOffice.Manager
             return Native.GetHashCode();
         }
 
-        /// <summary>The display text of the value.</summary>
+        /// <summary>The display text of the value: the localised string named after it.</summary>
         public override string ToString()
         {
-            return Native.ToString();
+            return LocalisedString.GetString(Native.ToString());
         }
     }
 }

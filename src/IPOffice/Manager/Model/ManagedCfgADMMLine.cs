@@ -5,6 +5,12 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgADMMLine : ManagedCfgLine
     {
+        /// <summary>A new line of this kind.</summary>
+        public ManagedCfgADMMLine()
+        {
+            line_type.line_type = LineTypeInfo.LINETYPE_ADMM;
+        }
+
         public bool AdmmProvisioning { get; set; }
         public bool AutoCreateUser { get; set; }
         public string FixedMac { get; set; } = "";

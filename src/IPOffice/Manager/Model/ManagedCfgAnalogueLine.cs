@@ -5,6 +5,12 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgAnalogueLine : ManagedCfgLine
     {
+        /// <summary>A new line of this kind.</summary>
+        public ManagedCfgAnalogueLine()
+        {
+            line_type.line_type = LineTypeInfo.ANALOGUE;
+        }
+
         public int AfterDigitN { get; set; }
         public int AwaitDialTone { get; set; }
         public int AwaitSecondaryDialTone { get; set; }

@@ -5,5 +5,10 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgBRILine : ManagedCfgLine
     {
+        /// <summary>A new line of this kind.</summary>
+        public ManagedCfgBRILine()
+        {
+            line_type.line_type = LineTypeInfo.BRI;
+        }
     }
 }

@@ -8,6 +8,12 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgD100Line : ManagedCfgLine
     {
+        /// <summary>A new line of this kind.</summary>
+        public ManagedCfgD100Line()
+        {
+            line_type.line_type = LineTypeInfo.D100;
+        }
+
         private readonly ArrayList _groupTemplateFlags = new ArrayList();
 
         /// <summary>Whether the record is flagged as changed by the given partial template group.</summary>

@@ -5,5 +5,10 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgPRILine : ManagedCfgLine
     {
+        /// <summary>A new line of this kind.</summary>
+        public ManagedCfgPRILine()
+        {
+            line_type.line_type = LineTypeInfo.PRI;
+        }
     }
 }

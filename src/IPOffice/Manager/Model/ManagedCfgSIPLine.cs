@@ -8,6 +8,12 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgSIPLine : ManagedCfgLine
     {
+        /// <summary>A new line of this kind.</summary>
+        public ManagedCfgSIPLine()
+        {
+            line_type.line_type = LineTypeInfo.SIP;
+        }
+
         public bool AddUUIheader { get; set; }
         public bool AddUUIheaderToRedirectedCalls { get; set; }
         public bool AddUserEqualsPhone { get; set; }

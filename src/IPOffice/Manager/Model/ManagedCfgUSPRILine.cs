@@ -7,6 +7,12 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgUSPRILine : ManagedCfgLine
     {
+        /// <summary>A new line of this kind.</summary>
+        public ManagedCfgUSPRILine()
+        {
+            line_type.line_type = LineTypeInfo.PRIU;
+        }
+
         public ArrayList GetCallByCallList { get; set; } = new ArrayList();
         public ArrayList GetSpecialServicesList { get; set; } = new ArrayList();
         /// <summary>The PRI channels: the line's USPRIChannels under another name.</summary>

@@ -7,6 +7,12 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgVoIPLine : ManagedCfgLine
     {
+        /// <summary>A new line of this kind.</summary>
+        public ManagedCfgVoIPLine()
+        {
+            line_type.line_type = LineTypeInfo.IP;
+        }
+
         private readonly ArrayList _groupTemplateFlags = new ArrayList();
 
         /// <summary>Whether the record is flagged as changed by the given partial template group.</summary>
