@@ -28,6 +28,19 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void PastedBootPTextGivesBackTheCopiedEntry()
+        {
+            var system = new ManagedCfgSystem();
+            var copied = new ManagedCfgBootP(system) { Enabled = true, Filename = "a.bin", IpAddr = "10.0.0.5", Mac = "00e007030102", SystemName = "Lab", TimeOffset = "3600" };
+            var pasted = new ManagedCfgBootP(system);
+
+            pasted.ReadDelimitedText("", copied.WriteDelimitedText("", ","), ",");
+
+            Assert.Equal(copied.WriteDelimitedText("", ","), pasted.WriteDelimitedText("", ","));
+            Assert.Equal("00e007030102", pasted.Mac);
+        }
+
+        [Fact]
         public void ComboValuesAreWrappersOfTheCallersTypeAndMatchTheRecordValue()
         {
             var impedance = new ManagedImpedanceTypeId();

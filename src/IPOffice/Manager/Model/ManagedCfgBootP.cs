@@ -1,3 +1,6 @@
+using System;
+using System.Reflection;
+
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
@@ -18,6 +21,25 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedCfgBootP)base.Clone();
         }
+        /// <summary>
+        /// Reads the fields from one line that WriteDelimitedText made: each value follows the prefix, in
+        /// the order of the fields.
+        /// </summary>
+        public void ReadDelimitedText(string prefix, string text, string delimiter)
+        {
+            string[] values = text.Split(new[] { delimiter }, StringSplitOptions.None);
+            int i = 0;
+            foreach (PropertyInfo field in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (i < values.Length && field.CanWrite && field.DeclaringType != typeof(ManagedRecord)
+                    && (field.PropertyType == typeof(string) || field.PropertyType == typeof(bool)))
+                {
+                    string value = values[i++];
+                    SetFieldValue(field.Name, value.StartsWith(prefix) ? value.Substring(prefix.Length) : value);
+                }
+            }
+        }
+
         public bool Enabled { get; set; }
         public string Filename { get; set; } = "";
         public string IpAddr { get; set; } = "";
