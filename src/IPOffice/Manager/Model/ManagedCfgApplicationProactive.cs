@@ -17,6 +17,31 @@ namespace Galdevia.IPOffice.Manager
         public ManagedDialModeTypeId DialModeType { get; set; } = new ManagedDialModeTypeId();
         public string DisplayName { get; set; } = "";
         public string DisplayString { get; set; } = "";
+        /// <summary>
+        /// Checks the range of extensions the dialer uses (ExtnRange numbers from ExtnStart): the start
+        /// must be a number and no extension of the system may fall in the range.
+        /// </summary>
+        public ArrayList ValidateRemoteExt()
+        {
+            ArrayList errors = new ArrayList();
+            ulong start;
+            if (!ulong.TryParse(ExtnStart, out start))
+            {
+                errors.Add(new ValidationErrorInfo(this, ValidationErrorType.Error, "ExtnStart", ValidationException.ErrorMessage("Must be a number")));
+                return errors;
+            }
+            ManagedCfgSystem system = ObjectsManagedSystem();
+            for (ulong number = start; system != null && number < start + ExtnRange; number++)
+            {
+                if (system.GetExtnRecordByExtn(number.ToString()) != null)
+                {
+                    errors.Add(new ValidationErrorInfo(this, ValidationErrorType.Error, "ExtnStart", ValidationException.ErrorMessage("Extension " + number + " is in the range")));
+                    break;
+                }
+            }
+            return errors;
+        }
+
         public uint ExtnRange { get; set; }
         public string ExtnStart { get; set; } = "";
         public ManagedCfgSystem ManagedSystemObj { get; set; }
