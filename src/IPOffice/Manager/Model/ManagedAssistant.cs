@@ -66,10 +66,9 @@ namespace Galdevia.IPOffice.Manager
             return result;
         }
 
-        /// <summary>The address written in its plain dotted form.</summary>
-        public static string StringToIPAddress(string address)
+        public static IPAddress StringToIPAddress(string address)
         {
-            return IPAddress.Parse(address).ToString();
+            return IPAddress.Parse(address);
         }
 
         /// <summary>An IPv4 address as the 32-bit number the system uses (first byte highest).</summary>
@@ -96,6 +95,25 @@ namespace Galdevia.IPOffice.Manager
                 }
             }
             return 0;
+        }
+
+        /// <summary>The fields of a delimited line, padded with empty fields to count.</summary>
+        internal static string[] DelimitedFields(string line, string delimiter, int count)
+        {
+            string[] fields = line.Split(new string[] { delimiter }, StringSplitOptions.None);
+            Array.Resize(ref fields, Math.Max(count, fields.Length));
+            for (int i = 0; i < fields.Length; i++)
+            {
+                fields[i] = fields[i] ?? string.Empty;
+            }
+            return fields;
+        }
+
+        /// <summary>The number a field holds, 0 when it holds none.</summary>
+        internal static int ToInt(string text)
+        {
+            int value;
+            return int.TryParse(text, out value) ? value : 0;
         }
     }
 }

@@ -23,5 +23,19 @@ namespace Galdevia.IPOffice.Manager
         public string Description { get; set; } = "";
         public string priority { get; set; } = "";
         public bool user_call_barring_applied { get; set; }
+
+        private readonly ArrayList _groupTemplateFlags = new ArrayList();
+
+        /// <summary>Whether the record is flagged as changed by the given partial template group.</summary>
+        public bool CheckGroupTemplateFlags(PartialSysTemplate group)
+        {
+            return _groupTemplateFlags.Contains(group);
+        }
+
+        /// <summary>Drops the flag of the given partial template group.</summary>
+        public void ClearGroupTemplateFlags(PartialSysTemplate group)
+        {
+            _groupTemplateFlags.Remove(group);
+        }
     }
 }

@@ -38,5 +38,20 @@ namespace Galdevia.IPOffice.Manager
             }
             return next.ToString();
         }
+
+        /// <summary>The record's import/export fields, delimited.</summary>
+        public string ToPartialDelimitedText(string delimiter)
+        {
+            return string.Join(delimiter, new string[] { AuthorizationCode, user_name, user_restrictions_group });
+        }
+
+        /// <summary>Sets the record's import/export fields from a delimited line.</summary>
+        public void FromPartialDelimitedText(string line, string delimiter)
+        {
+            string[] fields = ManagedAssistant.DelimitedFields(line, delimiter, 3);
+            AuthorizationCode = fields[0];
+            user_name = fields[1];
+            user_restrictions_group = fields[2];
+        }
     }
 }

@@ -21,5 +21,25 @@ namespace Galdevia.IPOffice.Manager
         public bool MeetingArrivalAnnouncement { get; set; }
         public string ModeratorPin { get; set; } = "";
         public string TTSContent { get; set; } = "";
+
+        private readonly ArrayList _groupTemplateFlags = new ArrayList();
+
+        /// <summary>Whether the record is flagged as changed by the given partial template group.</summary>
+        public bool CheckGroupTemplateFlags(PartialSysTemplate group)
+        {
+            return _groupTemplateFlags.Contains(group);
+        }
+
+        /// <summary>Drops the flag of the given partial template group.</summary>
+        public void ClearGroupTemplateFlags(PartialSysTemplate group)
+        {
+            _groupTemplateFlags.Remove(group);
+        }
+
+        /// <summary>True when the other record is this record or a copy of it (same Guid).</summary>
+        public bool GuidEquals(ManagedRecord other)
+        {
+            return other != null && BitConverter.ToString(other.GetGuidValueAsByteArray()) == BitConverter.ToString(GetGuidValueAsByteArray());
+        }
     }
 }

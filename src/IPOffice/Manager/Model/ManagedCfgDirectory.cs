@@ -29,5 +29,39 @@ namespace Galdevia.IPOffice.Manager
                 user.T3DirectoryEntries.Add(this);
             }
         }
+
+        private readonly ArrayList _groupTemplateFlags = new ArrayList();
+
+        /// <summary>Whether the record is flagged as changed by the given partial template group.</summary>
+        public bool CheckGroupTemplateFlags(PartialSysTemplate group)
+        {
+            return _groupTemplateFlags.Contains(group);
+        }
+
+        /// <summary>Drops the flag of the given partial template group.</summary>
+        public void ClearGroupTemplateFlags(PartialSysTemplate group)
+        {
+            _groupTemplateFlags.Remove(group);
+        }
+
+        /// <summary>The record's import/export fields, delimited.</summary>
+        public string ToPartialDelimitedText(string delimiter)
+        {
+            return string.Join(delimiter, new string[] { Name, Number });
+        }
+
+        /// <summary>Sets the record's import/export fields from a delimited line.</summary>
+        public void FromPartialDelimitedText(string line, string delimiter)
+        {
+            string[] fields = ManagedAssistant.DelimitedFields(line, delimiter, 2);
+            Name = fields[0];
+            Number = fields[1];
+        }
+
+        /// <summary>The Guid of the entry as hex digits.</summary>
+        public string GetGuidValueAsHexStr()
+        {
+            return BitConverter.ToString(GetGuidValueAsByteArray()).Replace("-", string.Empty);
+        }
     }
 }

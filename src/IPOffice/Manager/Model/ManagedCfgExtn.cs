@@ -26,7 +26,7 @@ namespace Galdevia.IPOffice.Manager
         public bool IsGaldeviaSIPPhone { get; set; }
         public bool IsPagingSpeaker { get; set; }
         public bool IsStandardTelephone { get; set; }
-        public int Location { get; set; }
+        public uint Location { get; set; }
         public int MaxFlashPulseWidth { get; set; }
         public MessageLampTypeInfo MessageLampType { get; set; } = new MessageLampTypeInfo();
         public int MinFlashPulseWidth { get; set; }
@@ -86,7 +86,7 @@ namespace Galdevia.IPOffice.Manager
         public void SetDefaultLocation()
         {
             ExtnType type = TypeInfo.Type;
-            Location = type == ExtnType.SIP || type == ExtnType.SM || type == ExtnType.SIP_ADMM || type == ExtnType.ADMM ? 0 : 1;
+            Location = type == ExtnType.SIP || type == ExtnType.SM || type == ExtnType.SIP_ADMM || type == ExtnType.ADMM ? 0u : 1u;
         }
 
         /// <summary>Sets the kind of the extension from the class of record its data made.</summary>
@@ -129,6 +129,12 @@ namespace Galdevia.IPOffice.Manager
                 errors.Add(new ValidationErrorInfo(this, ValidationErrorType.Error, "Password", ValidationException.ErrorMessage("PASSWORDERR")));
             }
             return errors;
+        }
+
+        /// <summary>True when the other record is this record or a copy of it (same Guid).</summary>
+        public bool GuidEquals(ManagedRecord other)
+        {
+            return other != null && BitConverter.ToString(other.GetGuidValueAsByteArray()) == BitConverter.ToString(GetGuidValueAsByteArray());
         }
     }
 }

@@ -35,5 +35,11 @@ namespace Galdevia.IPOffice.Manager
         {
             get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version6AndHigher; }
         }
+
+        /// <summary>The name of the record's group (its record type), shown before its name.</summary>
+        public string GetGroupLabel()
+        {
+            return Type.ToString();
+        }
     }
 }

@@ -118,5 +118,33 @@ namespace Galdevia.IPOffice.Manager
         {
             get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version41AndHigher; }
         }
+
+        /// <summary>True when the other record is this record or a copy of it (same Guid).</summary>
+        public bool GuidEquals(ManagedRecord other)
+        {
+            return other != null && BitConverter.ToString(other.GetGuidValueAsByteArray()) == BitConverter.ToString(GetGuidValueAsByteArray());
+        }
+
+        /// <summary>The record's import/export fields, delimited.</summary>
+        public string ToPartialDelimitedText(string delimiter)
+        {
+            return string.Join(delimiter, new string[] { Name, Extn, string.Join(",", (string[])GroupMemberStrings.ToArray(typeof(string))) });
+        }
+
+        /// <summary>Sets the record's import/export fields from a delimited line.</summary>
+        public void FromPartialDelimitedText(string line, string delimiter)
+        {
+            string[] fields = ManagedAssistant.DelimitedFields(line, delimiter, 3);
+            Name = fields[0];
+            Extn = fields[1];
+            GroupMembers.Clear();
+            foreach (string name in fields[2].Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                ManagedGroupMember member = new ManagedGroupMember();
+                member.Name = name;
+                member.Enabled = true;
+                GroupMembers.Add(member);
+            }
+        }
     }
 }

@@ -43,5 +43,29 @@ namespace Galdevia.IPOffice.Manager
         public string RouteTag { get; set; } = "";
         public string SubAddress { get; set; } = "";
         public string Destination2 { get; set; } = "";
+
+        /// <summary>True when the other record is this record or a copy of it (same Guid).</summary>
+        public bool GuidEquals(ManagedRecord other)
+        {
+            return other != null && BitConverter.ToString(other.GetGuidValueAsByteArray()) == BitConverter.ToString(GetGuidValueAsByteArray());
+        }
+
+        /// <summary>True when the other record (the same record of another system) holds other field values.</summary>
+        public bool CommonObjectDiffers(ManagedRecord other)
+        {
+            return WriteDelimitedText(string.Empty, "\t") != other.WriteDelimitedText(string.Empty, "\t");
+        }
+
+        /// <summary>The route's key: its line group, incoming number and caller ID.</summary>
+        public override string GetKey()
+        {
+            return LineGroupId + " " + IncomingNumber + " " + CLI;
+        }
+
+        /// <summary>True when the other route has the same line group, incoming number and caller ID.</summary>
+        public bool HasMatchingKeyFields(ManagedCfgInCallRoute other)
+        {
+            return other != null && other.GetKey() == GetKey();
+        }
     }
 }

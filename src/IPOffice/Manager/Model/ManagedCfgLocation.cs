@@ -21,5 +21,11 @@ namespace Galdevia.IPOffice.Manager
         public uint ParentLocation { get; set; }
         public string SubnetAddress { get; set; } = "";
         public string SubnetMask { get; set; } = "";
+
+        /// <summary>True when the other record (the same record of another system) holds other field values.</summary>
+        public bool CommonObjectDiffers(ManagedRecord other)
+        {
+            return WriteDelimitedText(string.Empty, "\t") != other.WriteDelimitedText(string.Empty, "\t");
+        }
     }
 }

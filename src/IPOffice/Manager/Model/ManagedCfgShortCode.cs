@@ -69,5 +69,49 @@ namespace Galdevia.IPOffice.Manager
                 ((ManagedCfgARS)Owner).ShortCodeList.Remove(this);
             }
         }
+
+        private readonly ArrayList _groupTemplateFlags = new ArrayList();
+
+        /// <summary>Whether the record is flagged as changed by the given partial template group.</summary>
+        public bool CheckGroupTemplateFlags(PartialSysTemplate group)
+        {
+            return _groupTemplateFlags.Contains(group);
+        }
+
+        /// <summary>Drops the flag of the given partial template group.</summary>
+        public void ClearGroupTemplateFlags(PartialSysTemplate group)
+        {
+            _groupTemplateFlags.Remove(group);
+        }
+
+        /// <summary>True when the other record (the same record of another system) holds other field values.</summary>
+        public bool CommonObjectDiffers(ManagedRecord other)
+        {
+            return WriteDelimitedText(string.Empty, "\t") != other.WriteDelimitedText(string.Empty, "\t");
+        }
+
+        /// <summary>The name of the record's group (its record type), shown before its name.</summary>
+        public string GetGroupLabel()
+        {
+            return Type.ToString();
+        }
+
+        /// <summary>The record's import/export fields, delimited.</summary>
+        public string ToPartialDelimitedText(string delimiter)
+        {
+            return string.Join(delimiter, new string[] { Code, TelephoneNumber, ((int)Feature.featureId).ToString(), LineGroupId.ToString(), Locale, ForceAccountCode.ToString() });
+        }
+
+        /// <summary>Sets the record's import/export fields from a delimited line.</summary>
+        public void FromPartialDelimitedText(string line, string delimiter)
+        {
+            string[] fields = ManagedAssistant.DelimitedFields(line, delimiter, 6);
+            Code = fields[0];
+            TelephoneNumber = fields[1];
+            Feature = new ManagedFeatureId((ShortCodeFeature)ManagedAssistant.ToInt(fields[2]));
+            LineGroupId = ManagedAssistant.ToInt(fields[3]);
+            Locale = fields[4];
+            ForceAccountCode = fields[5] == bool.TrueString;
+        }
     }
 }

@@ -8,21 +8,21 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgTelephonySettings : ManagedRecord
     {
-        public int PBXLocation { get; set; }
+        public uint PBXLocation { get; set; }
         public ManagedConnPreservation ConnectPreservation { get; set; } = new ManagedConnPreservation();
         public bool AllowDirectMediaNAT { get; set; }
         public string AutoCodecPref { get; set; } = "";
         public bool AutoPopulateMSTeamsData { get; set; }
         public string BranchPrefix { get; set; } = "";
         public bool BusyToneDetection { get; set; }
-        public string BusyToneDetectionType { get; set; } = "";
+        public BusyToneDetectionTypeInfo BusyToneDetectionType { get; set; } = new BusyToneDetectionTypeInfo();
         public uint BusyToneOffWidth { get; set; }
         public uint BusyToneOnWidth { get; set; }
         public string CLIDtoMobileTwin { get; set; } = "";
         public string CLIType { get; set; } = "";
         public string ComfortNoiseAttenuation { get; set; } = "";
         public string ComfortNoiseCeiling { get; set; } = "";
-        public string DefaultCurrency { get; set; } = "";
+        public ManagedAOCCurrencyId DefaultCurrency { get; set; } = new ManagedAOCCurrencyId();
         public string DefaultDisplayType { get; set; } = "";
         public string DefaultExtPassword { get; set; } = "";
         public uint DialDelayCount { get; set; }
@@ -67,7 +67,7 @@ namespace Galdevia.IPOffice.Manager
         public bool RTCPCollectorConfiguration { get; set; }
         public uint ReactiveOptionsInterval { get; set; }
         public uint Rfc2833PayloadType { get; set; }
-        public uint RingDelay { get; set; }
+        public int RingDelay { get; set; }
         public bool RingVoltageOnAnaloguePorts { get; set; }
         public string RingbackSequence { get; set; } = "";
         public string SMFailbackPreferenceType { get; set; } = "";
@@ -82,6 +82,7 @@ namespace Galdevia.IPOffice.Manager
         public ArrayList MediaSecurity_Crypto_Suite { get; set; } = new ArrayList();
         public ManagedSysMOHSource ExternalMOH { get; set; } = new ManagedSysMOHSource();
         public ArrayList MOHSources { get; set; } = new ArrayList();
+        public GenericEnumClass<ContactCenterType> ContactCenter { get; set; } = new GenericEnumClass<ContactCenterType>();
         public bool CallLogDefaultCentralOn { get; set; }
         public bool CallLogLostGroupCalls { get; set; }
         public bool RestrictInterconnect { get; set; }

@@ -17,5 +17,25 @@ namespace Galdevia.IPOffice.Manager
         public bool IsLatchActive { get; set; }
         public bool IsLatchInActive { get; set; }
         public bool IsTimedOperation { get; set; }
+
+        private readonly ArrayList _groupTemplateFlags = new ArrayList();
+
+        /// <summary>Whether the record is flagged as changed by the given partial template group.</summary>
+        public bool CheckGroupTemplateFlags(PartialSysTemplate group)
+        {
+            return _groupTemplateFlags.Contains(group);
+        }
+
+        /// <summary>Drops the flag of the given partial template group.</summary>
+        public void ClearGroupTemplateFlags(PartialSysTemplate group)
+        {
+            _groupTemplateFlags.Remove(group);
+        }
+
+        /// <summary>True when the other record (the same record of another system) holds other field values.</summary>
+        public bool CommonObjectDiffers(ManagedRecord other)
+        {
+            return WriteDelimitedText(string.Empty, "\t") != other.WriteDelimitedText(string.Empty, "\t");
+        }
     }
 }

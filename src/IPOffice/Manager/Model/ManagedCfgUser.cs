@@ -15,7 +15,7 @@ namespace Galdevia.IPOffice.Manager
         public ManagedAttentionRing AttentionRing { get; set; } = new ManagedAttentionRing();
         public string AutoRecMailBox { get; set; } = "";
         public string AutoRecTimeProfile { get; set; } = "";
-        public bool AutoVRL { get; set; }
+        public int AutoVRL { get; set; }
         public uint BetweenAnnTime { get; set; }
         public ManagedCentralisedCallLogging CallLoggingCentralised { get; set; } = new ManagedCentralisedCallLogging();
         public bool CallTracingOn { get; set; }
@@ -27,7 +27,7 @@ namespace Galdevia.IPOffice.Manager
         public ArrayList ContactsList { get; set; } = new ArrayList();
         public string CoverageGroup { get; set; } = "";
         public ManagedCoverageRing CoverageRing { get; set; } = new ManagedCoverageRing();
-        public uint CoverageTime { get; set; }
+        public int CoverageTime { get; set; }
         public bool CustomerServiceRep { get; set; }
         public ArrayList DNDExceptions { get; set; } = new ArrayList();
         public ArrayList DSSKeys { get; set; } = new ArrayList();
@@ -79,7 +79,7 @@ namespace Galdevia.IPOffice.Manager
         public string LoginCode { get; set; } = "";
         public bool LoopAnnouncementsOn { get; set; }
         public string ManualRecMailBox { get; set; } = "";
-        public bool ManualVRL { get; set; }
+        public int ManualVRL { get; set; }
         public string MarkUpFactor { get; set; } = "";
         public bool MobileCallback { get; set; }
         public bool MobileTwinning { get; set; }
@@ -439,6 +439,30 @@ namespace Galdevia.IPOffice.Manager
         public bool Version7AndHigher
         {
             get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version7AndHigher; }
+        }
+
+        /// <summary>True when the other record is this record or a copy of it (same Guid).</summary>
+        public bool GuidEquals(ManagedRecord other)
+        {
+            return other != null && BitConverter.ToString(other.GetGuidValueAsByteArray()) == BitConverter.ToString(GetGuidValueAsByteArray());
+        }
+
+        /// <summary>The record's import/export fields, delimited.</summary>
+        public string ToPartialDelimitedText(string delimiter)
+        {
+            return string.Join(delimiter, new string[] { Name, FullName, Extn, Password, VoicemailCode, VoicemailEmail });
+        }
+
+        /// <summary>Sets the user's import/export fields from a delimited line of an import.</summary>
+        public void FromPartialDelimitedText_ForImport(string line, string delimiter, bool isFiles)
+        {
+            string[] fields = ManagedAssistant.DelimitedFields(line, delimiter, 6);
+            Name = fields[0];
+            FullName = fields[1];
+            Extn = fields[2];
+            Password = fields[3];
+            VoicemailCode = fields[4];
+            VoicemailEmail = fields[5];
         }
     }
 }

@@ -12,5 +12,11 @@ namespace Galdevia.IPOffice.Manager
         public string PriorityAsString { get; set; } = "";
         public ArrayList ShortCodes { get; set; } = new ArrayList();
         public bool CallBar { get; set; }
+
+        /// <summary>The name of the record's group (its record type), shown before its name.</summary>
+        public string GetGroupLabel()
+        {
+            return Type.ToString();
+        }
     }
 }

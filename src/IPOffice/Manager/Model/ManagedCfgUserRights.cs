@@ -128,5 +128,11 @@ namespace Galdevia.IPOffice.Manager
         {
             get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version5AndHigher; }
         }
+
+        /// <summary>True when the other record (the same record of another system) holds other field values.</summary>
+        public bool CommonObjectDiffers(ManagedRecord other)
+        {
+            return WriteDelimitedText(string.Empty, "\t") != other.WriteDelimitedText(string.Empty, "\t");
+        }
     }
 }

@@ -7,8 +7,8 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedPartnerCfgUser
     {
-        public string MachineIntercomDialtone { get; set; } = "";
-        public string OverrideLineRinging { get; set; } = "";
+        public bool MachineIntercomDialtone { get; set; }
+        public bool OverrideLineRinging { get; set; }
         public string HotLine { get; set; } = "";
         public string TransferReturnExtn { get; set; } = "";
         public bool ContactClosure1 { get; set; }
@@ -85,7 +85,7 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>Turns the user's partner machine/intercom dial tone off.</summary>
         public void SetMANOff()
         {
-            MachineIntercomDialtone = "Off";
+            MachineIntercomDialtone = false;
         }
     }
 }

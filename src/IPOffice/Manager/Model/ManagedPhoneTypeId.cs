@@ -19,5 +19,11 @@ namespace Galdevia.IPOffice.Manager
             }
             return default(PhoneTypes);
         }
+
+        /// <summary>A wrapper holding the phone model of the given device kind's number.</summary>
+        public object Translate2(ExtnDeviceType type)
+        {
+            return Translate2((int)type);
+        }
     }
 }

@@ -71,5 +71,23 @@ namespace Galdevia.IPOffice.Manager
             }
             return (ArrayList)lists[list];
         }
+
+        /// <summary>A copy whose lists are copies too.</summary>
+        public object Clone()
+        {
+            ManagedcfgPartnerEmulation clone = (ManagedcfgPartnerEmulation)MemberwiseClone();
+            clone.EmergencyList = new ArrayList(EmergencyList);
+            clone.AllowedLists = new ArrayList();
+            clone.DisAllowedLists = new ArrayList();
+            foreach (ArrayList list in AllowedLists)
+            {
+                clone.AllowedLists.Add(new ArrayList(list));
+            }
+            foreach (ArrayList list in DisAllowedLists)
+            {
+                clone.DisAllowedLists.Add(new ArrayList(list));
+            }
+            return clone;
+        }
     }
 }
