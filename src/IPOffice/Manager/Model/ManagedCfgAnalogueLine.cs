@@ -5,6 +5,12 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgAnalogueLine : ManagedCfgLine
     {
+        /// <summary>A new line of this kind.</summary>
+        public ManagedCfgAnalogueLine()
+        {
+            line_type.line_type = LineTypeInfo.ANALOGUE;
+        }
+
         public int AfterDigitN { get; set; }
         public int AwaitDialTone { get; set; }
         public int AwaitSecondaryDialTone { get; set; }
@@ -33,15 +39,15 @@ namespace Galdevia.IPOffice.Manager
         public ManagedDBGainTypeIdHighVer TXGainHighVer { get; set; } = new ManagedDBGainTypeIdHighVer();
         public bool Version70_31AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 7, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version70_31AndHigher; }
         }
         public bool Version80_40AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 8, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version80_40AndHigher; }
         }
         public bool Version8AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 8, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version8AndHigher; }
         }
         public int longCliLine { get; set; }
     }

@@ -8,6 +8,12 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgSIPLine : ManagedCfgLine
     {
+        /// <summary>A new line of this kind.</summary>
+        public ManagedCfgSIPLine()
+        {
+            line_type.line_type = LineTypeInfo.SIP;
+        }
+
         public bool AddUUIheader { get; set; }
         public bool AddUUIheaderToRedirectedCalls { get; set; }
         public bool AddUserEqualsPhone { get; set; }
@@ -90,7 +96,7 @@ namespace Galdevia.IPOffice.Manager
         public string ValidCharacters { get; set; } = "";
         public bool Version6AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 6, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version6AndHigher; }
         }
         public bool ViaNAT { get; set; }
         public string international_prefix { get; set; } = "";
