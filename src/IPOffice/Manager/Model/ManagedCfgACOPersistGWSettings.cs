@@ -1,14 +1,11 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgACOPersistGWSettings record of the configuration.
+    /// Settings of the configuration: the ManagedCfgACOPersistGWSettings record.
     /// </summary>
     public class ManagedCfgACOPersistGWSettings : ManagedRecord
     {
-        public string AcoPersistantGwURL { get; set; }
+        public string AcoPersistantGwURL { get; set; } = "";
         public int AcoPollingTime { get; set; }
         public bool EnablePersitantGw { get; set; }
     }

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgDLCI record of the configuration.
+    /// A frame relay DLCI of a WAN port.
     /// </summary>
     public class ManagedCfgDLCI : ManagedRecord
     {
@@ -23,13 +20,13 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedCfgDLCI)base.Clone();
         }
-        public string DLCI { get; set; }
-        public string EIR { get; set; }
-        public FrameLinkTypeInfo FrameLinkType { get; set; }
+        public string DLCI { get; set; } = "";
+        public string EIR { get; set; } = "";
+        public FrameLinkTypeInfo FrameLinkType { get; set; } = new FrameLinkTypeInfo();
         public bool IPHCEnabled { get; set; }
         public int NonTCPContext { get; set; }
-        public string RasName { get; set; }
-        public string TC { get; set; }
+        public string RasName { get; set; } = "";
+        public string TC { get; set; } = "";
         public int TCPContext { get; set; }
     }
 }

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgProactiveIPOfficeServer record of the configuration.
+    /// A system served by the outbound dialer application.
     /// </summary>
     public class ManagedCfgProactiveIPOfficeServer : ManagedRecord
     {
@@ -15,7 +12,7 @@ namespace Galdevia.IPOffice.Manager
         }
         public int FirstTrunk { get; set; }
         public int LastTrunk { get; set; }
-        public string LineGroupId { get; set; }
-        public string RemoteIP { get; set; }
+        public string LineGroupId { get; set; } = "";
+        public string RemoteIP { get; set; } = "";
     }
 }

@@ -1,10 +1,9 @@
 using System.Collections;
-using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgRAS record of the configuration.
+    /// A remote access service.
     /// </summary>
     public class ManagedCfgRAS : ManagedRecord
     {
@@ -27,10 +26,10 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedCfgRAS)base.Clone();
         }
-        public string ComPort { get; set; }
-        public string Extn { get; set; }
-        public string Name { get; set; }
-        public ManagedCfgPPP PPP { get; set; }
+        public string ComPort { get; set; } = "";
+        public string Extn { get; set; } = "";
+        public string Name { get; set; } = "";
+        public ManagedCfgPPP PPP { get; set; } = new ManagedCfgPPP();
         public bool TAEnable { get; set; }
     }
 }

@@ -1,13 +1,10 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgVLAN record of the configuration.
+    /// A VLAN of the system.
     /// </summary>
     public class ManagedCfgVLAN : ManagedRecord
     {
-        public string Name { get; set; }
+        public string Name { get; set; } = "";
     }
 }

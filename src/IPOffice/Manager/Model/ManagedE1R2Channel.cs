@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedE1R2Channel record of the configuration.
+    /// A channel of an E1 R2 line.
     /// </summary>
     public class ManagedE1R2Channel : ManagedChannel
     {
@@ -12,7 +9,7 @@ namespace Galdevia.IPOffice.Manager
         public int AnswerSupervisionTimer { get; set; }
         public int AnswerSupervisionTimerMax { get; set; }
         public int AnswerSupervisionTimerMin { get; set; }
-        public ManagedCBCBearerId BearerCapability { get; set; }
+        public ManagedCBCBearerId BearerCapability { get; set; } = new ManagedCBCBearerId();
         /// <summary>A copy of this record.</summary>
         public new ManagedE1R2Channel Clone()
         {
@@ -21,11 +18,11 @@ namespace Galdevia.IPOffice.Manager
         public int DelayEndTimer { get; set; }
         public int DelayEndTimerMax { get; set; }
         public int DelayEndTimerMin { get; set; }
-        public string Direction { get; set; }
+        public ManagedChanDirectionId Direction { get; set; } = new ManagedChanDirectionId();
         public int DisconnectedSignalErrorTimer { get; set; }
         public int DisconnectedSignalErrorTimerMax { get; set; }
         public int DisconnectedSignalErrorTimerMin { get; set; }
-        public ManagedE1R2DialTypeInfo E1R2DialType { get; set; }
+        public ManagedE1R2DialTypeInfo E1R2DialType { get; set; } = new ManagedE1R2DialTypeInfo();
         public int FirstIncomingDigitTimer { get; set; }
         public int FirstIncomingDigitTimerMax { get; set; }
         public int FirstIncomingDigitTimerMin { get; set; }
@@ -56,14 +53,14 @@ namespace Galdevia.IPOffice.Manager
         public int IncomingWinkDelayTimer { get; set; }
         public int IncomingWinkDelayTimerMax { get; set; }
         public int IncomingWinkDelayTimerMin { get; set; }
-        public ManagedE1R2SignallingTypeInfo LineSignallingType { get; set; }
+        public ManagedE1R2SignallingTypeInfo LineSignallingType { get; set; } = new ManagedE1R2SignallingTypeInfo();
         public int LongRingDurationTimer { get; set; }
         public int LongRingDurationTimerMax { get; set; }
         public int LongRingDurationTimerMin { get; set; }
         public int MinimumInterdigitTimer { get; set; }
         public int MinimumInterdigitTimerMax { get; set; }
         public int MinimumInterdigitTimerMin { get; set; }
-        public string Name { get; set; }
+        public string Name { get; set; } = "";
         public int OugoingDisconnectGuardTimer { get; set; }
         public int OugoingDisconnectGuardTimerMax { get; set; }
         public int OugoingDisconnectGuardTimerMin { get; set; }
@@ -108,15 +105,15 @@ namespace Galdevia.IPOffice.Manager
         public int SilentIntervalTimerMin { get; set; }
         public bool Version30AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 3, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version30AndHigher; }
         }
         public bool Version40AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 4, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version40AndHigher; }
         }
         public bool Version61AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 6, 1); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version61AndHigher; }
         }
         public int WinkEndTimer { get; set; }
         public int WinkEndTimerMax { get; set; }
