@@ -23,7 +23,7 @@ namespace Galdevia.IPOffice.Manager
         private System.Windows.Forms.ComboBox cbLocale;
         private System.Windows.Forms.CheckBox cbRetainConfig;
         private NoneCombo cbSubOperatingMode;
-        private WindowsControlLibrary.NoLabelCheckBox chkCentralMgmt;
+        private NoLabelCheckBox chkCentralMgmt;
         private System.Windows.Forms.CheckBox chkEnableNAT;
         private System.Windows.Forms.CheckBox chkHostedDeployment;
         private System.Windows.Forms.CheckBox chkPriVMServer;
