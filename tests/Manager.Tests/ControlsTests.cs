@@ -42,6 +42,23 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void NoneComboReadsAndTakesTheNoneEntryAsEmpty()
+        {
+            var combo = new NoneCombo();
+            combo.Items.Add("Day");
+            combo.AddNoneEntry();
+            Assert.Equal(combo.sNone, combo.Items[0]);
+
+            combo.SelectedItem = "Day";
+            Assert.Equal("Day", combo.SelectedItem);
+            combo.SelectedItem = string.Empty;
+            Assert.Equal(0, combo.SelectedIndex);
+            Assert.Equal(string.Empty, combo.SelectedItem);
+            combo.SelectedItem = null;
+            Assert.Equal(0, combo.SelectedIndex);
+        }
+
+        [Fact]
         public void MacAddressComparesDigitsWhateverTheSeparators()
         {
             var mac = new MacAddress("00:e0:07:0a:0b:0c");
