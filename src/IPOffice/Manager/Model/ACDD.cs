@@ -1,10 +1,10 @@
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// Automatic call distribution display mode.
+    /// Drop-down status of the shell autocomplete object (IAutoCompleteDropDown.GetDropDownStatus): none shown.
     /// </summary>
     public enum ACDD
     {
-        ACDD_NONE
+        ACDD_NONE = 0
     }
 }

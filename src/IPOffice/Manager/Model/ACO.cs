@@ -1,11 +1,14 @@
+using System;
+
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ACO values of the configuration model.
+    /// Options of the shell autocomplete object (IAutoComplete2.SetOptions); flags, with the shell's values.
     /// </summary>
+    [Flags]
     public enum ACO
     {
-        ACO_AUTOSUGGEST,
-        ACO_UPDOWNKEYDROPSLIST
+        ACO_AUTOSUGGEST = 0x1,
+        ACO_UPDOWNKEYDROPSLIST = 0x20
     }
 }
