@@ -7,7 +7,7 @@ using Galdevia.IPOffice.Help;
 
 namespace Galdevia.IPOffice.Manager
 {
-    public class ExtensionPagesBase : DetailsPaneControl
+    public partial class ExtensionPagesBase : DetailsPaneControl
     {
         protected System.Windows.Forms.TabControl ExtensionBaseTabControl;
         private System.ComponentModel.IContainer components;

@@ -659,7 +659,7 @@ namespace Galdevia.IPOffice.Manager
                                     {
                                     }
                                     System.Net.ServicePointManager.ServerCertificateValidationCallback += ValidateServerCertificate;
-                                    bool getConfigFilesResult = GetConfigFiles();
+                                    GetConfigFiles();
                                     // The timer fires every 30000 ms, that is 30 s, for config
                                     // file retrieval. It stays referenced only through its Elapsed
                                     // handler.

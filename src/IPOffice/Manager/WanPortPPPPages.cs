@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace Galdevia.IPOffice.Manager
 {
-    public class WanPortPPPPages : DetailsPaneControl
+    public partial class WanPortPPPPages : DetailsPaneControl
     {
         public override HelpContextEnum HelpContext => HelpContextEnum.WANPorts;
 

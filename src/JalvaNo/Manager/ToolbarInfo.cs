@@ -19,7 +19,7 @@ namespace Galdevia.IPOffice.Manager
 		ToolStrip _navigationToolbar;
 		ToolStrip _shortcutToolbar;
         
-		public ToolStripComboBox JalvaNoCombo
+		public ToolStripComboBox IPOfficeCombo
 		{
 			get
 			{
