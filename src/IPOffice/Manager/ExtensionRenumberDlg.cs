@@ -390,7 +390,7 @@ namespace Galdevia.IPOffice.Manager
                         // One user can match several units and count several times.
                         foreach (ManagedCfgUnit unit in system.Units())
                         {
-                            if (unit.DevNo == (trunkNumber+1) && unit.DevType.Contains(Galdevia.TFE.LegacyLib.Hardware.ExtnCardEnumToString(Galdevia.TFE.LegacyLib.Hardware.ExtnCardEnum.Phone2)))
+                            if (unit.DevNo == (trunkNumber+1) && unit.DevType.Contains(Hardware.ExtnCardEnumToString(Hardware.ExtnCardEnum.Phone2)))
                             {
                                 analogCount++;
                                 if (analogCount == 2)
