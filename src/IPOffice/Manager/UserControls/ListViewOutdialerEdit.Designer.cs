@@ -3,11 +3,10 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Net;
-using Galdevia.IPOffice.Kernel;
 
 namespace Galdevia.IPOffice.Manager.UserControls
 {
-    public class ListViewOutdialerEdit : Galdevia.IPOffice.Manager.UserControls.ListViewItemEditBase
+    public class ListViewOutdialerEdit : ListViewItemEditBase
     {
 
         #region MEMBERS
