@@ -1,16 +1,19 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgADMMLine record of the configuration.
+    /// A DECT (ADMM) line.
     /// </summary>
     public class ManagedCfgADMMLine : ManagedCfgLine
     {
+        /// <summary>A new line of this kind.</summary>
+        public ManagedCfgADMMLine()
+        {
+            line_type.line_type = LineTypeInfo.LINETYPE_ADMM;
+        }
+
         public bool AdmmProvisioning { get; set; }
         public bool AutoCreateUser { get; set; }
-        public string FixedMac { get; set; }
+        public string FixedMac { get; set; } = "";
         public bool auto_create { get; set; }
     }
 }

@@ -1,13 +1,14 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgPRILine record of the configuration.
+    /// A PRI (ISDN primary rate) trunk line.
     /// </summary>
     public class ManagedCfgPRILine : ManagedCfgLine
     {
-
+        /// <summary>A new line of this kind.</summary>
+        public ManagedCfgPRILine()
+        {
+            line_type.line_type = LineTypeInfo.PRI;
+        }
     }
 }
