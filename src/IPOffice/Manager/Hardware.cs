@@ -280,13 +280,14 @@ namespace Galdevia.IPOffice.Manager
             return locale == "enu" || locale == "frc" || locale == "jpn" ? LineTypeInfo.T1 : LineTypeInfo.PRI;
         }
 
-        /// <summary>The ids of the extensions on physical ports, not IP extensions.</summary>
+        /// <summary>The ids of the extensions on physical (analogue and digital) ports, not IP extensions.</summary>
         public static ArrayList GetPhysicalExtIds(ManagedCfgSystem system)
         {
             ArrayList ids = new ArrayList();
-            foreach (ManagedCfgExtn extn in system.Extensions)
+            foreach (ManagedCfgExtn extn in system.Extensions())
             {
-                if (!extn.IsIPExtn)
+                ExtnType type = extn.TypeInfo.Type;
+                if (type == ExtnType.Analog || type == ExtnType.Analogue || type == ExtnType.Digital)
                 {
                     ids.Add(extn.Id);
                 }
