@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Linq;
 using System.IO;
 using System.Net;
 using Galdevia.IPOffice.Manager;
@@ -20,7 +21,16 @@ namespace Manager.Tests
             var route = (ManagedCfgIPRoute)system.NewItem(ManagedRecord.ManagedRecordType.IP_Route);
             route.IPAddr = IPAddress.Parse("10.0.0.0");
             route.Metric = 3;
-            var line = system.NewItem(ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.LineSIP);
+            system.NewItem(ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.LineSIP);
+            var user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
+            user.Name = "Alice";
+            user.Extn = "201";
+            var extn = (ManagedCfgExtn)system.NewItem(ManagedRecord.ManagedRecordType.Extension, ManagedRecord.ManagedRecordSubType.H323Extension);
+            extn.Extn = "201";
+            var group = (ManagedCfgHuntGroup)system.NewItem(ManagedRecord.ManagedRecordType.HuntGroup);
+            group.Name = "Sales";
+            group.Extn = "300";
+            system.Telephony.Locale = "enu";
             var unnamed = system.NewItem(ManagedRecord.ManagedRecordType.RAS);
 
             ArrayList errors = system.ValidateConfig();
@@ -50,7 +60,88 @@ namespace Manager.Tests
                 Assert.Equal(3, reRoute.Metric);
                 Assert.Equal(route.GetGuidValueAsByteArray(), reRoute.GetGuidValueAsByteArray());
                 Assert.IsType<ManagedCfgSIPLine>(Assert.Single(reopened.Lines()));
+                Assert.Equal("Alice", reopened.GetUserRecordByExtn("201").Name);
+                Assert.IsType<ManagedCfgExtnVPN>(reopened.GetExtnRecordByExtn("201"));
+                Assert.Equal("300", reopened.GetHuntGroupRecord("Sales").Extn);
+                Assert.True(reopened.IsSystemLocaleUS);
                 Assert.Empty(reopened.ValidateConfig());
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void EditsOfACloneReachTheRecordOnlyThroughUpdate()
+        {
+            var system = new ManagedCfgSystem { Name = "Office" };
+            var user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
+            user.Name = "Alice";
+            system.SaveConfigStream(new MemoryStream());
+            system.ModifiedList.Clear();
+            system.AnyModifications = false;
+
+            var clone = (ManagedCfgUser)user.Clone();
+            clone.Name = "Bob";
+            Assert.True(clone.IsCloned);
+            Assert.Equal("Alice", user.Name);
+            Assert.False(system.AnyModifications);
+            clone.Update();
+            Assert.Equal("Bob", user.Name);
+            Assert.True(system.AnyModifications);
+            Assert.Same(user, Assert.Single(system.ModifiedList));
+
+            var clonedSystem = (ManagedCfgSystem)system.Clone();
+            clonedSystem.Lan1.DHCPAddressNumber = 77;
+            Assert.Same(user, Assert.Single(clonedSystem.Users()));
+            Assert.NotEqual(77, system.Lan1.DHCPAddressNumber);
+            clonedSystem.Update();
+            Assert.Equal(77, system.Lan1.DHCPAddressNumber);
+        }
+
+        [Fact]
+        public void RecordsCopiedToOneStreamArePastedBackInTurn()
+        {
+            var system = new ManagedCfgSystem();
+            var group = (ManagedCfgHuntGroup)system.NewItem(ManagedRecord.ManagedRecordType.HuntGroup);
+            group.Name = "Sales\nDesk";
+            var user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
+            user.Name = "Alice";
+            var stream = new MemoryStream();
+            group.GetAsStream().CopyTo(stream);
+            user.GetAsStream().CopyTo(stream);
+            stream.Position = 0;
+
+            Assert.Equal(ManagedRecord.ManagedRecordType.HuntGroup, ManagedRecord.TypeFromStream(stream, false));
+            stream.Position = 0;
+            var pastedGroup = (ManagedCfgHuntGroup)system.NewItem(ManagedRecord.ManagedRecordType.HuntGroup, system.NewItem(ManagedRecord.ManagedRecordType.HuntGroup));
+            pastedGroup.SetAsStream(stream);
+            long position = stream.Position;
+            Assert.Equal(ManagedRecord.ManagedRecordType.User, ManagedRecord.TypeFromStream(stream, false));
+            stream.Position = position;
+            var template = new ManagedCfgUser();
+            template.SetAsStream(stream);
+            var pastedUser = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User, template);
+
+            Assert.Equal("Sales\nDesk", pastedGroup.Name);
+            Assert.Equal("Alice", pastedUser.Name);
+            Assert.NotEqual(user.GetGuidValueAsByteArray(), pastedUser.GetGuidValueAsByteArray());
+            Assert.Equal(2, system.ValidateConfig().Cast<ValidationErrorInfo>().Count(e => e.Key == "Alice"));
+            Assert.Equal(ManagedRecord.ManagedRecordType.BadManagedType, ManagedRecord.TypeFromStream(stream, false));
+            Assert.Throws<InvalidDataException>(() => ManagedRecord.TypeFromStream(new MemoryStream(new byte[] { 1, 2 }), true));
+        }
+
+        [Fact]
+        public void FileThatIsNoConfigurationIsRefused()
+        {
+            string path = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(path, "Name,Extension\nAlice,201\n");
+                var system = new ManagedCfgSystem();
+                Assert.False(system.FingerPrintFromFile(path));
+                Assert.Throws<InvalidDataException>(() => ManagedCfgSystem.OpenConfigFile(path));
             }
             finally
             {

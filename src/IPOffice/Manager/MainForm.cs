@@ -15,7 +15,6 @@ using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager.Properties;
 using Galdevia.IPOffice.SecurityManager;
 using Galdevia.IPOffice.SecurityManager.DataServices;
-using BASL;
 using Microsoft.Win32;
 using UpgdWiz;
 using WindowsControlLibrary;
@@ -659,7 +658,7 @@ namespace Galdevia.IPOffice.Manager
                                     {
                                     }
                                     System.Net.ServicePointManager.ServerCertificateValidationCallback += ValidateServerCertificate;
-                                    bool getConfigFilesResult = GetConfigFiles();
+                                    GetConfigFiles();
                                     // The timer fires every 30000 ms, that is 30 s, for config
                                     // file retrieval. It stays referenced only through its Elapsed
                                     // handler.

@@ -1,13 +1,14 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgBRILine record of the configuration.
+    /// A BRI (ISDN basic rate) trunk line.
     /// </summary>
     public class ManagedCfgBRILine : ManagedCfgLine
     {
-
+        /// <summary>A new line of this kind.</summary>
+        public ManagedCfgBRILine()
+        {
+            line_type.line_type = LineTypeInfo.BRI;
+        }
     }
 }

@@ -1,10 +1,9 @@
 using System.Collections;
-using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgLine record of the configuration.
+    /// A trunk line of the system: its number, type, subtype, channels and VoIP fields.
     /// </summary>
     public class ManagedCfgLine : ManagedRecord
     {
@@ -13,14 +12,6 @@ namespace Galdevia.IPOffice.Manager
         {
             INSERVICE,
             OUTOFSERVICE
-        }
-
-        /// <summary>Whether the system of the record runs at least the given release.</summary>
-        internal static bool AtLeastVersion(ManagedRecord record, int major, int minor)
-        {
-            ManagedCfgSystem system = record.ObjectsManagedSystem();
-            return system != null && (system.GetFingerPrintMajor() > major
-                || (system.GetFingerPrintMajor() == major && system.GetFingerPrintMinor() >= minor));
         }
 
         /// <summary>Whether a line of the system has the given line number.</summary>
@@ -49,8 +40,8 @@ namespace Galdevia.IPOffice.Manager
             }
             return lines;
         }
-        public string CLIDtoMobileFwdTwin { get; set; }
-        public string CardOrModule { get; set; }
+        public string CLIDtoMobileFwdTwin { get; set; } = "";
+        public string CardOrModule { get; set; } = "";
         /// <summary>A copy of this record.</summary>
         public new ManagedCfgLine Clone()
         {
@@ -108,37 +99,37 @@ namespace Galdevia.IPOffice.Manager
         {
             return line_type != null && line_type.line_type == LineTypeInfo.SIP;
         }
-        public ManagedLineChannels LineChannels { get; set; }
+        public ManagedLineChannels LineChannels { get; set; } = new ManagedLineChannels(null);
         /// <summary>The line number (line_number under the name some pages use).</summary>
         public int LineNumber
         {
             get { return line_number; }
             set { line_number = value; }
         }
-        public string Port { get; set; }
+        public string Port { get; set; } = "";
         public bool SendOriginalCLIDtoMobileCallFwdTwin { get; set; }
-        public ArrayList USPRIChannels { get; set; }
+        public ArrayList USPRIChannels { get; set; } = new ArrayList();
         public bool UniversalPRI { get; set; }
         public bool Version40AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 4, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version40AndHigher; }
         }
         public bool Version42AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 4, 2); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version42AndHigher; }
         }
         public bool Version61AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 6, 1); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version61AndHigher; }
         }
-        public ManagedCfgVoIP VoipFields { get; set; }
+        public ManagedCfgVoIP VoipFields { get; set; } = new ManagedCfgVoIP();
         public int crc { get; set; }
         public int incoming_group_id { get; set; }
         public int line_group_id { get; set; }
         public int line_number { get; set; }
-        public ManagedLineSubTypeId line_subtype { get; set; }
-        public ManagedLineType line_type { get; set; }
+        public ManagedLineSubTypeId line_subtype { get; set; } = new ManagedLineSubTypeId();
+        public ManagedLineType line_type { get; set; } = new ManagedLineType();
         public int number_of_channels { get; set; }
-        public string telephone_number { get; set; }
+        public string telephone_number { get; set; } = "";
     }
 }
