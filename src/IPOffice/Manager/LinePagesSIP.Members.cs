@@ -1,3 +1,7 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
 namespace Galdevia.IPOffice.Manager
 {
     public partial class LinePagesSIP
@@ -246,5 +250,217 @@ namespace Galdevia.IPOffice.Manager
         private System.Windows.Forms.TextBox txtLocalDomainName;
         private System.Windows.Forms.TextBox txtPrefix;
         private Galdevia.IPOffice.Manager.UserControls.VoipControl voipControl;
+
+        private ManagedCfgSIPLine _currentRecord;
+
+        public LinePagesSIP()
+        {
+            InitializeComponent();
+            this.EnablePage(this, false);
+        }
+
+        public LinePagesSIP(DetailsPaneBase parent, ManagedCfgSystem mSystem) : base(parent, mSystem)
+        {
+            InitializeComponent();
+            managedCfgSIPLineBindingSource.ListChanged += new ListChangedEventHandler(lcCallback);
+            managedCfgVoIPBindingSource.ListChanged += new ListChangedEventHandler(lcCallback);
+            controlLimitsBindingSource.DataSource = new ControlLimits();
+            this.EnablePage(this, false);
+        }
+
+        /// <summary>
+        /// Edits go to a clone of the line; its VoIP fields fill the VoIP tab.
+        /// </summary>
+        public override object DataRecord
+        {
+            get { return managedCfgSIPLineBindingSource.DataSource as ManagedCfgSIPLine; }
+            set
+            {
+                if (value != null)
+                {
+                    _currentRecord = (ManagedCfgSIPLine)value;
+                    ManagedCfgSIPLine LocalCfgRec = (ManagedCfgSIPLine)_currentRecord.Clone();
+                    managedCfgSIPLineBindingSource.DataSource = LocalCfgRec;
+                    managedCfgVoIPBindingSource.DataSource = LocalCfgRec.VoipFields;
+                }
+                base.DataRecord = value;
+            }
+        }
+
+        private void DataChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void LineBaseTabControl_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            TabControl tab = (TabControl)sender;
+            e.DrawBackground();
+            TextRenderer.DrawText(e.Graphics, tab.TabPages[e.Index].Text, e.Font, e.Bounds, e.ForeColor);
+        }
+
+        private void LineBaseTabControl_Selected(object sender, TabControlEventArgs e)
+        {
+            if (e.TabPage != null)
+                e.TabPage.Focus();
+        }
+
+        private void combobox_DropDown(object sender, EventArgs e)
+        {
+            ComboBox cb = (ComboBox)sender;
+            int width = cb.Width;
+            foreach (object item in cb.Items)
+                width = Math.Max(width, TextRenderer.MeasureText(cb.GetItemText(item), cb.Font).Width + SystemInformation.VerticalScrollBarWidth);
+            cb.DropDownWidth = width;
+        }
+
+        /// <summary>
+        /// Prefix and code boxes hold digits only: anything else is removed as it is typed.
+        /// </summary>
+        private void ValidateNumericOnlyTextbox(object sender, EventArgs e)
+        {
+            TextBox tb = (TextBox)sender;
+            string digits = "";
+            foreach (char c in tb.Text)
+            {
+                if (char.IsDigit(c))
+                    digits += c;
+            }
+            if (digits != tb.Text)
+            {
+                tb.Text = digits;
+                tb.SelectionStart = digits.Length;
+            }
+            IsDirty = true;
+        }
+
+        private void tbOriginatorNoForFrwdCalls_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
+        }
+
+        private void CallInitTimeout_nud_Adv_KeyUp(object sender, KeyEventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void ipAddressControl_Validating(object sender, CancelEventArgs e)
+        {
+            DisplayErrorInformation(ipAddressControl, PerformValidation(ipAddressControl, (ManagedCfgSIPLine)DataRecord, "ITSPIPAddr"), true);
+        }
+
+        private void NUDLineNumber_ValueChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void PrimaryNameText_TextChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void SecondaryNameText_TextChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void T38FaxTab_Enter(object sender, EventArgs e)
+        {
+            T38FaxControl.Enabled = T38FaxTab.Enabled;
+        }
+
+        private void chbRegReq_CheckedChanged(object sender, EventArgs e)
+        {
+            PrimaryExpiryNum.Enabled = chbRegReq.Checked;
+            SecondaryExpiryNum.Enabled = chbRegReq.Checked;
+            IsDirty = true;
+        }
+
+        private void chkSIPLineAppearances_CheckedChanged(object sender, EventArgs e)
+        {
+            listViewSIPURIEdit3.Enabled = chkSIPLineAppearances.Checked;
+            IsDirty = true;
+        }
+
+        private void cbAddUUIheader_CheckedChanged(object sender, EventArgs e)
+        {
+            cbAddUUIheaderToRedirectedCalls.Enabled = cbAddUUIheader.Checked;
+            IsDirty = true;
+        }
+
+        private void cbUsePhoneContext_Adv_CheckStateChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void chkCallingNumberVerification_CheckedChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void chkReferSupport_CheckedChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbCACTargetCongestionAction_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbCIDMethod_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbConnectionPreservation_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbLocation_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbPEarlyMediaSupport_Adv_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbServiceBusy_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbTopology_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbTransportProtocol_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbTransportTopology_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cmbAssociationMethod_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cmbIncomingCallHanling_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cmbSendLocationInfo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
     }
 }
