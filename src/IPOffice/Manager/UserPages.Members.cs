@@ -1,3 +1,8 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace Galdevia.IPOffice.Manager
 {
     public partial class UserPages
@@ -541,5 +546,824 @@ namespace Galdevia.IPOffice.Manager
         private System.Windows.Forms.TextBox txtMSTeamsURI;
         private System.Windows.Forms.TextBox txtMobilityEmail;
         private System.Windows.Forms.TextBox txtOthers;
+
+        private ManagedCfgUser _currentRecord;
+        private string BackupWorkingHoursRights;
+        private string initPwd;
+        private int numMobLicencesUsed;
+        private EventHandler urcTextChangedEvent;
+
+        /// <summary>
+        /// The clone that the controls edit.
+        /// </summary>
+        private ManagedCfgUser CurrentDataRecord
+        {
+            get { return managedCfgUserBindingSource.DataSource as ManagedCfgUser; }
+        }
+
+        /// <summary>
+        /// Edits go to a clone of the user; Init fills the controls that are not bound.
+        /// </summary>
+        public override object DataRecord
+        {
+            get { return CurrentDataRecord; }
+            set
+            {
+                if (value != null)
+                {
+                    _currentRecord = value as ManagedCfgUser;
+                    ManagedCfgUser user = (ManagedCfgUser)_currentRecord.Clone();
+                    managedCfgUserBindingSource.DataSource = user;
+                    Init(user);
+                }
+                base.DataRecord = value;
+            }
+        }
+
+        protected override void UpdateCaption()
+        {
+            if (_currentRecord != null)
+                Caption = _currentRecord.Name;
+        }
+
+        private void UserRightsComboBox_TextChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void PhoneManagerTypeComboBox2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void PageSystemColorsChanged(object sender, EventArgs e)
+        {
+            foreach (TabPage page in UserTab.TabPages)
+                page.BackColor = SystemColors.Control;
+        }
+
+        private void chkIntTwinning_CheckedChanged(object sender, EventArgs e)
+        {
+            tableLayoutPanel23.Enabled = chkIntTwinning.Checked;
+            IsDirty = true;
+        }
+
+        private void chkMobFeatures_CheckedChanged(object sender, EventArgs e)
+        {
+            twinning_tlp.Enabled = chkMobFeatures.Checked;
+            IsDirty = true;
+        }
+
+        private void chkMobTwinning_CheckedChanged(object sender, EventArgs e)
+        {
+            TwinMobileTextBox.Enabled = chkMobTwinning.Checked;
+            MobileDelayTextBox.Enabled = chkMobTwinning.Checked;
+            TwinTimeProfileCombo.Enabled = chkMobTwinning.Checked;
+            IsDirty = true;
+        }
+
+        private void chkAnnOn_CheckedChanged(object sender, EventArgs e)
+        {
+            tableLayoutPanel14.Enabled = chkAnnOn.Checked;
+            if (sender != null)
+                IsDirty = true;
+        }
+
+        /// <summary>
+        /// Forwarding numbers are editable only while their forwarding is on.
+        /// </summary>
+        private void forwardboxs()
+        {
+            ForwardUncondNumberComboBox.Enabled = ForwardUncondCheckBox.Checked;
+            ForwardBusyNoAnsNumberComboBox.Enabled = ForwardOnBusyCheckBox.Checked || ForwardOnNoAnsCheckBox.Checked;
+        }
+
+        private void CheckSpecialTabPages()
+        {
+            if (UserTab.SelectedTab == null && UserTab.TabCount > 0)
+                UserTab.SelectedIndex = 0;
+        }
+
+        private void DrawArrows()
+        {
+            tableLayoutPanel14.Invalidate(true);
+        }
+
+        private void EnableSlaveIrelevantControls(bool enable)
+        {
+            grpMobFeatures.Enabled = enable;
+            grpIntTwinning.Enabled = enable;
+        }
+
+        private void EnableWebSelfAdminControls(bool enable)
+        {
+            tlpWebSelfAdmin.Enabled = enable;
+        }
+
+        private void MobilitySendMailCheckBoxEn(bool enable)
+        {
+            txtMobilityEmail.Enabled = enable;
+        }
+
+        private void UpdateCbMobileVoIPClientState()
+        {
+            cbMobileVoIPClient.Enabled = chkMobFeatures.Checked;
+        }
+
+        private void UpdateUIForCentralizedUser()
+        {
+            tbUserName.ReadOnly = CurrentDataRecord != null && CurrentDataRecord.AssignedPackage != null && CurrentDataRecord.AssignedPackage.Type == UserPackage.Centralized;
+        }
+
+        private void ShowSCNErrorForCentralizedUser(ManagedCfgUser user)
+        {
+            RefreshErrorsForRecord(user);
+        }
+
+        private void UseSystemTUISettings()
+        {
+            chkFeaturesMenu.Checked = false;
+            tableLayoutPanel32.Enabled = false;
+        }
+
+        private void VisiblityConditionEnableGmailAPICheckBox(ManagedCfgSystem system)
+        {
+            chkEnableGmailAPI.Visible = system != null && system.Version11p1AndHigher;
+        }
+
+        private void ModifyFlareChkBox_ForAlaskaLicence(ManagedCfgUser user)
+        {
+            if (user.ProfileSupportsFlare)
+                chkEnableFlare.Enabled = true;
+        }
+
+        /// <summary>
+        /// Counts the users with mobile twinning or mobility features, which take a mobile licence each.
+        /// </summary>
+        private int NumberOfMobileLicencesUsed()
+        {
+            int used = 0;
+            foreach (ManagedCfgUser u in _mySystem.Users())
+            {
+                if (u.MobileTwinning || u.MobilityFeatures)
+                    used++;
+            }
+            return used;
+        }
+
+        private int NoOfFlareLiteLicensesUsed()
+        {
+            int used = 0;
+            foreach (ManagedCfgUser u in _mySystem.Users())
+            {
+                if (u.Flare && !u.ProfileSupportsFlare)
+                    used++;
+            }
+            return used;
+        }
+
+        /// <summary>
+        /// The rights combo boxes offer the system's user rights; the chosen rights lock the facilities they set.
+        /// </summary>
+        private void UpdateUserRightsFacilities(ManagedCfgUser user, bool fill)
+        {
+            if (fill)
+            {
+                UserRightsComboBox.TextChanged -= urcTextChangedEvent;
+                UserRightsComboBox.Items.Clear();
+                OutOfHoursUserRightsComboBox.Items.Clear();
+                foreach (ManagedCfgUserRights rights in _mySystem.UserRestrictions())
+                {
+                    UserRightsComboBox.Items.Add(rights.Name);
+                    OutOfHoursUserRightsComboBox.Items.Add(rights.Name);
+                }
+                UserRightsComboBox.Text = user.UserRights;
+                OutOfHoursUserRightsComboBox.Text = user.OutOfHoursUserRights;
+                UserRightsComboBox.TextChanged += urcTextChangedEvent;
+            }
+            UserRightsChanged(UserRightsComboBox.Text, OutOfHoursUserRightsComboBox.Text);
+        }
+
+        private HuntGroupInfo NewHuntGroupInfo(ManagedCfgHuntGroup hg)
+        {
+            HuntGroupInfo info = new HuntGroupInfo();
+            info.HG = hg.Name;
+            info.Extn = hg.Extn;
+            return info;
+        }
+
+        /// <summary>
+        /// Splits the system's hunt groups into those the user belongs to and the others.
+        /// </summary>
+        private void PopulateHuntGroups(ManagedCfgUser user)
+        {
+            listAvailableGroup.Clear();
+            listMemberGroup.Clear();
+            foreach (ManagedCfgHuntGroup hg in _mySystem.HuntGroups())
+            {
+                if (hg.IsMember(user))
+                    listMemberGroup.Add(NewHuntGroupInfo(hg));
+                else
+                    listAvailableGroup.Add(NewHuntGroupInfo(hg));
+            }
+            binAvlSrc.DataSource = listAvailableGroup;
+            binMemSrc.DataSource = listMemberGroup;
+            dgvAvailableHG.DataSource = binAvlSrc;
+            dgvMemberedHG.DataSource = binMemSrc;
+        }
+
+        private void PopulateHuntGroupsForWebSelfAdmin(ManagedCfgUser user)
+        {
+            listAvailableGroup_WebSelfAdmin.Clear();
+            listMemberGroup_WebSelfAdmin.Clear();
+            listManagedHG_WebSelfAdmin.Clear();
+            foreach (ManagedCfgHuntGroup hg in _mySystem.HuntGroups())
+                listAvailableGroup_WebSelfAdmin.Add(NewHuntGroupInfo(hg));
+            binAvlSrc_WebSelfAdmin.DataSource = listAvailableGroup_WebSelfAdmin;
+            binMemSrc_WebSelfAdmin.DataSource = listMemberGroup_WebSelfAdmin;
+            dgvAvailableHGWebSelfAdmin.DataSource = binAvlSrc_WebSelfAdmin;
+            dgvMemberedHGWebSelfAdmin.DataSource = binMemSrc_WebSelfAdmin;
+        }
+
+        private void PopulateHuntGroupMonitoring(ManagedCfgUser user)
+        {
+            listCCMemberGroup.Clear();
+            foreach (ManagedCfgHuntGroup hg in _mySystem.HuntGroups())
+                listCCMemberGroup.Add(NewHuntGroupInfo(hg));
+            binCCMemSrc.DataSource = listCCMemberGroup;
+            dgHuntGroupMonitoring.DataSource = binCCMemSrc;
+        }
+
+        /// <summary>
+        /// Moves the selected groups of one grid to the other list and adds or removes the user's membership.
+        /// </summary>
+        private void MoveHuntGroups(DataGridView grid, BindingSource from, BindingSource to)
+        {
+            foreach (DataGridViewRow row in grid.SelectedRows)
+            {
+                HuntGroupInfo hg = row.DataBoundItem as HuntGroupInfo;
+                if (hg == null)
+                    continue;
+                from.Remove(hg);
+                to.Add(hg);
+                hg.ItemChanged = true;
+                IsDirty = true;
+            }
+        }
+
+        private void GetselfAdminData()
+        {
+            dgvSelfAdmin.Enabled = chkSelfAdminE.Checked;
+        }
+
+        private void FillSelfAdminNewRights()
+        {
+            tlpSelpAdminNewRights.Enabled = chkSelfAdminE.Checked;
+        }
+
+        private void GetselfAdminNewRights()
+        {
+            tlpSelpAdminNewRights.Visible = true;
+        }
+
+        private void AnsweringPopupOption_CheckedChanged(object sender, EventArgs e)
+        {
+            if (AnsweringPopupOption.Checked)
+                RingingPopupOption.Checked = false;
+            IsDirty = true;
+        }
+
+        private void AttentionRing_Combo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void CentralisedLogging_combo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void CheckedClicked(object sender, EventArgs e)
+        {
+            CheckBox cb = (CheckBox)sender;
+            if (!cb.AutoCheck)
+                cb.Checked = !cb.Checked;
+            IsDirty = true;
+        }
+
+        private void ComboBox_Click(object sender, EventArgs e)
+        {
+            ComboBox cb = (ComboBox)sender;
+            if (cb.Enabled && !cb.DroppedDown)
+                cb.DroppedDown = true;
+        }
+
+        private void CoverageRing_Combo_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void DataChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void ForwardOptionChanged(object sender, EventArgs e)
+        {
+            forwardboxs();
+            IsDirty = true;
+        }
+
+        private void HGMenuProgramming_dgv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void InternalTwinnedNumberChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void NumberOnlyTextBox_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
+        }
+
+        private void RingingPopupOption_CheckedChanged(object sender, EventArgs e)
+        {
+            if (RingingPopupOption.Checked)
+                AnsweringPopupOption.Checked = false;
+            IsDirty = true;
+        }
+
+        private void cbMailBoxVoiceRecordingManual_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void checkBox26_CheckedChanged(object sender, EventArgs e)
+        {
+            cbMailBoxVoiceRecordingManual.Enabled = !checkBox26.Checked;
+            IsDirty = true;
+        }
+
+        private void chkDTMFCallCtrl_CheckedChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void chkDialIn_CheckedChanged(object sender, EventArgs e)
+        {
+            tableLayoutPanel4.Enabled = chkDialIn.Checked;
+            IsDirty = true;
+        }
+
+        private void chkFollowAnnOn_CheckedChanged(object sender, EventArgs e)
+        {
+            numSecondAnnTime.Enabled = chkFollowAnnOn.Checked;
+            IsDirty = true;
+        }
+
+        private void chkLoopAnnOn_CheckedChanged(object sender, EventArgs e)
+        {
+            numBetweenAnnTime.Enabled = chkLoopAnnOn.Checked;
+            IsDirty = true;
+        }
+
+        private void chkOneXClient_CheckedChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void chkSyncAnnOn_CheckedChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void ConfirmLoginCodeEdit_Validating(object sender, CancelEventArgs e)
+        {
+            if (ConfirmLoginCodeEdit.Text != LoginCodeEdit.Text)
+            {
+                UpgdWiz.UpgradeWiz.ShowMessageBox(this, Galdevia.IPOffice.Localise.LocalisedString.GetString("PASSWORD_MISMATCH"));
+                e.Cancel = true;
+            }
+        }
+
+        private void DeleteFwdAlias(object sender, EventArgs e)
+        {
+            ComboBox cb = FwdAliasPopup.SourceControl as ComboBox;
+            if (cb != null && cb.SelectedIndex >= 0)
+            {
+                cb.Items.RemoveAt(cb.SelectedIndex);
+                IsDirty = true;
+            }
+        }
+
+        private void EditFwdAlias(object sender, EventArgs e)
+        {
+            ComboBox cb = FwdAliasPopup.SourceControl as ComboBox;
+            if (cb != null && cb.SelectedIndex >= 0 && cb.Text.Length > 0)
+            {
+                cb.Items[cb.SelectedIndex] = cb.Text;
+                IsDirty = true;
+            }
+        }
+
+        private void FallowMeOptionChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void ForwardNumberChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void FwdAliasPopup_Opening(object sender, EventArgs e)
+        {
+            ComboBox cb = FwdAliasPopup.SourceControl as ComboBox;
+            e.Cancel = cb == null;
+        }
+
+        private void HGMenuProgramming_dgv_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && HGMenuProgramming_dgv[e.ColumnIndex, e.RowIndex].ReadOnly)
+                e.CellStyle.ForeColor = SystemColors.GrayText;
+        }
+
+        private void HGMenuProgramming_dgv_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            if (HGMenuProgramming_dgv.IsCurrentCellDirty)
+                HGMenuProgramming_dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        private void HGMenuProgramming_dgv_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            e.ThrowException = false;
+        }
+
+        private void ListView_ItemChecked(object sender, ItemCheckedEventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void LocaleComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void LoginCodeEdit_TextChanged(object sender, EventArgs e)
+        {
+            ConfirmLoginCodeEdit.Text = string.Empty;
+            ConfirmLoginCodeEdit.TabStop = true;
+            IsDirty = true;
+        }
+
+        private void NewFwdAlias(object sender, EventArgs e)
+        {
+            ComboBox cb = FwdAliasPopup.SourceControl as ComboBox;
+            if (cb != null && cb.Text.Length > 0 && !cb.Items.Contains(cb.Text))
+            {
+                cb.Items.Add(cb.Text);
+                IsDirty = true;
+            }
+        }
+
+        private void NumberOnlyTextBox_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+                ((Control)sender).ContextMenu = new ContextMenu();
+        }
+
+        private void OutOfHoursUserRightsComboBox_SelectedValueChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void PageShortCodes_Resize(object sender, EventArgs e)
+        {
+            lvShortCodes.Size = PageShortCodes.ClientSize;
+        }
+
+        private void PageVoicemail_Enter(object sender, EventArgs e)
+        {
+            VisiblityConditionEnableGmailAPICheckBox(_mySystem);
+        }
+
+        private void RadioClicked(object sender, EventArgs e)
+        {
+            RadioButton rb = sender as RadioButton;
+            if (rb != null && !rb.Checked)
+            {
+                rb.Checked = true;
+                IsDirty = true;
+            }
+        }
+
+        private void RingDelayEnter(object sender, EventArgs e)
+        {
+            numRingDelay.Select(0, numRingDelay.Text.Length);
+        }
+
+        private void RingDelayLeave(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void TimeOffSetDeleteEntriesHrs_TextChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void TimeOffSetDeleteEntriesMins_TextChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void UserRightsComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            UpdateUserRightsFacilities(CurrentDataRecord, false);
+            IsDirty = true;
+        }
+
+        private void ValidatingName(object sender, CancelEventArgs e)
+        {
+            DisplayErrorInformation((Control)sender, PerformValidation((Control)sender, CurrentDataRecord, "Name"), true);
+        }
+
+        private void btnAddHG_Click(object sender, EventArgs e)
+        {
+            MoveHuntGroups(dgvAvailableHG, binAvlSrc, binMemSrc);
+        }
+
+        private void btnRemoveHG_Click(object sender, EventArgs e)
+        {
+            MoveHuntGroups(dgvMemberedHG, binMemSrc, binAvlSrc);
+        }
+
+        private void cbAdvertiseCalleeStateToInternalCaller_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbFlareMode_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbIPOCCAgentType_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbInboundRec_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbLeave(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbMailBoxVoiceRecording_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbNoAnswerStatus_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbOutboundRec_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cbProfile_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void checkBox25_CheckedChanged(object sender, EventArgs e)
+        {
+            cbMailBoxVoiceRecording.Enabled = !checkBox25.Checked;
+            IsDirty = true;
+        }
+
+        private void chkBlockForwarding_CheckedChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void chkCSR_CheckedChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void chkEnableFlare_CheckedChanged(object sender, EventArgs e)
+        {
+            cbFlareMode.Enabled = chkEnableFlare.Checked;
+            IsDirty = true;
+        }
+
+        private void chkEnableGmailAPI_CheckedChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void chkFeaturesMenu_CheckedChanged(object sender, EventArgs e)
+        {
+            tableLayoutPanel32.Enabled = chkFeaturesMenu.Checked;
+            IsDirty = true;
+        }
+
+        private void chkPortalServices_CheckedChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void chkSelfAdminE_CheckedChanged(object sender, EventArgs e)
+        {
+            dgvSelfAdmin.Enabled = chkSelfAdminE.Checked;
+            IsDirty = true;
+        }
+
+        private void cmbFeaturesMenuControls_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void cmbSelfAdminRights_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void confirmPassword_Enter(object sender, EventArgs e)
+        {
+            ((TextBox)sender).SelectAll();
+        }
+
+        private void confirmPassword_Validating(object sender, CancelEventArgs e)
+        {
+            TextBox confirm = (TextBox)sender;
+            TextBox pwd = confirm == tbConfVMCode ? (TextBox)tbVMCode : confirm == tbConfirmUserConfPIN ? tbUserConfPIN : (TextBox)tbUserPwd;
+            if (confirm.Text != pwd.Text)
+            {
+                UpgdWiz.UpgradeWiz.ShowMessageBox(this, Galdevia.IPOffice.Localise.LocalisedString.GetString("PASSWORD_MISMATCH"));
+                e.Cancel = true;
+            }
+        }
+
+        private void dgvAvailableHGWebSelfAdmin_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+                btnAddHGWebSelfAdmin_Click(sender, e);
+        }
+
+        private void dgvAvailableHGWebSelfAdmin_SelectionChanged(object sender, EventArgs e)
+        {
+            btnAddHGWebSelfAdmin.Enabled = dgvAvailableHGWebSelfAdmin.SelectedRows.Count > 0;
+        }
+
+        private void dgvAvailableHG_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+                MoveHuntGroups(dgvAvailableHG, binAvlSrc, binMemSrc);
+        }
+
+        private void dgvAvailableHG_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            e.ThrowException = false;
+        }
+
+        private void dgvAvailableHG_EnabledChanged(object sender, EventArgs e)
+        {
+            dgvAvailableHG.DefaultCellStyle.ForeColor = dgvAvailableHG.Enabled ? SystemColors.WindowText : SystemColors.GrayText;
+            dgvAvailableHG_SelectionChanged(sender, e);
+        }
+
+        private void dgvAvailableHG_SelectionChanged(object sender, EventArgs e)
+        {
+            btnAddHG.Enabled = dgvAvailableHG.Enabled && dgvAvailableHG.SelectedRows.Count > 0;
+        }
+
+        private void dgvMemberedHGWebSelfAdmin_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+                btnRemoveHGWebSelfAdmin_Click(sender, e);
+        }
+
+        private void dgvMemberedHGWebSelfAdmin_SelectionChanged(object sender, EventArgs e)
+        {
+            btnRemoveHGWebSelfAdmin.Enabled = dgvMemberedHGWebSelfAdmin.SelectedRows.Count > 0;
+        }
+
+        private void dgvMemberedHG_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex == 0)
+                MoveHuntGroups(dgvMemberedHG, binMemSrc, binAvlSrc);
+        }
+
+        private void dgvMemberedHG_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+            {
+                HuntGroupInfo hg = dgvMemberedHG.Rows[e.RowIndex].DataBoundItem as HuntGroupInfo;
+                if (hg != null)
+                    hg.ItemChanged = true;
+                IsDirty = true;
+            }
+        }
+
+        private void dgvMemberedHG_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            if (dgvMemberedHG.IsCurrentCellDirty)
+                dgvMemberedHG.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        private void dgvMemberedHG_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            e.ThrowException = false;
+        }
+
+        private void dgvMemberedHG_EnabledChanged(object sender, EventArgs e)
+        {
+            dgvMemberedHG.DefaultCellStyle.ForeColor = dgvMemberedHG.Enabled ? SystemColors.WindowText : SystemColors.GrayText;
+            dgvMemberedHG_SelectionChanged(sender, e);
+        }
+
+        private void dgvMemberedHG_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            HuntGroupInfo hg = dgvMemberedHG.Rows[e.RowIndex].DataBoundItem as HuntGroupInfo;
+            if (hg != null && hg.ItemChanged)
+                e.Graphics.DrawRectangle(SystemPens.Highlight, e.RowBounds.X, e.RowBounds.Y, e.RowBounds.Width - 1, e.RowBounds.Height - 1);
+        }
+
+        private void dgvMemberedHG_SelectionChanged(object sender, EventArgs e)
+        {
+            btnRemoveHG.Enabled = dgvMemberedHG.Enabled && dgvMemberedHG.SelectedRows.Count > 0;
+        }
+
+        private void dgvSelfAdmin_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex > 0 && !dgvSelfAdmin[e.ColumnIndex, e.RowIndex].ReadOnly)
+                dgvSelfAdmin.BeginEdit(true);
+        }
+
+        private void dgvSelfAdmin_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void dgvSelfAdmin_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            if (dgvSelfAdmin.IsCurrentCellDirty)
+                dgvSelfAdmin.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        private void lvCheckStatus_ItemChecked(object sender, ItemCheckedEventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void tbUniqueIdentity_TextChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void tbUserPwd_TextChanged(object sender, EventArgs e)
+        {
+            tbConfUserPwd.Text = string.Empty;
+            tbConfUserPwd.TabStop = true;
+            IsDirty = true;
+        }
+
+        private void tbUserPwd_Validated(object sender, EventArgs e)
+        {
+            if (tbUserPwd.Text != initPwd)
+                IsDirty = true;
+        }
+
+        private void textBox10_TextChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
+        private void textBox5_Validated(object sender, EventArgs e)
+        {
+            DisplayErrorInformation(textBox5, PerformValidation(textBox5, CurrentDataRecord, "Extension"), true);
+        }
+
+        private void txtMobilityEmail_Validated(object sender, EventArgs e)
+        {
+            DisplayErrorInformation(txtMobilityEmail, PerformValidation(txtMobilityEmail, CurrentDataRecord, "MobilityEmail"), true);
+        }
     }
 }
