@@ -15,5 +15,6 @@ namespace Galdevia.IPOffice.Manager
         public string RemoteSystemName { get; set; } = "";
         public MEDIASecurityTypeId Security { get; set; } = new MEDIASecurityTypeId();
         public string SupportsFallback { get; set; } = "";
+        public LineIPOSecurityLevel TransportSecurity { get; set; }
     }
 }

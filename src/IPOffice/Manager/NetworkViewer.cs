@@ -1,0 +1,50 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// The network view: the systems of the network as boxes, laid out by a layout algorithm, with
+    /// a line drawn for each link between two of them.
+    /// </summary>
+    public class NetworkViewer : DetailsPaneControl
+    {
+        public NetworkViewer()
+        {
+            graph = new Graph();
+            LayoutAlgorithm = new UserDefinedLayout(this);
+            DoubleBuffered = true;
+        }
+
+        public Graph graph { get; private set; }
+
+        public LayoutAlgorithm LayoutAlgorithm { get; set; }
+
+        /// <summary>Moves the node boxes to the places the layout gave them and redraws the links.</summary>
+        public void LayoutVMBoxes()
+        {
+            foreach (Node node in graph.Nodes)
+            {
+                node.BringToFront();
+            }
+            Invalidate();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            foreach (Node node in graph.Nodes)
+            {
+                foreach (Node target in node.Neighbours.Keys)
+                {
+                    e.Graphics.DrawLine(Pens.Black, Centre(node), Centre(target));
+                }
+            }
+        }
+
+        private static Point Centre(Control control)
+        {
+            return new Point(control.Left + control.Width / 2, control.Top + control.Height / 2);
+        }
+    }
+}
