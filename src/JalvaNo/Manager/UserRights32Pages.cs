@@ -8,7 +8,6 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using Galdevia.IPOffice.LineControl;
 
 using UpgdWiz;
 using Galdevia.IPOffice.Manager.Properties;
@@ -362,7 +361,7 @@ namespace Galdevia.IPOffice.Manager
             LOGHGCalls_gb.Visible = _bV5plus;
             LogMissedCallsFromHGs_LV.Items.Clear();
 
-            foreach (Galdevia.IPOffice.ManagedCfgHuntGroup hunt in _HGs)
+            foreach (ManagedCfgHuntGroup hunt in _HGs)
             {
                 // Hunt groups with no name get no row, so they can never be ticked for missed-call
                 // logging.

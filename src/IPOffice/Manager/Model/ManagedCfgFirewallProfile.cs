@@ -1,13 +1,10 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgFirewallProfile record of the configuration.
+    /// A firewall profile.
     /// </summary>
     public class ManagedCfgFirewallProfile : ManagedRecord
     {
-        public string Name { get; set; }
+        public string Name { get; set; } = "";
     }
 }

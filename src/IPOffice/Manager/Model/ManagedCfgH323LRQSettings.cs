@@ -1,10 +1,9 @@
 using System.Collections;
-using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgH323LRQSettings record of the configuration.
+    /// An H.323 location request (LRQ) group and its addresses.
     /// </summary>
     public class ManagedCfgH323LRQSettings : ManagedRecord
     {
@@ -14,7 +13,7 @@ namespace Galdevia.IPOffice.Manager
             return (ManagedCfgH323LRQSettings)base.Clone();
         }
         public int Id { get; set; }
-        public ArrayList LRQAddressList { get; set; }
+        public ArrayList LRQAddressList { get; set; } = new ArrayList();
         public int LRQTimeout { get; set; }
         public string ToExtendedString()
         {
