@@ -406,9 +406,9 @@ namespace Galdevia.IPOffice.Manager
                 {
                     // Find max line number
                    
-                    if (MainForm.Instance.CurrentSystem.Lines()[i].line_number > maxVal)
+                    if (((ManagedCfgLine)MainForm.Instance.CurrentSystem.Lines()[i]).line_number > maxVal)
                     {
-                        maxVal = MainForm.Instance.CurrentSystem.Lines()[i].line_number;
+                        maxVal = ((ManagedCfgLine)MainForm.Instance.CurrentSystem.Lines()[i]).line_number;
                     }
                 }       
             }

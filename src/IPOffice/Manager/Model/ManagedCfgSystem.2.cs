@@ -72,6 +72,8 @@ namespace Galdevia.IPOffice.Manager
             return index >= 0 && index < audits.Count ? (ManagedCfgAudit)audits[index] : null;
         }
 
+        public ManagedCfgVoiceServices Voice { get; set; }
+
         public ManagedCfgTelephonySettings Telephony { get; set; }
 
         public ManagedCfgE911System E911 { get; set; }
@@ -233,6 +235,7 @@ namespace Galdevia.IPOffice.Manager
             H323GateKeeperLan2 = Setting<ManagedCfgH323GatekeeperSettings>();
             SNMPManagementAlarmInfo = Setting<ManagedCfgSNMPManagementAlarmInfo>();
             ProactiveApp = Setting<ManagedCfgApplicationProactive>();
+            Voice = Setting<ManagedCfgVoiceServices>();
             Telephony = Setting<ManagedCfgTelephonySettings>();
             E911 = Setting<ManagedCfgE911System>();
             PartnerEmulation = Setting<ManagedcfgPartnerEmulation>();

@@ -284,7 +284,7 @@ namespace Galdevia.IPOffice.Manager
             get { return AtLeast(7, 0, 0, 0, 31); }
         }
 
-        public bool Version8AndHigher
+        public new bool Version8AndHigher
         {
             get { return AtLeast(8, 0, 0, 0, 0); }
         }

@@ -151,6 +151,11 @@ namespace Galdevia.IPOffice.Manager
             get { return _disposed; }
         }
 
+        public bool Version8AndHigher
+        {
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version8AndHigher; }
+        }
+
         public bool Version91AndHigher
         {
             get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version91AndHigher; }
