@@ -457,6 +457,55 @@ namespace Galdevia.IPOffice.Manager
 
         #endregion
 
+        #region Licences
+
+        /// <summary>
+        /// The instances of the licences of an id in a list; only those whose Status (worked out from
+        /// their key by the licence record) is Valid count.
+        /// </summary>
+        private static int Instances(ArrayList licences, int licenceId, bool validOnly)
+        {
+            int instances = -1;
+            foreach (ManagedRecord licence in licences)
+            {
+                if (licence.GetFieldValue("LicenceEnumType") == licenceId.ToString()
+                    && (!validOnly || string.Equals(licence.FieldText("Status"), "Valid", StringComparison.OrdinalIgnoreCase)))
+                {
+                    int count;
+                    int.TryParse(licence.GetFieldValue("Instances"), out count);
+                    instances = Math.Max(instances, 0) + count;
+                }
+            }
+            return instances;
+        }
+
+        public bool LicenceExists(int licenceId)
+        {
+            return Instances(Licenses(), licenceId, false) >= 0;
+        }
+
+        public bool LicenceIsValid(int licenceId)
+        {
+            return Instances(Licenses(), licenceId, true) >= 0;
+        }
+
+        public int LicenceAvailableInstances(int licenceId)
+        {
+            return Math.Max(0, Instances(Licenses(), licenceId, true));
+        }
+
+        public int LicenceAvailableInstancesForUserPackages(int licenceId)
+        {
+            return LicenceAvailableInstances(licenceId);
+        }
+
+        public int PLDSLicenceInstances(int licenceId)
+        {
+            return Math.Max(0, Instances(PLDSLicenses(), licenceId, true));
+        }
+
+        #endregion
+
         #region Locales
 
         /// <summary>IP Office locale codes and the names shown for them.</summary>

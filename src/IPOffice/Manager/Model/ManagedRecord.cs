@@ -285,6 +285,14 @@ namespace Galdevia.IPOffice.Manager
             return value == null ? string.Empty : ToText(value);
         }
 
+        /// <summary>A field's value as its display text (an enum by name), empty when the record has no such field.</summary>
+        internal string FieldText(string name)
+        {
+            PropertyInfo p = Field(name);
+            object value = p == null ? null : p.GetValue(this, null);
+            return value == null ? string.Empty : value.ToString();
+        }
+
         public void SetFieldValue(string name, string value)
         {
             PropertyInfo p = Field(name);
