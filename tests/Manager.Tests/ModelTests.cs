@@ -25,6 +25,8 @@ namespace Manager.Tests
             var user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
             user.Name = "Alice";
             user.Extn = "201";
+            user.InboundAutoRecord.SetValue(1);
+            user.OutboundAutoRecord.SetValue(1);
             var extn = (ManagedCfgExtn)system.NewItem(ManagedRecord.ManagedRecordType.Extension, ManagedRecord.ManagedRecordSubType.H323Extension);
             extn.Extn = "201";
             var group = (ManagedCfgHuntGroup)system.NewItem(ManagedRecord.ManagedRecordType.HuntGroup);
@@ -60,7 +62,10 @@ namespace Manager.Tests
                 Assert.Equal(3, reRoute.Metric);
                 Assert.Equal(route.GetGuidValueAsByteArray(), reRoute.GetGuidValueAsByteArray());
                 Assert.IsType<ManagedCfgSIPLine>(Assert.Single(reopened.Lines()));
-                Assert.Equal("Alice", reopened.GetUserRecordByExtn("201").Name);
+                ManagedCfgUser alice = reopened.GetUserRecordByExtn("201");
+                Assert.Equal("Alice", alice.Name);
+                Assert.Equal(user.InboundAutoRecord, alice.InboundAutoRecord);
+                Assert.Equal(user.OutboundAutoRecord, alice.OutboundAutoRecord);
                 Assert.IsType<ManagedCfgExtnVPN>(reopened.GetExtnRecordByExtn("201"));
                 Assert.Equal("300", reopened.GetHuntGroupRecord("Sales").Extn);
                 Assert.True(reopened.IsSystemLocaleUS);

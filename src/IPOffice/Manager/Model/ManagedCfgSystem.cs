@@ -1106,7 +1106,15 @@ namespace Galdevia.IPOffice.Manager
         public string GetListName(ManagedRecordType type, bool plural)
         {
             string name = type.ToString();
-            return plural ? name + "s" : name;
+            for (int i = 0; i < ClassTypes.GetLength(0); i++)
+            {
+                if ((ManagedRecordType)Enum.Parse(typeof(ManagedRecordType), ClassTypes[i, 1]) == type)
+                {
+                    name = ClassTypes[i, 1];
+                    break;
+                }
+            }
+            return ValidationException.ErrorMessage(plural ? name + "s" : name);
         }
 
         private int _cfgDirSize = 2500;
@@ -1222,7 +1230,7 @@ namespace Galdevia.IPOffice.Manager
             writer.NewLine = "\n";
             writer.WriteLine(FileHeader + " " + FileFormatVersion);
             writer.WriteLine("FingerPrint " + string.Join(" ", Array.ConvertAll(_fingerPrint, n => n.ToString())));
-            Hashtable seen = new Hashtable();
+            System.Runtime.Serialization.ObjectIDGenerator seen = new System.Runtime.Serialization.ObjectIDGenerator();
             Write(writer, this, this, seen, 0);
             foreach (ArrayList list in _records.Values)
             {

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Text;
 
 namespace Galdevia.IPOffice.Manager
@@ -242,9 +243,11 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>Takes the field values of another record of the same class.</summary>
         public virtual void CopyRecord(ManagedRecord source)
         {
+            Guid guid = _guid;
             Stream stream = source.GetAsStream();
             stream.Position = 0;
             Read(new StreamLineReader(stream), this);
+            _guid = guid;
         }
 
         /// <summary>Commits the record: a clone writes its values back to its record; the system is marked modified.</summary>
@@ -388,7 +391,7 @@ namespace Galdevia.IPOffice.Manager
             MemoryStream stream = new MemoryStream();
             StreamWriter writer = new StreamWriter(stream, new UTF8Encoding(false));
             writer.NewLine = "\n";
-            Write(writer, this, ObjectsManagedSystem(), new Hashtable(), 0);
+            Write(writer, this, ObjectsManagedSystem(), new ObjectIDGenerator(), 0);
             writer.Flush();
             stream.Position = 0;
             return stream;
@@ -431,7 +434,7 @@ namespace Galdevia.IPOffice.Manager
             ConstructorInfo withSystem = type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] { typeof(ManagedCfgSystem) }, null);
             object o = withSystem != null ? withSystem.Invoke(new object[] { system })
                 : type.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null) != null
-                ? Activator.CreateInstance(type, true) : System.Runtime.Serialization.FormatterServices.GetUninitializedObject(type);
+                ? Activator.CreateInstance(type, true) : FormatterServices.GetUninitializedObject(type);
             ManagedRecord record = o as ManagedRecord;
             if (record != null && record._system == null && !(record is ManagedCfgSystem))
             {
@@ -449,9 +452,10 @@ namespace Galdevia.IPOffice.Manager
         /// Writes an object block: "{ class[|guid]", its fields ("name=text", "name~" for null,
         /// "name:" and a block, "name[" items ("type\ttext", "~" or blocks) "]"), then "}".
         /// </summary>
-        internal static void Write(TextWriter writer, object o, ManagedCfgSystem system, Hashtable seen, int depth)
+        internal static void Write(TextWriter writer, object o, ManagedCfgSystem system, ObjectIDGenerator seen, int depth)
         {
-            seen[o] = true;
+            bool first;
+            seen.GetId(o, out first);
             ManagedRecord record = o as ManagedRecord;
             writer.WriteLine("{ " + o.GetType().FullName + (record != null ? "|" + record._guid : ""));
             foreach (PropertyInfo p in Fields(o.GetType()))
@@ -498,9 +502,10 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>Nested objects are written unless already written, a system, or a record the system holds itself.</summary>
-        private static bool Writable(object value, ManagedCfgSystem system, Hashtable seen, int depth)
+        private static bool Writable(object value, ManagedCfgSystem system, ObjectIDGenerator seen, int depth)
         {
-            if (seen.ContainsKey(value) || depth > 16 || value is ManagedCfgSystem)
+            bool first;
+            if (seen.HasId(value, out first) != 0 || depth > 16 || value is ManagedCfgSystem)
             {
                 return false;
             }
