@@ -5,6 +5,7 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgAnalogueLine : ManagedCfgLine
     {
+        public ManagedRecordingLevelId VMRecordingLevel { get; set; } = new ManagedRecordingLevelId();
         /// <summary>A new line of this kind.</summary>
         public ManagedCfgAnalogueLine()
         {

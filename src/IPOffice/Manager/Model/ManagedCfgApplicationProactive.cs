@@ -7,6 +7,7 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgApplicationProactive : ManagedRecord
     {
+        public ManagedRecordModeTypeId RecordModeType { get; set; } = new ManagedRecordModeTypeId();
         public ManagedHoldMusicModeTypeId HoldMusicModeType { get; set; } = new ManagedHoldMusicModeTypeId();
         public int CallBackTimer { get; set; }
         /// <summary>A copy of this record.</summary>

@@ -8,6 +8,7 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgD100Line : ManagedCfgLine
     {
+        public MacAddress BaseMacAddress { get; set; }
         /// <summary>A new line of this kind.</summary>
         public ManagedCfgD100Line()
         {
