@@ -10,7 +10,7 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>Whether a line or channel is in service.</summary>
         public enum AdminStateId
         {
-            INSERVICE,
+            INSERVICE = 1,
             OUTOFSERVICE
         }
 
@@ -27,7 +27,7 @@ namespace Galdevia.IPOffice.Manager
             return false;
         }
 
-        public AdminStateId AdminState { get; set; }
+        public byte AdminState { get; set; } = (byte)AdminStateId.INSERVICE;
         public static ArrayList AlogLines(ManagedCfgSystem system)
         {
             ArrayList lines = new ArrayList();
