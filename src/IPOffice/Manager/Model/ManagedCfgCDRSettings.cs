@@ -9,7 +9,12 @@ namespace Galdevia.IPOffice.Manager
     {
         public string CDRIPAddress { get; set; } = "";
         public int CDRMaxQSize { get; set; }
-        public int CDROutput { get; set; }
+        /// <summary>The output chosen (CDROutputEnum) as its number.</summary>
+        public int CDROutput
+        {
+            get { return (int)CDROutputEnum.Native; }
+            set { CDROutputEnum = (ManagedCDROutput)CDROutputEnum.Translate2(value); }
+        }
         public ManagedCDROutput CDROutputEnum { get; set; } = new ManagedCDROutput();
         public string CDRPort { get; set; } = "";
         public bool CallSplitting_Diverts { get; set; }

@@ -81,6 +81,10 @@ namespace Galdevia.IPOffice.Manager
         public bool VoiceNetworkingBool { get; set; }
         public string VoicePacketSize { get; set; } = "";
         public uint VoipFlags { get; set; }
-        public string VoipFlagsText { get; set; } = "";
+        /// <summary>The VoIP flags as shown on the page.</summary>
+        public string VoipFlagsText
+        {
+            get { return VoipFlags.ToString(); }
+        }
     }
 }
