@@ -47,7 +47,7 @@ namespace Galdevia.IPOffice.Manager
         public string ExtnStart { get; set; } = "";
         public ManagedCfgSystem ManagedSystemObj { get; set; }
         public ManagedOutDialerModeTypeId OutDialerModeType { get; set; } = new ManagedOutDialerModeTypeId();
-        public string RecordManualControlsType { get; set; } = "";
+        public ManagedRecordManualControlsTypeId RecordManualControlsType { get; set; } = new ManagedRecordManualControlsTypeId();
         public ArrayList ServerList { get; set; } = new ArrayList();
         public string VMProCallFlow { get; set; } = "";
     }

@@ -21,8 +21,8 @@ namespace Galdevia.IPOffice.Manager
         public bool IsFormatDayMonth { get; set; }
         public bool IsFormatMonthDay { get; set; }
         public bool LogInternal { get; set; }
-        public int SMDRBuffer { get; set; }
-        public string SMDRIPAddress { get; set; } = "";
+        public uint SMDRBuffer { get; set; }
+        public IPAddress SMDRIPAddress { get; set; } = IPAddress.Any;
         public uint SMDRPort { get; set; }
         public bool UseUDP { get; set; }
     }

@@ -48,9 +48,9 @@ namespace Galdevia.IPOffice.Manager
             }
             return number;
         }
-        public string IPAddress { get; set; } = "";
-        public string IPGateway { get; set; } = "";
-        public string IPMask { get; set; } = "";
+        public IPAddress IPAddress { get; set; } = IPAddress.Any;
+        public IPAddress IPGateway { get; set; } = IPAddress.Any;
+        public IPAddress IPMask { get; set; } = IPAddress.Any;
         public IPAddress ProvisioningServer { get; set; } = System.Net.IPAddress.Any;
         public bool ReserveGaldeviaIPLicense { get; set; }
         public string ReserveIPEndPointLicence { get; set; } = "";

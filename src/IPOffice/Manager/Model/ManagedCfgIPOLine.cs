@@ -14,6 +14,6 @@ namespace Galdevia.IPOffice.Manager
         public string Password { get; set; } = "";
         public string RemoteSystemName { get; set; } = "";
         public MEDIASecurityTypeId Security { get; set; } = new MEDIASecurityTypeId();
-        public string SupportsFallback { get; set; } = "";
+        public bool SupportsFallback { get; set; }
     }
 }

@@ -28,7 +28,7 @@ namespace Galdevia.IPOffice.Manager
             return (ManagedCfgIPRoute)base.Clone();
         }
         public string Destination { get; set; } = "";
-        public string Gateway { get; set; } = "";
+        public IPAddress Gateway { get; set; } = IPAddress.Any;
         public IPAddress IPAddr { get; set; } = IPAddress.Any;
         public IPAddress IPMask { get; set; } = IPAddress.Any;
         public int Metric { get; set; }

@@ -1,3 +1,4 @@
+using System.Net;
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
@@ -13,6 +14,6 @@ namespace Galdevia.IPOffice.Manager
         public int FirstTrunk { get; set; }
         public int LastTrunk { get; set; }
         public string LineGroupId { get; set; } = "";
-        public string RemoteIP { get; set; } = "";
+        public IPAddress RemoteIP { get; set; } = IPAddress.Any;
     }
 }

@@ -70,7 +70,7 @@ namespace Galdevia.IPOffice.Manager
         public string SecondaryName { get; set; } = "";
         public string SecondaryPassword { get; set; } = "";
         public ManagedSIPCallerIDMethod SendCallerID { get; set; } = new ManagedSIPCallerIDMethod();
-        public bool SendLocInfo { get; set; }
+        public GenericEnumClass<int> SendLocInfo { get; set; } = new GenericEnumClass<int>();
         public uint SendPort { get; set; }
         public string SeparateRegistrar { get; set; } = "";
         public string ServiceBusyResponse { get; set; } = "";

@@ -9,9 +9,9 @@ namespace Galdevia.IPOffice.Manager
     {
         public bool CramMD5Authentication { get; set; }
         public string EmailFrom { get; set; } = "";
-        public string MailServerPort { get; set; } = "";
+        public uint MailServerPort { get; set; }
         public string Password { get; set; } = "";
-        public string SMTPMailServerIPAddress { get; set; } = "";
+        public IPAddress SMTPMailServerIPAddress { get; set; } = IPAddress.Any;
         public bool ServerRequiresAuthentication { get; set; }
         public string SmtpServerFqdn { get; set; } = "";
         public bool UseTLS { get; set; }

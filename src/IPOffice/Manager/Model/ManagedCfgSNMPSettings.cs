@@ -28,7 +28,7 @@ namespace Galdevia.IPOffice.Manager
         public string SNMPTrapDest2Community { get; set; } = "";
         public uint SNMPTrapDest2EventMask { get; set; }
         public ManagedTrapFormat SNMPTrapDest2Format { get; set; } = new ManagedTrapFormat();
-        public string SNMPTrapDest2IPAddress { get; set; } = "";
+        public IPAddress SNMPTrapDest2IPAddress { get; set; } = IPAddress.Any;
         public int SNMPTrapDest2Port { get; set; }
         public string SNMPTrapDest2fqdn { get; set; } = "";
         public ManagedSysTrapSeverity SNMP_TrapDest2_Min_Severity { get; set; } = new ManagedSysTrapSeverity();

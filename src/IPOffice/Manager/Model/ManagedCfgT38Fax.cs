@@ -11,8 +11,8 @@ namespace Galdevia.IPOffice.Manager
         public int RedundancyHighSpeed { get; set; }
         public ManagedTCFMethod TCFMethod { get; set; } = new ManagedTCFMethod();
         public ManagedMaxFaxRate MaxFaxRate { get; set; } = new ManagedMaxFaxRate();
-        public int EflagStartTimer { get; set; }
-        public int EflagStopTimer { get; set; }
+        public uint EflagStartTimer { get; set; }
+        public uint EflagStopTimer { get; set; }
         public bool Defaulted { get; set; }
         public bool ScanLineFixup { get; set; }
         public bool TopEnhancement { get; set; }

@@ -18,12 +18,12 @@ namespace Galdevia.IPOffice.Manager
         public int DevNo { get; set; }
         public string DevType { get; set; } = "";
         public string Feature { get; set; } = "";
-        public string IPAddress { get; set; } = "";
+        public IPAddress IPAddress { get; set; } = IPAddress.Any;
         public int InterconnectNumber { get; set; }
         public bool IsCPU { get; set; }
         public bool IsInternal { get; set; }
         public bool IsService { get; set; }
-        public string Mac { get; set; } = "";
+        public MacAddress Mac { get; set; }
         public string Maint { get; set; } = "";
         public int Major { get; set; }
         public int Minor { get; set; }

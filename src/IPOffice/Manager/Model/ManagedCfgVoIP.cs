@@ -1,3 +1,4 @@
+using System.Net;
 using System.Collections;
 
 namespace Galdevia.IPOffice.Manager
@@ -27,8 +28,8 @@ namespace Galdevia.IPOffice.Manager
         public bool FaxTransportSupport { get; set; }
         public bool ForceDirectMedia { get; set; }
         public bool ForceEarlyDirectMedia { get; set; }
-        public string GateKeeperPrimaryIPAddr { get; set; } = "";
-        public string GateKeeperSecondaryIPAddr { get; set; } = "";
+        public IPAddress GateKeeperPrimaryIPAddr { get; set; } = IPAddress.Any;
+        public IPAddress GateKeeperSecondaryIPAddr { get; set; } = IPAddress.Any;
         public string GatewayAddress { get; set; } = "";
         public bool GetNameFromDisplay { get; set; }
         public bool H245Supported { get; set; }
@@ -36,11 +37,11 @@ namespace Galdevia.IPOffice.Manager
         public string IPAddrv6 { get; set; } = "";
         public bool IndicateHold { get; set; }
         public int InputGain { get; set; }
-        public string LRQSubnetMask { get; set; } = "";
+        public IPAddress LRQSubnetMask { get; set; } = IPAddress.Any;
         public bool LRQSupport { get; set; }
         public bool LocalHoldMusic { get; set; }
         public bool LocalTones { get; set; }
-        public string Location { get; set; } = "";
+        public uint Location { get; set; }
         public string Mac { get; set; } = "";
         public bool MediaSecurity_RTCP_Authentication { get; set; }
         public bool MediaSecurity_RTCP_Encryption { get; set; }

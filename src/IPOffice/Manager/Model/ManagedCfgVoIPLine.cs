@@ -36,7 +36,7 @@ namespace Galdevia.IPOffice.Manager
         public FAXMethodTypeId FaxTransportMethod { get; set; } = new FAXMethodTypeId();
         public string IPAddr { get; set; } = "";
         public string LineName { get; set; } = "";
-        public string Location { get; set; } = "";
+        public uint Location { get; set; }
         public int NetworkTypeIndex { get; set; }
         public ArrayList ShortCodes { get; set; } = new ArrayList();
         public ManagedSupServicesTypeInfo SupServices { get; set; } = new ManagedSupServicesTypeInfo();
