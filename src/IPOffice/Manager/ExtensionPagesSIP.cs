@@ -85,15 +85,15 @@ namespace Galdevia.IPOffice.Manager
             // 
             // managedCfgExtnSIPBindingSource
             // 
-            this.managedCfgExtnSIPBindingSource.DataSource = typeof(Galdevia.IPOffice.Services.Extensions.ManagedCfgExtnSIP);
+            this.managedCfgExtnSIPBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ManagedCfgExtnSIP);
             // 
             // managedCfgVoIPBindingSource
             // 
-            this.managedCfgVoIPBindingSource.DataSource = typeof(Galdevia.IPOffice.Services.Extensions.ManagedCfgVoIP);
+            this.managedCfgVoIPBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ManagedCfgVoIP);
             // 
             // managedCfgT38FaxBindingSource
             // 
-            this.managedCfgT38FaxBindingSource.DataSource = typeof(Galdevia.IPOffice.Services.Extensions.ManagedCfgT38Fax);
+            this.managedCfgT38FaxBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ManagedCfgT38Fax);
             // 
             // voipControl
             // 
