@@ -105,5 +105,23 @@ namespace Galdevia.IPOffice.Manager
         {
             public string SourceName { get; set; } = "";
         }
+
+        /// <summary>The busy tone settings held for the locale: those of the system's own locale, none for another.
+        /// Frequencies and widths are given ten times the stored values (Hz and ms), as a locale table gives them.</summary>
+        public BusyToneFrequencyTypeInfo GetBusyToneFrequency(string locale)
+        {
+            if (locale != Locale)
+            {
+                return null;
+            }
+            BusyToneFrequencyTypeInfo tone = new BusyToneFrequencyTypeInfo();
+            tone.BusyToneDetection = BusyToneDetection;
+            tone.Mode = BusyToneDetectionType;
+            tone.FirstFrequency = (int)DualBusyToneFrequency1 * 10;
+            tone.SecondFrequency = (int)DualBusyToneFrequency2 * 10;
+            tone.OnWidth = (int)BusyToneOnWidth * 10;
+            tone.OffWidth = (int)BusyToneOffWidth * 10;
+            return tone;
+        }
     }
 }
