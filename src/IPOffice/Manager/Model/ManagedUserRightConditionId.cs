@@ -15,6 +15,5 @@ namespace Galdevia.IPOffice.Manager
         {
             Native = type;
         }
-
     }
 }

@@ -7,7 +7,6 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class MessageLampTypeInfo : GenericEnumClass<MessageLampType>
     {
-
         /// <summary>The value held.</summary>
         public new MessageLampType Value
         {
