@@ -4,10 +4,16 @@ using System.Net;
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgD100Line record of the configuration.
+    /// A D100 or D200 DECT base station line.
     /// </summary>
     public class ManagedCfgD100Line : ManagedCfgLine
     {
+        /// <summary>A new line of this kind.</summary>
+        public ManagedCfgD100Line()
+        {
+            line_type.line_type = LineTypeInfo.D100;
+        }
+
         private readonly ArrayList _groupTemplateFlags = new ArrayList();
 
         /// <summary>Whether the record is flagged as changed by the given partial template group.</summary>

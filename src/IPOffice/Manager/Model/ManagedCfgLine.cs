@@ -1,10 +1,9 @@
 using System.Collections;
-using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgLine record of the configuration.
+    /// A trunk line of the system: its number, type, subtype, channels and VoIP fields.
     /// </summary>
     public class ManagedCfgLine : ManagedRecord
     {
@@ -13,14 +12,6 @@ namespace Galdevia.IPOffice.Manager
         {
             INSERVICE,
             OUTOFSERVICE
-        }
-
-        /// <summary>Whether the system of the record runs at least the given release.</summary>
-        internal static bool AtLeastVersion(ManagedRecord record, int major, int minor)
-        {
-            ManagedCfgSystem system = record.ObjectsManagedSystem();
-            return system != null && (system.GetFingerPrintMajor() > major
-                || (system.GetFingerPrintMajor() == major && system.GetFingerPrintMinor() >= minor));
         }
 
         /// <summary>Whether a line of the system has the given line number.</summary>
@@ -121,15 +112,15 @@ namespace Galdevia.IPOffice.Manager
         public bool UniversalPRI { get; set; }
         public bool Version40AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 4, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version40AndHigher; }
         }
         public bool Version42AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 4, 2); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version42AndHigher; }
         }
         public bool Version61AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 6, 1); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version61AndHigher; }
         }
         public ManagedCfgVoIP VoipFields { get; set; } = new ManagedCfgVoIP();
         public int crc { get; set; }

@@ -1,13 +1,18 @@
 using System.Collections;
-using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgVoIPLine record of the configuration.
+    /// A VoIP trunk line (H.323).
     /// </summary>
     public class ManagedCfgVoIPLine : ManagedCfgLine
     {
+        /// <summary>A new line of this kind.</summary>
+        public ManagedCfgVoIPLine()
+        {
+            line_type.line_type = LineTypeInfo.IP;
+        }
+
         private readonly ArrayList _groupTemplateFlags = new ArrayList();
 
         /// <summary>Whether the record is flagged as changed by the given partial template group.</summary>

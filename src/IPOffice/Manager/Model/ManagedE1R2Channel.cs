@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedE1R2Channel record of the configuration.
+    /// A channel of an E1 R2 line.
     /// </summary>
     public class ManagedE1R2Channel : ManagedChannel
     {
@@ -108,15 +105,15 @@ namespace Galdevia.IPOffice.Manager
         public int SilentIntervalTimerMin { get; set; }
         public bool Version30AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 3, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version30AndHigher; }
         }
         public bool Version40AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 4, 0); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version40AndHigher; }
         }
         public bool Version61AndHigher
         {
-            get { return ManagedCfgLine.AtLeastVersion(this, 6, 1); }
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version61AndHigher; }
         }
         public int WinkEndTimer { get; set; }
         public int WinkEndTimerMax { get; set; }
