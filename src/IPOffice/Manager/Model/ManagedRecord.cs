@@ -151,6 +151,11 @@ namespace Galdevia.IPOffice.Manager
             get { return _disposed; }
         }
 
+        public bool Version8AndHigher
+        {
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version8AndHigher; }
+        }
+
         public bool Version91AndHigher
         {
             get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version91AndHigher; }
@@ -278,6 +283,14 @@ namespace Galdevia.IPOffice.Manager
             PropertyInfo p = Field(name);
             object value = p == null ? null : p.GetValue(this, null);
             return value == null ? string.Empty : ToText(value);
+        }
+
+        /// <summary>A field's value as its display text (an enum by name), empty when the record has no such field.</summary>
+        internal string FieldText(string name)
+        {
+            PropertyInfo p = Field(name);
+            object value = p == null ? null : p.GetValue(this, null);
+            return value == null ? string.Empty : value.ToString();
         }
 
         public void SetFieldValue(string name, string value)
