@@ -284,7 +284,7 @@ namespace Galdevia.IPOffice.Manager
             get { return AtLeast(7, 0, 0, 0, 31); }
         }
 
-        public bool Version8AndHigher
+        public new bool Version8AndHigher
         {
             get { return AtLeast(8, 0, 0, 0, 0); }
         }
@@ -453,6 +453,55 @@ namespace Galdevia.IPOffice.Manager
         public string GetSystemNameFromAddress(string address)
         {
             return IPAddress != null && IPAddress.ToString() == address ? Name : string.Empty;
+        }
+
+        #endregion
+
+        #region Licences
+
+        /// <summary>
+        /// The instances of the licences of an id in a list; only those whose Status (worked out from
+        /// their key by the licence record) is Valid count.
+        /// </summary>
+        private static int Instances(ArrayList licences, int licenceId, bool validOnly)
+        {
+            int instances = -1;
+            foreach (ManagedRecord licence in licences)
+            {
+                if (licence.GetFieldValue("LicenceEnumType") == licenceId.ToString()
+                    && (!validOnly || string.Equals(licence.FieldText("Status"), "Valid", StringComparison.OrdinalIgnoreCase)))
+                {
+                    int count;
+                    int.TryParse(licence.GetFieldValue("Instances"), out count);
+                    instances = Math.Max(instances, 0) + count;
+                }
+            }
+            return instances;
+        }
+
+        public bool LicenceExists(int licenceId)
+        {
+            return Instances(Licenses(), licenceId, false) >= 0;
+        }
+
+        public bool LicenceIsValid(int licenceId)
+        {
+            return Instances(Licenses(), licenceId, true) >= 0;
+        }
+
+        public int LicenceAvailableInstances(int licenceId)
+        {
+            return Math.Max(0, Instances(Licenses(), licenceId, true));
+        }
+
+        public int LicenceAvailableInstancesForUserPackages(int licenceId)
+        {
+            return LicenceAvailableInstances(licenceId);
+        }
+
+        public int PLDSLicenceInstances(int licenceId)
+        {
+            return Math.Max(0, Instances(PLDSLicenses(), licenceId, true));
         }
 
         #endregion
@@ -1057,7 +1106,15 @@ namespace Galdevia.IPOffice.Manager
         public string GetListName(ManagedRecordType type, bool plural)
         {
             string name = type.ToString();
-            return plural ? name + "s" : name;
+            for (int i = 0; i < ClassTypes.GetLength(0); i++)
+            {
+                if ((ManagedRecordType)Enum.Parse(typeof(ManagedRecordType), ClassTypes[i, 1]) == type)
+                {
+                    name = ClassTypes[i, 1];
+                    break;
+                }
+            }
+            return ValidationException.ErrorMessage(plural ? name + "s" : name);
         }
 
         private int _cfgDirSize = 2500;
@@ -1173,7 +1230,7 @@ namespace Galdevia.IPOffice.Manager
             writer.NewLine = "\n";
             writer.WriteLine(FileHeader + " " + FileFormatVersion);
             writer.WriteLine("FingerPrint " + string.Join(" ", Array.ConvertAll(_fingerPrint, n => n.ToString())));
-            Hashtable seen = new Hashtable();
+            System.Runtime.Serialization.ObjectIDGenerator seen = new System.Runtime.Serialization.ObjectIDGenerator();
             Write(writer, this, this, seen, 0);
             foreach (ArrayList list in _records.Values)
             {
