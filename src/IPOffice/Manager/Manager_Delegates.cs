@@ -19,6 +19,10 @@ namespace Galdevia.IPOffice.Manager
 
     public delegate void HardwareTrunksSelectionChangedEventHandler(object sender, EventArgs e, int selectedRow);
 
+    public delegate void AnalogueAdvancedDataChangedEventHandler(object sender, EventArgs e, ArrayList lines, ArrayList icr);
+
+    public delegate void BRIAdvancedDataChangedEventHandler(object sender, EventArgs e, ArrayList lines, int selectedRow);
+
     public delegate void PRIAdvancedDataChangedEventHandler(object sender, EventArgs e, ArrayList lines, ArrayList ars, ArrayList newARSList);
 
     public delegate void PRIAdvancedChannelsDataChangedEventHandler(object sender, EventArgs e, ArrayList lines, ArrayList icr, int selectedRow);
