@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgCBCEntry record of the configuration.
+    /// A call-by-call entry of a PRI line.
     /// </summary>
     public class ManagedCfgCBCEntry : ManagedRecord
     {
@@ -16,14 +13,14 @@ namespace Galdevia.IPOffice.Manager
         {
         }
 
-        public ManagedCBCBearerId Bearer { get; set; }
+        public ManagedCBCBearerId Bearer { get; set; } = new ManagedCBCBearerId();
         /// <summary>A copy of this record.</summary>
         public new ManagedCfgCBCEntry Clone()
         {
             return (ManagedCfgCBCEntry)base.Clone();
         }
-        public string Number { get; set; }
+        public string Number { get; set; } = "";
         public byte Service { get; set; }
-        public string ShortCode { get; set; }
+        public string ShortCode { get; set; } = "";
     }
 }

@@ -1,19 +1,16 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgT38Fax record of the configuration.
+    /// The T.38 fax fields of a line or extension.
     /// </summary>
     public class ManagedCfgT38Fax : ManagedRecord
     {
         public int T38FaxVersion { get; set; }
-        public ManagedFaxTransport FaxTransport { get; set; }
+        public ManagedFaxTransport FaxTransport { get; set; } = new ManagedFaxTransport();
         public int RedundancyLowSpeed { get; set; }
         public int RedundancyHighSpeed { get; set; }
-        public ManagedTCFMethod TCFMethod { get; set; }
-        public ManagedMaxFaxRate MaxFaxRate { get; set; }
+        public ManagedTCFMethod TCFMethod { get; set; } = new ManagedTCFMethod();
+        public ManagedMaxFaxRate MaxFaxRate { get; set; } = new ManagedMaxFaxRate();
         public int EflagStartTimer { get; set; }
         public int EflagStopTimer { get; set; }
         public bool Defaulted { get; set; }

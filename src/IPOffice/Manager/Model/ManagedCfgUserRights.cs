@@ -117,5 +117,22 @@ namespace Galdevia.IPOffice.Manager
         public bool ForceLogin { get; set; }
         public string PriorityAsString { get; set; } = "";
         public bool dtmf_call_ctrl { get; set; }
+        public bool unlocked_acw_time { get; set; }
+        public bool unlocked_acw_auto { get; set; }
+        public bool unlocked_acw_control { get; set; }
+        public bool unlocked_VoicemailReception { get; set; }
+        public bool unlocked_VoicemailReception2 { get; set; }
+        public bool unlocked_VoicemailReception3 { get; set; }
+
+        public bool Version5AndHigher
+        {
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version5AndHigher; }
+        }
+
+        /// <summary>True when the other record (the same record of another system) holds other field values.</summary>
+        public bool CommonObjectDiffers(ManagedRecord other)
+        {
+            return WriteDelimitedText(string.Empty, "\t") != other.WriteDelimitedText(string.Empty, "\t");
+        }
     }
 }

@@ -1,10 +1,7 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedUSPRIChannel record of the configuration.
+    /// A channel of a US PRI line.
     /// </summary>
     public class ManagedUSPRIChannel : ManagedChannel
     {
@@ -14,9 +11,9 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedUSPRIChannel)base.Clone();
         }
-        public string Name { get; set; }
-        public ManagedT1GainTypeId RxGain { get; set; }
+        public string Name { get; set; } = "";
+        public ManagedT1GainTypeId RxGain { get; set; } = new ManagedT1GainTypeId();
         public int Service { get; set; }
-        public ManagedT1GainTypeId TxGain { get; set; }
+        public ManagedT1GainTypeId TxGain { get; set; } = new ManagedT1GainTypeId();
     }
 }
