@@ -59,6 +59,32 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void T38FaxLocksTheSettingsWhileDefaultsApply()
+        {
+            var line = new ManagedCfgSIPLine();
+            line.T38FaxFields.Defaulted = true;
+            var fax = new Galdevia.IPOffice.Manager.UserControls.T38Fax();
+            fax.DataRecord = line;
+            Assert.Same(line.T38FaxFields, fax.MyT38Fax);
+
+            var editors = new System.Collections.Generic.Dictionary<string, System.Windows.Forms.Control>();
+            foreach (System.Windows.Forms.Control control in fax.Controls[0].Controls)
+            {
+                if (control.Tag is string)
+                {
+                    editors[(string)control.Tag] = control;
+                }
+            }
+            Assert.True(editors["Defaulted"].Enabled);
+            Assert.False(editors["EflagStartTimer"].Enabled);
+            Assert.False(editors.ContainsKey("IsCopy"));
+
+            line.T38FaxFields.Defaulted = false;
+            fax.SetEnableState();
+            Assert.True(editors["EflagStartTimer"].Enabled);
+        }
+
+        [Fact]
         public void MacAddressComparesDigitsWhateverTheSeparators()
         {
             var mac = new MacAddress("00:e0:07:0a:0b:0c");

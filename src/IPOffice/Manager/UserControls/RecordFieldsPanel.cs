@@ -8,7 +8,8 @@ namespace Galdevia.IPOffice.Manager.UserControls
     /// <summary>
     /// Lays out an editor, bound to it, for each setting of a record: a check box for a switch, a
     /// number box for a number, an address box for an IP address, a list for a choice (a type with
-    /// Values) and a text box for text. FieldChanged tells which setting the user changed.
+    /// Values) and a text box for text; what every record has (ManagedRecord's members) is left out.
+    /// FieldChanged tells which setting the user changed.
     /// </summary>
     public class RecordFieldsPanel : TableLayoutPanel
     {
@@ -61,7 +62,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
 
         private Control Editor(PropertyInfo property)
         {
-            if (!property.CanRead || !property.CanWrite || property.GetIndexParameters().Length > 0)
+            if (!property.CanRead || !property.CanWrite || property.GetIndexParameters().Length > 0 || property.DeclaringType.IsAssignableFrom(typeof(ManagedRecord)))
             {
                 return null;
             }
