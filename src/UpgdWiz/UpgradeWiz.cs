@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -13,15 +14,17 @@ namespace UpgdWiz
 {
     /// <summary>
     /// The select-unit dialog: discovers the units at the unit address, lists them and hands the
-    /// chosen ones, with the credentials entered, to the caller. Also the message box, culture and
-    /// trace helpers the dialogs share.
+    /// chosen ones, with the credentials entered, to the caller; shown as UPGRADE, it sends the
+    /// binary files chosen to them and reboots them. Also the message box, culture and trace
+    /// helpers the dialogs share.
     /// </summary>
     public class UpgradeWiz : Form
     {
         public enum WizardDisplayTypes
         {
             LOCATE,
-            SCN
+            SCN,
+            UPGRADE
         }
 
         private static readonly TraceSource trace = new TraceSource("UpgdWiz");
@@ -115,6 +118,32 @@ namespace UpgdWiz
                 SelectedList.Add(unit);
             }
             LastLogedInUser = userBox.Text;
+            if (DisplayType == WizardDisplayTypes.UPGRADE && SelectedList.Count > 0)
+                Upgrade();
+        }
+
+        /// <summary>
+        /// Sends the binary files the user picks to each selected unit, then reboots it on them.
+        /// </summary>
+        private void Upgrade()
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog { Multiselect = true, Filter = "Binary files (*.bin)|*.bin|All files (*.*)|*.*" })
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                    return;
+                TFTPClient client = new TFTPClient(null, false);
+                foreach (WISystems unit in SelectedList)
+                {
+                    bool upgraded = true;
+                    foreach (string file in dialog.FileNames)
+                    {
+                        using (FileStream binary = File.OpenRead(file))
+                            upgraded &= client.SendFile(unit, Path.GetFileName(file), binary);
+                    }
+                    upgraded = upgraded && client.SendReboot(unit, "");
+                    ShowMessageBox(this, unit.Name + (upgraded ? ": upgraded." : ": upgrade failed."));
+                }
+            }
         }
 
         /// <summary>

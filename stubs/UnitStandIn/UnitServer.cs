@@ -2,6 +2,7 @@
 // answers discovery with its identity, serves and stores its configuration over TFTP (RFC 1350)
 // and carries out the unit commands written to it as TFTP files, on its own state; on TCP (same
 // port) it serves the configuration and security services to clients of release 3.2 and above.
+// Any other name read or written over TFTP is one of its stored files; "files/" reads their list.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -37,7 +38,7 @@ namespace UnitStandIn
         public bool ShutDown;
         public bool MemoryCardStopped;
 
-        private const string FilesFolder = "files/";
+        private const string Listing = "files/";
         private static readonly string[] Commands = { "config", "security", "merge", "erase", "reboot", "rebootwhenfree", "shutdown", "memorycard", "backup", "restore", "delete" };
         private const byte NotLoggedIn = 255;
 
@@ -218,7 +219,7 @@ namespace UnitStandIn
                     SendError(udp, client, 2, "Access violation");
                     return;
                 }
-                if (request[1] == 2 && Array.IndexOf(Commands, file) < 0 && !file.StartsWith(FilesFolder))
+                if (request[1] == 2 && (file.Length == 0 || file == Listing))
                 {
                     SendError(udp, client, 4, "Illegal TFTP operation");
                 }
@@ -250,7 +251,7 @@ namespace UnitStandIn
                     case "status":
                         return Encoding.UTF8.GetBytes(string.Format("name={0}\nversion={1}\nreboots={2}\nshutdown={3}\nmemorycard={4}\nconfig={5}\n",
                             Name, Version, Reboots, ShutDown, MemoryCardStopped ? "stopped" : "started", Config.Length));
-                    case FilesFolder:
+                    case Listing:
                         StringBuilder listing = new StringBuilder();
                         long used = 0;
                         foreach (KeyValuePair<string, byte[]> entry in Files)
@@ -261,7 +262,7 @@ namespace UnitStandIn
                         return Encoding.UTF8.GetBytes("free\t" + (Capacity - used) + "\n" + listing);
                     default:
                         byte[] content;
-                        return file.StartsWith(FilesFolder) && Files.TryGetValue(file.Substring(FilesFolder.Length), out content) ? content : null;
+                        return Files.TryGetValue(file, out content) ? content : null;
                 }
             }
         }
@@ -311,7 +312,7 @@ namespace UnitStandIn
                     Files.Remove(argument);
                     break;
                 default:
-                    Files[file.Substring(FilesFolder.Length)] = content;
+                    Files[file] = content;
                     break;
             }
         }

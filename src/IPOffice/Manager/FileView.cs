@@ -8,10 +8,10 @@ using UpgdWiz;
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// Embedded file management: lists the files stored on a unit and uploads, deletes, backs up
-    /// and restores them.
+    /// Embedded file management: the main window's view of the files stored on a unit, with the
+    /// details of the one selected. The file menu's commands act on the unit.
     /// </summary>
-    public class FileView : Form
+    public class FileView : UserControl
     {
         /// <summary>
         /// A file stored on the unit.
@@ -36,7 +36,7 @@ namespace Galdevia.IPOffice.Manager
             public long SpaceRemaining;
         }
 
-        private const string FilesFolder = "files/";
+        private const string Listing = "files/";
         private const string LicenceFolder = "license/";
 
         private readonly TFTPClient client = new TFTPClient(null, false);
@@ -53,19 +53,6 @@ namespace Galdevia.IPOffice.Manager
         {
             Instance = this;
             UseTFTP = useTFTP;
-            Text = "Embedded File Management";
-            Width = 800;
-            Height = 500;
-            ToolStrip toolStrip = new ToolStrip();
-            toolStrip.Items.Add("Refresh", null, delegate { RefreshFiles(); });
-            toolStrip.Items.Add("Upload File...", null, delegate { UploadFile(); });
-            toolStrip.Items.Add("Delete", null, delegate
-            {
-                if (fileList.SelectedItems.Count > 0)
-                    Command("delete", fileList.SelectedItems[0].Text);
-            });
-            toolStrip.Items.Add("Backup System Files", null, delegate { Command("backup", ""); });
-            toolStrip.Items.Add("Restore System Files", null, delegate { Command("restore", ""); });
             fileList.Dock = DockStyle.Fill;
             fileList.View = View.Details;
             fileList.FullRowSelect = true;
@@ -77,7 +64,7 @@ namespace Galdevia.IPOffice.Manager
                 details.File = fileList.SelectedItems.Count > 0 ? (FlashFile)fileList.SelectedItems[0].Tag : new FlashFile();
             };
             details.Dock = DockStyle.Right;
-            Controls.AddRange(new Control[] { fileList, details, toolStrip });
+            Controls.AddRange(new Control[] { fileList, details });
             UpgradeWiz.FixupControls(this);
         }
 
@@ -89,29 +76,29 @@ namespace Galdevia.IPOffice.Manager
             unit = system;
         }
 
-        protected override void OnShown(EventArgs e)
+        /// <summary>
+        /// Asks which unit to show, unless one is set, and lists its files.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
         {
-            base.OnShown(e);
+            base.OnLoad(e);
             if (unit == null)
             {
                 UpgradeWiz selectUnit = new UpgradeWiz(null);
                 if (selectUnit.ShowDialog(this) != DialogResult.OK || selectUnit.SelectedList.Count == 0)
-                {
-                    Close();
                     return;
-                }
                 unit = (WISystems)selectUnit.SelectedList[0];
             }
             RefreshFiles();
         }
 
         /// <summary>
-        /// Reads the unit's listing: a line "free, bytes" then one "name, size" a file (tab separated).
+        /// Reads the unit's listing: "free", tab, bytes free; then a line "name", tab, size a file.
         /// </summary>
         private List<FlashFile> ListFiles()
         {
             MemoryStream listing = new MemoryStream();
-            if (!client.ReceiveFile(unit, FilesFolder, listing))
+            if (!client.ReceiveFile(unit, Listing, listing))
                 return null;
             List<FlashFile> files = new List<FlashFile>();
             total = new FlashFileTotal();
@@ -141,28 +128,6 @@ namespace Galdevia.IPOffice.Manager
             }
             foreach (FlashFile file in files)
                 fileList.Items.Add(new ListViewItem(new[] { file.Name, file.Size.ToString("N0") }) { Tag = file });
-        }
-
-        private void UploadFile()
-        {
-            using (OpenFileDialog dialog = new OpenFileDialog())
-            {
-                if (dialog.ShowDialog(this) != DialogResult.OK)
-                    return;
-                bool sent;
-                using (FileStream file = File.OpenRead(dialog.FileName))
-                    sent = client.SendFile(unit, FilesFolder + Path.GetFileName(dialog.FileName), file);
-                if (!sent)
-                    UpgradeWiz.ShowMessageBox(this, "The file could not be sent to " + unit.Name + ".");
-            }
-            RefreshFiles();
-        }
-
-        private void Command(string command, string argument)
-        {
-            if (!client.SendCommand(unit, command, argument))
-                UpgradeWiz.ShowMessageBox(this, "The unit " + unit.Name + " refused " + command + ".");
-            RefreshFiles();
         }
 
         /// <summary>
