@@ -1,13 +1,10 @@
-using System.Collections;
-using System.Net;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// ManagedCfgTunnelL2TP record of the configuration.
+    /// An L2TP tunnel.
     /// </summary>
     public class ManagedCfgTunnelL2TP : ManagedCfgTunnel
     {
-        public string Name { get; set; }
+        public string Name { get; set; } = "";
     }
 }
