@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
+using Galdevia.IPOffice.Manager;
 using Galdevia.IPOffice.SecurityManager.DataServices;
 using UnitStandIn;
 using UpgdWiz;
@@ -98,6 +99,17 @@ namespace Manager.Tests
             unit.Config = Bytes(100);
             Assert.True(new TFTPClient(null, false).SendErase(DiscoverUnit(unit.Password)));
             Assert.Empty(unit.Config);
+        }
+
+        [Fact]
+        public void FileManagementDeletesTheLicenceFilesOnly()
+        {
+            unit.Files["license/plds.xml"] = Bytes(600);
+            unit.Files["greeting.wav"] = Bytes(10);
+            FileView fileView = new FileView(null, null, true);
+            fileView.SetLoggedInUserForFileUpload(DiscoverUnit(unit.Password));
+            Assert.True(fileView.DeletePLDSLicenses());
+            Assert.Equal(new[] { "greeting.wav" }, unit.Files.Keys.ToArray());
         }
 
         [Theory]
