@@ -4,6 +4,7 @@ namespace Galdevia.IPOffice.Manager
     {
         private System.Windows.Forms.ToolStripMenuItem ExportAsTemplatetoolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem NewFromTemplatetoolStripMenuItem;
+        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.ImageList RecordStateImageList;
         private System.Windows.Forms.ToolStripMenuItem addAutoAnswerToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem applyTemplateToUserToolStripMenuItem;

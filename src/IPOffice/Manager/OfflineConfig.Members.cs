@@ -1,3 +1,10 @@
+using System;
+using System.Collections;
+using System.Net;
+using System.Windows.Forms;
+using Galdevia.IPOffice.Help;
+using Galdevia.IPOffice.Localise;
+
 namespace Galdevia.IPOffice.Manager
 {
     public partial class OfflineConfig
@@ -99,5 +106,400 @@ namespace Galdevia.IPOffice.Manager
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel6;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel7;
         private System.Windows.Forms.TableLayoutPanel tlpSystemMode;
+
+        private const int QUICKMODE_NO_OF_USERS_LIMIT = 100;
+        private ManagedCfgSystem system;
+        private Hardware.ControlUnitEnum controlUnit = Hardware.ControlUnitEnum.None;
+        private ArrayList expModuleList = new ArrayList();
+        private string[] extnCard = new string[4];
+        private string[] upperCard = new string[4];
+        private string slotACard;
+        private string slotBCard;
+        private string Locale = "";
+        private string fixedNumberLength = "";
+        private bool isNorstar;
+        private bool isPartner;
+        private bool isQuickMode;
+        private IPAddress wanUnitIPAddress = IPAddress.Any;
+        private string[] localeCodes;
+        private ComboBox[] arSlots;
+        private PictureBox[] arPictures;
+        private ComboBox[] arExtnSlots;
+        private ComboBox[] arUpperSlots;
+
+        public OfflineConfig(ManagedCfgSystem sys)
+        {
+            InitializeComponent();
+            system = sys;
+            arSlots = new ComboBox[] { Slot1ComboBox, Slot2ComboBox, Slot3ComboBox, Slot4ComboBox, Slot5ComboBox, Slot6ComboBox,
+                                       Slot7ComboBox, Slot8ComboBox, Slot9ComboBox, Slot10ComboBox, Slot11ComboBox, Slot12ComboBox };
+            arPictures = new PictureBox[] { Slot1PictureBox, Slot2PictureBox, Slot3PictureBox, Slot4PictureBox, Slot5PictureBox, Slot6PictureBox,
+                                       Slot7PictureBox, Slot8PictureBox, Slot9PictureBox, Slot10PictureBox, Slot11PictureBox, Slot12PictureBox };
+            arExtnSlots = new ComboBox[] { Slot0ExtnCB, Slot1ExtnCB, Slot2ExtnCB, Slot3ExtnCB };
+            arUpperSlots = new ComboBox[] { Slot0UpperCB, Slot1UpperCB, Slot2UpperCB, Slot3UpperCB };
+        }
+
+        /// <summary>
+        /// Fills the lists for a new configuration: control units, locales, modes and extension lengths.
+        /// </summary>
+        public void InitializeControls()
+        {
+            if (system == null)
+                system = new ManagedCfgSystem();
+            string none = LocalisedString.GetString("None");
+            slotACard = none;
+            slotBCard = none;
+            ControlUnitComboBox.Items.Clear();
+            foreach (Hardware.ControlUnitEnum cu in Enum.GetValues(typeof(Hardware.ControlUnitEnum)))
+            {
+                if (cu != Hardware.ControlUnitEnum.None)
+                    ControlUnitComboBox.Items.Add(new ControlUnitInfo(cu));
+            }
+            localeCodes = system.SupportedLocales(false, false, false);
+            string[] localeNames = system.SupportedLocales(true, false, false);
+            cmbLocale.Items.Clear();
+            cmbLocale.Items.AddRange(localeNames);
+            cmbConfiguration.Items.Clear();
+            foreach (string mode in new string[] { "IPOFFICE_MODE", "BUSINESS_EDITION", "ABG_MODE", "PARTNER_MODE", "NORSTAR_MODE", "APP_SERVER" })
+                cmbConfiguration.Items.Add(LocalisedString.GetString(mode));
+            cmbExtLength.Items.Clear();
+            cmbExtLength.Items.AddRange(new object[] { none, "2", "3", "4" });
+            cmbConfiguration.SelectedIndex = 0;
+            cmbExtLength.SelectedIndex = 0;
+            cmbLocale.SelectedIndex = 0;
+            ControlUnitComboBox.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// Reads the cards and modules chosen on the page into the fields SaveData works from.
+        /// </summary>
+        private void ReadSelections()
+        {
+            string none = LocalisedString.GetString("None");
+            expModuleList.Clear();
+            foreach (ComboBox cb in arSlots)
+            {
+                ExpansionModule em = cb.Visible ? cb.SelectedItem as ExpansionModule : null;
+                expModuleList.Add(em != null && em.expModuleEnum != Hardware.ExpModuleEnum.None ? em : null);
+            }
+            for (int i = 0; i < arExtnSlots.Length; i++)
+            {
+                extnCard[i] = arExtnSlots[i].Visible && arExtnSlots[i].SelectedItem != null ? arExtnSlots[i].SelectedItem.ToString() : none;
+                upperCard[i] = arUpperSlots[i].Visible && arUpperSlots[i].SelectedItem != null ? arUpperSlots[i].SelectedItem.ToString() : none;
+            }
+            slotACard = SlotACB.Visible && SlotACB.SelectedItem != null ? SlotACB.SelectedItem.ToString() : none;
+            slotBCard = SlotBCB.Visible && SlotBCB.SelectedItem != null ? SlotBCB.SelectedItem.ToString() : none;
+            isQuickMode = radioBtnKey.Checked;
+        }
+
+        private bool Is500Family()
+        {
+            return controlUnit == Hardware.ControlUnitEnum.IP500 || Hardware.IsControlUnit500V2(controlUnit) || controlUnit == Hardware.ControlUnitEnum.IP500_V3
+                || controlUnit == Hardware.ControlUnitEnum.ABG_B5800 || controlUnit == Hardware.ControlUnitEnum.ABG_B5800L;
+        }
+
+        /// <summary>
+        /// Offers the expansion modules, extension cards and daughter cards that the chosen control unit takes.
+        /// </summary>
+        private void ControlUnitComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ControlUnitInfo info = ControlUnitComboBox.SelectedItem as ControlUnitInfo;
+            controlUnit = info == null ? Hardware.ControlUnitEnum.None : info.controlUnitEnum;
+            int modules = Hardware.NumExpModulesForControlUnit(controlUnit, false);
+            for (int i = 0; i < arSlots.Length; i++)
+            {
+                arSlots[i].Items.Clear();
+                foreach (ExpansionModule em in Hardware.ExpansionModules(controlUnit, Locale))
+                    arSlots[i].Items.Add(em);
+                arSlots[i].SelectedItem = new ExpansionModule(Hardware.ExpModuleEnum.None);
+                arSlots[i].Visible = i < modules;
+                arPictures[i].Visible = i < modules;
+            }
+            gbModules.Visible = modules > 0;
+            bool cards = Is500Family();
+            ExtnCardGB.Visible = cards;
+            for (int i = 0; i < arExtnSlots.Length; i++)
+            {
+                arExtnSlots[i].Items.Clear();
+                foreach (Hardware.ExtnCardEnum card in Enum.GetValues(typeof(Hardware.ExtnCardEnum)))
+                    arExtnSlots[i].Items.Add(card == Hardware.ExtnCardEnum.None ? LocalisedString.GetString("None") : Hardware.ExtnCardEnumToString(card));
+                arExtnSlots[i].SelectedIndex = 0;
+                arUpperSlots[i].Items.Clear();
+                arUpperSlots[i].Items.Add(LocalisedString.GetString("None"));
+                arUpperSlots[i].SelectedIndex = 0;
+                arUpperSlots[i].Enabled = false;
+            }
+            bool daughter = !cards && controlUnit != Hardware.ControlUnitEnum.None && Hardware.DaughterCards(controlUnit, Locale, Hardware.SlotEnum.SlotA).Count > 0;
+            DaughterCardGB.Visible = daughter;
+            FillDaughterCards(SlotACB, Hardware.SlotEnum.SlotA);
+            FillDaughterCards(SlotBCB, Hardware.SlotEnum.SlotB);
+            Wan3IPAddress.Visible = !cards && !Hardware.IsGaldeviaInsideVariant(controlUnit);
+        }
+
+        private void FillDaughterCards(ComboBox cb, Hardware.SlotEnum slot)
+        {
+            cb.Items.Clear();
+            cb.Items.Add(LocalisedString.GetString("None"));
+            if (controlUnit != Hardware.ControlUnitEnum.None)
+            {
+                foreach (Hardware.DaughterCardEnum card in Hardware.DaughterCards(controlUnit, Locale, slot))
+                    if (card != Hardware.DaughterCardEnum.None)
+                        cb.Items.Add(Hardware.DaughterCardEnumToString(card));
+            }
+            cb.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// A carrier card takes a card on top: a daughter card on a legacy carrier, a trunk card on a trunk carrier.
+        /// </summary>
+        private void ExtnCardChanged(int slot)
+        {
+            ComboBox upper = arUpperSlots[slot];
+            Hardware.ExtnCardEnum card = Hardware.StringToExtnCardEnum(Hardware.ExtnCardDisplayStringToString(arExtnSlots[slot].Text));
+            upper.Items.Clear();
+            upper.Items.Add(LocalisedString.GetString("None"));
+            if (card == Hardware.ExtnCardEnum.LegacyCarrier)
+            {
+                foreach (Hardware.DaughterCardEnum d in Enum.GetValues(typeof(Hardware.DaughterCardEnum)))
+                    if (d != Hardware.DaughterCardEnum.None)
+                        upper.Items.Add(Hardware.DaughterCardEnumToString(d));
+            }
+            else if (card == Hardware.ExtnCardEnum.TrunkCarrier)
+            {
+                foreach (Hardware.MezzCardEnum m in Enum.GetValues(typeof(Hardware.MezzCardEnum)))
+                    if (m != Hardware.MezzCardEnum.None)
+                        upper.Items.Add(m.ToString());
+            }
+            upper.SelectedIndex = 0;
+            upper.Enabled = upper.Items.Count > 1;
+        }
+
+        private void Slot0ExtnCB_SelectedIndexChanged(object sender, EventArgs e) { ExtnCardChanged(0); }
+        private void Slot1ExtnCB_SelectedIndexChanged(object sender, EventArgs e) { ExtnCardChanged(1); }
+        private void Slot2ExtnCB_SelectedIndexChanged(object sender, EventArgs e) { ExtnCardChanged(2); }
+        private void Slot3ExtnCB_SelectedIndexChanged(object sender, EventArgs e) { ExtnCardChanged(3); }
+
+        /// <summary>
+        /// Widens a drop-down list to its longest entry.
+        /// </summary>
+        private void FitDropDown(object sender, EventArgs e)
+        {
+            ComboBox cb = (ComboBox)sender;
+            int width = cb.Width;
+            foreach (object item in cb.Items)
+                width = Math.Max(width, TextRenderer.MeasureText(cb.GetItemText(item), cb.Font).Width + SystemInformation.VerticalScrollBarWidth);
+            cb.DropDownWidth = width;
+        }
+
+        private void Slot0ExtnCB_DropDown(object sender, EventArgs e) { FitDropDown(sender, e); }
+        private void Slot1ExtnCB_DropDown(object sender, EventArgs e) { FitDropDown(sender, e); }
+        private void Slot2ExtnCB_DropDown(object sender, EventArgs e) { FitDropDown(sender, e); }
+        private void Slot3ExtnCB_DropDown(object sender, EventArgs e) { FitDropDown(sender, e); }
+        private void Slot0UpperCB_DropDown(object sender, EventArgs e) { FitDropDown(sender, e); }
+        private void Slot1UpperCB_DropDown(object sender, EventArgs e) { FitDropDown(sender, e); }
+        private void Slot2UpperCB_DropDown(object sender, EventArgs e) { FitDropDown(sender, e); }
+        private void Slot3UpperCB_DropDown(object sender, EventArgs e) { FitDropDown(sender, e); }
+        private void Slot1ComboBox_DropDown(object sender, EventArgs e) { FitDropDown(sender, e); }
+        private void cmbLocale_DropDown(object sender, EventArgs e) { FitDropDown(sender, e); }
+
+        /// <summary>
+        /// Shows the picture of the module chosen in an expansion slot.
+        /// </summary>
+        private void ModuleChanged(int slot)
+        {
+            ExpansionModule em = arSlots[slot].SelectedItem as ExpansionModule;
+            arPictures[slot].Image = em == null || em.expModuleEnum == Hardware.ExpModuleEnum.None ? null
+                : (System.Drawing.Image)Properties.Resources.ResourceManager.GetObject(em.ToString().Replace(' ', '_'), Properties.Resources.Culture);
+        }
+
+        private void Slot1ComboBox_SelectedIndexChanged(object sender, EventArgs e) { ModuleChanged(0); }
+        private void Slot2ComboBox_SelectedIndexChanged(object sender, EventArgs e) { ModuleChanged(1); }
+        private void Slot3ComboBox_SelectedIndexChanged(object sender, EventArgs e) { ModuleChanged(2); }
+        private void Slot4ComboBox_SelectedIndexChanged(object sender, EventArgs e) { ModuleChanged(3); }
+        private void Slot5ComboBox_SelectedIndexChanged(object sender, EventArgs e) { ModuleChanged(4); }
+        private void Slot6ComboBox_SelectedIndexChanged(object sender, EventArgs e) { ModuleChanged(5); }
+        private void Slot7ComboBox_SelectedIndexChanged(object sender, EventArgs e) { ModuleChanged(6); }
+        private void Slot8ComboBox_SelectedIndexChanged(object sender, EventArgs e) { ModuleChanged(7); }
+        private void Slot9ComboBox_SelectedIndexChanged(object sender, EventArgs e) { ModuleChanged(8); }
+        private void Slot10ComboBox_SelectedIndexChanged(object sender, EventArgs e) { ModuleChanged(9); }
+        private void Slot11ComboBox_SelectedIndexChanged(object sender, EventArgs e) { ModuleChanged(10); }
+        private void Slot12ComboBox_SelectedIndexChanged(object sender, EventArgs e) { ModuleChanged(11); }
+
+        private void SlotACB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            slotACard = SlotACB.Text;
+        }
+
+        private void SlotBCB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            slotBCard = SlotBCB.Text;
+        }
+
+        private void cmbConfiguration_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            isPartner = cmbConfiguration.Text == LocalisedString.GetString("PARTNER_MODE");
+            isNorstar = cmbConfiguration.Text == LocalisedString.GetString("NORSTAR_MODE");
+        }
+
+        private void cmbLocale_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cmbLocale.SelectedIndex >= 0)
+                Locale = localeCodes[cmbLocale.SelectedIndex];
+        }
+
+        private void cmbExtLength_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            fixedNumberLength = cmbExtLength.Text;
+        }
+
+        private void cmbExtLength_Enter(object sender, EventArgs e)
+        {
+            cmbExtLength.SelectAll();
+        }
+
+        private void txtIPAddress_TextChanged(object sender, EventArgs e)
+        {
+            wanUnitIPAddress = WAN3ipAddressControl.IPAddress ?? IPAddress.Any;
+        }
+
+        private void btn_MouseHover(object sender, EventArgs e)
+        {
+            ((Control)sender).Cursor = Cursors.Hand;
+        }
+
+        private void btn_MouseLeave(object sender, EventArgs e)
+        {
+            ((Control)sender).Cursor = Cursors.Default;
+        }
+
+        private void btnHelp_Click(object sender, EventArgs e)
+        {
+            MainForm.Instance.ProvideHelp(HelpContextEnum.None);
+        }
+
+        /// <summary>
+        /// Builds the configuration from the choices and hands it to the main view as a new system.
+        /// </summary>
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            ReadSelections();
+            SaveData();
+            MainForm.Instance.StandardView.AddSystem(system);
+            system = null;
+            InitializeControls();
+        }
+
+        private void btnQuit_Click(object sender, EventArgs e)
+        {
+            Visible = false;
+            MainForm.Instance.StandardView.ShowNonConfigAdminTaskView();
+        }
+
+        private void DefaultSystemLanSettings(int lan)
+        {
+            ManagedCfgLANSettings settings = lan == 1 ? system.Lan1 : system.Lan2;
+            settings.DHCPmode = new DHCPModeInfo();
+        }
+
+        /// <summary>
+        /// Creates the control unit record of a small office unit.
+        /// </summary>
+        private void SaveSmallOfficeData()
+        {
+            ManagedCfgUnit unit = (ManagedCfgUnit)system.NewItem(ManagedRecord.ManagedRecordType.cfgUnit);
+            unit.DevType = Hardware.ControlUnitToString(controlUnit);
+            UnitClassTypeInfo unitClass = new UnitClassTypeInfo();
+            unitClass.SetValue(UnitClassType.ControlUnit);
+            unit.IClass = unitClass;
+            unit.DevNo = 1;
+            unit.Update();
+        }
+
+        /// <summary>
+        /// Creates the trunk lines of a daughter card in slot A or B.
+        /// </summary>
+        private void CreateDaughterCardLines(string card, Hardware.SlotEnum slot)
+        {
+            Hardware.DaughterCardEnum daughterCard = Hardware.StringToDaughterCardEnum(card);
+            CreateLines(Hardware.NumLinesForDaughterCard(daughterCard), Hardware.StartingLineNumForSlot((int)slot), Hardware.GetLineType(daughterCard, Locale), false, false);
+        }
+
+        /// <summary>
+        /// Creates noOfLines lines numbered from startLine; a PRI card's lines get their channels.
+        /// </summary>
+        private void CreateLines(int noOfLines, int startLine, LineTypeInfo lineType, bool isCreateLinesNeeded, bool isReverseCallsNeeded)
+        {
+            for (int i = 0; i < noOfLines; i++)
+            {
+                ManagedCfgLine line = (ManagedCfgLine)system.NewItem(ManagedRecord.ManagedRecordType.Line);
+                line.line_number = startLine + i;
+                line.line_type.line_type = lineType;
+                if (isCreateLinesNeeded)
+                    line.number_of_channels = lineType == LineTypeInfo.T1 ? 24 : 30;
+                line.Update();
+            }
+        }
+
+        /// <summary>
+        /// Gives each extension on a physical port a user of the same number.
+        /// </summary>
+        private void CreatePhysicalUsers()
+        {
+            ArrayList ids = Hardware.GetPhysicalExtIds(system);
+            foreach (ManagedCfgExtn extn in system.Extensions())
+            {
+                if (!ids.Contains(extn.Id) || system.GetUserRecordByExtn(extn.Extn) != null)
+                    continue;
+                ManagedCfgUser user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
+                user.Name = "Extn" + extn.Extn;
+                user.Extn = extn.Extn;
+                user.Update();
+            }
+        }
+
+        private void AddMembersToMainHuntGroup()
+        {
+            ManagedCfgHuntGroup main = system.GetHuntGroupRecord("Main");
+            if (main == null)
+                return;
+            foreach (ManagedCfgUser user in system.Users())
+            {
+                if (user.IsRealUser && !main.IsMember(user))
+                    main.AddGroupMember(user, true);
+            }
+            main.Update();
+        }
+
+        /// <summary>
+        /// Partner emulation settings apply in quick mode and in partner and norstar modes.
+        /// </summary>
+        private bool PartnerConfigApplies()
+        {
+            return isQuickMode || isPartner || isNorstar;
+        }
+
+        private void PopulateDefaultKeyActions(ref ArrayList keyActions)
+        {
+            AutoAttendantSetup.PopulateDefaultKeyActions(ref keyActions);
+        }
+
+        /// <summary>
+        /// The type of the user's extension; a user with no extension is a softphone user.
+        /// </summary>
+        private ExtnType GetExtensionType(ManagedCfgUser user)
+        {
+            ManagedCfgExtn extn = system.GetExtnRecordByExtn(user.Extn);
+            return extn == null ? ExtnType.SOFTPHONE : extn.TypeInfo.Type;
+        }
+
+        private void SetDefaultLocaleSettingsForOfflineCfg(string locale)
+        {
+            if (!PartnerConfigApplies())
+                system.SetDefaultLocaleSettings(locale);
+        }
+
+        private void FilterShortCodesForGaldeviaInside()
+        {
+        }
     }
 }

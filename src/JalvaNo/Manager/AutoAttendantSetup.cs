@@ -1302,7 +1302,7 @@ namespace Galdevia.IPOffice.Manager
         /// passed, but only the actions inside the list are changed; the list itself is not
         /// replaced.
         /// </summary>
-        private void PopulateDefaultKeyActions(ref ArrayList keyActions)
+        internal static void PopulateDefaultKeyActions(ref ArrayList keyActions)
         {
             AutoAttActionTypeInfo temp = new AutoAttActionTypeInfo();
             foreach (ManagedCfgAutoAttAction action in keyActions)
