@@ -470,6 +470,7 @@ namespace Galdevia.IPOffice.Manager
         public enum OfflineConfigMode
         {
             __ONLINE__,
+            NONE = __ONLINE__,
             IP1000_SERVER,
             IP1000E,
             IP500V2E,
