@@ -198,7 +198,7 @@ namespace Galdevia.IPOffice.Manager
         {
             if (extended)
             {
-                MaxPersistantDirEntries = (int)size;
+                MaxPersistantDirEntries = size;
             }
         }
 

@@ -114,7 +114,6 @@ namespace Galdevia.IPOffice.Manager
 
         public int MaxVmproPorts { get; set; }
 
-        public int MaxPersistantDirEntries { get; set; }
 
         public bool IsDefaultConfig { get; set; }
 
@@ -184,6 +183,8 @@ namespace Galdevia.IPOffice.Manager
         public System.Net.IPAddress IPAddress { get; set; }
 
         public uint OperatingMode { get; set; }
+
+        public uint MaxPersistantDirEntries { get; set; }
 
         /// <summary>The unit object of the system, as discovery hands it on.</summary>
         public object WISystem { get; set; }
@@ -460,48 +461,61 @@ namespace Galdevia.IPOffice.Manager
         #region Licences
 
         /// <summary>
-        /// The instances of the licences of an id in a list; only those whose Status (worked out from
-        /// their key by the licence record) is Valid count.
+        /// The instances that the licences granting a feature give, -1 when none grants it. A licence
+        /// grants the feature its record names (the record reads that from its key); only those whose
+        /// Status is Valid count when validOnly is set.
         /// </summary>
-        private static int Instances(ArrayList licences, int licenceId, bool validOnly)
+        private static int Instances(ArrayList licences, Enum feature, bool validOnly)
         {
             int instances = -1;
             foreach (ManagedRecord licence in licences)
             {
-                if (licence.GetFieldValue("LicenceEnumType") == licenceId.ToString()
+                if (licence.FieldText("LicenceType") == feature.ToString()
                     && (!validOnly || string.Equals(licence.FieldText("Status"), "Valid", StringComparison.OrdinalIgnoreCase)))
                 {
                     int count;
-                    int.TryParse(licence.GetFieldValue("Instances"), out count);
+                    int.TryParse(licence.FieldText("Instances"), out count);
                     instances = Math.Max(instances, 0) + count;
                 }
             }
             return instances;
         }
 
-        public bool LicenceExists(int licenceId)
+        public bool LicenceExists(LicenceID licence)
         {
-            return Instances(Licenses(), licenceId, false) >= 0;
+            return Instances(Licenses(), licence, false) >= 0;
         }
 
-        public bool LicenceIsValid(int licenceId)
+        public bool LicenceIsValid(LicenceID licence)
         {
-            return Instances(Licenses(), licenceId, true) >= 0;
+            return Instances(Licenses(), licence, true) >= 0;
         }
 
-        public int LicenceAvailableInstances(int licenceId)
+        public int LicenceAvailableInstances(LicenceID licence)
         {
-            return Math.Max(0, Instances(Licenses(), licenceId, true));
+            return Math.Max(0, Instances(Licenses(), licence, true));
         }
 
-        public int LicenceAvailableInstancesForUserPackages(int licenceId)
+        public int LicenceAvailableInstancesForUserPackages(LicenceID licence)
         {
-            return LicenceAvailableInstances(licenceId);
+            return LicenceAvailableInstances(licence);
         }
 
-        public int PLDSLicenceInstances(int licenceId)
+        /// <summary>The instances the licence file (PLDS) licences of a feature give.</summary>
+        public int PLDSLicenceInstances(Enum licence)
         {
-            return Math.Max(0, Instances(PLDSLicenses(), licenceId, true));
+            return Math.Max(0, Instances(PLDSLicenses(), licence, true));
+        }
+
+        /// <summary>IP phones of other makers that the licences allow.</summary>
+        public int LicensedNonGaldeviaIPPhones()
+        {
+            return LicenceAvailableInstances(LicenceID.OtherIPPhonesReserved);
+        }
+
+        public int NumberOfTwinMobileLicenses()
+        {
+            return LicenceAvailableInstances(LicenceID.TwinningUsersLicence);
         }
 
         #endregion
