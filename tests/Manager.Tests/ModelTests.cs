@@ -138,6 +138,20 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void LicenceKeyThatIsNotRecognisedGrantsNothing()
+        {
+            var system = new ManagedCfgSystem();
+            var licence = (ManagedCfgLicence)system.NewItem(ManagedRecord.ManagedRecordType.Licence);
+            licence.LicenceKey = "ABCD-EFGH-IJKL";
+            licence.Update();
+
+            Assert.Single(system.Licenses());
+            Assert.False(system.LicenceExists(LicenceID.Compatibility));
+            Assert.False(system.LicenceIsValid(LicenceID.Receptionist));
+            Assert.Equal(0, system.LicenceAvailableInstances(LicenceID.Receptionist));
+        }
+
+        [Fact]
         public void FileThatIsNoConfigurationIsRefused()
         {
             string path = Path.GetTempFileName();
