@@ -72,6 +72,10 @@ namespace Galdevia.IPOffice.Manager
             return index >= 0 && index < audits.Count ? (ManagedCfgAudit)audits[index] : null;
         }
 
+        public GenericEnumClass<BranchLicMode> BranchLicenceMode { get; set; } = new GenericEnumClass<BranchLicMode>();
+
+        public GenericEnumClass<PLDSLicenseFileStatus_Enum> PLDSLicenseFileStatus { get; set; } = new GenericEnumClass<PLDSLicenseFileStatus_Enum>();
+
         public ManagedCfgVoiceServices Voice { get; set; }
 
         public ManagedCfgTelephonySettings Telephony { get; set; }
