@@ -41,6 +41,32 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void SavedSipLineOpensWithItsFieldsAndChannels()
+        {
+            var system = new ManagedCfgSystem();
+            var line = (ManagedCfgSIPLine)system.NewItem(ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.LineSIP);
+            line.line_number = 17;
+            line.ITSPName = "itsp.example";
+            line.ITSPIPAddr = System.Net.IPAddress.Parse("127.0.0.1");
+            line.SendCallerID = (ManagedSIPCallerIDMethod)line.SendCallerID.Translate2(SIPCallerIDMethod.SendPAI);
+            line.Channels.Add(new ManagedSIPChannel(system) { AppearanceId = "701", RegAccount = true });
+
+            var stream = new System.IO.MemoryStream();
+            system.SaveConfigStream(stream);
+            stream.Position = 0;
+            var opened = new ManagedCfgSystem();
+            opened.OpenConfigStream(stream);
+
+            var read = (ManagedCfgSIPLine)opened.ManagedList(ManagedRecord.ManagedRecordType.Line)[0];
+            Assert.Equal(17, read.LineNumber);
+            Assert.Equal("itsp.example", read.ITSPName);
+            Assert.Equal("127.0.0.1", read.ITSPIPAddr.ToString());
+            Assert.Equal(SIPCallerIDMethod.SendPAI, read.SendCallerID.Native);
+            Assert.True(read.IsSipLine());
+            Assert.Equal("701", ((ManagedSIPChannel)read.Channels[0]).AppearanceId);
+        }
+
+        [Fact]
         public void ComboValuesAreWrappersOfTheCallersTypeAndMatchTheRecordValue()
         {
             var impedance = new ManagedImpedanceTypeId();
