@@ -19,9 +19,23 @@ namespace Galdevia.IPOffice.Manager
         public ArrayList Extns { get; set; } = new ArrayList();
         public bool IsDefaultZone { get; set; }
         public string Name { get; set; } = "";
-        public int NumberStations { get; set; }
-        public int NumberTrunks { get; set; }
         public ArrayList Stations { get; set; } = new ArrayList();
         public ArrayList Trunks { get; set; } = new ArrayList();
+
+        public int NumberStations
+        {
+            get { return Stations.Count; }
+        }
+
+        public int NumberTrunks
+        {
+            get { return Trunks.Count; }
+        }
+
+        /// <summary>Takes the line out of the zone's trunks.</summary>
+        public void RemoveLine(ManagedCfgLine line)
+        {
+            Trunks.Remove(line);
+        }
     }
 }
