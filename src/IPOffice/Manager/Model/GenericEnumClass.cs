@@ -13,8 +13,8 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>The value held.</summary>
         public T Native { get; set; }
 
-        /// <summary>The value held, boxed.</summary>
-        public object Value
+        /// <summary>The value held (Native under another name).</summary>
+        public T Value
         {
             get { return Native; }
         }

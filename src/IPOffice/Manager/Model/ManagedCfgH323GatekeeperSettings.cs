@@ -24,7 +24,7 @@ namespace Galdevia.IPOffice.Manager
         public int LastVoipPortLAN2 { get; set; }
         public string NortelVLanIDs { get; set; } = "";
         public int NortelVLanSSon { get; set; }
-        public string RTCPCollectorIPAddress { get; set; } = "";
+        public IPAddress RTCPCollectorIPAddress { get; set; } = IPAddress.Any;
         public string SIPDomainName { get; set; } = "";
         public bool SIPProxyEnabled { get; set; }
         public bool SIPRegistrarAutoCreate { get; set; }

@@ -8,6 +8,10 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgLANSettings : ManagedRecord
     {
+        public IPAddress PublicIPAddr { get; set; } = IPAddress.Any;
+        public GenericEnumClass<FirewallType> Connectivity { get; set; } = new GenericEnumClass<FirewallType>();
+        public uint HntEnable { get; set; }
+        public bool HntSendInitialPacket { get; set; }
         /// <summary>The DHCP mode of the LAN.</summary>
         public DHCPModeInfo DHCPmode { get; set; } = new DHCPModeInfo();
         public ArrayList DHCPPools { get; set; } = new ArrayList();

@@ -1,3 +1,5 @@
+using System.Collections;
+using System.Collections.Generic;
 using System.Net;
 
 namespace Galdevia.IPOffice.Manager
@@ -7,12 +9,29 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgVoiceServices : ManagedRecord
     {
+        public VoicemailTypeInfo VoicemailType { get; set; } = new VoicemailTypeInfo();
+        public bool VoicemailModeNone { get; set; }
+        public bool VoicemailModeIntegral { get; set; }
+        public bool VoicemailModeIntegralPro { get; set; }
+        public bool VoicemailModeEssential { get; set; }
+        public bool VoicemailModePC { get; set; }
+        public bool VoicemailModeCallPilot { get; set; }
+        public bool VoicemailModeLine { get; set; }
+        public bool VoicemailModeProLite { get; set; }
+        public bool VoicemailModeMMOverSIP { get; set; }
+        public bool VoicemailModeAAMOverSIP { get; set; }
+        public bool VoicemailModeExternalOverSM { get; set; }
+        public string SpeechLangauge { get; set; } = "";
+        public string SpeechVoice { get; set; } = "";
+        public Dictionary<string, string> VMLocaleGrouping { get; set; } = new Dictionary<string, string>();
+        public ArrayList LVMDownloadedLangs { get; set; } = new ArrayList();
+        public ArrayList LVMLangsOnIPO { get; set; } = new ArrayList();
         public int Announcements { get; set; }
         public int AutoAttendant { get; set; }
         public string BackupIPAddress { get; set; } = "";
         public bool DTMFVoiceMailInstructions { get; set; }
         public bool GoogleSpeechAPI { get; set; }
-        public string LVMPromptMode { get; set; } = "";
+        public LVMPromptInterfaceMode LVMPromptMode { get; set; }
         public int MailboxAccess { get; set; }
         public int MandatoryVoiceRecording { get; set; }
         public int MaxCallRecordTime { get; set; }
@@ -34,7 +53,7 @@ namespace Galdevia.IPOffice.Manager
         public bool UseLocalCallRec { get; set; }
         public bool VMPINComplexityEnabled { get; set; }
         public bool VMPINSecuriyEnforced { get; set; }
-        public bool VoiceMailAAOverride { get; set; }
+        public uint VoiceMailAAOverride { get; set; }
         public int VoiceRecording { get; set; }
         public string VoicemailAudixNumber { get; set; } = "";
         public string VoicemailDestination { get; set; } = "";
