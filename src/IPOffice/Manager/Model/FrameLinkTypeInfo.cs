@@ -1,9 +1,9 @@
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// Display wrapper of a numbered setting for a record field and its combo box.
+    /// Display wrapper of a value of mFrameLinkType for a record field and its combo box.
     /// </summary>
-    public class FrameLinkTypeInfo : GenericEnumClass<int>
+    public class FrameLinkTypeInfo : GenericEnumClass<mFrameLinkType>
     {
     }
 }

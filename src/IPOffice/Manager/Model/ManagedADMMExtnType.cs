@@ -1,9 +1,9 @@
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// Display wrapper of a numbered setting for a record field and its combo box.
+    /// Display wrapper of a value of MADMMExtnType for a record field and its combo box.
     /// </summary>
-    public class ManagedADMMExtnType : GenericEnumClass<int>
+    public class ManagedADMMExtnType : GenericEnumClass<MADMMExtnType>
     {
     }
 }

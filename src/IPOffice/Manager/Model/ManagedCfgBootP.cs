@@ -40,6 +40,17 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
+        /// <summary>Takes the values of the edited copy; true when one of them differs from this entry's.</summary>
+        public bool Update(ManagedCfgBootP edited)
+        {
+            bool changed = WriteDelimitedText("", ",") != edited.WriteDelimitedText("", ",");
+            if (changed)
+            {
+                CopyRecord(edited);
+            }
+            return changed;
+        }
+
         public bool Enabled { get; set; }
         public string Filename { get; set; } = "";
         public string IpAddr { get; set; } = "";

@@ -65,7 +65,7 @@ namespace Galdevia.IPOffice.Manager
         public bool Lan2OnPort8 { get; set; }
         public bool NatEnabled { get; set; }
         public string PrimaryTranslationIPAddr { get; set; } = "";
-        public string RipMode { get; set; } = "";
+        public RIPModeInfo RipMode { get; set; } = new RIPModeInfo();
         public string dhcpv6_backup_dns_server { get; set; } = "";
         public string dhcpv6_dns_server { get; set; } = "";
         public string ipv6_addr { get; set; } = "";

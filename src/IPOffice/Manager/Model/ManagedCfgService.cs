@@ -53,7 +53,7 @@ namespace Galdevia.IPOffice.Manager
         public QuotaTypeInfo Quota { get; set; } = new QuotaTypeInfo();
         public int QuotaTime { get; set; }
         public int ReduceBWThreshold { get; set; }
-        public string RipMode { get; set; } = "";
+        public RIPModeInfo RipMode { get; set; } = new RIPModeInfo();
         public ServiceType SrvType { get; set; }
         public string TelNo { get; set; } = "";
         public string TimeProfile { get; set; } = "";

@@ -1,9 +1,9 @@
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// Display wrapper of a numbered setting for a record field and its combo box.
+    /// Display wrapper of a value of TrapFormat for a record field and its combo box.
     /// </summary>
-    public class ManagedTrapFormat : GenericEnumClass<int>
+    public class ManagedTrapFormat : GenericEnumClass<TrapFormat>
     {
     }
 }

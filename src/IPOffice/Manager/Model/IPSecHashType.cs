@@ -1,0 +1,10 @@
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// IPSecHashType values of the configuration model.
+    /// </summary>
+    public enum IPSecHashType
+    {
+        SHA1
+    }
+}

@@ -1,0 +1,11 @@
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// mLifeType values of the configuration model.
+    /// </summary>
+    public enum mLifeType
+    {
+        Second,
+        Hour
+    }
+}
