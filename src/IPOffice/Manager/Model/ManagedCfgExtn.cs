@@ -11,6 +11,7 @@ namespace Galdevia.IPOffice.Manager
         private const int MaxIPDect = 1000;
 
         public CallerDisplayTypeInfo CallerDisplayType { get; set; } = new CallerDisplayTypeInfo();
+        public ManagedIPEndPointLicence ReserveIPEndPointLicence { get; set; } = new ManagedIPEndPointLicence();
         public string Extn { get; set; } = "";
         public ExtnClassificationTypeInfo ExtnClassification { get; set; } = new ExtnClassificationTypeInfo();
         public bool IPEndpointsLicenseReserved { get; set; }

@@ -9,6 +9,7 @@ namespace Galdevia.IPOffice.Manager
     public class ManagedCfgUser : ManagedRecord
     {
         public bool ACCSAgent { get; set; }
+        public ManagedUserPackage AssignedPackage { get; set; } = new ManagedUserPackage();
         public bool AbbreviatedRing { get; set; }
         public AdvertiseMyStateToCallerSetting AdvertiseCallSettings { get; set; } = new AdvertiseMyStateToCallerSetting();
         public ManagedAgentMode AgentType { get; set; } = new ManagedAgentMode();
