@@ -66,5 +66,18 @@ namespace Manager.Tests
             Assert.Equal("7842", copy.GreetingShortCode);
             Assert.Equal("7802", copy.AccessCode);
         }
+
+        [Fact]
+        public void OnlyUsersOtherThanTheSystemsOwnAreReal()
+        {
+            var system = new ManagedCfgSystem();
+            var user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
+            user.Name = "Bob";
+            Assert.True(user.IsRealUser);
+            user.Name = "NoUser";
+            Assert.False(user.IsRealUser);
+            user.Name = "RemoteManager";
+            Assert.False(user.IsRealUser);
+        }
     }
 }

@@ -57,10 +57,7 @@ namespace Galdevia.IPOffice.Manager
         public bool InternalTwinning { get; set; }
         public bool IsIdleTimeResetAll { get; set; }
         public bool IsIdleTimeResetExternal { get; set; }
-        public bool IsNoUser { get; set; }
         public bool IsNortelPhone { get; set; }
-        public bool IsRealUser { get; set; }
-        public bool IsRemoteManager { get; set; }
         public bool IsTenovisPhone { get; set; }
         public bool IsVoiceEmailModeAlert { get; set; }
         public bool IsVoiceEmailModeCopy { get; set; }
@@ -147,9 +144,6 @@ namespace Galdevia.IPOffice.Manager
         public string VoicemailReception3 { get; set; } = "";
         public int ZangSyncStatus { get; set; }
         public bool phone_manager_may_change_settings { get; set; }
-        public bool IsVoicemailReception1Empty { get; set; }
-        public bool IsVoicemailReception2Empty { get; set; }
-        public bool IsVoicemailReception3Empty { get; set; }
         public ManagedCfgParkAndPage ParkAndPage1 { get; set; }
         public ManagedCfgParkAndPage ParkAndPage2 { get; set; }
         public ManagedCfgParkAndPage ParkAndPage3 { get; set; }
@@ -464,6 +458,39 @@ namespace Galdevia.IPOffice.Manager
             Password = fields[3];
             VoicemailCode = fields[4];
             VoicemailEmail = fields[5];
+        }
+
+        /// <summary>The system's own user that stands for no user.</summary>
+        public bool IsNoUser
+        {
+            get { return Name == "NoUser"; }
+        }
+
+        /// <summary>The system's own user for remote management.</summary>
+        public bool IsRemoteManager
+        {
+            get { return Name == "RemoteManager"; }
+        }
+
+        /// <summary>A user of a person or device, not one of the system's own users.</summary>
+        public bool IsRealUser
+        {
+            get { return !IsNoUser && !IsRemoteManager; }
+        }
+
+        public bool IsVoicemailReception1Empty
+        {
+            get { return string.IsNullOrEmpty(VoicemailReception1); }
+        }
+
+        public bool IsVoicemailReception2Empty
+        {
+            get { return string.IsNullOrEmpty(VoicemailReception2); }
+        }
+
+        public bool IsVoicemailReception3Empty
+        {
+            get { return string.IsNullOrEmpty(VoicemailReception3); }
         }
     }
 }
