@@ -16,8 +16,6 @@ namespace Galdevia.IPOffice.Manager
         public ArrayList CentralizedDDINumber { get; set; } = new ArrayList();
         public int DeviceWarningFlags { get; set; }
         public bool InService { get; set; }
-        public bool IsAnalogPotsExtn { get; set; }
-        public bool IsDigitalExtn { get; set; }
         public bool IsIVRPort { get; set; }
         public bool IsNortelPhone { get; set; }
         public bool IsQuietHeadset { get; set; }
@@ -40,6 +38,16 @@ namespace Galdevia.IPOffice.Manager
         public string GetGroupLabel()
         {
             return Type.ToString();
+        }
+
+        public bool IsAnalogPotsExtn
+        {
+            get { return TypeInfo.Type == ExtnType.Analog || TypeInfo.Type == ExtnType.Analogue; }
+        }
+
+        public bool IsDigitalExtn
+        {
+            get { return TypeInfo.Type == ExtnType.Digital; }
         }
     }
 }

@@ -12,11 +12,6 @@ namespace Galdevia.IPOffice.Manager
         public ManagedCfgPartnerTimeProfile PartnerTimeProfile { get; set; }
         public ManagedTimeProfileStatesInfo TPState { get; set; } = new ManagedTimeProfileStatesInfo();
         public ArrayList TimeEntries { get; set; } = new ArrayList();
-        public bool IsActiveTillNextInactive { get; set; }
-        public bool IsInActiveTillNextActive { get; set; }
-        public bool IsLatchActive { get; set; }
-        public bool IsLatchInActive { get; set; }
-        public bool IsTimedOperation { get; set; }
 
         private readonly ArrayList _groupTemplateFlags = new ArrayList();
 
@@ -36,6 +31,45 @@ namespace Galdevia.IPOffice.Manager
         public bool CommonObjectDiffers(ManagedRecord other)
         {
             return WriteDelimitedText(string.Empty, "\t") != other.WriteDelimitedText(string.Empty, "\t");
+        }
+
+        public bool IsTimedOperation
+        {
+            get { return TPState.Native == ManagedTimeProfileStatesInfo.Kind.TimedOperation; }
+            set { SetState(value, ManagedTimeProfileStatesInfo.Kind.TimedOperation); }
+        }
+
+        public bool IsActiveTillNextInactive
+        {
+            get { return TPState.Native == ManagedTimeProfileStatesInfo.Kind.ActiveTillNextInactive; }
+            set { SetState(value, ManagedTimeProfileStatesInfo.Kind.ActiveTillNextInactive); }
+        }
+
+        public bool IsInActiveTillNextActive
+        {
+            get { return TPState.Native == ManagedTimeProfileStatesInfo.Kind.InActiveTillNextActive; }
+            set { SetState(value, ManagedTimeProfileStatesInfo.Kind.InActiveTillNextActive); }
+        }
+
+        public bool IsLatchActive
+        {
+            get { return TPState.Native == ManagedTimeProfileStatesInfo.Kind.LatchActive; }
+            set { SetState(value, ManagedTimeProfileStatesInfo.Kind.LatchActive); }
+        }
+
+        public bool IsLatchInActive
+        {
+            get { return TPState.Native == ManagedTimeProfileStatesInfo.Kind.LatchInActive; }
+            set { SetState(value, ManagedTimeProfileStatesInfo.Kind.LatchInActive); }
+        }
+
+        /// <summary>Sets the manual override state when its option is chosen (a cleared option changes nothing).</summary>
+        private void SetState(bool chosen, ManagedTimeProfileStatesInfo.Kind state)
+        {
+            if (chosen)
+            {
+                TPState.Native = state;
+            }
         }
     }
 }
