@@ -513,6 +513,29 @@ namespace Galdevia.IPOffice.Manager
             return LicenceAvailableInstances(LicenceID.OtherIPPhonesReserved);
         }
 
+        /// <summary>Channels configured on the lines of a class beyond the 8 each trunk card brings without a licence.</summary>
+        private int AdditionalChannels(string lineClass)
+        {
+            int channels = 0;
+            foreach (ManagedRecord line in OfClass(lineClass))
+            {
+                int count;
+                int.TryParse(line.GetFieldValue("number_of_channels"), out count);
+                channels += Math.Max(0, count - 8);
+            }
+            return channels;
+        }
+
+        public int AdditionalChannelsConfiguredWithE1Licence()
+        {
+            return AdditionalChannels("ManagedCfgPRILine");
+        }
+
+        public int AdditionalChannelsConfiguredWithT1Licence()
+        {
+            return AdditionalChannels("ManagedCfgUSPRILine");
+        }
+
         public int NumberOfTwinMobileLicenses()
         {
             return LicenceAvailableInstances(LicenceID.TwinningUsersLicence);
