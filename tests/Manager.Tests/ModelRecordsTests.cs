@@ -76,6 +76,10 @@ namespace Manager.Tests
             var chosen = (ManagedImpedanceTypeId)impedance.Translate2(AnalogueImpedanceType.IMP_4_720r);
             Assert.Equal(AnalogueImpedanceType.IMP_4_720r, chosen.Native);
             Assert.Contains(chosen, values);
+
+            var fromText = new ManagedImpedanceTypeId();
+            fromText.SetValue(chosen.ToString());
+            Assert.Equal(chosen, fromText);
         }
     }
 }

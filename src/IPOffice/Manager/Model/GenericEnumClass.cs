@@ -33,7 +33,7 @@ namespace Galdevia.IPOffice.Manager
             return Translate2(ToEnum(value));
         }
 
-        /// <summary>Sets the value from an enum value, a number or a value name.</summary>
+        /// <summary>Sets the value from an enum value, a number, a value name or its display text.</summary>
         public void SetValue(object value)
         {
             Native = ToEnum(value);
@@ -65,8 +65,16 @@ namespace Galdevia.IPOffice.Manager
 
         private static T ToEnum(object value)
         {
-            if (value is string)
+            if (value is string && typeof(T).IsEnum)
             {
+                // A value name, a number, or the display text of a value (as a combo box shows it).
+                foreach (T known in Enum.GetValues(typeof(T)))
+                {
+                    if (LocalisedString.GetString(known.ToString()) == (string)value)
+                    {
+                        return known;
+                    }
+                }
                 return (T)Enum.Parse(typeof(T), (string)value, true);
             }
             if (typeof(T).IsEnum)
