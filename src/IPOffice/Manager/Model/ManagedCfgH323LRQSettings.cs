@@ -15,9 +15,15 @@ namespace Galdevia.IPOffice.Manager
         public int Id { get; set; }
         public ArrayList LRQAddressList { get; set; } = new ArrayList();
         public int LRQTimeout { get; set; }
+        /// <summary>The LRQ group as listed in short code line group choices: its id and addresses.</summary>
         public string ToExtendedString()
         {
-            return Id + ": " + string.Join(", ", (string[])LRQAddressList.ToArray(typeof(string)));
+            string[] addresses = new string[LRQAddressList.Count];
+            for (int i = 0; i < addresses.Length; i++)
+            {
+                addresses[i] = LRQAddressList[i].ToString();
+            }
+            return Id + ": " + string.Join(", ", addresses);
         }
     }
 }

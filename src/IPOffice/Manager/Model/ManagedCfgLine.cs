@@ -64,6 +64,10 @@ namespace Galdevia.IPOffice.Manager
                 {
                     channels.AddRange(other.USPRIChannels);
                 }
+                if (other is ManagedCfgUSPRILine)
+                {
+                    channels.AddRange(((ManagedCfgUSPRILine)other).T1Channels);
+                }
                 for (int i = 0; i < channels.Count; i++)
                 {
                     ManagedChannel channel = channels[i] as ManagedChannel;
