@@ -1,5 +1,3 @@
-using System;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>

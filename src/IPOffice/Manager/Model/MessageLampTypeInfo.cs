@@ -1,5 +1,3 @@
-using System;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
@@ -7,10 +5,5 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class MessageLampTypeInfo : GenericEnumClass<MessageLampType>
     {
-        /// <summary>The value held.</summary>
-        public new MessageLampType Value
-        {
-            get { return Native; }
-        }
     }
 }
