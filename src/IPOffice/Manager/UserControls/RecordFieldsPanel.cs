@@ -25,6 +25,9 @@ namespace Galdevia.IPOffice.Manager.UserControls
 
         public event Action<string> FieldChanged;
 
+        /// <summary>When set, only the settings whose names contain it are shown.</summary>
+        public string Filter { get; set; }
+
         /// <summary>The record edited; null shows nothing.</summary>
         public object Record
         {
@@ -62,7 +65,8 @@ namespace Galdevia.IPOffice.Manager.UserControls
 
         private Control Editor(PropertyInfo property)
         {
-            if (!property.CanRead || !property.CanWrite || property.GetIndexParameters().Length > 0 || property.DeclaringType.IsAssignableFrom(typeof(ManagedRecord)))
+            if (!property.CanRead || !property.CanWrite || property.GetIndexParameters().Length > 0 || property.DeclaringType.IsAssignableFrom(typeof(ManagedRecord))
+                || (!string.IsNullOrEmpty(Filter) && !property.Name.Contains(Filter)))
             {
                 return null;
             }
