@@ -1,3 +1,4 @@
+using System.Collections;
 using Galdevia.IPOffice.Manager;
 using WindowsControlLibrary;
 using Xunit;
@@ -82,6 +83,28 @@ namespace Manager.Tests
             line.T38FaxFields.Defaulted = false;
             fax.SetEnableState();
             Assert.True(editors["EflagStartTimer"].Enabled);
+        }
+
+        [Fact]
+        public void ErrorListViewFiltersErrorsByRecordFieldAndKind()
+        {
+            var pane = new ErrorListView();
+            pane.AddErrors(new ArrayList
+            {
+                new ValidationErrorInfo("sys", ManagedRecord.ManagedRecordType.ManagedCfgUser, ValidationErrorType.Error, "201", "Name", "a"),
+                new ValidationErrorInfo("sys", ManagedRecord.ManagedRecordType.ManagedCfgUser, ValidationErrorType.Warning, "201", "Extn", "b"),
+                new ValidationErrorInfo("sys", ManagedRecord.ManagedRecordType.ManagedCfgUser, ValidationErrorType.Fatal, "202", "Name", "c"),
+            });
+            Assert.Equal(1, pane.TotalErrorCount());
+            Assert.Equal(1, pane.TotalWarningCount());
+            Assert.Equal(1, pane.TotalCriticalCount());
+            Assert.Equal(2, pane.CountErrorsForRecordType(ManagedRecord.ManagedRecordType.ManagedCfgUser, "201"));
+            Assert.Single(pane.GetCriticalErrorsForRecord(ManagedRecord.ManagedRecordType.ManagedCfgUser, "201", ValidationErrorType.Error, null));
+            Assert.Empty(pane.GetErrorsForControl(ManagedRecord.ManagedRecordType.ManagedCfgUser, "202", "Extn"));
+
+            pane.RemoveError("sys", ManagedRecord.ManagedRecordType.ManagedCfgUser, ValidationErrorType.Any, "201", null);
+            Assert.Single(pane.Errors);
+            Assert.Equal("c", pane.GetFirstError().Error);
         }
 
         [Fact]
