@@ -9,6 +9,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Windows.Forms;
+using Galdevia.IPOffice.Manager;
 
 namespace UpgdWiz
 {
@@ -102,9 +103,23 @@ namespace UpgdWiz
             unitList.Items.Clear();
             foreach (WISystems unit in DiscoveredIPOList)
             {
+                if (SCNRuleEngineOn && !MeetsRules(unit, SCNRules as SCNRuleData))
+                    continue;
                 unitList.Items.Add(new ListViewItem(new[] { unit.Name, unit.EndPoint.Address.ToString(), unit.Type, unit.Version, unit.SystemMode.ToString() }) { Tag = unit });
             }
             IsDiscoveryCompleted = true;
+        }
+
+        /// <summary>
+        /// A unit may join the network unless it is already in it or runs below its release.
+        /// </summary>
+        private static bool MeetsRules(WISystems unit, SCNRuleData rules)
+        {
+            if (rules == null)
+                return true;
+            string[] minimum = rules.MinimumVersion.Split('.');
+            return !rules.ExistingAddresses.Contains(unit.EndPoint.Address.ToString())
+                && unit.IsVersionAtLeast(int.Parse(minimum[0]), int.Parse(minimum[1]));
         }
 
         private void TakeSelection()

@@ -164,7 +164,7 @@ namespace UpgdWiz
             get { return IsVersionAtLeast(9, 1); }
         }
 
-        private bool IsVersionAtLeast(int major, int minor)
+        internal bool IsVersionAtLeast(int major, int minor)
         {
             Match match = VersionMatch(Version);
             if (!match.Success)
