@@ -45,10 +45,25 @@ namespace UnitStandIn
         private readonly UdpClient socket;
         private readonly TcpListener serviceListener;
 
+        /// <summary>
+        /// Binds the UDP port (0: a free one) and the TCP port of the same number.
+        /// </summary>
         public UnitServer(int port)
         {
-            socket = new UdpClient(new IPEndPoint(IPAddress.Loopback, port));
-            serviceListener = new TcpListener(IPAddress.Loopback, Port);
+            while (true)
+            {
+                socket = new UdpClient(new IPEndPoint(IPAddress.Loopback, port));
+                serviceListener = new TcpListener(IPAddress.Loopback, Port);
+                try
+                {
+                    serviceListener.Start();
+                    return;
+                }
+                catch (SocketException) when (port == 0)
+                {
+                    socket.Close();
+                }
+            }
         }
 
         public int Port
@@ -59,7 +74,6 @@ namespace UnitStandIn
         public void Start()
         {
             new Thread(Listen) { IsBackground = true }.Start();
-            serviceListener.Start();
             new Thread(ListenForSessions) { IsBackground = true }.Start();
         }
 
