@@ -76,7 +76,7 @@ namespace Galdevia.IPOffice.Manager
 
 		private Button btnHelp;
 
-		private ActionDataInput actionDataInput1;
+		private SMActionDataInput actionDataInput1;
 
 		private Label label2;
 
@@ -660,7 +660,7 @@ namespace Galdevia.IPOffice.Manager
 			this.label2 = new Label();
 			this.tbAction = new TextBox();
 			this.groupBox1 = new GroupBox();
-			this.actionDataInput1 = new ActionDataInput();
+			this.actionDataInput1 = new SMActionDataInput();
 			this.label3 = new Label();
 			this.label1 = new Label();
 			this.btnOK = new Button();

@@ -570,7 +570,7 @@ namespace Galdevia.IPOffice.Manager
 			this.controlLimitsBindingSource = new System.Windows.Forms.BindingSource(this.components);
 			this.ActionSelect = new System.Windows.Forms.Button();
 			this.ButtonActionTextBox = new System.Windows.Forms.TextBox();
-			this.actionDataInput1 = new ActionDataInput();
+			this.actionDataInput1 = new SMActionDataInput();
 			this.label1 = new System.Windows.Forms.Label();
 			this.LabelsToolTip = new System.Windows.Forms.ToolTip(this.components);
 			this.ContainerPanel = new System.Windows.Forms.FlowLayoutPanel();

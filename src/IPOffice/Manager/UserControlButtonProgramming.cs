@@ -95,7 +95,7 @@ namespace Galdevia.IPOffice.Manager
         private Button ActionSelect;
         private TextBox ButtonActionTextBox;
         private BindingSource managedDSSKeyBindingSource;
-        private ActionDataInput actionDataInput1;
+        private SMActionDataInput actionDataInput1;
         private Label label1;
         private BindingSource controlLimitsBindingSource;
         protected ListViewEX lvEntries;
