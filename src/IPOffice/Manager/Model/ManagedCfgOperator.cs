@@ -1,3 +1,5 @@
+using Galdevia.IPOffice.SecurityManager;
+
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
@@ -17,5 +19,12 @@ namespace Galdevia.IPOffice.Manager
 
         public string Name { get; set; }
         public OperatorGroup Group { get; set; }
+
+        /// <summary>What the operator may do with records of a type: an administrator may create and delete them all.</summary>
+        public PermissionInfo get_Permission(ManagedRecord.ManagedRecordType type)
+        {
+            bool administrator = Group == OperatorGroup.Administrator;
+            return new PermissionInfo { CanNew = administrator, CanDelete = administrator };
+        }
     }
 }
