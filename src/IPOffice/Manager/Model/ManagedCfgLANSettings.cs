@@ -8,6 +8,10 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgLANSettings : ManagedRecord
     {
+        public IPAddress PublicIPAddr { get; set; } = IPAddress.Any;
+        public GenericEnumClass<FirewallType> Connectivity { get; set; } = new GenericEnumClass<FirewallType>();
+        public uint HntEnable { get; set; }
+        public bool HntSendInitialPacket { get; set; }
         /// <summary>The DHCP mode of the LAN.</summary>
         public DHCPModeInfo DHCPmode { get; set; } = new DHCPModeInfo();
         public ArrayList DHCPPools { get; set; } = new ArrayList();
@@ -61,7 +65,7 @@ namespace Galdevia.IPOffice.Manager
         public bool Lan2OnPort8 { get; set; }
         public bool NatEnabled { get; set; }
         public string PrimaryTranslationIPAddr { get; set; } = "";
-        public string RipMode { get; set; } = "";
+        public RIPModeInfo RipMode { get; set; } = new RIPModeInfo();
         public string dhcpv6_backup_dns_server { get; set; } = "";
         public string dhcpv6_dns_server { get; set; } = "";
         public string ipv6_addr { get; set; } = "";
