@@ -14,6 +14,7 @@ using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager.Properties;
 
 using Microsoft.Win32;
+using IPOMode = UpgdWiz.WISystems.IPOMode;
 
 namespace Galdevia.IPOffice.Manager
 {

@@ -1,3 +1,8 @@
+using System;
+using System.Windows.Forms;
+using Galdevia.IPOffice.Help;
+using Galdevia.IPOffice.Localise;
+
 namespace Galdevia.IPOffice.Manager
 {
     public partial class InitialInstallationIP1000
@@ -135,5 +140,268 @@ namespace Galdevia.IPOffice.Manager
         private System.Windows.Forms.TextBox txtWebLMServer;
         private System.Windows.Forms.TextBox txtWebSocketCfrmPwd;
         private System.Windows.Forms.TextBox txtWebSocketPwd;
+
+        private ManagedCfgSystem _mCurrentSystem;
+        private ManagedCfgSecurity _mSecuritySystem;
+        private PreferredSystemType _systemType;
+        private UpgdWiz.WISystems pbxSystem;
+        private ManagedCfgSystem ClonedSystem;
+        private bool _fromHomepage;
+        private bool isBasic;
+        private bool isIPOffice;
+        private bool isIP1000Primary;
+        private bool isIP1000Secondary;
+        private bool isIP1000Expansion;
+
+        public InitialInstallationIP1000(ManagedCfgSystem system, ManagedCfgSecurity security, PreferredSystemType systemType)
+        {
+            InitializeComponent();
+            _mCurrentSystem = system;
+            _mSecuritySystem = security;
+            _systemType = systemType;
+            pbxSystem = system.WISystem as UpgdWiz.WISystems;
+        }
+
+        /// <summary>
+        /// The hardware type of an offline configuration; NONE for a system that is connected.
+        /// </summary>
+        public OfflineConfigMode OfflineMode { get; set; }
+
+        /// <summary>
+        /// Set on save when the system is not left to central management (branch edition mode).
+        /// </summary>
+        public bool IsNonBEMSystem { get; private set; }
+
+        private bool showNewUI
+        {
+            get { return _mCurrentSystem.Version11p1AndHigher; }
+        }
+
+        private bool IsServerEditionPriSystem { get { return isIP1000Primary; } }
+        private bool IsServerEditionSecSystem { get { return isIP1000Secondary; } }
+        private bool IsServerEditionExpSystem { get { return isIP1000Expansion; } }
+        private bool IsServerEditionSystem { get { return isIP1000Primary || isIP1000Secondary || isIP1000Expansion; } }
+        private bool IsIPOfficeStdEditionSystem { get { return isIPOffice && !isBasic; } }
+        private bool IsSubscriptionSystem { get { return _mCurrentSystem.IsSubscriptionMode; } }
+        private bool IsSelectSystem { get { return _mCurrentSystem.OperatingMode == (uint)OperatingMode.Select || _mCurrentSystem.OperatingMode == (uint)OperatingMode.Select_PC; } }
+        private bool IsApplicationServer { get { return OfflineMode == OfflineConfigMode.APPSERVER || _mCurrentSystem.PlatformType == "IPO-UCM"; } }
+        private bool IsCentrallyManaged { get { return chkCentralMgmt.Checked; } }
+        private bool IsSystemDefault { get { return _mCurrentSystem.IsDefaultConfig; } }
+
+        /// <summary>
+        /// The password the service user of that name still has in the security settings.
+        /// </summary>
+        private string ServiceUserPassword(string name)
+        {
+            if (_mSecuritySystem != null)
+            {
+                foreach (ManagedCfgSecServiceUser user in _mSecuritySystem.ManagedCfgSecServiceUsers)
+                {
+                    if (user.UserName == name)
+                        return user.Password;
+                }
+            }
+            return string.Empty;
+        }
+
+        private string StrAdminPassword { get { return ServiceUserPassword("Administrator"); } }
+        private string StrSecPassword { get { return ServiceUserPassword("security"); } }
+
+        /// <summary>
+        /// An offline configuration of a given hardware type starts with the role that type has.
+        /// </summary>
+        private void UpdateUI()
+        {
+            isIP1000Primary = OfflineMode == OfflineConfigMode.IP1000_SERVER && _systemType != PreferredSystemType.IP1000SecondaryServer;
+            isIP1000Secondary = OfflineMode == OfflineConfigMode.IP1000_SERVER && _systemType == PreferredSystemType.IP1000SecondaryServer;
+            isIP1000Expansion = OfflineMode == OfflineConfigMode.IP1000E || OfflineMode == OfflineConfigMode.IP500V2E || OfflineMode == OfflineConfigMode.IP500V2AE
+                || OfflineMode == OfflineConfigMode.IP500V2BE || OfflineMode == OfflineConfigMode.IP500V3E;
+            isIPOffice = !IsServerEditionSystem && OfflineMode != OfflineConfigMode.APPSERVER;
+        }
+
+        private void UpdateAndSelectSystemModeOptions()
+        {
+            FillSystemModeCombo_IP500V2();
+            if (cmbSystemMode.SelectedIndex < 0 && cmbSystemMode.Items.Count > 0)
+                cmbSystemMode.SelectedIndex = 0;
+        }
+
+        private void UpdateSubOperatingModeOptions()
+        {
+            cbSubOperatingMode.Items.Clear();
+            foreach (sysModeEnum mode in new sysModeEnum[] { sysModeEnum.SYS_MODE_IPO_BASIC_EDITION, sysModeEnum.SYS_MODE_IPO_STD_EDITION, sysModeEnum.SYS_MODE_IPO_SUBSCRIPTION })
+                cbSubOperatingMode.Items.Add(LocalisedString.GetString(mode.ToString()));
+            cbSubOperatingMode.SelectedIndex = isBasic ? 0 : 1;
+        }
+
+        private void handleNewUIChanges()
+        {
+            cmbSystemMode.Visible = showNewUI;
+            cbSubOperatingMode.Visible = !showNewUI;
+        }
+
+        private void showHideSeprators()
+        {
+            lblCentralManagementSeprator.Visible = chkCentralMgmt.Visible;
+            lblSubscriptionSeprator.Visible = grpSubscription.Visible;
+            lblSolutionRelatedSeprator.Visible = txtCustomerID.Visible || txtWebLMClientID.Visible;
+            lblLanSeprator.Visible = rbLAN1.Visible;
+        }
+
+        private void showIPOFQDNInfoICON()
+        {
+            _informationProvider.SetIconAlignment(txtIPOfficeFQDNIPAddress, ErrorIconAlignment.MiddleRight);
+            _informationProvider.SetError(txtIPOfficeFQDNIPAddress, lblIPOfficeFQDNIPAddress.Text);
+        }
+
+        private void eyeFQDN_MouseDown(object sender, MouseEventArgs e)
+        {
+            txtIPOFQDNIPPassword.UseSystemPasswordChar = false;
+        }
+
+        private void eyeFQDN_MouseUp(object sender, MouseEventArgs e)
+        {
+            txtIPOFQDNIPPassword.UseSystemPasswordChar = true;
+        }
+
+        private void eyeFQDN_MouseLeave(object sender, EventArgs e)
+        {
+            txtIPOFQDNIPPassword.UseSystemPasswordChar = true;
+        }
+
+        /// <summary>
+        /// The chosen mode sets the role flags the rest of the form reads.
+        /// </summary>
+        private void SystemModeChosen(string mode)
+        {
+            isBasic = mode == LocalisedString.GetString(sysModeEnum.SYS_MODE_IPO_BASIC_EDITION.ToString());
+            isIP1000Expansion = mode == LocalisedString.GetString(sysModeEnum.SYS_MODE_SER_EXPANSION.ToString());
+            isIPOffice = !isIP1000Expansion && !isIP1000Primary && !isIP1000Secondary;
+            UpdateUIOptionsFor_SE_SMGR();
+            showHideSeprators();
+        }
+
+        private void cmbSystemMode_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SystemModeChosen(cmbSystemMode.Text);
+        }
+
+        private void cmbSystemMode_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            SystemModeChosen(cmbSystemMode.Text);
+        }
+
+        private void cbSubOperatingMode_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            SystemModeChosen(cbSubOperatingMode.Text);
+        }
+
+        private void InitialInstallationIP1000_HelpRequested(object sender, HelpEventArgs hlpevent)
+        {
+            MainForm.Instance.ProvideHelp(HelpContextEnum.None);
+            hlpevent.Handled = true;
+        }
+
+        private void btnHelp_Click(object sender, EventArgs e)
+        {
+            MainForm.Instance.ProvideHelp(HelpContextEnum.None);
+        }
+
+        /// <summary>
+        /// The chosen DHCP mode goes to the LAN being set up.
+        /// </summary>
+        private void LANDHCPRB_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton rb = (RadioButton)sender;
+            if (!rb.Checked || ClonedSystem == null)
+                return;
+            DHCPModeInfo mode = new DHCPModeInfo();
+            mode.SetValue(rb == LANDHCPServerRB ? DHCPModeEnum.Server : rb == LANDHCPClientRB ? DHCPModeEnum.Client : rb == LANDHCPDialInRB ? DHCPModeEnum.DialIn : DHCPModeEnum.Disabled);
+            (rbLAN1.Checked ? ClonedSystem.Lan1 : ClonedSystem.Lan2).DHCPmode = mode;
+        }
+
+        /// <summary>
+        /// A unit is the primary or the secondary voicemail server, not both.
+        /// </summary>
+        private void chkPriVMServer_CheckedChanged(object sender, EventArgs e)
+        {
+            if (chkPriVMServer.Checked)
+                chkSecVMServer.Checked = false;
+        }
+
+        private void chkSecVMServer_CheckedChanged(object sender, EventArgs e)
+        {
+            if (chkSecVMServer.Checked)
+                chkPriVMServer.Checked = false;
+        }
+
+        private void chkSubscription_CheckedChanged(object sender, EventArgs e)
+        {
+            grpSubscription.Enabled = chkSubscription.Checked;
+            UpdateUIOptionsFor_SE_SMGR();
+        }
+
+        private void lblLinkWizardInfo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            if (e.Link.LinkData != null)
+                System.Diagnostics.Process.Start(e.Link.LinkData.ToString());
+        }
+
+        private void ClearInformation(object sender, EventArgs e)
+        {
+            _informationProvider.SetError((Control)sender, string.Empty);
+        }
+
+        private void txtCOMAddress_TextChanged(object sender, EventArgs e) { ClearInformation(sender, e); }
+        private void txtCustomerID_TextChanged(object sender, EventArgs e) { ClearInformation(sender, e); }
+        private void txtIPOfficeFQDNIPAddress_TextChanged(object sender, EventArgs e) { ClearInformation(sender, e); }
+
+        private void txtAbgSystemName_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = char.IsWhiteSpace(e.KeyChar);
+        }
+
+        private void txtDefaultExtPassword_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
+        }
+
+        private void txtWebLMClientID_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            e.Handled = !char.IsLetterOrDigit(e.KeyChar) && !char.IsControl(e.KeyChar);
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
+        /// <summary>
+        /// Writes the edited settings back to the system and the new passwords to the security settings.
+        /// </summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (tbAdminPassword.Visible && tbAdminPassword.Text != txtConfNewAdminPwd.Text
+                || tbSecurityPassword.Visible && tbSecurityPassword.Text != txtConfNewSecurityPwd.Text)
+            {
+                UpgdWiz.UpgradeWiz.ShowMessageBox(this, LocalisedString.GetString("PASSWORD_MISMATCH"));
+                return;
+            }
+            ClonedSystem.Update();
+            if (_mSecuritySystem != null)
+            {
+                foreach (ManagedCfgSecServiceUser user in _mSecuritySystem.ManagedCfgSecServiceUsers)
+                {
+                    if (tbAdminPassword.Visible && user.UserName == "Administrator")
+                        user.Password = tbAdminPassword.Text;
+                    else if (tbSecurityPassword.Visible && user.UserName == "security")
+                        user.Password = tbSecurityPassword.Text;
+                }
+            }
+            IsNonBEMSystem = !IsCentrallyManaged;
+            DialogResult = DialogResult.OK;
+            Close();
+        }
     }
 }
