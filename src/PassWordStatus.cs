@@ -1,3 +1,5 @@
+using Galdevia.IPOffice.Manager;
+
 /// <summary>
 /// Pairs a password status value with the text shown for it. Both are fixed at construction and
 /// read-only afterwards.

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using Galdevia.IPOffice.Manager;
 using Galdevia.IPOffice;
 
-using AV = Galdevia.AvailabilityValidationVisability;
 
 namespace Galdevia.IPOffice.Manager
 {
