@@ -1,0 +1,581 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// The navigation tree of the configuration view: a node per system, under it a node per
+    /// record type (and, when the entries pane is hidden, per record). Selecting a type lists its
+    /// records in the entries pane; selecting a record opens its page in the details pane.
+    /// </summary>
+    public class mgrTreeView : UserControl
+    {
+        /// <summary>
+        /// The record types the tree lists, in its order.
+        /// </summary>
+        private static readonly ManagedRecord.ManagedRecordType[] TreeTypes =
+        {
+            ManagedRecord.ManagedRecordType.System, ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordType.Unit,
+            ManagedRecord.ManagedRecordType.Extension, ManagedRecord.ManagedRecordType.User, ManagedRecord.ManagedRecordType.HuntGroup,
+            ManagedRecord.ManagedRecordType.ShortCode, ManagedRecord.ManagedRecordType.Service, ManagedRecord.ManagedRecordType.RAS,
+            ManagedRecord.ManagedRecordType.ICR, ManagedRecord.ManagedRecordType.WanPort, ManagedRecord.ManagedRecordType.Directory,
+            ManagedRecord.ManagedRecordType.TimeProfile, ManagedRecord.ManagedRecordType.IP_Route, ManagedRecord.ManagedRecordType.Licence,
+            ManagedRecord.ManagedRecordType.Tunnel, ManagedRecord.ManagedRecordType.UserRights, ManagedRecord.ManagedRecordType.AuthorizationCode,
+            ManagedRecord.ManagedRecordType.ARSRecord, ManagedRecord.ManagedRecordType.E911ZoneTable, ManagedRecord.ManagedRecordType.Location,
+            ManagedRecord.ManagedRecordType.Conference, ManagedRecord.ManagedRecordType.BootP
+        };
+
+        private TreeView tree;
+        private MainView _mainView;
+        private Panel _entriesPanel;
+        private Panel _detailsPanel;
+        private ToolbarInfo _toolbarInfo;
+        private EntriesPaneBase _entries;
+        private DetailsPaneBase _details;
+        private List<ManagedCfgSystem> _systems = new List<ManagedCfgSystem>();
+        private bool _recordsInTree;
+
+        /// <summary>
+        /// The network viewer page, shared by the SCN nodes.
+        /// </summary>
+        public DetailsPaneControl ntool;
+
+        public mgrTreeView(MainView mainView, Panel entriesPanel, Panel detailsPanel, ToolbarInfo toolbarInfo)
+        {
+            _mainView = mainView;
+            _entriesPanel = entriesPanel;
+            _detailsPanel = detailsPanel;
+            _toolbarInfo = toolbarInfo;
+            tree = new TreeView();
+            tree.Dock = DockStyle.Fill;
+            tree.HideSelection = false;
+            tree.BeforeSelect += tree_BeforeSelect;
+            tree.AfterSelect += tree_AfterSelect;
+            Controls.Add(tree);
+            _entries = new EntriesPaneBase();
+            _entries.Dock = DockStyle.Fill;
+            _details = new DetailsPaneBase(_entries);
+            _entries.SetView(this, _details, toolbarInfo);
+        }
+
+        public TreeView CurrentTree { get { return tree; } }
+        public ListView CurrentList { get { return _entries.EntriesList; } }
+        public EntriesPaneBase Entries { get { return _entries; } }
+        public Panel DetailsPane { get { return _detailsPanel; } }
+        public bool IsDirty { get { return _details.IsDirty; } }
+
+        /// <summary>
+        /// Set while the tree is first filled for a configuration.
+        /// </summary>
+        public bool InitialTreeLoad { get; set; }
+
+        public bool HasSystem(ManagedCfgSystem system)
+        {
+            return _systems.Contains(system);
+        }
+
+        public void RemoveSystem(ManagedCfgSystem system)
+        {
+            _systems.Remove(system);
+            Populate();
+        }
+
+        public void CollapseAll()
+        {
+            tree.CollapseAll();
+        }
+
+        public bool SetSystems(List<ManagedCfgSystem> systems)
+        {
+            _systems = new List<ManagedCfgSystem>(systems);
+            Populate();
+            return true;
+        }
+
+        public void AddSystem(ManagedCfgSystem system)
+        {
+            _systems.Add(system);
+            Populate();
+        }
+
+        public ManagedCfgSystem SystemByKey(string key)
+        {
+            return _systems.Find(s => s.GetKey() == key);
+        }
+
+        public ManagedCfgSystem SystemByName(string name)
+        {
+            return _systems.Find(s => s.Name == name);
+        }
+
+        /// <summary>
+        /// The system of the selected node, else the first one.
+        /// </summary>
+        public ManagedCfgSystem CurrentSystem()
+        {
+            for (TreeNode node = tree.SelectedNode; node != null; node = node.Parent)
+            {
+                if (node.Tag is ManagedCfgSystem)
+                {
+                    return (ManagedCfgSystem)node.Tag;
+                }
+            }
+            return _systems.Count > 0 ? _systems[0] : null;
+        }
+
+        /// <summary>
+        /// Builds the tree of the systems.
+        /// </summary>
+        public void Populate()
+        {
+            tree.BeginUpdate();
+            tree.Nodes.Clear();
+            foreach (ManagedCfgSystem system in _systems)
+            {
+                TreeNode systemNode = new TreeNode(system.Name);
+                systemNode.Tag = system;
+                foreach (ManagedRecord.ManagedRecordType type in TreeTypes)
+                {
+                    TreeNode typeNode = new TreeNode();
+                    typeNode.Tag = type;
+                    systemNode.Nodes.Add(typeNode);
+                    UpdateTypeNode(system, typeNode);
+                }
+                tree.Nodes.Add(systemNode);
+                systemNode.Expand();
+            }
+            tree.EndUpdate();
+            bool loaded = _systems.Count > 0;
+            Visible = loaded;
+            if (!loaded)
+            {
+                _entriesPanel.Controls.Clear();
+                _detailsPanel.Controls.Clear();
+            }
+        }
+
+        public void PopulateTemplate()
+        {
+            Populate();
+            DisplayDefaultPage();
+        }
+
+        private void UpdateTypeNode(ManagedCfgSystem system, TreeNode typeNode)
+        {
+            ManagedRecord.ManagedRecordType type = (ManagedRecord.ManagedRecordType)typeNode.Tag;
+            int count = system.GetRecordCount(type);
+            typeNode.Text = system.GetListName(type, true) + (type == ManagedRecord.ManagedRecordType.System ? "" : " (" + count + ")");
+            typeNode.Nodes.Clear();
+            if (_recordsInTree && type != ManagedRecord.ManagedRecordType.System)
+            {
+                foreach (ManagedRecord record in system.ManagedList(type))
+                {
+                    TreeNode recordNode = new TreeNode(record.ToString());
+                    recordNode.Tag = record;
+                    typeNode.Nodes.Add(recordNode);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Refreshes a type's node after its records changed.
+        /// </summary>
+        public void UpdateTreeView(ManagedCfgSystem system, ManagedRecord.ManagedRecordType type)
+        {
+            foreach (TreeNode systemNode in tree.Nodes)
+            {
+                if (systemNode.Tag == system)
+                {
+                    foreach (TreeNode typeNode in systemNode.Nodes)
+                    {
+                        if ((ManagedRecord.ManagedRecordType)typeNode.Tag == type)
+                        {
+                            UpdateTypeNode(system, typeNode);
+                        }
+                    }
+                }
+            }
+        }
+
+        public void ShowRecordsInTreeView(bool show)
+        {
+            _recordsInTree = show;
+            Populate();
+        }
+
+        private void tree_BeforeSelect(object sender, TreeViewCancelEventArgs e)
+        {
+            e.Cancel = _entries.CheckDirtyRecord();
+        }
+
+        private void tree_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            ShowNode(e.Node);
+        }
+
+        /// <summary>
+        /// Shows what a node stands for: the system page, a type's records, or a record.
+        /// </summary>
+        private void ShowNode(TreeNode node)
+        {
+            ManagedCfgSystem system = CurrentSystem();
+            if (system == null)
+            {
+                return;
+            }
+            ShowPanes();
+            if (node.Tag is ManagedRecord.ManagedRecordType)
+            {
+                ManagedRecord.ManagedRecordType type = (ManagedRecord.ManagedRecordType)node.Tag;
+                _entries.SetEntries(system, type);
+                if (type == ManagedRecord.ManagedRecordType.System)
+                {
+                    _entries.PopulateDetailsPane(_toolbarInfo, system, true);
+                }
+            }
+            else if (node.Tag is ManagedRecord && !(node.Tag is ManagedCfgSystem))
+            {
+                ManagedRecord record = (ManagedRecord)node.Tag;
+                _entries.SetEntries(system, record.Type);
+                _entries.SelectRecordEntry(record.Type, record.GetKey(), true);
+            }
+            else
+            {
+                _entries.SetEntries(system, ManagedRecord.ManagedRecordType.System);
+                _entries.PopulateDetailsPane(_toolbarInfo, system, true);
+            }
+            PopulateToolbar(GetSelectedItem(), false);
+        }
+
+        private void ShowPanes()
+        {
+            if (!_entriesPanel.Controls.Contains(_entries))
+            {
+                _entriesPanel.Controls.Clear();
+                _entriesPanel.Controls.Add(_entries);
+            }
+            if (!_detailsPanel.Controls.Contains(_details))
+            {
+                _detailsPanel.Controls.Clear();
+                _detailsPanel.Controls.Add(_details);
+            }
+        }
+
+        /// <summary>
+        /// Selects the first system's system node.
+        /// </summary>
+        public void DisplayDefaultPage()
+        {
+            if (tree.Nodes.Count > 0)
+            {
+                tree.SelectedNode = tree.Nodes[0];
+                ShowNode(tree.Nodes[0]);
+            }
+        }
+
+        /// <summary>
+        /// Opens a record of a system (by key) in its page.
+        /// </summary>
+        public void DisplayPage(string systemKey, ManagedRecord.ManagedRecordType type, string key, bool show)
+        {
+            ManagedCfgSystem system = SystemByKey(systemKey) ?? CurrentSystem();
+            if (system == null)
+            {
+                return;
+            }
+            SelectTypeNode(system, type);
+            _entries.SetEntries(system, type);
+            _entries.SelectRecordEntry(type, key, show);
+        }
+
+        public void DisplayPageForProperty(ValidationErrorInfo error)
+        {
+            DisplayPageForProperty(error.System, error.RecordType, error.Key, error.Field, true);
+        }
+
+        public void DisplayPageForProperty(string systemKey, ManagedRecord.ManagedRecordType type, string key, string field, bool show)
+        {
+            DisplayPage(systemKey, type, key, show);
+            if (_details.DetailsControl != null && !string.IsNullOrEmpty(field))
+            {
+                _details.DisplayControlForProperty(_details.DetailsControl, field);
+            }
+        }
+
+        private void SelectTypeNode(ManagedCfgSystem system, ManagedRecord.ManagedRecordType type)
+        {
+            foreach (TreeNode systemNode in tree.Nodes)
+            {
+                if (systemNode.Tag == system)
+                {
+                    foreach (TreeNode typeNode in systemNode.Nodes)
+                    {
+                        if ((ManagedRecord.ManagedRecordType)typeNode.Tag == type)
+                        {
+                            tree.AfterSelect -= tree_AfterSelect;
+                            tree.SelectedNode = typeNode;
+                            tree.AfterSelect += tree_AfterSelect;
+                            ShowPanes();
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Selects a system, record type and record by their names.
+        /// </summary>
+        public void SelectTreeviewItem(string systemName, string recordType, string recordEntry, bool show)
+        {
+            ManagedCfgSystem system = SystemByName(systemName);
+            if (system == null)
+            {
+                return;
+            }
+            foreach (ManagedRecord.ManagedRecordType type in TreeTypes)
+            {
+                if (system.GetListName(type, true) == recordType)
+                {
+                    SelectTypeNode(system, type);
+                    _entries.SetEntries(system, type);
+                    foreach (ManagedRecord record in system.ManagedList(type))
+                    {
+                        if (record.ToString() == recordEntry)
+                        {
+                            _entries.SelectRecordEntry(type, record.GetKey(), show);
+                        }
+                    }
+                    return;
+                }
+            }
+        }
+
+        public void UpdateEntriesPane(ManagedRecord.ManagedRecordType type)
+        {
+            ManagedCfgSystem system = CurrentSystem();
+            if (system != null && type != ManagedRecord.ManagedRecordType.Unknown)
+            {
+                _entries.SetEntries(system, type);
+            }
+        }
+
+        public void UpdateEntry(ManagedRecord record)
+        {
+            _entries.UpdateEntry(record);
+        }
+
+        public ManagedRecord GetSelectedItem()
+        {
+            ManagedRecord record = _entries.GetSelectedItem();
+            if (record == null && tree.SelectedNode != null)
+            {
+                record = tree.SelectedNode.Tag as ManagedRecord;
+            }
+            return record;
+        }
+
+        public ArrayList GetSelectedItems()
+        {
+            return _entries.GetSelectedItems();
+        }
+
+        public bool DeleteSelectedItem()
+        {
+            return _entries.DeleteSelectedItem();
+        }
+
+        public bool CheckDirtyRecord()
+        {
+            return _entries.CheckDirtyRecord();
+        }
+
+        public string GetUniqueNameWithoutTranslation(ArrayList records, string field, string value)
+        {
+            return _entries.GetUniqueName(records, field, value);
+        }
+
+        public void ValidateSystems()
+        {
+            _mainView.ClearErrors();
+            foreach (ManagedCfgSystem system in _systems)
+            {
+                _mainView.AddErrors(system.ValidateAllFields(), system);
+            }
+        }
+
+        /// <summary>
+        /// What the Edit menu may do with the selection.
+        /// </summary>
+        public void CutCopyPasteConditions(ref bool newitem, ref bool cut, ref bool copy, ref bool paste, ref bool delete)
+        {
+            bool selected = _entries.GetSelectedItem() != null && _entries.RecordType != ManagedRecord.ManagedRecordType.System;
+            newitem = CurrentSystem() != null && _entries.RecordType != ManagedRecord.ManagedRecordType.System;
+            cut = copy = delete = selected;
+            paste = newitem && _mainView.TypeOnClipboard() == _entries.RecordType;
+        }
+
+        private TextBoxBase ActiveText()
+        {
+            Control control = _details.DetailsControl;
+            while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null)
+            {
+                control = ((ContainerControl)control).ActiveControl;
+            }
+            return control as TextBoxBase;
+        }
+
+        public bool ActiveControlSupportsCutCopyPaste()
+        {
+            return ActiveText() != null;
+        }
+
+        public bool ActiveControlCut()
+        {
+            TextBoxBase box = ActiveText();
+            if (box != null) box.Cut();
+            return box != null;
+        }
+
+        public bool ActiveControlCopy()
+        {
+            TextBoxBase box = ActiveText();
+            if (box != null) box.Copy();
+            return box != null;
+        }
+
+        public bool ActiveControlPaste()
+        {
+            TextBoxBase box = ActiveText();
+            if (box != null) box.Paste();
+            return box != null;
+        }
+
+        /// <summary>
+        /// Shows the selected system, type and record in the navigation toolbar.
+        /// </summary>
+        public void PopulateToolbar(ManagedRecord record, bool refresh)
+        {
+            ManagedCfgSystem system = CurrentSystem();
+            if (_toolbarInfo == null || system == null)
+            {
+                return;
+            }
+            if (_toolbarInfo.IPOfficeCombo != null)
+            {
+                _toolbarInfo.IPOfficeCombo.Text = system.Name;
+            }
+            UpdateRecordTypeCombo(system);
+            if (_toolbarInfo.RecordTypeCombo != null)
+            {
+                _toolbarInfo.RecordTypeCombo.Text = system.GetListName(_entries.RecordType, true);
+            }
+            if (_toolbarInfo.RecordEntryCombo != null)
+            {
+                _toolbarInfo.RecordEntryCombo.Text = record != null ? record.ToString() : string.Empty;
+            }
+        }
+
+        public void UpdateToolbarSelectedItem()
+        {
+            PopulateToolbar(GetSelectedItem(), false);
+        }
+
+        public void UpdateRecordTypeCombo()
+        {
+            UpdateRecordTypeCombo(CurrentSystem());
+        }
+
+        public void UpdateRecordTypeCombo(ManagedCfgSystem system)
+        {
+            if (_toolbarInfo == null || _toolbarInfo.RecordTypeCombo == null || system == null)
+            {
+                return;
+            }
+            _toolbarInfo.RecordTypeCombo.Items.Clear();
+            foreach (ManagedRecord.ManagedRecordType type in TreeTypes)
+            {
+                _toolbarInfo.RecordTypeCombo.Items.Add(system.GetListName(type, true));
+            }
+        }
+
+        public bool IsSCNNodeSelected(SCNRecordLevel level)
+        {
+            return false;
+        }
+
+        public bool IsSharedSCNRecordTypeSelected()
+        {
+            return false;
+        }
+
+        public bool IsSCNRecordTypeSelected(ManagedRecord.ManagedRecordType type)
+        {
+            return false;
+        }
+
+        public bool IsIPOfficeNodeSelected(bool anyLevel)
+        {
+            return tree.SelectedNode != null && (tree.SelectedNode.Tag is ManagedCfgSystem || (anyLevel && CurrentSystem() != null));
+        }
+
+        /// <summary>
+        /// The network node of the selected system; the tree shows no network, so none.
+        /// </summary>
+        public Node GetSelectedSCNNode()
+        {
+            return null;
+        }
+
+        public void FetchConfiguration(Node node)
+        {
+            if (node != null)
+            {
+                Utilities.FetchConfig(node, true);
+            }
+        }
+
+        /// <summary>
+        /// Connects a configuration to a unit: the unit chosen in the select-unit dialog is
+        /// read and joins the loaded systems.
+        /// </summary>
+        public void ConnectToIPOffice(ManagedCfgSystem system)
+        {
+            MainForm form = MainForm.Instance;
+            if (form.ConfigureSearchWizard(false, false, false, false, Galdevia.IPOffice.Help.HelpContextEnum.SCN_Addition)
+                && form.UpgradeWizard.ShowDialog(form) == DialogResult.OK
+                && form.Upload3p2Configs(form.UpgradeWizard.SelectedList))
+            {
+                SetSystems(form.Systems);
+            }
+        }
+
+        public bool IsNetworkViewerOrIPOfficeNode(bool networkViewer)
+        {
+            return !networkViewer && tree.SelectedNode != null && tree.SelectedNode.Tag is ManagedCfgSystem;
+        }
+
+        public void SelectSCNNode(string id)
+        {
+            DisplayDefaultPage();
+        }
+
+        public void UpdateSCNSharedObjectNodes(bool update)
+        {
+        }
+
+        /// <summary>
+        /// Marks the systems whose unit did not answer.
+        /// </summary>
+        public void UpdateLiveStatusOfNode(List<string> downAddresses)
+        {
+            foreach (TreeNode node in tree.Nodes)
+            {
+                ManagedCfgSystem system = node.Tag as ManagedCfgSystem;
+                bool down = system != null && system.IPAddress != null && downAddresses != null && downAddresses.Contains(system.IPAddress.ToString());
+                node.ForeColor = down ? System.Drawing.SystemColors.GrayText : tree.ForeColor;
+            }
+        }
+    }
+}
