@@ -13,6 +13,7 @@ using Galdevia.IPOffice.Help;
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager.Properties;
 using Galdevia.IPOffice.SecurityManager;
+using Microsoft.Win32;
 using UpgdWiz;
 
 namespace Galdevia.IPOffice.Manager
@@ -100,6 +101,12 @@ namespace Galdevia.IPOffice.Manager
                 _appData = AppData.ReadAppData();
             }
             _currentManagerMode = mode;
+            // The same user setting as the send dialog's: 0 (the default) loads on parallel threads.
+            RegistryKey settings = Registry.CurrentUser.OpenSubKey(ManagedCfgSystem.RegKey);
+            if (settings != null)
+            {
+                NonThreadedTCP = Convert.ToBoolean(settings.GetValue("NonThreadedTCP", 0));
+            }
             InitializeComponent();
             ViewInfo = (MainViewInfo)_appData.ViewInfo.Clone();
             AdminTasksViewInfo = new AdminTasksViewInfo();
@@ -534,12 +541,23 @@ namespace Galdevia.IPOffice.Manager
 
         public bool IsPureSCNListChanged()
         {
-            return SCNList != null && SCNList.Count != mSystems.Count;
+            return SCNList != null && SCNList.GetFirstSCN() != null && SCNList.GetFirstSCN().SCNElements.Count != mSystems.Count;
         }
 
+        /// <summary>
+        /// Makes the network of the loaded systems: one SCN with a node per system.
+        /// </summary>
         public void GetConsolidatedSCN(List<ManagedCfgSystem> systems)
         {
-            SCNList = new SCNList(systems);
+            SCN scn = new SCN();
+            foreach (ManagedCfgSystem system in systems)
+            {
+                SCNNode node = new SCNNode(system.IPAddress != null ? system.IPAddress.ToString() : string.Empty);
+                node.AttachedSystem = system;
+                scn.AddSCNElements(node);
+            }
+            SCNList = new SCNList();
+            SCNList.Add(scn);
         }
 
         public string GetPrimaryUserPassword()
