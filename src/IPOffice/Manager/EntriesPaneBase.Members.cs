@@ -23,7 +23,7 @@ namespace Galdevia.IPOffice.Manager
         private System.Windows.Forms.ToolStripMenuItem generateAnalougeTrunkTemplateToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem generateSIPTrunkTemplateToolStripMenuItem;
         private System.Windows.Forms.Label lbCaption;
-        private UpgdWiz.ListViewEX lvEntries;
+        protected UpgdWiz.ListViewEX lvEntries;
         private System.Windows.Forms.ToolStripMenuItem newFromTemplateXML;
         private System.Windows.Forms.ToolStripMenuItem newFromUserToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem newToolStripMenuItem;
