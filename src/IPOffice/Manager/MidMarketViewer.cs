@@ -1,0 +1,255 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Windows.Forms;
+using Galdevia.IPOffice.Help;
+
+namespace Galdevia.IPOffice.Manager
+{
+    /// <summary>
+    /// The mid-market network page: the nodes of the network, and links to open and connect them.
+    /// </summary>
+    public partial class MidMarketViewer : DetailsPaneControl
+    {
+        public MidMarketViewer()
+        {
+            InitializeComponent();
+        }
+
+        private static SCN Network
+        {
+            get { return MainForm.Instance.SCNList != null ? MainForm.Instance.SCNList.GetFirstSCN() : null; }
+        }
+
+        private SCNNode SelectedNode
+        {
+            get { return listViewEX1.SelectedItems.Count == 1 ? listViewEX1.SelectedItems[0].Tag as SCNNode : null; }
+        }
+
+        /// <summary>
+        /// Lists the network's nodes: name, address, role and whether a configuration is loaded.
+        /// </summary>
+        public void PopulateNodes()
+        {
+            listViewEX1.Items.Clear();
+            SCN scn = Network;
+            if (scn == null)
+            {
+                return;
+            }
+            foreach (SCNNode node in scn.SCNElements)
+            {
+                ManagedCfgSystem system = node.AttachedSystem ?? node.OfflineSystem;
+                string role = node.IPAddress == scn.PrimaryAddress ? "Primary" : node.IPAddress == scn.SecondaryAddress ? "Secondary" : "Expansion";
+                ListViewItem item = new ListViewItem(new string[] { system != null ? system.Name : scn.GetSystemNameFromAddress(node.IPAddress), node.IPAddress, role, node.AttachedSystem != null ? "Online" : node.OfflineSystem != null ? "Offline" : string.Empty });
+                item.Tag = node;
+                listViewEX1.Items.Add(item);
+            }
+        }
+
+        private void MidMarketViewer_Load(object sender, EventArgs e)
+        {
+            PopulateNodes();
+        }
+
+        /// <summary>
+        /// Reads a node's configuration from its unit.
+        /// </summary>
+        private static void Connect(SCNNode node)
+        {
+            if (node != null)
+            {
+                Utilities.FetchConfig(node.GraphicalNode ?? new Node(node.IPAddress, node), true);
+            }
+        }
+
+        private static void Connect(string address)
+        {
+            SCN scn = Network;
+            if (scn != null && !string.IsNullOrEmpty(address))
+            {
+                Connect(scn.GetSCNNodeByIPAddress(address));
+            }
+        }
+
+        private static void OpenWebPage(string address)
+        {
+            if (!string.IsNullOrEmpty(address))
+            {
+                try
+                {
+                    Process.Start("https://" + address);
+                }
+                catch (Exception ex)
+                {
+                    Trace.WriteLine(ex.Message);
+                }
+            }
+        }
+
+        private void lnkConfig_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            Connect(SelectedNode ?? (Network != null ? Network.GetSCNNodeByIPAddress(Network.PrimaryAddress) : null));
+        }
+
+        private void lnkWebMgmt_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            OpenWebPage(SelectedNode != null ? SelectedNode.IPAddress : Network != null ? Network.PrimaryAddress : null);
+        }
+
+        private void lnkWebControl_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            lnkWebMgmt_LinkClicked(sender, e);
+        }
+
+        private void lnkHelp_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            MainForm.Instance.ProvideHelp(HelpContextEnum.SCN_Addition);
+        }
+
+        // Voicemail Pro, System Monitor, System Status and Resilience are separate applications;
+        // adding or linking nodes is done from the network's lines. None is part of this program.
+        private void lnkVoicemailPro_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void lnkSystemMonitor_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void lnkSystemStatus_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void lnkResilience_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void lnkAddExpansion_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void lnkAddServer_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void lnkLinkExpansion_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void linkSetAllNodesToSubscription_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void linkSetAllNodesLicSerType_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        private void tableLayoutPanel2_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void listViewEX1_DrawColumnHeader(object sender, DrawListViewColumnHeaderEventArgs e)
+        {
+            e.DrawDefault = true;
+        }
+
+        private void listViewEX1_DrawItem(object sender, DrawListViewItemEventArgs e)
+        {
+            e.DrawDefault = true;
+        }
+
+        private void listViewEX1_ItemMouseHover(object sender, ListViewItemMouseHoverEventArgs e)
+        {
+            e.Item.ToolTipText = e.Item.SubItems.Count > 1 ? e.Item.SubItems[1].Text : e.Item.Text;
+        }
+
+        private void listViewEX1_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
+        {
+            lnkConfig.Enabled = lnkWebMgmt.Enabled = SelectedNode != null || Network != null;
+        }
+
+        private void contextMenuStrip1_Opening(object sender, CancelEventArgs e)
+        {
+            SCNNode node = SelectedNode;
+            SCN scn = Network;
+            e.Cancel = node == null || scn == null;
+            if (!e.Cancel)
+            {
+                connectToSecondaryToolStripMenuItem.Enabled = !string.IsNullOrEmpty(scn.SecondaryAddress);
+                loadOfflineConfigurationToolStripMenuItem.Enabled = node.OfflineSystem != null && node.AttachedSystem != null;
+            }
+        }
+
+        private void removeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SCNNode node = SelectedNode;
+            if (node != null && Network != null)
+            {
+                Network.SCNElements.Remove(node);
+                PopulateNodes();
+            }
+        }
+
+        private void connectToPrimaryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Connect(Network != null ? Network.PrimaryAddress : null);
+        }
+
+        private void connectToSecondaryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Connect(Network != null ? Network.SecondaryAddress : null);
+        }
+
+        private void loadOnlineConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Connect(SelectedNode);
+        }
+
+        /// <summary>
+        /// Puts the node's offline copy of its configuration in place of the one read online.
+        /// </summary>
+        private void loadOfflineConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (SelectedNode != null && Network != null)
+            {
+                Network.LoadOfflineSystem(SelectedNode, true);
+                PopulateNodes();
+            }
+        }
+
+        /// <summary>
+        /// Keeps an offline copy of the node's configuration, which Load offline configuration puts back.
+        /// </summary>
+        private void createOfflineConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SCNNode node = SelectedNode;
+            if (node != null && node.AttachedSystem != null)
+            {
+                node.OfflineSystem = node.AttachedSystem.Clone() as ManagedCfgSystem;
+                PopulateNodes();
+            }
+        }
+
+        private void viewAdministraToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            lnkWebMgmt_LinkClicked(sender, null);
+        }
+
+        private void synchronizeConfigurationsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            foreach (ListViewItem item in listViewEX1.Items)
+            {
+                Connect(item.Tag as SCNNode);
+            }
+        }
+
+        private void convertToGoldToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+    }
+}
