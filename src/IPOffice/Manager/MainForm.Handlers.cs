@@ -21,7 +21,8 @@ namespace Galdevia.IPOffice.Manager
         #region File
 
         /// <summary>
-        /// File | Offline | Create New Config: the offline configuration page builds a new system.
+        /// File | Offline | Create New Config: the offline configuration page, in the view, builds
+        /// a new system; its OK adds it to the systems being edited.
         /// </summary>
         public void createNewToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -29,21 +30,14 @@ namespace Galdevia.IPOffice.Manager
             {
                 return;
             }
-            using (Form dialog = new Form())
+            if (mSystems.Count > 0)
             {
-                OfflineConfig page = new OfflineConfig(dialog);
-                page.InitializeControls();
-                page.Dock = DockStyle.Fill;
-                dialog.Text = createNewToolStripMenuItem.Text.Replace("&", "");
-                dialog.ClientSize = page.Size;
-                dialog.StartPosition = FormStartPosition.CenterParent;
-                dialog.Controls.Add(page);
-                if (dialog.ShowDialog(this) == DialogResult.OK && page.system != null)
-                {
-                    ShowSystems(new List<ManagedCfgSystem> { page.system }, "", true);
-                    EnableSave();
-                }
+                CloseConfiguration();
             }
+            Offline = true;
+            OnlineMode = false;
+            ShowView(standardView, menuStripAdminTasks);
+            standardView.ShowOfflineConfigCreationForAdminTaskView();
         }
 
         private void offlineToolStripAdminTaskMenuItem_Click(object sender, EventArgs e)
@@ -1123,7 +1117,7 @@ namespace Galdevia.IPOffice.Manager
                 secureView = new SecurityManagerView();
                 secureView.Dock = DockStyle.Fill;
             }
-            secureView.CfgSecurity = security;
+            secureView.OpenSecurity(security);
             return true;
         }
 

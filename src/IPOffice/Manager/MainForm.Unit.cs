@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Galdevia.IPOffice.Localise;
 using Galdevia.IPOffice.Manager.Properties;
+using Galdevia.IPOffice.SecurityManager;
 using UpgdWiz;
 
 namespace Galdevia.IPOffice.Manager
@@ -240,7 +241,7 @@ namespace Galdevia.IPOffice.Manager
                 secureView = new SecurityManagerView();
                 secureView.Dock = DockStyle.Fill;
             }
-            secureView.CfgSecurity = security;
+            secureView.OpenSecurity(security);
             secureView.SaveIPOSecurityData();
         }
 

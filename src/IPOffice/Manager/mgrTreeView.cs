@@ -94,10 +94,18 @@ namespace Galdevia.IPOffice.Manager
             return true;
         }
 
+        /// <summary>
+        /// Adds a new system to the systems being edited and shows them.
+        /// </summary>
         public void AddSystem(ManagedCfgSystem system)
         {
-            _systems.Add(system);
-            Populate();
+            List<ManagedCfgSystem> systems = MainForm.Instance.Systems;
+            if (!systems.Contains(system))
+            {
+                systems.Add(system);
+            }
+            _mainView.SetSystems(systems);
+            MainForm.Instance.EnableSave();
         }
 
         public ManagedCfgSystem SystemByKey(string key)
