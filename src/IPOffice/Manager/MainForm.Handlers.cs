@@ -601,11 +601,33 @@ namespace Galdevia.IPOffice.Manager
             securityManagerToolStripMenuItem_Click(sender, e);
         }
 
+        /// <summary>
+        /// Tools | Busy on Held Validation: offers to clear Busy on Held on the users that have it.
+        /// </summary>
         private void busyOnHeldValidationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            busyOnHeldValidationToolStripMenuItem.Checked = !busyOnHeldValidationToolStripMenuItem.Checked;
-            ManagedCfgSystem.BusyOnHeldValidation = busyOnHeldValidationToolStripMenuItem.Checked;
-            standardView.ValidateSystems();
+            if (CurrentSystem == null)
+            {
+                return;
+            }
+            List<ManagedCfgUser> busy = new List<ManagedCfgUser>();
+            foreach (ManagedCfgUser user in CurrentSystem.Users())
+            {
+                if (user.BusyOnHeld)
+                {
+                    busy.Add(user);
+                }
+            }
+            if (busy.Count > 0 && UpgradeWiz.ShowMessageBox(this, Resources.CONFIRMCLEARBUSYONHELD, Resources.CLEAR_BUSY_ON_HELD, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                foreach (ManagedCfgUser user in busy)
+                {
+                    user.BusyOnHeld = false;
+                    user.Update();
+                }
+                standardView.UpdateTreeView(CurrentSystem, ManagedRecord.ManagedRecordType.User);
+                EnableSave();
+            }
         }
 
         private void mSNConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
