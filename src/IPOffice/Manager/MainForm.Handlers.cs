@@ -265,32 +265,57 @@ namespace Galdevia.IPOffice.Manager
             openToolStripMenuItem_Click(sender, e);
         }
 
+        /// <summary>
+        /// File | Import/Export | Import: reads a CSV file of records (short codes, hunt groups,
+        /// directory, licences, account or authorization codes, else users, by the file's name)
+        /// into the configuration.
+        /// </summary>
         private void importToolStripMenuItem_Click(object sender, EventArgs e)
         {
             using (OpenFileDialog dialog = new OpenFileDialog())
             {
                 dialog.Filter = Resources.CSV_FILTER;
-                if (CurrentSystem != null && dialog.ShowDialog(this) == DialogResult.OK)
+                dialog.InitialDirectory = _appData.WorkingDirectory;
+                if (CurrentSystem == null || dialog.ShowDialog(this) != DialogResult.OK)
                 {
-                    using (Stream stream = File.OpenRead(dialog.FileName))
-                    {
-                        standardView.ManagedRecordFromStream(CurrentSystem, stream);
-                    }
-                    standardView.UpdateDataView();
-                    EnableSave();
+                    return;
                 }
+                string kind = Path.GetFileNameWithoutExtension(dialog.FileName).ToLowerInvariant();
+                using (TextFileReader reader = new TextFileReader(dialog.FileName, ","))
+                {
+                    if (kind.StartsWith("shortcode")) reader.ReadShortCodes(CurrentSystem);
+                    else if (kind.StartsWith("huntgroup")) reader.ReadHuntGroups(CurrentSystem);
+                    else if (kind.StartsWith("directory")) reader.ReadDirectories(CurrentSystem);
+                    else if (kind.StartsWith("licen")) reader.ReadLicenses(CurrentSystem);
+                    else if (kind.StartsWith("accountcode")) reader.ReadAccountCodes(CurrentSystem);
+                    else if (kind.StartsWith("authorizationcode")) reader.ReadAuthorizationCodes(CurrentSystem);
+                    else reader.ReadUsers(CurrentSystem, 0);
+                }
+                standardView.UpdateDataView();
+                EnableSave();
             }
         }
 
+        /// <summary>
+        /// File | Import/Export | Export: writes each kind of record to its CSV file in a folder.
+        /// </summary>
         private void exportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string fileName = CurrentSystem != null ? Path.Combine(_appData.WorkingDirectory, CurrentSystem.Name + ".cfg") : "";
-            if (CurrentSystem != null && saveConfigFileDialog(ref fileName))
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog())
             {
-                using (Stream stream = File.Create(fileName))
+                dialog.SelectedPath = _appData.WorkingDirectory;
+                if (CurrentSystem == null || dialog.ShowDialog(this) != DialogResult.OK)
                 {
-                    CurrentSystem.SaveConfigStream(stream);
+                    return;
                 }
+                ManagedCfgSystem system = CurrentSystem;
+                new TextFileWriter(Path.Combine(dialog.SelectedPath, "ShortCode.csv"), ",").WriteShortCodes(system.ShortCodes());
+                new TextFileWriter(Path.Combine(dialog.SelectedPath, "HuntGroup.csv"), ",").WriteHuntGroups(system.HuntGroups());
+                new TextFileWriter(Path.Combine(dialog.SelectedPath, "Directory.csv"), ",").WriteDirectory(system.Directories(true));
+                new TextFileWriter(Path.Combine(dialog.SelectedPath, "User.csv"), ",").WriteUsers(system.Users());
+                new TextFileWriter(Path.Combine(dialog.SelectedPath, "License.csv"), ",").WriteLicenses(system.Licenses());
+                new TextFileWriter(Path.Combine(dialog.SelectedPath, "AccountCode.csv"), ",").WriteAccountCodes(system.AccountCodes());
+                new TextFileWriter(Path.Combine(dialog.SelectedPath, "AuthorizationCode.csv"), ",").WriteAuthorizationCodes(system.ManagedList(ManagedRecord.ManagedRecordType.AuthorizationCode));
             }
         }
 
