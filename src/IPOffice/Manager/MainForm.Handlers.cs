@@ -551,11 +551,14 @@ namespace Galdevia.IPOffice.Manager
             extensionRenumberToolStripMenuItem.Enabled = CanSaveConfiguration;
         }
 
+        /// <summary>
+        /// Tools | Extension Renumber: a range of extensions to new numbers.
+        /// </summary>
         private void toolStripMenuItemRenumber_Click(object sender, EventArgs e)
         {
             if (CurrentSystem != null)
             {
-                using (ExtensionRenumberDlg dialog = new ExtensionRenumberDlg(CurrentSystem, null))
+                using (RenumberAdvanced dialog = new RenumberAdvanced(CurrentSystem))
                 {
                     if (dialog.ShowDialog(this) == DialogResult.OK)
                     {
@@ -566,9 +569,21 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
+        /// <summary>
+        /// Admin tasks Tools | Extension Renumber.
+        /// </summary>
         private void extensionRenumberToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            toolStripMenuItemRenumber_Click(sender, e);
+            if (CurrentSystem != null)
+            {
+                using (ExtensionRenumberDlg dialog = new ExtensionRenumberDlg(CurrentSystem, TaskController.Instance.TaskPane != null ? TaskController.Instance.TaskPane.TaskControl : null))
+                {
+                    if (dialog.ShowDialog(this) == DialogResult.OK)
+                    {
+                        EnableSave();
+                    }
+                }
+            }
         }
 
         private void lineRenumberToolStripMenuItem_Click(object sender, EventArgs e)
