@@ -732,13 +732,14 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// Tools | Licence Migration: the licences of the configuration as a report.
+        /// Tools | Licence Migration: the configuration's licences, to be moved to the PLDS licence
+        /// of their host.
         /// </summary>
         private void licenseMigrationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (AdministrationReportDlg dialog = new AdministrationReportDlg())
+            if (CurrentSystem != null)
             {
-                dialog.ShowDialog(this);
+                standardView.TreeView.DisplayPage(CurrentSystem.GetKey(), ManagedRecord.ManagedRecordType.Licence, null, false);
             }
         }
 
