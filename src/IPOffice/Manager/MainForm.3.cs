@@ -139,8 +139,8 @@ namespace Galdevia.IPOffice.Manager
                                                 }
                                                 else
                                                 {
-                                                    System.Windows.Forms.DialogResult dialogResult = MessageBox.Show(msg, Properties.Resources.ERROR_TITLE + wiSys.Name, MessageBoxButtons.RetryCancel, MessageBoxIcon.Stop);
-                                                    if (dialogResult != DialogResult.Retry)
+                                                    System.Windows.Forms.DialogResult retryResult = MessageBox.Show(msg, Properties.Resources.ERROR_TITLE + wiSys.Name, MessageBoxButtons.RetryCancel, MessageBoxIcon.Stop);
+                                                    if (retryResult != DialogResult.Retry)
                                                     {
                                                         break;
                                                     }

@@ -230,7 +230,9 @@ namespace Galdevia.IPOffice.Manager
     {
         Validate,
         Save,
-        None
+        None,
+        SD_CONVERT,
+        CFG_CONVERT
     }
 
     /// <summary>

@@ -1246,7 +1246,8 @@ namespace Galdevia.IPOffice.Manager
     public enum ApplicationView
     {
         Advance,
-        AdminTasks
+        AdminTasks,
+        None
     }
 
     #endregion
