@@ -21,7 +21,8 @@ namespace Galdevia.IPOffice.Manager
         #region File
 
         /// <summary>
-        /// File | Offline | Create New Config: the offline configuration page builds a new system.
+        /// File | Offline | Create New Config: the offline configuration page, in the view, builds
+        /// a new system; its OK adds it to the systems being edited.
         /// </summary>
         public void createNewToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -29,21 +30,14 @@ namespace Galdevia.IPOffice.Manager
             {
                 return;
             }
-            using (Form dialog = new Form())
+            if (mSystems.Count > 0)
             {
-                OfflineConfig page = new OfflineConfig(dialog);
-                page.InitializeControls();
-                page.Dock = DockStyle.Fill;
-                dialog.Text = createNewToolStripMenuItem.Text.Replace("&", "");
-                dialog.ClientSize = page.Size;
-                dialog.StartPosition = FormStartPosition.CenterParent;
-                dialog.Controls.Add(page);
-                if (dialog.ShowDialog(this) == DialogResult.OK && page.system != null)
-                {
-                    ShowSystems(new List<ManagedCfgSystem> { page.system }, "", true);
-                    EnableSave();
-                }
+                CloseConfiguration();
             }
+            Offline = true;
+            OnlineMode = false;
+            ShowView(standardView, menuStripAdminTasks);
+            standardView.ShowOfflineConfigCreationForAdminTaskView();
         }
 
         private void offlineToolStripAdminTaskMenuItem_Click(object sender, EventArgs e)
@@ -271,32 +265,57 @@ namespace Galdevia.IPOffice.Manager
             openToolStripMenuItem_Click(sender, e);
         }
 
+        /// <summary>
+        /// File | Import/Export | Import: reads a CSV file of records (short codes, hunt groups,
+        /// directory, licences, account or authorization codes, else users, by the file's name)
+        /// into the configuration.
+        /// </summary>
         private void importToolStripMenuItem_Click(object sender, EventArgs e)
         {
             using (OpenFileDialog dialog = new OpenFileDialog())
             {
                 dialog.Filter = Resources.CSV_FILTER;
-                if (CurrentSystem != null && dialog.ShowDialog(this) == DialogResult.OK)
+                dialog.InitialDirectory = _appData.WorkingDirectory;
+                if (CurrentSystem == null || dialog.ShowDialog(this) != DialogResult.OK)
                 {
-                    using (Stream stream = File.OpenRead(dialog.FileName))
-                    {
-                        standardView.ManagedRecordFromStream(CurrentSystem, stream);
-                    }
-                    standardView.UpdateDataView();
-                    EnableSave();
+                    return;
                 }
+                string kind = Path.GetFileNameWithoutExtension(dialog.FileName).ToLowerInvariant();
+                using (TextFileReader reader = new TextFileReader(dialog.FileName, ","))
+                {
+                    if (kind.StartsWith("shortcode")) reader.ReadShortCodes(CurrentSystem);
+                    else if (kind.StartsWith("huntgroup")) reader.ReadHuntGroups(CurrentSystem);
+                    else if (kind.StartsWith("directory")) reader.ReadDirectories(CurrentSystem);
+                    else if (kind.StartsWith("licen")) reader.ReadLicenses(CurrentSystem);
+                    else if (kind.StartsWith("accountcode")) reader.ReadAccountCodes(CurrentSystem);
+                    else if (kind.StartsWith("authorizationcode")) reader.ReadAuthorizationCodes(CurrentSystem);
+                    else reader.ReadUsers(CurrentSystem, 0);
+                }
+                standardView.UpdateDataView();
+                EnableSave();
             }
         }
 
+        /// <summary>
+        /// File | Import/Export | Export: writes each kind of record to its CSV file in a folder.
+        /// </summary>
         private void exportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string fileName = CurrentSystem != null ? Path.Combine(_appData.WorkingDirectory, CurrentSystem.Name + ".cfg") : "";
-            if (CurrentSystem != null && saveConfigFileDialog(ref fileName))
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog())
             {
-                using (Stream stream = File.Create(fileName))
+                dialog.SelectedPath = _appData.WorkingDirectory;
+                if (CurrentSystem == null || dialog.ShowDialog(this) != DialogResult.OK)
                 {
-                    CurrentSystem.SaveConfigStream(stream);
+                    return;
                 }
+                ManagedCfgSystem system = CurrentSystem;
+                new TextFileWriter(Path.Combine(dialog.SelectedPath, "ShortCode.csv"), ",").WriteShortCodes(system.ShortCodes());
+                new TextFileWriter(Path.Combine(dialog.SelectedPath, "HuntGroup.csv"), ",").WriteHuntGroups(system.HuntGroups());
+                new TextFileWriter(Path.Combine(dialog.SelectedPath, "Directory.csv"), ",").WriteDirectory(system.Directories(true));
+                new TextFileWriter(Path.Combine(dialog.SelectedPath, "User.csv"), ",").WriteUsers(system.Users());
+                new TextFileWriter(Path.Combine(dialog.SelectedPath, "License.csv"), ",").WriteLicenses(system.Licenses());
+                new TextFileWriter(Path.Combine(dialog.SelectedPath, "AccountCode.csv"), ",").WriteAccountCodes(system.AccountCodes());
+                new TextFileWriter(Path.Combine(dialog.SelectedPath, "AuthorizationCode.csv"), ",").WriteAuthorizationCodes(system.ManagedList(ManagedRecord.ManagedRecordType.AuthorizationCode));
             }
         }
 
@@ -532,11 +551,14 @@ namespace Galdevia.IPOffice.Manager
             extensionRenumberToolStripMenuItem.Enabled = CanSaveConfiguration;
         }
 
+        /// <summary>
+        /// Tools | Extension Renumber: a range of extensions to new numbers.
+        /// </summary>
         private void toolStripMenuItemRenumber_Click(object sender, EventArgs e)
         {
             if (CurrentSystem != null)
             {
-                using (ExtensionRenumberDlg dialog = new ExtensionRenumberDlg(CurrentSystem, null))
+                using (RenumberAdvanced dialog = new RenumberAdvanced(CurrentSystem))
                 {
                     if (dialog.ShowDialog(this) == DialogResult.OK)
                     {
@@ -547,9 +569,21 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
+        /// <summary>
+        /// Admin tasks Tools | Extension Renumber.
+        /// </summary>
         private void extensionRenumberToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            toolStripMenuItemRenumber_Click(sender, e);
+            if (CurrentSystem != null)
+            {
+                using (ExtensionRenumberDlg dialog = new ExtensionRenumberDlg(CurrentSystem, TaskController.Instance.TaskPane != null ? TaskController.Instance.TaskPane.TaskControl : null))
+                {
+                    if (dialog.ShowDialog(this) == DialogResult.OK)
+                    {
+                        EnableSave();
+                    }
+                }
+            }
         }
 
         private void lineRenumberToolStripMenuItem_Click(object sender, EventArgs e)
@@ -607,11 +641,33 @@ namespace Galdevia.IPOffice.Manager
             securityManagerToolStripMenuItem_Click(sender, e);
         }
 
+        /// <summary>
+        /// Tools | Busy on Held Validation: offers to clear Busy on Held on the users that have it.
+        /// </summary>
         private void busyOnHeldValidationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            busyOnHeldValidationToolStripMenuItem.Checked = !busyOnHeldValidationToolStripMenuItem.Checked;
-            ManagedCfgSystem.BusyOnHeldValidation = busyOnHeldValidationToolStripMenuItem.Checked;
-            standardView.ValidateSystems();
+            if (CurrentSystem == null)
+            {
+                return;
+            }
+            List<ManagedCfgUser> busy = new List<ManagedCfgUser>();
+            foreach (ManagedCfgUser user in CurrentSystem.Users())
+            {
+                if (user.BusyOnHeld)
+                {
+                    busy.Add(user);
+                }
+            }
+            if (busy.Count > 0 && UpgradeWiz.ShowMessageBox(this, Resources.CONFIRMCLEARBUSYONHELD, Resources.CLEAR_BUSY_ON_HELD, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                foreach (ManagedCfgUser user in busy)
+                {
+                    user.BusyOnHeld = false;
+                    user.Update();
+                }
+                standardView.UpdateTreeView(CurrentSystem, ManagedRecord.ManagedRecordType.User);
+                EnableSave();
+            }
         }
 
         private void mSNConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
@@ -676,13 +732,14 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// Tools | Licence Migration: the licences of the configuration as a report.
+        /// Tools | Licence Migration: the configuration's licences, to be moved to the PLDS licence
+        /// of their host.
         /// </summary>
         private void licenseMigrationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (AdministrationReportDlg dialog = new AdministrationReportDlg())
+            if (CurrentSystem != null)
             {
-                dialog.ShowDialog(this);
+                standardView.TreeView.DisplayPage(CurrentSystem.GetKey(), ManagedRecord.ManagedRecordType.Licence, null, false);
             }
         }
 
@@ -1123,7 +1180,7 @@ namespace Galdevia.IPOffice.Manager
                 secureView = new SecurityManagerView();
                 secureView.Dock = DockStyle.Fill;
             }
-            secureView.CfgSecurity = security;
+            secureView.OpenSecurity(security);
             return true;
         }
 
