@@ -29,7 +29,7 @@ namespace Galdevia.IPOffice.Manager
 
         private Dictionary<ManagedRecordType, ArrayList> _records = new Dictionary<ManagedRecordType, ArrayList>();
         private readonly ArrayList _modified = new ArrayList();
-        private int[] _fingerPrint = new int[6];
+        private int[] _fingerPrint;
 
         public ManagedCfgSystem()
         {
@@ -41,6 +41,7 @@ namespace Galdevia.IPOffice.Manager
             IsLan2Applicable = true;
             IsPrimaryServer = true;
             MaxPersistantDirEntries = 2500;
+            _fingerPrint = new int[] { MajorVersion, MinorVersion, FeatureVersion, MaintVersion, SpecialVersion, BuildVersion };
             CreateSettings();
         }
 

@@ -103,7 +103,7 @@ namespace Galdevia.IPOffice.Manager
         };
 
         private const string FieldSeparator = "=";
-        private static readonly string[] KeyFieldNames = { "Name", "Code", "ShortCode", "Extension", "Extn", "LicenceKey", "Number", "Id" };
+        private static readonly string[] KeyFieldNames = { "Name", "Code", "AccountCode", "ShortCode", "Extension", "Extn", "LicenceKey", "Number", "Id" };
 
         private ManagedCfgSystem _system;
         private ManagedRecord _original;
