@@ -102,6 +102,7 @@ namespace Galdevia.IPOffice.Manager
             { "ManagedCfgFirewallProfile", "ShortCodeFirewallProfile" }, { "ManagedCfgTelephonySettings", "ManagedCfgTelephony" }
         };
 
+        private static readonly Dictionary<System.Type, ManagedRecordType> TypesOfClasses = new Dictionary<System.Type, ManagedRecordType>();
         private const string FieldSeparator = "=";
         private static readonly string[] KeyFieldNames = { "Name", "Code", "AccountCode", "ShortCode", "Extension", "Extn", "LicenceKey", "Number", "Id" };
 
@@ -124,17 +125,26 @@ namespace Galdevia.IPOffice.Manager
         {
             get
             {
-                for (System.Type t = GetType(); t != null; t = t.BaseType)
+                lock (TypesOfClasses)
                 {
-                    for (int i = 0; i < ClassTypes.GetLength(0); i++)
+                    ManagedRecordType type;
+                    if (!TypesOfClasses.TryGetValue(GetType(), out type))
                     {
-                        if (ClassTypes[i, 0] == t.Name)
+                        type = ManagedRecordType.Unknown;
+                        for (System.Type t = GetType(); t != null && type == ManagedRecordType.Unknown; t = t.BaseType)
                         {
-                            return (ManagedRecordType)Enum.Parse(typeof(ManagedRecordType), ClassTypes[i, 1]);
+                            for (int i = 0; i < ClassTypes.GetLength(0); i++)
+                            {
+                                if (ClassTypes[i, 0] == t.Name)
+                                {
+                                    type = (ManagedRecordType)Enum.Parse(typeof(ManagedRecordType), ClassTypes[i, 1]);
+                                }
+                            }
                         }
+                        TypesOfClasses[GetType()] = type;
                     }
+                    return type;
                 }
-                return ManagedRecordType.Unknown;
             }
         }
 
