@@ -27,6 +27,9 @@ namespace Manager.Tests
             user.Extn = "201";
             user.InboundAutoRecord.SetValue(1);
             user.OutboundAutoRecord.SetValue(1);
+            var entry = (ManagedCfgDirectory)system.NewItem(ManagedRecord.ManagedRecordType.Directory);
+            entry.Name = "Reception";
+            entry.AssignToT3User(user);
             var extn = (ManagedCfgExtn)system.NewItem(ManagedRecord.ManagedRecordType.Extension, ManagedRecord.ManagedRecordSubType.H323Extension);
             extn.Extn = "201";
             var group = (ManagedCfgHuntGroup)system.NewItem(ManagedRecord.ManagedRecordType.HuntGroup);
@@ -66,6 +69,7 @@ namespace Manager.Tests
                 Assert.Equal("Alice", alice.Name);
                 Assert.Equal(user.InboundAutoRecord, alice.InboundAutoRecord);
                 Assert.Equal(user.OutboundAutoRecord, alice.OutboundAutoRecord);
+                Assert.Same(Assert.Single(reopened.Directories(true)), Assert.Single(alice.T3DirectoryEntries));
                 Assert.IsType<ManagedCfgExtnVPN>(reopened.GetExtnRecordByExtn("201"));
                 Assert.Equal("300", reopened.GetHuntGroupRecord("Sales").Extn);
                 Assert.True(reopened.IsSystemLocaleUS);

@@ -624,6 +624,21 @@ namespace Galdevia.IPOffice.Manager
             return List(type).Count;
         }
 
+        internal ManagedRecord RecordOfGuid(Guid guid)
+        {
+            foreach (ArrayList list in _records.Values)
+            {
+                foreach (ManagedRecord record in list)
+                {
+                    if (record.RecordGuid == guid)
+                    {
+                        return record;
+                    }
+                }
+            }
+            return null;
+        }
+
         internal bool Holds(ManagedRecord record)
         {
             return !record.IsCloned && List(record.Type).Contains(record);
@@ -1302,6 +1317,7 @@ namespace Galdevia.IPOffice.Manager
                 record.SetSystem(this);
                 List(record.Type).Add(record);
             }
+            ResolveReferences(reader, this);
             _modified.Clear();
             AnyModifications = false;
         }

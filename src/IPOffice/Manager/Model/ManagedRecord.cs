@@ -256,7 +256,7 @@ namespace Galdevia.IPOffice.Manager
             Guid guid = _guid;
             Stream stream = source.GetAsStream();
             stream.Position = 0;
-            Read(new StreamLineReader(stream), this);
+            SetAsStream(stream);
             _guid = guid;
         }
 
@@ -410,7 +410,9 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>Reads the record from its stream form, leaving the stream after it.</summary>
         public void SetAsStream(Stream stream)
         {
-            Read(new StreamLineReader(stream), this);
+            StreamLineReader reader = new StreamLineReader(stream);
+            Read(reader, this);
+            ResolveReferences(reader, ObjectsManagedSystem());
         }
 
         public int GetStreamSize()
@@ -482,6 +484,10 @@ namespace Galdevia.IPOffice.Manager
                 {
                     writer.WriteLine(p.Name + FieldSeparator + Escape(ToText(value)));
                 }
+                else if (IsReference(value, system))
+                {
+                    writer.WriteLine(p.Name + "@" + ((ManagedRecord)value)._guid);
+                }
                 else if (value is IList)
                 {
                     writer.WriteLine(p.Name + "[");
@@ -490,6 +496,10 @@ namespace Galdevia.IPOffice.Manager
                         if (item == null)
                         {
                             writer.WriteLine("~");
+                        }
+                        else if (IsReference(item, system))
+                        {
+                            writer.WriteLine("@" + ((ManagedRecord)item)._guid);
                         }
                         else if (IsScalar(item.GetType()))
                         {
@@ -509,6 +519,13 @@ namespace Galdevia.IPOffice.Manager
                 }
             }
             writer.WriteLine("}");
+        }
+
+        /// <summary>A record that the system holds itself is written as a reference ("@guid") to it.</summary>
+        private static bool IsReference(object value, ManagedCfgSystem system)
+        {
+            ManagedRecord record = value as ManagedRecord;
+            return record != null && !(record is ManagedCfgSystem) && system != null && system.Holds(record);
         }
 
         /// <summary>Nested objects are written unless already written, a system, or a record the system holds itself.</summary>
@@ -550,7 +567,7 @@ namespace Galdevia.IPOffice.Manager
                 {
                     throw new InvalidDataException("Record data ends early");
                 }
-                int mark = line.IndexOfAny(new char[] { '=', '~', ':', '[' });
+                int mark = line.IndexOfAny(new char[] { '=', '~', ':', '[', '@' });
                 string name = mark < 0 ? line : line.Substring(0, mark);
                 char kind = mark < 0 ? ' ' : line[mark];
                 if (kind == '=')
@@ -568,6 +585,14 @@ namespace Galdevia.IPOffice.Manager
                 else if (kind == ':')
                 {
                     ReadNested(reader, target, name, system);
+                }
+                else if (kind == '@')
+                {
+                    PropertyInfo p = target == null ? null : Property(target.GetType(), name, false);
+                    if (p != null && p.CanWrite)
+                    {
+                        reader.References.Add(Tuple.Create(target, p, 0, new Guid(line.Substring(mark + 1))));
+                    }
                 }
                 else if (kind == '[')
                 {
@@ -597,6 +622,7 @@ namespace Galdevia.IPOffice.Manager
             PropertyInfo p = target == null ? null : Property(target.GetType(), name, false);
             IList existing = p == null ? null : SafeGet(p, target) as IList;
             ArrayList items = new ArrayList();
+            List<KeyValuePair<int, Guid>> references = new List<KeyValuePair<int, Guid>>();
             string line;
             while ((line = reader.PeekLine()) != "]")
             {
@@ -613,6 +639,11 @@ namespace Galdevia.IPOffice.Manager
                     continue;
                 }
                 reader.ReadLine();
+                if (line.StartsWith("@"))
+                {
+                    references.Add(new KeyValuePair<int, Guid>(items.Count + references.Count, new Guid(line.Substring(1))));
+                    continue;
+                }
                 int tab = line.IndexOf('\t');
                 items.Add(tab < 0 ? null : FromText(Unescape(line.Substring(tab + 1)), FindType(line.Substring(0, tab))));
             }
@@ -636,6 +667,10 @@ namespace Galdevia.IPOffice.Manager
                     {
                         existing.Add(item);
                     }
+                    foreach (KeyValuePair<int, Guid> reference in references)
+                    {
+                        reader.References.Add(Tuple.Create((object)existing, (PropertyInfo)null, reference.Key, reference.Value));
+                    }
                 }
                 else if (p.CanWrite && !p.PropertyType.IsInterface && !p.PropertyType.IsAbstract)
                 {
@@ -645,6 +680,10 @@ namespace Galdevia.IPOffice.Manager
                         list.Add(item);
                     }
                     p.SetValue(target, list, null);
+                    foreach (KeyValuePair<int, Guid> reference in references)
+                    {
+                        reader.References.Add(Tuple.Create((object)list, (PropertyInfo)null, reference.Key, reference.Value));
+                    }
                 }
             }
             catch (Exception)
@@ -862,9 +901,41 @@ namespace Galdevia.IPOffice.Manager
             return result.ToString();
         }
 
-        /// <summary>Reads lines one at a time with one line of look-ahead.</summary>
+        /// <summary>Points the references read ("@guid") at the system's records of those Guids; unknown ones stay unset.</summary>
+        internal static void ResolveReferences(LineReader reader, ManagedCfgSystem system)
+        {
+            foreach (Tuple<object, PropertyInfo, int, Guid> reference in reader.References)
+            {
+                ManagedRecord record = system == null ? null : system.RecordOfGuid(reference.Item4);
+                IList list = reference.Item1 as IList;
+                if (record == null)
+                {
+                    continue;
+                }
+                if (reference.Item2 != null)
+                {
+                    SafeSet(reference.Item2, reference.Item1, record);
+                }
+                else
+                {
+                    try
+                    {
+                        list.Insert(Math.Min(reference.Item3, list.Count), record);
+                    }
+                    catch (Exception)
+                    {
+                        // A list of another item type keeps its own items.
+                    }
+                }
+            }
+            reader.References.Clear();
+        }
+
+        /// <summary>Reads lines one at a time with one line of look-ahead, and keeps the references read.</summary>
         internal abstract class LineReader
         {
+            internal readonly List<Tuple<object, PropertyInfo, int, Guid>> References = new List<Tuple<object, PropertyInfo, int, Guid>>();
+
             private string _peeked;
             private bool _hasPeeked;
 
