@@ -79,5 +79,23 @@ namespace Manager.Tests
             user.Name = "RemoteManager";
             Assert.False(user.IsRealUser);
         }
+
+        [Fact]
+        public void EditedUserKeepsItsButtonFunctions()
+        {
+            var system = new ManagedCfgSystem();
+            var user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
+            user.Name = "Carol";
+            user.CreateDefaultCallApprearances();
+
+            var copy = (ManagedCfgUser)user.Clone();
+            ((ManagedDSSKey)copy.DSSKeys[0]).Label = "x";
+            copy.Update();
+
+            var key = (ManagedDSSKey)user.DSSKeys[0];
+            Assert.Equal("x", key.Label);
+            Assert.Equal(EmulationFunction.CallAppearance, Assert.IsType<ManagedEmulationFunction>(key.ActionObject).eFunction);
+            Assert.Equal(3, user.NumberOfCallAppearances());
+        }
     }
 }

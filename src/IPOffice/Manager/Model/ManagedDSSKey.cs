@@ -25,7 +25,21 @@ namespace Galdevia.IPOffice.Manager
         public int KeyNumber { get; set; }
         public string Label { get; set; } = "";
         public string UserLabel { get; set; } = "";
-        public object ActionObject { get; set; }
+
+        /// <summary>The key's function: a ManagedEmulationFunction or a ManagedFeatureId (held in Function or Feature).</summary>
+        public object ActionObject
+        {
+            get { return (object)Function ?? Feature; }
+            set
+            {
+                Function = value as ManagedEmulationFunction;
+                Feature = value as ManagedFeatureId;
+            }
+        }
+
+        public ManagedEmulationFunction Function { get; set; }
+        public ManagedFeatureId Feature { get; set; }
+
         public string Data { get; set; } = "";
         public string RawData { get; set; } = "";
         public MKeyDataType DataType { get; set; }
