@@ -256,8 +256,9 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>Idle line preference position of each button (by 0-based index), 0 for none.</summary>
         public byte[] IdlePositions { get; set; } = new byte[0];
 
-        private sbyte _outgoingCallBar;
-        private bool _phoneLocked;
+        /// <summary>The outgoing call bar setting (GetOutgoingCallBarPrecisely) and the phone lock.</summary>
+        public sbyte OutgoingCallBarPrecise { get; set; }
+        public bool UserPhoneLocked { get; set; }
 
         /// <summary>The data of the buttons that have an idle line position, in position order, comma separated.</summary>
         public string InitializeIdlePos()
@@ -339,12 +340,12 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>0 outgoing calls allowed, 1 barred, 2 barred as given by the user's rights.</summary>
         public int GetOutgoingCallBarPrecisely()
         {
-            return _outgoingCallBar;
+            return OutgoingCallBarPrecise;
         }
 
         public void SetOutgoingCallBarPrecisely(sbyte value)
         {
-            _outgoingCallBar = value;
+            OutgoingCallBarPrecise = value;
             OutgoingCallBar = value != 0;
         }
 
@@ -379,12 +380,12 @@ namespace Galdevia.IPOffice.Manager
 
         public void SetUserPhoneLocked(bool locked)
         {
-            _phoneLocked = locked;
+            UserPhoneLocked = locked;
         }
 
         public bool UserPhoneLockedIsOn()
         {
-            return _phoneLocked;
+            return UserPhoneLocked;
         }
 
         public void VoicemailScreeningOff()

@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 
 namespace Galdevia.IPOffice.Manager
@@ -25,9 +26,19 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>The numbers of the emergency list.</summary>
         public ArrayList EmergencyList { get; set; } = new ArrayList();
 
-        /// <summary>The numbers of each allowed and disallowed list, by list number.</summary>
+        /// <summary>The numbers of each allowed and disallowed list, by list number, comma separated.</summary>
         public ArrayList AllowedLists { get; set; } = new ArrayList();
         public ArrayList DisAllowedLists { get; set; } = new ArrayList();
+
+        /// <summary>A copy whose lists are copies too.</summary>
+        public object Clone()
+        {
+            ManagedcfgPartnerEmulation clone = (ManagedcfgPartnerEmulation)MemberwiseClone();
+            clone.EmergencyList = new ArrayList(EmergencyList);
+            clone.AllowedLists = new ArrayList(AllowedLists);
+            clone.DisAllowedLists = new ArrayList(DisAllowedLists);
+            return clone;
+        }
 
         public ArrayList GetEmergencyList()
         {
@@ -41,52 +52,37 @@ namespace Galdevia.IPOffice.Manager
 
         public ArrayList GetAllowedListByNumber(int list)
         {
-            return ListByNumber(AllowedLists, list);
+            return GetList(AllowedLists, list);
         }
 
         public void SetAllowedListByNumber(int list, ArrayList numbers)
         {
-            ListByNumber(AllowedLists, list);
-            AllowedLists[list] = numbers;
+            SetList(AllowedLists, list, numbers);
         }
 
         public ArrayList GetDisAllowedListByNumber(int list)
         {
-            return ListByNumber(DisAllowedLists, list);
+            return GetList(DisAllowedLists, list);
         }
 
         public void SetDisAllowedListByNumber(int list, ArrayList numbers)
         {
-            ListByNumber(DisAllowedLists, list);
-            DisAllowedLists[list] = numbers;
+            SetList(DisAllowedLists, list, numbers);
         }
 
-        /// <summary>The list of the given number, the lists being grown to hold it.</summary>
-        private static ArrayList ListByNumber(ArrayList lists, int list)
+        private static ArrayList GetList(ArrayList lists, int list)
+        {
+            string numbers = list < lists.Count ? (string)lists[list] : string.Empty;
+            return new ArrayList(numbers.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
+        }
+
+        private static void SetList(ArrayList lists, int list, ArrayList numbers)
         {
             while (lists.Count <= list)
             {
-                lists.Add(new ArrayList());
+                lists.Add(string.Empty);
             }
-            return (ArrayList)lists[list];
-        }
-
-        /// <summary>A copy whose lists are copies too.</summary>
-        public object Clone()
-        {
-            ManagedcfgPartnerEmulation clone = (ManagedcfgPartnerEmulation)MemberwiseClone();
-            clone.EmergencyList = new ArrayList(EmergencyList);
-            clone.AllowedLists = new ArrayList();
-            clone.DisAllowedLists = new ArrayList();
-            foreach (ArrayList list in AllowedLists)
-            {
-                clone.AllowedLists.Add(new ArrayList(list));
-            }
-            foreach (ArrayList list in DisAllowedLists)
-            {
-                clone.DisAllowedLists.Add(new ArrayList(list));
-            }
-            return clone;
+            lists[list] = string.Join(",", (string[])numbers.ToArray(typeof(string)));
         }
     }
 }
