@@ -67,6 +67,21 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void LineAppearanceIdInUseOnAnotherChannelIsRefused()
+        {
+            var system = new ManagedCfgSystem();
+            var first = (ManagedCfgLine)system.NewItem(ManagedRecord.ManagedRecordType.Line);
+            first.line_number = 1;
+            first.LineChannels.Channels.Add(new ManagedChannel(system) { LineAppearanceID = "701" });
+            var second = (ManagedCfgLine)system.NewItem(ManagedRecord.ManagedRecordType.Line);
+            second.line_number = 2;
+
+            Assert.True(ManagedCfgLine.HasAppearanceIdBeenUsed(system, "701", second, 1));
+            Assert.False(ManagedCfgLine.HasAppearanceIdBeenUsed(system, "701", first, 1));
+            Assert.False(ManagedCfgLine.HasAppearanceIdBeenUsed(system, "702", second, 1));
+        }
+
+        [Fact]
         public void ComboValuesAreWrappersOfTheCallersTypeAndMatchTheRecordValue()
         {
             var impedance = new ManagedImpedanceTypeId();
