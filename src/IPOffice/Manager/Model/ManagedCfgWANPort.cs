@@ -13,9 +13,9 @@ namespace Galdevia.IPOffice.Manager
             return (ManagedCfgWANPort)base.Clone();
         }
         public ArrayList DLCIs { get; set; } = new ArrayList();
-        public string FragmentationType { get; set; } = "";
-        public string FrameLearnMode { get; set; } = "";
-        public string FrameManagementType { get; set; } = "";
+        public FrameRelayFragmentationTypeInfo FragmentationType { get; set; } = new FrameRelayFragmentationTypeInfo();
+        public FrameLearnModeInfo FrameLearnMode { get; set; } = new FrameLearnModeInfo();
+        public FrameMgmtTypeInfo FrameManagementType { get; set; } = new FrameMgmtTypeInfo();
         public WANModeInfo Mode { get; set; } = new WANModeInfo();
         public string Name { get; set; } = "";
         public string RasName { get; set; } = "";
