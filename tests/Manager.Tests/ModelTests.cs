@@ -110,33 +110,37 @@ namespace Manager.Tests
         }
 
         [Fact]
-        public void RecordsCopiedToOneStreamArePastedBackInTurn()
+        public void RecordsCopiedToOneStreamArePastedBackInTurnOfTheirOwnClass()
         {
             var system = new ManagedCfgSystem();
-            var group = (ManagedCfgHuntGroup)system.NewItem(ManagedRecord.ManagedRecordType.HuntGroup);
-            group.Name = "Sales\nDesk";
+            var line = (ManagedCfgSIPLine)system.NewItem(ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.LineSIP);
+            line.line_number = 17;
             var user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
-            user.Name = "Alice";
+            user.Name = "Sales\nDesk";
             var stream = new MemoryStream();
-            group.GetAsStream().CopyTo(stream);
+            line.GetAsStream().CopyTo(stream);
             user.GetAsStream().CopyTo(stream);
             stream.Position = 0;
 
-            Assert.Equal(ManagedRecord.ManagedRecordType.HuntGroup, ManagedRecord.TypeFromStream(stream, false));
-            stream.Position = 0;
-            var pastedGroup = (ManagedCfgHuntGroup)system.NewItem(ManagedRecord.ManagedRecordType.HuntGroup, system.NewItem(ManagedRecord.ManagedRecordType.HuntGroup));
-            pastedGroup.SetAsStream(stream);
-            long position = stream.Position;
-            Assert.Equal(ManagedRecord.ManagedRecordType.User, ManagedRecord.TypeFromStream(stream, false));
-            stream.Position = position;
-            var template = new ManagedCfgUser();
-            template.SetAsStream(stream);
-            var pastedUser = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User, template);
+            var pasted = new ArrayList();
+            while (stream.Position < stream.Length)
+            {
+                long position = stream.Position;
+                ManagedRecord.ManagedRecordType type = ManagedRecord.TypeFromStream(stream, false);
+                stream.Position = position;
+                ManagedRecord raw = system.NewItem(type);
+                raw.SetAsStream(stream);
+                pasted.Add(system.NewItem(type, raw));
+                raw.Dispose();
+            }
 
-            Assert.Equal("Sales\nDesk", pastedGroup.Name);
-            Assert.Equal("Alice", pastedUser.Name);
-            Assert.NotEqual(user.GetGuidValueAsByteArray(), pastedUser.GetGuidValueAsByteArray());
-            Assert.Equal(2, system.ValidateConfig().Cast<ValidationErrorInfo>().Count(e => e.Key == "Alice"));
+            var pastedLine = Assert.IsType<ManagedCfgSIPLine>(pasted[0]);
+            Assert.Equal(17, pastedLine.line_number);
+            Assert.Equal("Sales\nDesk", ((ManagedCfgUser)pasted[1]).Name);
+            Assert.NotEqual(user.GetGuidValueAsByteArray(), ((ManagedRecord)pasted[1]).GetGuidValueAsByteArray());
+            Assert.Equal(2, system.Lines().Count);
+            Assert.Equal(2, system.Users().Count);
+            Assert.Equal(2, system.ValidateConfig().Cast<ValidationErrorInfo>().Count(e => e.Key == "Sales\nDesk"));
             Assert.Equal(ManagedRecord.ManagedRecordType.BadManagedType, ManagedRecord.TypeFromStream(stream, false));
             Assert.Throws<InvalidDataException>(() => ManagedRecord.TypeFromStream(new MemoryStream(new byte[] { 1, 2 }), true));
         }

@@ -660,8 +660,7 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>Adds a new record with the values of template (and a Guid of its own).</summary>
         public ManagedRecord NewItem(ManagedRecordType type, ManagedRecord template)
         {
-            ManagedRecord record = CreateRecord(template.GetType(), this);
-            record.CopyRecord(template);
+            ManagedRecord record = template.NewOfStreamClass(this);
             record.NewGuid();
             Add(record);
             return record;
@@ -684,6 +683,13 @@ namespace Galdevia.IPOffice.Manager
                 AnyModifications = true;
                 record.Dispose();
             }
+        }
+
+        /// <summary>Takes a disposed record out of the configuration.</summary>
+        internal void Forget(ManagedRecord record)
+        {
+            List(record.Type).Remove(record);
+            _modified.Remove(record);
         }
 
         /// <summary>Marks a record as changed.</summary>

@@ -110,6 +110,8 @@ namespace Galdevia.IPOffice.Manager
         private ManagedRecord _original;
         private Guid _guid = Guid.NewGuid();
         private bool _disposed;
+        private System.Type _streamClass;
+        private byte[] _streamData;
 
         public ManagedRecord()
         {
@@ -277,9 +279,14 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
+        /// <summary>Ends the record; a record that its system holds leaves the system.</summary>
         public void Dispose()
         {
             _disposed = true;
+            if (!IsCloned && _system != null)
+            {
+                _system.Forget(this);
+            }
         }
 
         #region Fields
@@ -410,9 +417,35 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>Reads the record from its stream form, leaving the stream after it.</summary>
         public void SetAsStream(Stream stream)
         {
+            long start = stream.CanSeek ? stream.Position : -1;
             StreamLineReader reader = new StreamLineReader(stream);
-            Read(reader, this);
+            System.Type read = FindType(Read(reader, this));
             ResolveReferences(reader, ObjectsManagedSystem());
+            if (start >= 0 && read != null && read != GetType() && typeof(ManagedRecord).IsAssignableFrom(read))
+            {
+                _streamClass = read;
+                _streamData = new byte[stream.Position - start];
+                stream.Position = start;
+                stream.Read(_streamData, 0, _streamData.Length);
+            }
+        }
+
+        /// <summary>
+        /// A record read from a stream that holds a record of another class keeps that class and its
+        /// data, so that NewItem makes the pasted record of its own class from it.
+        /// </summary>
+        internal ManagedRecord NewOfStreamClass(ManagedCfgSystem system)
+        {
+            ManagedRecord record = CreateRecord(_streamClass ?? GetType(), system);
+            if (_streamData != null)
+            {
+                record.SetAsStream(new MemoryStream(_streamData));
+            }
+            else
+            {
+                record.CopyRecord(this);
+            }
+            return record;
         }
 
         public int GetStreamSize()
@@ -540,7 +573,7 @@ namespace Galdevia.IPOffice.Manager
             return record == null || system == null || !system.Holds(record);
         }
 
-        /// <summary>Reads an object block into target (or skips it when target is null); returns the guid of its header.</summary>
+        /// <summary>Reads an object block into target (or skips it when target is null); returns the class named in its header.</summary>
         internal static string Read(LineReader reader, object target)
         {
             string header = reader.ReadLine();
@@ -555,7 +588,7 @@ namespace Galdevia.IPOffice.Manager
                 record._guid = new Guid(parts[1]);
             }
             ReadBody(reader, target, record == null ? null : record.ObjectsManagedSystem());
-            return parts.Length > 1 ? parts[1] : null;
+            return parts[0];
         }
 
         private static void ReadBody(LineReader reader, object target, ManagedCfgSystem system)
