@@ -9,6 +9,8 @@ namespace Galdevia.IPOffice.Manager
     public class ManagedCfgUser : ManagedRecord
     {
         public bool ACCSAgent { get; set; }
+        public ManagedPwdStatus UserPasswordStatus { get; set; }
+        public bool IsCustomFeaturesMenuApplied { get; set; }
         public ManagedUserPackage AssignedPackage { get; set; } = new ManagedUserPackage();
         public bool AbbreviatedRing { get; set; }
         public AdvertiseMyStateToCallerSetting AdvertiseCallSettings { get; set; } = new AdvertiseMyStateToCallerSetting();
