@@ -20,10 +20,10 @@ namespace Galdevia.IPOffice.Manager
             return default(PhoneTypes);
         }
 
-        /// <summary>A wrapper holding the phone model of the given device kind's number.</summary>
+        /// <summary>A wrapper holding the phone type of the same name as the device kind (NotKnown, Normal).</summary>
         public object Translate2(ExtnDeviceType type)
         {
-            return Translate2((int)type);
+            return Translate2((PhoneTypes)Enum.Parse(typeof(PhoneTypes), type.ToString()));
         }
     }
 }

@@ -104,6 +104,7 @@ namespace Galdevia.IPOffice.Manager
         NortelT7406,
         NortelT7406E,
         NotKnown,
+        Normal,
         PARTNERETR18,
         PARTNERETR18D,
         PARTNERETR34,
