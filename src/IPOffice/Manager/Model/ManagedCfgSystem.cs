@@ -321,7 +321,7 @@ namespace Galdevia.IPOffice.Manager
             get { return AtLeast(9, 1, 0, 0, 0); }
         }
 
-        public bool Version9p1AndHigher
+        public new bool Version9p1AndHigher
         {
             get { return AtLeast(9, 1, 0, 0, 0); }
         }

@@ -169,6 +169,11 @@ namespace Galdevia.IPOffice.Manager
             get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version8AndHigher; }
         }
 
+        public bool Version9p1AndHigher
+        {
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version9p1AndHigher; }
+        }
+
         public bool Version91AndHigher
         {
             get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version91AndHigher; }
