@@ -451,10 +451,21 @@ namespace Galdevia.IPOffice.Manager
             return false;
         }
 
-        /// <summary>The name of this system when it has the given address, else empty.</summary>
+        /// <summary>The name of the system at an address: this system, or the remote system an IP Office line to it names; else empty.</summary>
         public string GetSystemNameFromAddress(string address)
         {
-            return IPAddress != null && IPAddress.ToString() == address ? Name : string.Empty;
+            if (IPAddress != null && IPAddress.ToString() == address)
+            {
+                return Name;
+            }
+            foreach (ManagedRecord line in IPOfficeLines())
+            {
+                if (line.GetFieldValue("GatewayAddress") == address && line.GetFieldValue("RemoteSystemName").Length > 0)
+                {
+                    return line.GetFieldValue("RemoteSystemName");
+                }
+            }
+            return string.Empty;
         }
 
         #endregion
@@ -990,9 +1001,19 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
+        /// <summary>The addresses of the systems that the IP Office (network) lines lead to.</summary>
         public ArrayList RemotePBXs()
         {
-            return new ArrayList();
+            ArrayList addresses = new ArrayList();
+            foreach (ManagedRecord line in IPOfficeLines())
+            {
+                string address = line.GetFieldValue("GatewayAddress");
+                if (address.Length > 0 && !addresses.Contains(address))
+                {
+                    addresses.Add(address);
+                }
+            }
+            return addresses;
         }
 
         public int ADMMExtnCount()
