@@ -420,10 +420,10 @@ namespace Galdevia.IPOffice.Manager
             IsSubscriptionMode = false;
         }
 
-        /// <summary>The number of embedded voicemail cards fitted; none in a configuration made offline.</summary>
+        /// <summary>The inside variant code of the system; the configurations this model holds are of none.</summary>
         public int IsGaldeviaInside()
         {
-            return 0;
+            return Codes.GaldeviaInsideCode.NotGaldeviaInside;
         }
 
         public bool IsAardvarkSupported()
