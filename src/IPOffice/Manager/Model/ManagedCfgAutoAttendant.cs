@@ -18,7 +18,7 @@ namespace Galdevia.IPOffice.Manager
         public string NightShortCode { get; set; } = "";
         public string PMShortCode { get; set; } = "";
         public string PMTimeProfile { get; set; } = "";
-        public ManagedCfgPartnerAutoAttendant PartnerAttendant { get; set; }
+        public ManagedCfgPartnerAutoAttendant PartnerAttendant { get; set; } = new ManagedCfgPartnerAutoAttendant();
         public bool DialByLastNameFirst { get; set; }
         public string DialByNameMatchOrder { get; set; } = "";
         public bool DirectDial { get; set; }

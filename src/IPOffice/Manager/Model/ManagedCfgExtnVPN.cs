@@ -5,6 +5,6 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgExtnVPN : ManagedCfgExtn
     {
-        public ManagedCfgVoIP Voip { get; set; }
+        public ManagedCfgVoIP Voip { get; set; } = new ManagedCfgVoIP();
     }
 }

@@ -37,7 +37,7 @@ namespace Galdevia.IPOffice.Manager
         public bool MultipleEditMode { get; set; }
         public string NightServiceDestination { get; set; } = "";
         public string NightServiceTimeProfile { get; set; } = "";
-        public ManagedPartnerICR PartnerConfig { get; set; }
+        public ManagedPartnerICR PartnerConfig { get; set; } = new ManagedPartnerICR();
         public uint Priority { get; set; }
         public string PriorityAsString { get; set; } = "";
         public string RouteTag { get; set; } = "";

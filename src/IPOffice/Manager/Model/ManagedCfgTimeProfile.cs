@@ -8,7 +8,7 @@ namespace Galdevia.IPOffice.Manager
     public class ManagedCfgTimeProfile : ManagedRecord
     {
         public string Name { get; set; } = "";
-        public ManagedCfgPartnerTimeProfile PartnerTimeProfile { get; set; }
+        public ManagedCfgPartnerTimeProfile PartnerTimeProfile { get; set; } = new ManagedCfgPartnerTimeProfile();
         public ManagedTimeProfileStatesInfo TPState { get; set; } = new ManagedTimeProfileStatesInfo();
         public ArrayList TimeEntries { get; set; } = new ArrayList();
 

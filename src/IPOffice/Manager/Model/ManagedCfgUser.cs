@@ -95,7 +95,7 @@ namespace Galdevia.IPOffice.Manager
         public string OutsideCallSeq { get; set; } = "";
         public bool PAServicesEnabled { get; set; }
         public PMTypeInfo PMType { get; set; } = new PMTypeInfo();
-        public ManagedPartnerCfgUser PartnerUser { get; set; }
+        public ManagedPartnerCfgUser PartnerUser { get; set; } = new ManagedPartnerCfgUser();
         public string Password { get; set; } = "";
         public uint PersonalisedRing { get; set; }
         public ManagedPhoneTypeId PhoneType { get; set; } = new ManagedPhoneTypeId();
