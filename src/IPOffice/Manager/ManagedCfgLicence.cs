@@ -3,24 +3,73 @@ using Galdevia.IPOffice.Localise;
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// A licence record: a key entered for the system, and what the key grants. No key can be
-    /// verified here, so Update reports every key as not recognised and invalid, granting nothing.
+    /// A licence record: a key entered for the system. What a licence grants is read from its key
+    /// and never stored; no key can be verified here, so every key is not recognised, invalid, and
+    /// grants no feature and no instances.
     /// </summary>
     public class ManagedCfgLicence : ManagedRecord
     {
         public string LicenceKey { get; set; } = "";
-        public string LicenceName { get; set; } = "";
-        public string LicenceType { get; set; } = "";
-        public int LicenceEnumType { get; set; } = (int)LicenceTypes.NotRecognised;
-        public string Status { get; set; } = "";
-        public int Instances { get; set; }
-        public string Expires { get; set; } = "";
-        public bool IsFromPLDS { get; set; }
-        public bool IsFromWebLM { get; set; }
-        public bool IsGraceLicence { get; set; }
-        public bool IsMappedLicence { get; set; }
-        public bool IsMappedVirtualLicence { get; set; }
-        public bool IsNodalLicence { get; set; }
+
+        public int LicenceEnumType
+        {
+            get { return (int)LicenceTypes.NotRecognised; }
+        }
+
+        public string LicenceType
+        {
+            get { return LocalisedString.GetString("LIC_MGM_INVALID"); }
+        }
+
+        public string LicenceName
+        {
+            get { return LicenceType; }
+        }
+
+        public string Status
+        {
+            get { return LocalisedString.GetString("LIC_MGM_INVALID"); }
+        }
+
+        public int Instances
+        {
+            get { return 0; }
+        }
+
+        public string Expires
+        {
+            get { return string.Empty; }
+        }
+
+        public bool IsFromPLDS
+        {
+            get { return false; }
+        }
+
+        public bool IsFromWebLM
+        {
+            get { return false; }
+        }
+
+        public bool IsGraceLicence
+        {
+            get { return false; }
+        }
+
+        public bool IsMappedLicence
+        {
+            get { return false; }
+        }
+
+        public bool IsMappedVirtualLicence
+        {
+            get { return false; }
+        }
+
+        public bool IsNodalLicence
+        {
+            get { return false; }
+        }
 
         public bool IsVirtual()
         {
@@ -31,16 +80,6 @@ namespace Galdevia.IPOffice.Manager
         public bool IsADI()
         {
             return IsNodalLicence && !IsFromPLDS && !IsFromWebLM;
-        }
-
-        /// <summary>Reads what the key grants: an unverified key grants no feature and no instances.</summary>
-        public override void Update()
-        {
-            LicenceEnumType = (int)LicenceTypes.NotRecognised;
-            LicenceType = LocalisedString.GetString("LIC_MGM_INVALID");
-            Status = LocalisedString.GetString("LIC_MGM_INVALID");
-            Instances = 0;
-            base.Update();
         }
     }
 }
