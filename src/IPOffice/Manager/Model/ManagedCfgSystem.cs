@@ -624,6 +624,21 @@ namespace Galdevia.IPOffice.Manager
             return List(type).Count;
         }
 
+        internal ManagedRecord RecordOfGuid(Guid guid)
+        {
+            foreach (ArrayList list in _records.Values)
+            {
+                foreach (ManagedRecord record in list)
+                {
+                    if (record.RecordGuid == guid)
+                    {
+                        return record;
+                    }
+                }
+            }
+            return null;
+        }
+
         internal bool Holds(ManagedRecord record)
         {
             return !record.IsCloned && List(record.Type).Contains(record);
@@ -645,8 +660,7 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>Adds a new record with the values of template (and a Guid of its own).</summary>
         public ManagedRecord NewItem(ManagedRecordType type, ManagedRecord template)
         {
-            ManagedRecord record = CreateRecord(template.GetType(), this);
-            record.CopyRecord(template);
+            ManagedRecord record = template.NewOfStreamClass(this);
             record.NewGuid();
             Add(record);
             return record;
@@ -669,6 +683,13 @@ namespace Galdevia.IPOffice.Manager
                 AnyModifications = true;
                 record.Dispose();
             }
+        }
+
+        /// <summary>Takes a disposed record out of the configuration.</summary>
+        internal void Forget(ManagedRecord record)
+        {
+            List(record.Type).Remove(record);
+            _modified.Remove(record);
         }
 
         /// <summary>Marks a record as changed.</summary>
@@ -1302,6 +1323,7 @@ namespace Galdevia.IPOffice.Manager
                 record.SetSystem(this);
                 List(record.Type).Add(record);
             }
+            ResolveReferences(reader, this);
             _modified.Clear();
             AnyModifications = false;
         }
