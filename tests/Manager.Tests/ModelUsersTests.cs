@@ -66,5 +66,36 @@ namespace Manager.Tests
             Assert.Equal("7842", copy.GreetingShortCode);
             Assert.Equal("7802", copy.AccessCode);
         }
+
+        [Fact]
+        public void OnlyUsersOtherThanTheSystemsOwnAreReal()
+        {
+            var system = new ManagedCfgSystem();
+            var user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
+            user.Name = "Bob";
+            Assert.True(user.IsRealUser);
+            user.Name = "NoUser";
+            Assert.False(user.IsRealUser);
+            user.Name = "RemoteManager";
+            Assert.False(user.IsRealUser);
+        }
+
+        [Fact]
+        public void EditedUserKeepsItsButtonFunctions()
+        {
+            var system = new ManagedCfgSystem();
+            var user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
+            user.Name = "Carol";
+            user.CreateDefaultCallApprearances();
+
+            var copy = (ManagedCfgUser)user.Clone();
+            ((ManagedDSSKey)copy.DSSKeys[0]).Label = "x";
+            copy.Update();
+
+            var key = (ManagedDSSKey)user.DSSKeys[0];
+            Assert.Equal("x", key.Label);
+            Assert.Equal(EmulationFunction.CallAppearance, Assert.IsType<ManagedEmulationFunction>(key.ActionObject).eFunction);
+            Assert.Equal(3, user.NumberOfCallAppearances());
+        }
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Collections;
 
 namespace Galdevia.IPOffice.Manager
@@ -19,7 +18,7 @@ namespace Galdevia.IPOffice.Manager
         public string NightShortCode { get; set; } = "";
         public string PMShortCode { get; set; } = "";
         public string PMTimeProfile { get; set; } = "";
-        public ManagedCfgPartnerAutoAttendant PartnerAttendant { get; set; }
+        public ManagedCfgPartnerAutoAttendant PartnerAttendant { get; set; } = new ManagedCfgPartnerAutoAttendant();
         public bool DialByLastNameFirst { get; set; }
         public string DialByNameMatchOrder { get; set; } = "";
         public bool DirectDial { get; set; }

@@ -1,6 +1,3 @@
-using System;
-using System.Collections;
-
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
@@ -8,6 +5,6 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgExtnVPN : ManagedCfgExtn
     {
-        public ManagedCfgVoIP Voip { get; set; }
+        public ManagedCfgVoIP Voip { get; set; } = new ManagedCfgVoIP();
     }
 }

@@ -29,7 +29,7 @@ namespace Galdevia.IPOffice.Manager
 
         private Dictionary<ManagedRecordType, ArrayList> _records = new Dictionary<ManagedRecordType, ArrayList>();
         private readonly ArrayList _modified = new ArrayList();
-        private int[] _fingerPrint = new int[6];
+        private int[] _fingerPrint;
 
         public ManagedCfgSystem()
         {
@@ -41,6 +41,7 @@ namespace Galdevia.IPOffice.Manager
             IsLan2Applicable = true;
             IsPrimaryServer = true;
             MaxPersistantDirEntries = 2500;
+            _fingerPrint = new int[] { MajorVersion, MinorVersion, FeatureVersion, MaintVersion, SpecialVersion, BuildVersion };
             CreateSettings();
         }
 
@@ -114,7 +115,6 @@ namespace Galdevia.IPOffice.Manager
 
         public int MaxVmproPorts { get; set; }
 
-        public int MaxPersistantDirEntries { get; set; }
 
         public bool IsDefaultConfig { get; set; }
 
@@ -184,6 +184,8 @@ namespace Galdevia.IPOffice.Manager
         public System.Net.IPAddress IPAddress { get; set; }
 
         public uint OperatingMode { get; set; }
+
+        public uint MaxPersistantDirEntries { get; set; }
 
         /// <summary>The unit object of the system, as discovery hands it on.</summary>
         public object WISystem { get; set; }
@@ -319,7 +321,7 @@ namespace Galdevia.IPOffice.Manager
             get { return AtLeast(9, 1, 0, 0, 0); }
         }
 
-        public bool Version9p1AndHigher
+        public new bool Version9p1AndHigher
         {
             get { return AtLeast(9, 1, 0, 0, 0); }
         }
@@ -418,10 +420,10 @@ namespace Galdevia.IPOffice.Manager
             IsSubscriptionMode = false;
         }
 
-        /// <summary>The number of embedded voicemail cards fitted; none in a configuration made offline.</summary>
+        /// <summary>The inside variant code of the system; the configurations this model holds are of none.</summary>
         public int IsGaldeviaInside()
         {
-            return 0;
+            return Codes.GaldeviaInsideCode.NotGaldeviaInside;
         }
 
         public bool IsAardvarkSupported()
@@ -449,10 +451,21 @@ namespace Galdevia.IPOffice.Manager
             return false;
         }
 
-        /// <summary>The name of this system when it has the given address, else empty.</summary>
+        /// <summary>The name of the system at an address: this system, or the remote system an IP Office line to it names; else empty.</summary>
         public string GetSystemNameFromAddress(string address)
         {
-            return IPAddress != null && IPAddress.ToString() == address ? Name : string.Empty;
+            if (IPAddress != null && IPAddress.ToString() == address)
+            {
+                return Name;
+            }
+            foreach (ManagedRecord line in IPOfficeLines())
+            {
+                if (line.GetFieldValue("GatewayAddress") == address && line.GetFieldValue("RemoteSystemName").Length > 0)
+                {
+                    return line.GetFieldValue("RemoteSystemName");
+                }
+            }
+            return string.Empty;
         }
 
         #endregion
@@ -460,48 +473,84 @@ namespace Galdevia.IPOffice.Manager
         #region Licences
 
         /// <summary>
-        /// The instances of the licences of an id in a list; only those whose Status (worked out from
-        /// their key by the licence record) is Valid count.
+        /// The instances that the licences granting a feature give, -1 when none grants it. A licence
+        /// grants the feature its record names (the record reads that from its key); only those whose
+        /// Status is Valid count when validOnly is set.
         /// </summary>
-        private static int Instances(ArrayList licences, int licenceId, bool validOnly)
+        private static int Instances(ArrayList licences, Enum feature, bool validOnly)
         {
             int instances = -1;
             foreach (ManagedRecord licence in licences)
             {
-                if (licence.GetFieldValue("LicenceEnumType") == licenceId.ToString()
+                if (licence.FieldText("LicenceType") == feature.ToString()
                     && (!validOnly || string.Equals(licence.FieldText("Status"), "Valid", StringComparison.OrdinalIgnoreCase)))
                 {
                     int count;
-                    int.TryParse(licence.GetFieldValue("Instances"), out count);
+                    int.TryParse(licence.FieldText("Instances"), out count);
                     instances = Math.Max(instances, 0) + count;
                 }
             }
             return instances;
         }
 
-        public bool LicenceExists(int licenceId)
+        public bool LicenceExists(LicenceID licence)
         {
-            return Instances(Licenses(), licenceId, false) >= 0;
+            return Instances(Licenses(), licence, false) >= 0;
         }
 
-        public bool LicenceIsValid(int licenceId)
+        public bool LicenceIsValid(LicenceID licence)
         {
-            return Instances(Licenses(), licenceId, true) >= 0;
+            return Instances(Licenses(), licence, true) >= 0;
         }
 
-        public int LicenceAvailableInstances(int licenceId)
+        public int LicenceAvailableInstances(LicenceID licence)
         {
-            return Math.Max(0, Instances(Licenses(), licenceId, true));
+            return Math.Max(0, Instances(Licenses(), licence, true));
         }
 
-        public int LicenceAvailableInstancesForUserPackages(int licenceId)
+        public int LicenceAvailableInstancesForUserPackages(LicenceID licence)
         {
-            return LicenceAvailableInstances(licenceId);
+            return LicenceAvailableInstances(licence);
         }
 
-        public int PLDSLicenceInstances(int licenceId)
+        /// <summary>The instances the licence file (PLDS) licences of a feature give.</summary>
+        public int PLDSLicenceInstances(Enum licence)
         {
-            return Math.Max(0, Instances(PLDSLicenses(), licenceId, true));
+            return Math.Max(0, Instances(PLDSLicenses(), licence, true));
+        }
+
+        /// <summary>IP phones of other makers that the licences allow.</summary>
+        public int LicensedNonGaldeviaIPPhones()
+        {
+            return LicenceAvailableInstances(LicenceID.OtherIPPhonesReserved);
+        }
+
+        /// <summary>Channels configured on the lines of a class beyond the 8 each trunk card brings without a licence.</summary>
+        private int AdditionalChannels(string lineClass)
+        {
+            int channels = 0;
+            foreach (ManagedRecord line in OfClass(lineClass))
+            {
+                int count;
+                int.TryParse(line.GetFieldValue("number_of_channels"), out count);
+                channels += Math.Max(0, count - 8);
+            }
+            return channels;
+        }
+
+        public int AdditionalChannelsConfiguredWithE1Licence()
+        {
+            return AdditionalChannels("ManagedCfgPRILine");
+        }
+
+        public int AdditionalChannelsConfiguredWithT1Licence()
+        {
+            return AdditionalChannels("ManagedCfgUSPRILine");
+        }
+
+        public int NumberOfTwinMobileLicenses()
+        {
+            return LicenceAvailableInstances(LicenceID.TwinningUsersLicence);
         }
 
         #endregion
@@ -586,6 +635,21 @@ namespace Galdevia.IPOffice.Manager
             return List(type).Count;
         }
 
+        internal ManagedRecord RecordOfGuid(Guid guid)
+        {
+            foreach (ArrayList list in _records.Values)
+            {
+                foreach (ManagedRecord record in list)
+                {
+                    if (record.RecordGuid == guid)
+                    {
+                        return record;
+                    }
+                }
+            }
+            return null;
+        }
+
         internal bool Holds(ManagedRecord record)
         {
             return !record.IsCloned && List(record.Type).Contains(record);
@@ -607,8 +671,7 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>Adds a new record with the values of template (and a Guid of its own).</summary>
         public ManagedRecord NewItem(ManagedRecordType type, ManagedRecord template)
         {
-            ManagedRecord record = CreateRecord(template.GetType(), this);
-            record.CopyRecord(template);
+            ManagedRecord record = template.NewOfStreamClass(this);
             record.NewGuid();
             Add(record);
             return record;
@@ -631,6 +694,13 @@ namespace Galdevia.IPOffice.Manager
                 AnyModifications = true;
                 record.Dispose();
             }
+        }
+
+        /// <summary>Takes a disposed record out of the configuration.</summary>
+        internal void Forget(ManagedRecord record)
+        {
+            List(record.Type).Remove(record);
+            _modified.Remove(record);
         }
 
         /// <summary>Marks a record as changed.</summary>
@@ -931,9 +1001,19 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
+        /// <summary>The addresses of the systems that the IP Office (network) lines lead to.</summary>
         public ArrayList RemotePBXs()
         {
-            return new ArrayList();
+            ArrayList addresses = new ArrayList();
+            foreach (ManagedRecord line in IPOfficeLines())
+            {
+                string address = line.GetFieldValue("GatewayAddress");
+                if (address.Length > 0 && !addresses.Contains(address))
+                {
+                    addresses.Add(address);
+                }
+            }
+            return addresses;
         }
 
         public int ADMMExtnCount()
@@ -1264,6 +1344,7 @@ namespace Galdevia.IPOffice.Manager
                 record.SetSystem(this);
                 List(record.Type).Add(record);
             }
+            ResolveReferences(reader, this);
             _modified.Clear();
             AnyModifications = false;
         }

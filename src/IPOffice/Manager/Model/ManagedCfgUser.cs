@@ -9,6 +9,9 @@ namespace Galdevia.IPOffice.Manager
     public class ManagedCfgUser : ManagedRecord
     {
         public bool ACCSAgent { get; set; }
+        public ManagedPwdStatus UserPasswordStatus { get; set; }
+        public bool IsCustomFeaturesMenuApplied { get; set; }
+        public ManagedUserPackage AssignedPackage { get; set; } = new ManagedUserPackage();
         public bool AbbreviatedRing { get; set; }
         public AdvertiseMyStateToCallerSetting AdvertiseCallSettings { get; set; } = new AdvertiseMyStateToCallerSetting();
         public ManagedAgentMode AgentType { get; set; } = new ManagedAgentMode();
@@ -56,10 +59,7 @@ namespace Galdevia.IPOffice.Manager
         public bool InternalTwinning { get; set; }
         public bool IsIdleTimeResetAll { get; set; }
         public bool IsIdleTimeResetExternal { get; set; }
-        public bool IsNoUser { get; set; }
         public bool IsNortelPhone { get; set; }
-        public bool IsRealUser { get; set; }
-        public bool IsRemoteManager { get; set; }
         public bool IsTenovisPhone { get; set; }
         public bool IsVoiceEmailModeAlert { get; set; }
         public bool IsVoiceEmailModeCopy { get; set; }
@@ -95,7 +95,7 @@ namespace Galdevia.IPOffice.Manager
         public string OutsideCallSeq { get; set; } = "";
         public bool PAServicesEnabled { get; set; }
         public PMTypeInfo PMType { get; set; } = new PMTypeInfo();
-        public ManagedPartnerCfgUser PartnerUser { get; set; }
+        public ManagedPartnerCfgUser PartnerUser { get; set; } = new ManagedPartnerCfgUser();
         public string Password { get; set; } = "";
         public uint PersonalisedRing { get; set; }
         public ManagedPhoneTypeId PhoneType { get; set; } = new ManagedPhoneTypeId();
@@ -146,9 +146,6 @@ namespace Galdevia.IPOffice.Manager
         public string VoicemailReception3 { get; set; } = "";
         public int ZangSyncStatus { get; set; }
         public bool phone_manager_may_change_settings { get; set; }
-        public bool IsVoicemailReception1Empty { get; set; }
-        public bool IsVoicemailReception2Empty { get; set; }
-        public bool IsVoicemailReception3Empty { get; set; }
         public ManagedCfgParkAndPage ParkAndPage1 { get; set; }
         public ManagedCfgParkAndPage ParkAndPage2 { get; set; }
         public ManagedCfgParkAndPage ParkAndPage3 { get; set; }
@@ -261,8 +258,9 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>Idle line preference position of each button (by 0-based index), 0 for none.</summary>
         public byte[] IdlePositions { get; set; } = new byte[0];
 
-        private sbyte _outgoingCallBar;
-        private bool _phoneLocked;
+        /// <summary>The outgoing call bar setting (GetOutgoingCallBarPrecisely) and the phone lock.</summary>
+        public sbyte OutgoingCallBarPrecise { get; set; }
+        public bool UserPhoneLocked { get; set; }
 
         /// <summary>The data of the buttons that have an idle line position, in position order, comma separated.</summary>
         public string InitializeIdlePos()
@@ -344,12 +342,12 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>0 outgoing calls allowed, 1 barred, 2 barred as given by the user's rights.</summary>
         public int GetOutgoingCallBarPrecisely()
         {
-            return _outgoingCallBar;
+            return OutgoingCallBarPrecise;
         }
 
         public void SetOutgoingCallBarPrecisely(sbyte value)
         {
-            _outgoingCallBar = value;
+            OutgoingCallBarPrecise = value;
             OutgoingCallBar = value != 0;
         }
 
@@ -384,12 +382,12 @@ namespace Galdevia.IPOffice.Manager
 
         public void SetUserPhoneLocked(bool locked)
         {
-            _phoneLocked = locked;
+            UserPhoneLocked = locked;
         }
 
         public bool UserPhoneLockedIsOn()
         {
-            return _phoneLocked;
+            return UserPhoneLocked;
         }
 
         public void VoicemailScreeningOff()
@@ -463,6 +461,39 @@ namespace Galdevia.IPOffice.Manager
             Password = fields[3];
             VoicemailCode = fields[4];
             VoicemailEmail = fields[5];
+        }
+
+        /// <summary>The system's own user that stands for no user.</summary>
+        public bool IsNoUser
+        {
+            get { return Name == "NoUser"; }
+        }
+
+        /// <summary>The system's own user for remote management.</summary>
+        public bool IsRemoteManager
+        {
+            get { return Name == "RemoteManager"; }
+        }
+
+        /// <summary>A user of a person or device, not one of the system's own users.</summary>
+        public bool IsRealUser
+        {
+            get { return !IsNoUser && !IsRemoteManager; }
+        }
+
+        public bool IsVoicemailReception1Empty
+        {
+            get { return string.IsNullOrEmpty(VoicemailReception1); }
+        }
+
+        public bool IsVoicemailReception2Empty
+        {
+            get { return string.IsNullOrEmpty(VoicemailReception2); }
+        }
+
+        public bool IsVoicemailReception3Empty
+        {
+            get { return string.IsNullOrEmpty(VoicemailReception3); }
         }
     }
 }

@@ -102,13 +102,16 @@ namespace Galdevia.IPOffice.Manager
             { "ManagedCfgFirewallProfile", "ShortCodeFirewallProfile" }, { "ManagedCfgTelephonySettings", "ManagedCfgTelephony" }
         };
 
+        private static readonly Dictionary<System.Type, ManagedRecordType> TypesOfClasses = new Dictionary<System.Type, ManagedRecordType>();
         private const string FieldSeparator = "=";
-        private static readonly string[] KeyFieldNames = { "Name", "Code", "ShortCode", "Extension", "Extn", "LicenceKey", "Number", "Id" };
+        private static readonly string[] KeyFieldNames = { "Name", "Code", "AccountCode", "ShortCode", "Extension", "Extn", "LicenceKey", "Number", "Id" };
 
         private ManagedCfgSystem _system;
         private ManagedRecord _original;
         private Guid _guid = Guid.NewGuid();
         private bool _disposed;
+        private System.Type _streamClass;
+        private byte[] _streamData;
 
         public ManagedRecord()
         {
@@ -124,17 +127,26 @@ namespace Galdevia.IPOffice.Manager
         {
             get
             {
-                for (System.Type t = GetType(); t != null; t = t.BaseType)
+                lock (TypesOfClasses)
                 {
-                    for (int i = 0; i < ClassTypes.GetLength(0); i++)
+                    ManagedRecordType type;
+                    if (!TypesOfClasses.TryGetValue(GetType(), out type))
                     {
-                        if (ClassTypes[i, 0] == t.Name)
+                        type = ManagedRecordType.Unknown;
+                        for (System.Type t = GetType(); t != null && type == ManagedRecordType.Unknown; t = t.BaseType)
                         {
-                            return (ManagedRecordType)Enum.Parse(typeof(ManagedRecordType), ClassTypes[i, 1]);
+                            for (int i = 0; i < ClassTypes.GetLength(0); i++)
+                            {
+                                if (ClassTypes[i, 0] == t.Name)
+                                {
+                                    type = (ManagedRecordType)Enum.Parse(typeof(ManagedRecordType), ClassTypes[i, 1]);
+                                }
+                            }
                         }
+                        TypesOfClasses[GetType()] = type;
                     }
+                    return type;
                 }
-                return ManagedRecordType.Unknown;
             }
         }
 
@@ -155,6 +167,11 @@ namespace Galdevia.IPOffice.Manager
         public bool Version8AndHigher
         {
             get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version8AndHigher; }
+        }
+
+        public bool Version9p1AndHigher
+        {
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version9p1AndHigher; }
         }
 
         public bool Version91AndHigher
@@ -246,7 +263,7 @@ namespace Galdevia.IPOffice.Manager
             Guid guid = _guid;
             Stream stream = source.GetAsStream();
             stream.Position = 0;
-            Read(new StreamLineReader(stream), this);
+            SetAsStream(stream);
             _guid = guid;
         }
 
@@ -267,9 +284,14 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
+        /// <summary>Ends the record; a record that its system holds leaves the system.</summary>
         public void Dispose()
         {
             _disposed = true;
+            if (!IsCloned && _system != null)
+            {
+                _system.Forget(this);
+            }
         }
 
         #region Fields
@@ -400,7 +422,35 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>Reads the record from its stream form, leaving the stream after it.</summary>
         public void SetAsStream(Stream stream)
         {
-            Read(new StreamLineReader(stream), this);
+            long start = stream.CanSeek ? stream.Position : -1;
+            StreamLineReader reader = new StreamLineReader(stream);
+            System.Type read = FindType(Read(reader, this));
+            ResolveReferences(reader, ObjectsManagedSystem());
+            if (start >= 0 && read != null && read != GetType() && typeof(ManagedRecord).IsAssignableFrom(read))
+            {
+                _streamClass = read;
+                _streamData = new byte[stream.Position - start];
+                stream.Position = start;
+                stream.Read(_streamData, 0, _streamData.Length);
+            }
+        }
+
+        /// <summary>
+        /// A record read from a stream that holds a record of another class keeps that class and its
+        /// data, so that NewItem makes the pasted record of its own class from it.
+        /// </summary>
+        internal ManagedRecord NewOfStreamClass(ManagedCfgSystem system)
+        {
+            ManagedRecord record = CreateRecord(_streamClass ?? GetType(), system);
+            if (_streamData != null)
+            {
+                record.SetAsStream(new MemoryStream(_streamData));
+            }
+            else
+            {
+                record.CopyRecord(this);
+            }
+            return record;
         }
 
         public int GetStreamSize()
@@ -472,6 +522,10 @@ namespace Galdevia.IPOffice.Manager
                 {
                     writer.WriteLine(p.Name + FieldSeparator + Escape(ToText(value)));
                 }
+                else if (IsReference(value, system))
+                {
+                    writer.WriteLine(p.Name + "@" + ((ManagedRecord)value)._guid);
+                }
                 else if (value is IList)
                 {
                     writer.WriteLine(p.Name + "[");
@@ -480,6 +534,10 @@ namespace Galdevia.IPOffice.Manager
                         if (item == null)
                         {
                             writer.WriteLine("~");
+                        }
+                        else if (IsReference(item, system))
+                        {
+                            writer.WriteLine("@" + ((ManagedRecord)item)._guid);
                         }
                         else if (IsScalar(item.GetType()))
                         {
@@ -501,6 +559,13 @@ namespace Galdevia.IPOffice.Manager
             writer.WriteLine("}");
         }
 
+        /// <summary>A record that the system holds itself is written as a reference ("@guid") to it.</summary>
+        private static bool IsReference(object value, ManagedCfgSystem system)
+        {
+            ManagedRecord record = value as ManagedRecord;
+            return record != null && !(record is ManagedCfgSystem) && system != null && system.Holds(record);
+        }
+
         /// <summary>Nested objects are written unless already written, a system, or a record the system holds itself.</summary>
         private static bool Writable(object value, ManagedCfgSystem system, ObjectIDGenerator seen, int depth)
         {
@@ -513,7 +578,7 @@ namespace Galdevia.IPOffice.Manager
             return record == null || system == null || !system.Holds(record);
         }
 
-        /// <summary>Reads an object block into target (or skips it when target is null); returns the guid of its header.</summary>
+        /// <summary>Reads an object block into target (or skips it when target is null); returns the class named in its header.</summary>
         internal static string Read(LineReader reader, object target)
         {
             string header = reader.ReadLine();
@@ -528,7 +593,7 @@ namespace Galdevia.IPOffice.Manager
                 record._guid = new Guid(parts[1]);
             }
             ReadBody(reader, target, record == null ? null : record.ObjectsManagedSystem());
-            return parts.Length > 1 ? parts[1] : null;
+            return parts[0];
         }
 
         private static void ReadBody(LineReader reader, object target, ManagedCfgSystem system)
@@ -540,7 +605,7 @@ namespace Galdevia.IPOffice.Manager
                 {
                     throw new InvalidDataException("Record data ends early");
                 }
-                int mark = line.IndexOfAny(new char[] { '=', '~', ':', '[' });
+                int mark = line.IndexOfAny(new char[] { '=', '~', ':', '[', '@' });
                 string name = mark < 0 ? line : line.Substring(0, mark);
                 char kind = mark < 0 ? ' ' : line[mark];
                 if (kind == '=')
@@ -558,6 +623,14 @@ namespace Galdevia.IPOffice.Manager
                 else if (kind == ':')
                 {
                     ReadNested(reader, target, name, system);
+                }
+                else if (kind == '@')
+                {
+                    PropertyInfo p = target == null ? null : Property(target.GetType(), name, false);
+                    if (p != null && p.CanWrite)
+                    {
+                        reader.References.Add(Tuple.Create(target, p, 0, new Guid(line.Substring(mark + 1))));
+                    }
                 }
                 else if (kind == '[')
                 {
@@ -587,6 +660,7 @@ namespace Galdevia.IPOffice.Manager
             PropertyInfo p = target == null ? null : Property(target.GetType(), name, false);
             IList existing = p == null ? null : SafeGet(p, target) as IList;
             ArrayList items = new ArrayList();
+            List<KeyValuePair<int, Guid>> references = new List<KeyValuePair<int, Guid>>();
             string line;
             while ((line = reader.PeekLine()) != "]")
             {
@@ -603,6 +677,11 @@ namespace Galdevia.IPOffice.Manager
                     continue;
                 }
                 reader.ReadLine();
+                if (line.StartsWith("@"))
+                {
+                    references.Add(new KeyValuePair<int, Guid>(items.Count + references.Count, new Guid(line.Substring(1))));
+                    continue;
+                }
                 int tab = line.IndexOf('\t');
                 items.Add(tab < 0 ? null : FromText(Unescape(line.Substring(tab + 1)), FindType(line.Substring(0, tab))));
             }
@@ -626,6 +705,10 @@ namespace Galdevia.IPOffice.Manager
                     {
                         existing.Add(item);
                     }
+                    foreach (KeyValuePair<int, Guid> reference in references)
+                    {
+                        reader.References.Add(Tuple.Create((object)existing, (PropertyInfo)null, reference.Key, reference.Value));
+                    }
                 }
                 else if (p.CanWrite && !p.PropertyType.IsInterface && !p.PropertyType.IsAbstract)
                 {
@@ -635,6 +718,10 @@ namespace Galdevia.IPOffice.Manager
                         list.Add(item);
                     }
                     p.SetValue(target, list, null);
+                    foreach (KeyValuePair<int, Guid> reference in references)
+                    {
+                        reader.References.Add(Tuple.Create((object)list, (PropertyInfo)null, reference.Key, reference.Value));
+                    }
                 }
             }
             catch (Exception)
@@ -852,9 +939,41 @@ namespace Galdevia.IPOffice.Manager
             return result.ToString();
         }
 
-        /// <summary>Reads lines one at a time with one line of look-ahead.</summary>
+        /// <summary>Points the references read ("@guid") at the system's records of those Guids; unknown ones stay unset.</summary>
+        internal static void ResolveReferences(LineReader reader, ManagedCfgSystem system)
+        {
+            foreach (Tuple<object, PropertyInfo, int, Guid> reference in reader.References)
+            {
+                ManagedRecord record = system == null ? null : system.RecordOfGuid(reference.Item4);
+                IList list = reference.Item1 as IList;
+                if (record == null)
+                {
+                    continue;
+                }
+                if (reference.Item2 != null)
+                {
+                    SafeSet(reference.Item2, reference.Item1, record);
+                }
+                else
+                {
+                    try
+                    {
+                        list.Insert(Math.Min(reference.Item3, list.Count), record);
+                    }
+                    catch (Exception)
+                    {
+                        // A list of another item type keeps its own items.
+                    }
+                }
+            }
+            reader.References.Clear();
+        }
+
+        /// <summary>Reads lines one at a time with one line of look-ahead, and keeps the references read.</summary>
         internal abstract class LineReader
         {
+            internal readonly List<Tuple<object, PropertyInfo, int, Guid>> References = new List<Tuple<object, PropertyInfo, int, Guid>>();
+
             private string _peeked;
             private bool _hasPeeked;
 
