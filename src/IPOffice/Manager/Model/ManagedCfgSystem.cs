@@ -29,7 +29,7 @@ namespace Galdevia.IPOffice.Manager
 
         private Dictionary<ManagedRecordType, ArrayList> _records = new Dictionary<ManagedRecordType, ArrayList>();
         private readonly ArrayList _modified = new ArrayList();
-        private int[] _fingerPrint = new int[6];
+        private int[] _fingerPrint;
 
         public ManagedCfgSystem()
         {
@@ -41,6 +41,7 @@ namespace Galdevia.IPOffice.Manager
             IsLan2Applicable = true;
             IsPrimaryServer = true;
             MaxPersistantDirEntries = 2500;
+            _fingerPrint = new int[] { MajorVersion, MinorVersion, FeatureVersion, MaintVersion, SpecialVersion, BuildVersion };
             CreateSettings();
         }
 
@@ -320,7 +321,7 @@ namespace Galdevia.IPOffice.Manager
             get { return AtLeast(9, 1, 0, 0, 0); }
         }
 
-        public bool Version9p1AndHigher
+        public new bool Version9p1AndHigher
         {
             get { return AtLeast(9, 1, 0, 0, 0); }
         }
@@ -419,10 +420,10 @@ namespace Galdevia.IPOffice.Manager
             IsSubscriptionMode = false;
         }
 
-        /// <summary>The number of embedded voicemail cards fitted; none in a configuration made offline.</summary>
+        /// <summary>The inside variant code of the system; the configurations this model holds are of none.</summary>
         public int IsGaldeviaInside()
         {
-            return 0;
+            return Codes.GaldeviaInsideCode.NotGaldeviaInside;
         }
 
         public bool IsAardvarkSupported()
@@ -450,10 +451,21 @@ namespace Galdevia.IPOffice.Manager
             return false;
         }
 
-        /// <summary>The name of this system when it has the given address, else empty.</summary>
+        /// <summary>The name of the system at an address: this system, or the remote system an IP Office line to it names; else empty.</summary>
         public string GetSystemNameFromAddress(string address)
         {
-            return IPAddress != null && IPAddress.ToString() == address ? Name : string.Empty;
+            if (IPAddress != null && IPAddress.ToString() == address)
+            {
+                return Name;
+            }
+            foreach (ManagedRecord line in IPOfficeLines())
+            {
+                if (line.GetFieldValue("GatewayAddress") == address && line.GetFieldValue("RemoteSystemName").Length > 0)
+                {
+                    return line.GetFieldValue("RemoteSystemName");
+                }
+            }
+            return string.Empty;
         }
 
         #endregion
@@ -623,6 +635,21 @@ namespace Galdevia.IPOffice.Manager
             return List(type).Count;
         }
 
+        internal ManagedRecord RecordOfGuid(Guid guid)
+        {
+            foreach (ArrayList list in _records.Values)
+            {
+                foreach (ManagedRecord record in list)
+                {
+                    if (record.RecordGuid == guid)
+                    {
+                        return record;
+                    }
+                }
+            }
+            return null;
+        }
+
         internal bool Holds(ManagedRecord record)
         {
             return !record.IsCloned && List(record.Type).Contains(record);
@@ -644,8 +671,7 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>Adds a new record with the values of template (and a Guid of its own).</summary>
         public ManagedRecord NewItem(ManagedRecordType type, ManagedRecord template)
         {
-            ManagedRecord record = CreateRecord(template.GetType(), this);
-            record.CopyRecord(template);
+            ManagedRecord record = template.NewOfStreamClass(this);
             record.NewGuid();
             Add(record);
             return record;
@@ -668,6 +694,13 @@ namespace Galdevia.IPOffice.Manager
                 AnyModifications = true;
                 record.Dispose();
             }
+        }
+
+        /// <summary>Takes a disposed record out of the configuration.</summary>
+        internal void Forget(ManagedRecord record)
+        {
+            List(record.Type).Remove(record);
+            _modified.Remove(record);
         }
 
         /// <summary>Marks a record as changed.</summary>
@@ -968,9 +1001,19 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
+        /// <summary>The addresses of the systems that the IP Office (network) lines lead to.</summary>
         public ArrayList RemotePBXs()
         {
-            return new ArrayList();
+            ArrayList addresses = new ArrayList();
+            foreach (ManagedRecord line in IPOfficeLines())
+            {
+                string address = line.GetFieldValue("GatewayAddress");
+                if (address.Length > 0 && !addresses.Contains(address))
+                {
+                    addresses.Add(address);
+                }
+            }
+            return addresses;
         }
 
         public int ADMMExtnCount()
@@ -1301,6 +1344,7 @@ namespace Galdevia.IPOffice.Manager
                 record.SetSystem(this);
                 List(record.Type).Add(record);
             }
+            ResolveReferences(reader, this);
             _modified.Clear();
             AnyModifications = false;
         }
