@@ -56,7 +56,7 @@ namespace Galdevia.IPOffice.Manager
             {
                 // Route ids are offered only when the system's native mode is MAIN. In any other
                 // mode on version 7 or higher, the column stays in the grid but is hidden.
-                if (this.CurrentSystem.PartnerEmulation.SystemModeProp.Native == OSMode.MSystemMode.MAIN)
+                if (this.CurrentSystem.PartnerEmulation.SystemModeProp.Native == MSystemMode.Business)
                 {
                     // The selectable ids are 68 through 99 inclusive, 32 values, followed by the
                     // localised "None". This is the same range that GetNextUnusedARSId hands out
