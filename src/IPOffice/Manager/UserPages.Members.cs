@@ -680,6 +680,25 @@ namespace Galdevia.IPOffice.Manager
             RefreshErrorsForRecord(user);
         }
 
+        /// <summary>
+        /// Readies the page for its system before any user is shown.
+        /// </summary>
+        private void Init()
+        {
+            managedCfgSystemBindingSource.DataSource = _mySystem;
+        }
+
+        /// <summary>
+        /// Validates the user again after its button programming keys changed.
+        /// </summary>
+        public void RefreshErrorsOnKeyChange(System.Collections.ArrayList keys)
+        {
+            if (CurrentDataRecord != null)
+            {
+                RefreshErrorsForRecord(CurrentDataRecord);
+            }
+        }
+
         private void UseSystemTUISettings()
         {
             chkFeaturesMenu.Checked = false;
@@ -979,7 +998,7 @@ namespace Galdevia.IPOffice.Manager
             IsDirty = true;
         }
 
-        private void FwdAliasPopup_Opening(object sender, EventArgs e)
+        private void FwdAliasPopup_Opening(object sender, CancelEventArgs e)
         {
             ComboBox cb = FwdAliasPopup.SourceControl as ComboBox;
             e.Cancel = cb == null;
