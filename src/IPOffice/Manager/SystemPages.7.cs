@@ -114,23 +114,23 @@ namespace Galdevia.IPOffice.Manager
             this.QOS_Jitter_NUD.ValueChanged += new System.EventHandler(makeDirty);
             resources.ApplyResources(this.QOS_PacketLoss_NUD, "QOS_PacketLoss_NUD");
             this.QOS_PacketLoss_NUD.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.managedCfgSNMPSettingsBindingSource, "QOS_PacketLoss", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.QOS_PacketLoss_NUD.Increment = new decimal(new int[] {
+            this.QOS_PacketLoss_NUD.Increment = (double)new decimal(new int[] {
             5,
             0,
             0,
              65536});
-            this.QOS_PacketLoss_NUD.Maximum = new decimal(new int[] {
+            this.QOS_PacketLoss_NUD.Maximum = (double)new decimal(new int[] {
             5,
             0,
             0,
              0});
-            this.QOS_PacketLoss_NUD.Minimum = new decimal(new int[] {
+            this.QOS_PacketLoss_NUD.Minimum = (double)new decimal(new int[] {
             5,
             0,
             0,
              65536});
             this.QOS_PacketLoss_NUD.Name = "QOS_PacketLoss_NUD";
-            this.QOS_PacketLoss_NUD.Value = new decimal(new int[] {
+            this.QOS_PacketLoss_NUD.Value = (double)new decimal(new int[] {
             3,
             0,
             0,
@@ -159,7 +159,7 @@ namespace Galdevia.IPOffice.Manager
             this.lvAlarms.SyslogSettings = null;
             this.lvAlarms.SystemLocale = null;
             this.lvAlarms.Version32OrLater = false;
-            this.managedCfgTelephonySettingsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.SystemConfiguration.ManagedCfgTelephonySettings);
+            this.managedCfgTelephonySettingsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ManagedCfgTelephonySettings);
             resources.ApplyResources(this.CfgLDAPSystem, "CfgLDAPSystem");
             this.CfgLDAPSystem.Controls.Add(this.DirService_tabcontrol);
             this.CfgLDAPSystem.Name = "CfgLDAPSystem";
@@ -187,7 +187,7 @@ namespace Galdevia.IPOffice.Manager
             resources.ApplyResources(this.LDAPEnabledChb, "LDAPEnabledChb");
             this.LDAPEnabledChb.Name = "LDAPEnabledChb";
             this.LDAPEnabledChb.CheckedChanged += new System.EventHandler(this.LDAPEnabledChb_CheckedChanged);
-            this.ManagedCfgDirectorySettingsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.SystemConfiguration.ManagedCfgDirectorySettings);
+            this.ManagedCfgDirectorySettingsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ManagedCfgDirectorySettings);
             resources.ApplyResources(this.LDAP_tab_TLP1, "LDAP_tab_TLP1");
             this.LDAP_tab_TLP1.Controls.Add(this.LDAPUserName_label, 0, 0);
             this.LDAP_tab_TLP1.Controls.Add(this.LDAPSearchFilterEdit, 1, 8);

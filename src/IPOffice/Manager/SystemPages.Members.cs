@@ -1552,6 +1552,14 @@ namespace Galdevia.IPOffice.Manager
             IsDirty = true;
         }
 
+        /// <summary>
+        /// The password and address fields' edits (the name hides the control's event).
+        /// </summary>
+        private new void TextChanged(object sender, EventArgs e)
+        {
+            IsDirty = true;
+        }
+
         private void VCMItemChanged(object sender, EventArgs e)
         {
             IsDirty = true;
