@@ -71,6 +71,18 @@ namespace Galdevia.IPOffice.Manager
             get { return false; }
         }
 
+        /// <summary>The licence as an export line: its option (what it grants), then its key.</summary>
+        public string ToPartialDelimitedText(string delimiter)
+        {
+            return string.Join(delimiter, new string[] { LicenceType, LicenceKey });
+        }
+
+        /// <summary>Takes the key of an import line (option, key); the option is read from the key again.</summary>
+        public void FromPartialDelimitedText(string line, string delimiter)
+        {
+            LicenceKey = ManagedAssistant.DelimitedFields(line, delimiter, 2)[1];
+        }
+
         public bool IsVirtual()
         {
             return IsMappedVirtualLicence || IsGraceLicence;
