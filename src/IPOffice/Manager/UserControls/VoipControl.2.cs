@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Galdevia.IPOffice.Manager.Properties;
-using CustomIPControl = Galdevia.IPOffice.Manager.UserControls.IPAddressControl;
+using CustomIPControl = WindowsControlLibrary.IPAddressControl;
 
 namespace Galdevia.IPOffice.Manager.UserControls
 {
