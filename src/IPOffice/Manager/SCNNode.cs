@@ -28,6 +28,15 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>The systems this one has lines to, each with the number of the line.</summary>
         public Dictionary<SCNNode, int> Neighbours { get; private set; }
 
+        /// <summary>Takes the configuration its box in the network view holds.</summary>
+        public void Update()
+        {
+            if (GraphicalNode != null && GraphicalNode.Config != null)
+            {
+                AttachedSystem = GraphicalNode.Config;
+            }
+        }
+
         public void AddNeighbour(SCNNode node, int linkId)
         {
             Neighbours[node] = linkId;
