@@ -7,7 +7,8 @@ using System.Windows.Forms;
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// The entries pane's context menu and list handlers.
+    /// The entries pane's context menu and list handlers, and the licence assignments of its
+    /// licence dialogs.
     /// </summary>
     public partial class EntriesPaneBase
     {
@@ -20,6 +21,72 @@ namespace Galdevia.IPOffice.Manager
             get { return MainForm.Instance.StandardView; }
         }
 
+        #region Licence assignments
+        // Each sets one licence flag of a record through a clone and Update; true when it changed.
+
+        private bool UpdateRecordUMS(ManagedRecord record, bool on)
+        {
+            ManagedCfgUser user = record as ManagedCfgUser;
+            ManagedCfgHuntGroup hunt = record as ManagedCfgHuntGroup;
+            if (user != null && user.UMSWebServices != on)
+            {
+                return Commit(user, delegate(ManagedRecord r) { ((ManagedCfgUser)r).UMSWebServices = on; });
+            }
+            if (hunt != null && hunt.UMSWebServices != on)
+            {
+                return Commit(hunt, delegate(ManagedRecord r) { ((ManagedCfgHuntGroup)r).UMSWebServices = on; });
+            }
+            return false;
+        }
+
+        private bool UpdateTeleWorkerRecord(ManagedCfgUser user, bool on)
+        {
+            return UpdatePackage(user, UserPackage.Teleworker, on);
+        }
+
+        private bool UpdateMobileUserRecord(ManagedCfgUser user, bool on)
+        {
+            return UpdatePackage(user, UserPackage.MobileWorker, on);
+        }
+
+        private bool UpdatePowerUserRecord(ManagedCfgUser user, bool on)
+        {
+            return UpdatePackage(user, UserPackage.PowerUser, on);
+        }
+
+        private bool UpdateOfficeWorkerUserRecord(ManagedCfgUser user, bool on)
+        {
+            return UpdatePackage(user, UserPackage.OfficeWorker, on);
+        }
+
+        private bool UpdateReceptionistRecord(ManagedCfgUser user, bool on)
+        {
+            return user.Receptionist != on && Commit(user, delegate(ManagedRecord r) { ((ManagedCfgUser)r).Receptionist = on; });
+        }
+
+        private bool UpdateMobilityFeaturesRecord(ManagedCfgUser user, bool on)
+        {
+            return user.MobilityFeatures != on && Commit(user, delegate(ManagedRecord r) { ((ManagedCfgUser)r).MobilityFeatures = on; });
+        }
+
+        private bool UpdatePAServicesRecord(ManagedCfgUser user, bool on)
+        {
+            return user.PAServicesEnabled != on && Commit(user, delegate(ManagedRecord r) { ((ManagedCfgUser)r).PAServicesEnabled = on; });
+        }
+
+        /// <summary>
+        /// Gives a user the package, or takes it away (back to the basic package).
+        /// </summary>
+        private bool UpdatePackage(ManagedCfgUser user, UserPackage package, bool on)
+        {
+            bool has = user.AssignedPackage.Type == package;
+            if (has == on)
+            {
+                return false;
+            }
+            return Commit(user, delegate(ManagedRecord r) { ((ManagedCfgUser)r).AssignedPackage = on ? new ManagedUserPackage(package) : new ManagedUserPackage(); });
+        }
+
         /// <summary>
         /// Changes a record through a clone and Update.
         /// </summary>
@@ -30,6 +97,7 @@ namespace Galdevia.IPOffice.Manager
             clone.Update();
             return true;
         }
+        #endregion
 
         #region Context menu
         /// <summary>
