@@ -107,8 +107,8 @@ namespace Galdevia.IPOffice.Manager
             MainForm.Instance.ProvideHelp(HelpContextEnum.SCN_Addition);
         }
 
-        // Voicemail Pro, System Monitor, System Status and Resilience are separate applications;
-        // adding or linking nodes is done from the network's lines. None is part of this program.
+        // Voicemail Pro, System Monitor, System Status and Resilience are separate applications,
+        // and nodes are linked through the network's lines: none is part of this page.
         private void lnkVoicemailPro_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
         }
@@ -127,10 +127,32 @@ namespace Galdevia.IPOffice.Manager
 
         private void lnkAddExpansion_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            AddNode(false);
         }
 
         private void lnkAddServer_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            AddNode(true);
+        }
+
+        /// <summary>
+        /// Adds the expansion system or secondary server at the address the user gives.
+        /// </summary>
+        private void AddNode(bool secondary)
+        {
+            SCN scn = Network;
+            if (scn == null)
+            {
+                return;
+            }
+            using (AddNodeDlg dialog = new AddNodeDlg(secondary))
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    scn.AddToSCN(new SCNNode(dialog.IPAddress));
+                    PopulateNodes();
+                }
+            }
         }
 
         private void lnkLinkExpansion_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
