@@ -132,8 +132,9 @@ namespace Galdevia.IPOffice.Manager
             newFromTemplateXML.Visible = line;
             sendLicenseToIPOfficetoolStripMenuItem.Visible = deleteLicenseFromIPOfficetoolStripMenuItem.Visible = licence;
             connectToIPOfficetoolStripMenuItem.Visible = fetchConfigMenuItem.Visible = _mgrTreeView != null && _mgrTreeView.IsIPOfficeNodeSelected(true);
-            NewFromTemplatetoolStripMenuItem.Visible = !string.IsNullOrEmpty(GetTemplateExtFromRecord(_recordtype));
-            ExportAsTemplatetoolStripMenuItem.Visible = NewFromTemplatetoolStripMenuItem.Visible && record != null;
+            NewFromTemplatetoolStripMenuItem_Click(sender, e);
+            NewFromTemplatetoolStripMenuItem.Visible = NewFromTemplatetoolStripMenuItem.DropDownItems.Count > 0;
+            ExportAsTemplatetoolStripMenuItem.Visible = !string.IsNullOrEmpty(GetTemplateExtFromRecord(_recordtype)) && record != null;
             applyTemplateToUserToolStripMenuItem.Visible = copyUserRightValuesToolStripMenuItem.Visible = rights && record != null;
             addAutoAnswerToolStripMenuItem.Visible = removeAutoAnswerToolStripMenuItem.Visible = false;
             changeLineTypeToolStripMenuItem.Visible = false;
@@ -216,7 +217,7 @@ namespace Galdevia.IPOffice.Manager
 
         private void NewFromTemplatetoolStripMenuItem_DropDownClosed(object sender, EventArgs e)
         {
-            BeginInvoke((MethodInvoker)NewFromTemplatetoolStripMenuItem.DropDownItems.Clear);
+            lvEntries.Focus();
         }
 
         private static string TemplateFolder
