@@ -202,8 +202,8 @@ namespace Galdevia.IPOffice.Manager
         {
             NewFromTemplatetoolStripMenuItem.DropDownItems.Clear();
             string extension = GetTemplateExtFromRecord(_recordtype);
-            DirectoryInfo folder = new DirectoryInfo(TemplateFolder);
-            if (string.IsNullOrEmpty(extension) || !folder.Exists)
+            DirectoryInfo folder = string.IsNullOrEmpty(extension) ? null : new DirectoryInfo(TemplateFolder);
+            if (folder == null || !folder.Exists)
             {
                 return;
             }
