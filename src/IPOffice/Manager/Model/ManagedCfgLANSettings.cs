@@ -64,7 +64,7 @@ namespace Galdevia.IPOffice.Manager
         public bool IsDHCPModeV6ServerStateless { get; set; }
         public bool Lan2OnPort8 { get; set; }
         public bool NatEnabled { get; set; }
-        public string PrimaryTranslationIPAddr { get; set; } = "";
+        public IPAddress PrimaryTranslationIPAddr { get; set; } = IPAddress.Any;
         public RIPModeInfo RipMode { get; set; } = new RIPModeInfo();
         public string dhcpv6_backup_dns_server { get; set; } = "";
         public string dhcpv6_dns_server { get; set; } = "";

@@ -7,6 +7,7 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgNetworkServices : ManagedRecord
     {
+        public ManagedPhoneFileServerType_Enum PhoneFileServerType { get; set; } = new ManagedPhoneFileServerType_Enum();
         public string WebLMSecondaryURL { get; set; } = "";
         public string AllowTftpWriteIPAddr { get; set; } = "";
         public bool AutomaticMidnightBackup { get; set; }
@@ -14,7 +15,7 @@ namespace Galdevia.IPOffice.Manager
         public string DNSDomain { get; set; } = "";
         public bool DiagnosticLogsTransferToCloud { get; set; }
         public string DongleSerialNumber { get; set; } = "";
-        public string DongleServerIPAddr { get; set; } = "";
+        public IPAddress DongleServerIPAddr { get; set; } = IPAddress.Any;
         public bool ExternalRemoteAccess { get; set; }
         public bool HTTPServerGaldeviaClientsOnly { get; set; }
         public string HTTPServerIPAddr { get; set; } = "";

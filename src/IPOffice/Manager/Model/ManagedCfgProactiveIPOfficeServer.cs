@@ -1,4 +1,5 @@
 using System.Net;
+
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>

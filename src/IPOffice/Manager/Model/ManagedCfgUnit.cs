@@ -17,20 +17,20 @@ namespace Galdevia.IPOffice.Manager
         }
         public int DevNo { get; set; }
         public string DevType { get; set; } = "";
-        public string Feature { get; set; } = "";
+        public int Feature { get; set; }
         public IPAddress IPAddress { get; set; } = IPAddress.Any;
         public int InterconnectNumber { get; set; }
         public bool IsCPU { get; set; }
         public bool IsInternal { get; set; }
         public bool IsService { get; set; }
         public MacAddress Mac { get; set; }
-        public string Maint { get; set; } = "";
+        public int Maint { get; set; }
         public int Major { get; set; }
         public int Minor { get; set; }
         public string ModuleNumber { get; set; } = "";
         public UnitOpModeTypeInfo OperatingMode { get; set; } = new UnitOpModeTypeInfo();
         public string SerialNumber { get; set; } = "";
-        public string Special { get; set; } = "";
+        public int Special { get; set; }
         public string Version { get; set; } = "";
     }
 }

@@ -1,5 +1,5 @@
-using System.Net;
 using System.Collections;
+using System.Net;
 
 namespace Galdevia.IPOffice.Manager
 {
