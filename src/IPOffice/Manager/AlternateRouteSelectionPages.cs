@@ -69,7 +69,7 @@ namespace Galdevia.IPOffice.Manager
                 if (ars.Id == 0)
                 {
                     // Put in next free
-                    ars.Id = _mySystem.GetNextFreeARSId();
+                    ars.Id = (uint)_mySystem.GetNextFreeARSId();
                 }
                 ars_id_text.Text = ars.Id.ToString();
             }

@@ -2458,7 +2458,7 @@ namespace Galdevia.IPOffice.Manager
                                     // of" text in front of the name; the name is not trimmed to
                                     // the field size on this path.
                                     ManagedCfgARS newARS = addedRec as ManagedCfgARS;
-                                    newARS.Id = CurrentSystem().GetNextFreeARSId();
+                                    newARS.Id = (uint)CurrentSystem().GetNextFreeARSId();
                                     newARS.Name = CopyOf + newARS.Name;
                                 }
                                 else
@@ -2511,7 +2511,7 @@ namespace Galdevia.IPOffice.Manager
                                         ManagedCfgLocation asLocation = addedRec as ManagedCfgLocation;
                                         // A location copy takes the next free location id from the
                                         // current system.
-                                        asLocation.Id = CurrentSystem().GetNextFreeLocationId();
+                                        asLocation.Id = (uint)CurrentSystem().GetNextFreeLocationId();
                                     }
                                 }// end else
                             }// end if (isCopy)
@@ -2781,7 +2781,7 @@ namespace Galdevia.IPOffice.Manager
                                 else if (addedRec.Type == ManagedRecord.ManagedRecordType.ARSRecord)
                                 {
                                     ManagedCfgARS newARS = addedRec as ManagedCfgARS;
-                                    newARS.Id = CurrentSystem().GetNextFreeARSId();
+                                    newARS.Id = (uint)CurrentSystem().GetNextFreeARSId();
                                     newARS.Name = CopyOf + newARS.Name;
                                 }
                                 else
@@ -2816,7 +2816,7 @@ namespace Galdevia.IPOffice.Manager
                                     else if (addedRec.Type == ManagedRecord.ManagedRecordType.ManagedCfgLocation)
                                     {
                                         ManagedCfgLocation asLocation = addedRec as ManagedCfgLocation;
-                                        asLocation.Id = CurrentSystem().GetNextFreeLocationId();
+                                        asLocation.Id = (uint)CurrentSystem().GetNextFreeLocationId();
                                     }
                                 }// end else
                             }// end if (isCopy)

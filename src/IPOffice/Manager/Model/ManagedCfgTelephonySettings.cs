@@ -42,8 +42,8 @@ namespace Galdevia.IPOffice.Manager
         public byte LoginCodeMinLength { get; set; }
         public bool LoginCodeSecuriyEnforced { get; set; }
         public uint MaxExtensionNumberLength { get; set; }
-        public string MediaSecurityForH323 { get; set; } = "";
-        public string MediaSecurityForSIP { get; set; } = "";
+        public MEDIASecurityTypeId MediaSecurityForH323 { get; set; } = new MEDIASecurityTypeId();
+        public MEDIASecurityTypeId MediaSecurityForSIP { get; set; } = new MEDIASecurityTypeId();
         public bool MediaSecurity_RTCP_Authentication { get; set; }
         public bool MediaSecurity_RTCP_Encryption { get; set; }
         public bool MediaSecurity_RTP_Authentication { get; set; }
