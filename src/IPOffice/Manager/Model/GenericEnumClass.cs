@@ -20,7 +20,7 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>A wrapper of the same type holding the given value.</summary>
-        public object Translate2(T value)
+        public GenericEnumClass<T> Translate2(T value)
         {
             GenericEnumClass<T> copy = (GenericEnumClass<T>)MemberwiseClone();
             copy.Native = value;
@@ -28,7 +28,7 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>A wrapper of the same type holding the enum value of the given number.</summary>
-        public object Translate2(int value)
+        public GenericEnumClass<T> Translate2(int value)
         {
             return Translate2(ToEnum(value));
         }

@@ -1,5 +1,5 @@
 using System;
-using System.Collections;
+using System.Collections.Generic;
 
 namespace Galdevia.IPOffice.Manager
 {
@@ -32,7 +32,7 @@ namespace Galdevia.IPOffice.Manager
         public int LineGroupId { get; set; }
         public string Locale { get; set; } = "";
         public string MOHSource { get; set; } = "";
-        public ArrayList ManagedICRTargets { get; set; } = new ArrayList();
+        public List<ManagedICRTarget> ManagedICRTargets { get; set; } = new List<ManagedICRTarget> { new ManagedICRTarget() };
         public bool Modified { get; set; }
         public bool MultipleEditMode { get; set; }
         public string NightServiceDestination { get; set; } = "";
