@@ -84,6 +84,21 @@ namespace Galdevia.IPOffice.Manager
 
         public ManagedcfgPartnerEmulation PartnerEmulation { get; set; }
 
+        public ManagedCfgCloudSettings CloudSettings { get; set; }
+
+        public ManagedCfgTimeHandling TimeHandling { get; set; }
+
+        public ManagedMessagingServerType_Enum MessagingServerType { get; set; } = new ManagedMessagingServerType_Enum();
+
+        /// <summary>What last administered the system (the administration report's source column).</summary>
+        public GenericEnumClass<AdministrationSrc> LastAdminSource { get; set; } = new GenericEnumClass<AdministrationSrc>();
+
+        /// <summary>When the configuration was last saved; SaveConfigStream stamps it.</summary>
+        public DateTime LastSaveTime { get; set; }
+
+        /// <summary>True while the SCN administration holds this system locked.</summary>
+        public bool Locked { get; set; }
+
         /// <summary>The operator (user and rights group) that the configuration was opened as; null offline.</summary>
         public ManagedCfgOperator Operator { get; set; }
 
@@ -243,6 +258,8 @@ namespace Galdevia.IPOffice.Manager
             Telephony = Setting<ManagedCfgTelephonySettings>();
             E911 = Setting<ManagedCfgE911System>();
             PartnerEmulation = Setting<ManagedcfgPartnerEmulation>();
+            CloudSettings = Setting<ManagedCfgCloudSettings>();
+            TimeHandling = Setting<ManagedCfgTimeHandling>();
         }
     }
 }

@@ -1308,6 +1308,7 @@ namespace Galdevia.IPOffice.Manager
         {
             StreamWriter writer = new StreamWriter(stream, new UTF8Encoding(false));
             writer.NewLine = "\n";
+            LastSaveTime = DateTime.Now;
             writer.WriteLine(FileHeader + " " + FileFormatVersion);
             writer.WriteLine("FingerPrint " + string.Join(" ", Array.ConvertAll(_fingerPrint, n => n.ToString())));
             System.Runtime.Serialization.ObjectIDGenerator seen = new System.Runtime.Serialization.ObjectIDGenerator();

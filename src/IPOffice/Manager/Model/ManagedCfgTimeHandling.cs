@@ -11,5 +11,6 @@ namespace Galdevia.IPOffice.Manager
         public ArrayList TimeADSTDatePairList { get; set; } = new ArrayList();
         public bool AutoDst { get; set; }
         public string TimeZoneString { get; set; } = "";
+        public ManagedTimeSource TimeSourceProp { get; set; } = new ManagedTimeSource();
     }
 }
