@@ -271,12 +271,12 @@ namespace Galdevia.IPOffice.Manager
             get { return AtLeast(6, 0, 0, 0, 0); }
         }
 
-        public bool Version61AndHigher
+        public new bool Version61AndHigher
         {
             get { return AtLeast(6, 1, 0, 0, 0); }
         }
 
-        public bool Version7AndHigher
+        public new bool Version7AndHigher
         {
             get { return AtLeast(7, 0, 0, 0, 0); }
         }
@@ -306,7 +306,7 @@ namespace Galdevia.IPOffice.Manager
             get { return AtLeast(8, 0, 0, 0, 0); }
         }
 
-        public bool Version9AndHigher
+        public new bool Version9AndHigher
         {
             get { return AtLeast(9, 0, 0, 0, 0); }
         }
@@ -341,7 +341,7 @@ namespace Galdevia.IPOffice.Manager
             get { return AtLeast(10, 0, 0, 1, 0); }
         }
 
-        public bool Version10p1AndHigher
+        public new bool Version10p1AndHigher
         {
             get { return AtLeast(10, 1, 0, 0, 0); }
         }
@@ -366,7 +366,7 @@ namespace Galdevia.IPOffice.Manager
             get { return AtLeast(11, 1, 0, 0, 0); }
         }
 
-        public bool Version11p1Fp1AndHigher
+        public new bool Version11p1Fp1AndHigher
         {
             get { return AtLeast(11, 1, 1, 0, 0); }
         }

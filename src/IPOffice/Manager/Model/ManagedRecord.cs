@@ -164,6 +164,31 @@ namespace Galdevia.IPOffice.Manager
             get { return _disposed; }
         }
 
+        public bool Version61AndHigher
+        {
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version61AndHigher; }
+        }
+
+        public bool Version7AndHigher
+        {
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version7AndHigher; }
+        }
+
+        public bool Version9AndHigher
+        {
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version9AndHigher; }
+        }
+
+        public bool Version10p1AndHigher
+        {
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version10p1AndHigher; }
+        }
+
+        public bool Version11p1Fp1AndHigher
+        {
+            get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version11p1Fp1AndHigher; }
+        }
+
         public bool Version8AndHigher
         {
             get { return ObjectsManagedSystem() != null && ObjectsManagedSystem().Version8AndHigher; }
