@@ -11,6 +11,17 @@ namespace Galdevia.IPOffice.Manager
             line_type.line_type = LineTypeInfo.LINETYPE_ADMM;
         }
 
+        /// <summary>The lowest line number from the system's base that no line uses.</summary>
+        public static int FindNextFreeId(ManagedCfgSystem system, bool fromBase)
+        {
+            int number = fromBase ? system.GetBaseLineNumber() : 1;
+            while (IsLineNumberUsed(system, number))
+            {
+                number++;
+            }
+            return number;
+        }
+
         public bool AdmmProvisioning { get; set; }
         public bool AutoCreateUser { get; set; }
         public string FixedMac { get; set; } = "";

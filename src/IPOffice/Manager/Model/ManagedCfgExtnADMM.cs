@@ -9,5 +9,14 @@ namespace Galdevia.IPOffice.Manager
         public ManagedADMMExtnType AdmmType { get; set; } = new ManagedADMMExtnType();
         public bool AdmmUseHandsetConfig { get; set; }
         public int RemoteLineNumber { get; set; }
+
+        /// <summary>True while the handset of AdmmIpei is subscribed to the DECT base.</summary>
+        public bool AdmmSubscribed { get; set; }
+
+        /// <summary>Drops the subscription, as a new handset (IPEI) must subscribe again.</summary>
+        public void SetAdmmSubscriptionToDefault()
+        {
+            AdmmSubscribed = false;
+        }
     }
 }

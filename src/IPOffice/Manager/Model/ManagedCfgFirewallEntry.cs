@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Net;
 
 namespace Galdevia.IPOffice.Manager
@@ -14,6 +15,14 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>An entry of the given firewall profile.</summary>
         public ManagedCfgFirewallEntry(ManagedCfgFirewallProfile profile) : base(profile.ObjectsManagedSystem())
         {
+        }
+
+        /// <summary>The first firewall profile of the configuration being edited, or "" when it has none.</summary>
+        public static string GetDefaultFirewallProfileName()
+        {
+            ManagedCfgSystem system = ManagedCfgSystem.Edited();
+            ArrayList profiles = system == null ? null : system.FirewallProfiles();
+            return profiles != null && profiles.Count > 0 ? ((ManagedCfgFirewallProfile)profiles[0]).Name : "";
         }
 
         /// <summary>A copy of this record.</summary>

@@ -81,6 +81,18 @@ namespace Galdevia.IPOffice.Manager
             return false;
         }
 
+        /// <summary>True when a user or extension of the configuration being edited has the number.</summary>
+        public static bool DoesAppearanceIdMatchAnExtn(string appearanceId)
+        {
+            ManagedCfgSystem system = ManagedCfgSystem.Edited();
+            return system != null && (system.GetUserRecordByExtn(appearanceId) != null || system.GetExtnRecordByExtn(appearanceId) != null);
+        }
+
+        /// <summary>New channels take no appearance ID in this model, so there is no default to set.</summary>
+        public static void SetDefaultLineAppearanceId()
+        {
+        }
+
         public int FindNextFreeID(int baseLineNumber)
         {
             int number = baseLineNumber;

@@ -11,9 +11,9 @@ namespace Galdevia.IPOffice.Manager
         public const int CloudId = 9999;
 
         public ArrayList CivicAddressList { get; set; } = new ArrayList();
-        public ManagedCfgCBCEntry TotalRestriction { get; set; } = new ManagedCfgCBCEntry();
-        public ManagedCfgCBCEntry OnNetRestriction { get; set; } = new ManagedCfgCBCEntry();
-        public ManagedCfgCBCEntry OffNetRestriction { get; set; } = new ManagedCfgCBCEntry();
+        public ManagedLocationRestriction TotalRestriction { get; set; } = new ManagedLocationRestriction();
+        public ManagedLocationRestriction OnNetRestriction { get; set; } = new ManagedLocationRestriction();
+        public ManagedLocationRestriction OffNetRestriction { get; set; } = new ManagedLocationRestriction();
         public ManagedCfgTimeHandling BasicTimeHandling { get; set; } = new ManagedCfgTimeHandling();
         public uint Id { get; set; }
         public string Name { get; set; } = "";

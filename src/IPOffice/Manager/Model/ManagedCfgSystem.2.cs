@@ -237,6 +237,18 @@ namespace Galdevia.IPOffice.Manager
             return false;
         }
 
+        /// <summary>
+        /// The configuration the main window edits (MainForm.Instance.CurrentSystem), or null; looked up by
+        /// name, as the model builds without the main window.
+        /// </summary>
+        internal static ManagedCfgSystem Edited()
+        {
+            System.Type form = typeof(ManagedCfgSystem).Assembly.GetType("Galdevia.IPOffice.Manager.MainForm");
+            System.Reflection.FieldInfo instance = form == null ? null : form.GetField("Instance");
+            object main = instance == null ? null : instance.GetValue(null);
+            return main == null ? null : form.GetProperty("CurrentSystem").GetValue(main, null) as ManagedCfgSystem;
+        }
+
         private T Setting<T>() where T : class
         {
             return (T)CreateObject(typeof(T), this);

@@ -20,6 +20,7 @@ namespace Galdevia.IPOffice.Manager
         public int Feature { get; set; }
         public IPAddress IPAddress { get; set; } = IPAddress.Any;
         public int InterconnectNumber { get; set; }
+        public UnitClassTypeInfo IClass { get; set; } = new UnitClassTypeInfo();
         public bool IsCPU { get; set; }
         public bool IsInternal { get; set; }
         public bool IsService { get; set; }

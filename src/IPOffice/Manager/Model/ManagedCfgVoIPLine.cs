@@ -32,6 +32,11 @@ namespace Galdevia.IPOffice.Manager
         {
             return (ManagedCfgVoIPLine)base.Clone();
         }
+        /// <summary>True for an SCN line (supplementary services STT), which can back up phones, groups and voicemail.</summary>
+        public bool CanProvideBackup()
+        {
+            return SupServices.Native == ManagedSupServicesType.TRUNKSTTACTUAL || SupServices.Native == ManagedSupServicesType.TRUNKSTTALL;
+        }
         public string Description { get; set; } = "";
         public FAXMethodTypeId FaxTransportMethod { get; set; } = new FAXMethodTypeId();
         public string IPAddr { get; set; } = "";
