@@ -70,7 +70,7 @@ namespace Galdevia.IPOffice.Manager
             _currentRecord = DataRecord as ManagedCfgUserRestrictions;
             // Copied before the size check so that the short codes count toward the record size.
             _currentRecord.ShortCodes = this.lvShortCodes.ShortCodes;
-            if (Galdevia.IPOffice.Manager.EntriesPane.CheckForMaxRecordSize(_currentRecord))
+            if (EntriesPane.CheckForMaxRecordSize(_currentRecord))
             {
                 string message = Galdevia.IPOffice.Manager.Properties.Resources.MAXIMUMBUFFERSIZEEXCEEDED;
                 // New records get a separate message. Both messages take the list name as their
