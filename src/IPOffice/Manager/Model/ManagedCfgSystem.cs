@@ -908,6 +908,40 @@ namespace Galdevia.IPOffice.Manager
             return ManagedList(ManagedRecordType.E911ZoneTable);
         }
 
+        /// <summary>Writes back an edited zone list as a whole: edited zones update theirs, new ones join, the rest go.</summary>
+        public void E911Zones(ArrayList zones)
+        {
+            ArrayList kept = new ArrayList();
+            foreach (ManagedRecord zone in zones)
+            {
+                if (zone == null)
+                {
+                    continue;
+                }
+                ManagedRecord held = RecordOfGuid(zone.RecordGuid);
+                if (held != null)
+                {
+                    zone.Update();
+                }
+                else if (zone.IsCloned)
+                {
+                    held = NewItem(ManagedRecordType.E911ZoneTable, zone);
+                }
+                else
+                {
+                    Add(held = zone);
+                }
+                kept.Add(held);
+            }
+            foreach (ManagedRecord zone in E911Zones())
+            {
+                if (!kept.Contains(zone))
+                {
+                    DeleteItem(zone);
+                }
+            }
+        }
+
         public ArrayList Conferences()
         {
             return ManagedList(ManagedRecordType.Conference);
