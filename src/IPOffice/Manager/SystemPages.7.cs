@@ -159,7 +159,7 @@ namespace Galdevia.IPOffice.Manager
             this.lvAlarms.SyslogSettings = null;
             this.lvAlarms.SystemLocale = null;
             this.lvAlarms.Version32OrLater = false;
-            this.managedCfgTelephonySettingsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.SystemConfiguration.ManagedCfgTelephonySettings);
+            this.managedCfgTelephonySettingsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ManagedCfgTelephonySettings);
             resources.ApplyResources(this.CfgLDAPSystem, "CfgLDAPSystem");
             this.CfgLDAPSystem.Controls.Add(this.DirService_tabcontrol);
             this.CfgLDAPSystem.Name = "CfgLDAPSystem";
@@ -187,7 +187,7 @@ namespace Galdevia.IPOffice.Manager
             resources.ApplyResources(this.LDAPEnabledChb, "LDAPEnabledChb");
             this.LDAPEnabledChb.Name = "LDAPEnabledChb";
             this.LDAPEnabledChb.CheckedChanged += new System.EventHandler(this.LDAPEnabledChb_CheckedChanged);
-            this.ManagedCfgDirectorySettingsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.SystemConfiguration.ManagedCfgDirectorySettings);
+            this.ManagedCfgDirectorySettingsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ManagedCfgDirectorySettings);
             resources.ApplyResources(this.LDAP_tab_TLP1, "LDAP_tab_TLP1");
             this.LDAP_tab_TLP1.Controls.Add(this.LDAPUserName_label, 0, 0);
             this.LDAP_tab_TLP1.Controls.Add(this.LDAPSearchFilterEdit, 1, 8);

@@ -433,7 +433,7 @@ namespace Galdevia.IPOffice.Manager
             // 
             // managedCfgUserRightsBindingSource
             // 
-            this.managedCfgUserRightsBindingSource.DataSource = typeof(Galdevia.Libraries.ManagedConfiguration.ManagedCfgUserRights);
+            this.managedCfgUserRightsBindingSource.DataSource = typeof(Galdevia.IPOffice.Manager.ManagedCfgUserRights);
             // 
             // LocaleComboBox
             // 
@@ -564,7 +564,7 @@ namespace Galdevia.IPOffice.Manager
             // lvShortCodes
             // 
             this.lvShortCodes.ContainingParent = null;
-            this.lvShortCodes.DataRecord = typeof(Galdevia.Libraries.ManagedConfiguration.ManagedCfgShortCode);
+            this.lvShortCodes.DataRecord = typeof(Galdevia.IPOffice.Manager.ManagedCfgShortCode);
             resources.ApplyResources(this.lvShortCodes, "lvShortCodes");
             this.lvShortCodes.EditEntryCaption = "Edit Shortcode";
             this.lvShortCodes.EditInDialog = false;
