@@ -114,23 +114,23 @@ namespace Galdevia.IPOffice.Manager
             this.QOS_Jitter_NUD.ValueChanged += new System.EventHandler(makeDirty);
             resources.ApplyResources(this.QOS_PacketLoss_NUD, "QOS_PacketLoss_NUD");
             this.QOS_PacketLoss_NUD.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.managedCfgSNMPSettingsBindingSource, "QOS_PacketLoss", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.QOS_PacketLoss_NUD.Increment = new decimal(new int[] {
+            this.QOS_PacketLoss_NUD.Increment = (double)new decimal(new int[] {
             5,
             0,
             0,
              65536});
-            this.QOS_PacketLoss_NUD.Maximum = new decimal(new int[] {
+            this.QOS_PacketLoss_NUD.Maximum = (double)new decimal(new int[] {
             5,
             0,
             0,
              0});
-            this.QOS_PacketLoss_NUD.Minimum = new decimal(new int[] {
+            this.QOS_PacketLoss_NUD.Minimum = (double)new decimal(new int[] {
             5,
             0,
             0,
              65536});
             this.QOS_PacketLoss_NUD.Name = "QOS_PacketLoss_NUD";
-            this.QOS_PacketLoss_NUD.Value = new decimal(new int[] {
+            this.QOS_PacketLoss_NUD.Value = (double)new decimal(new int[] {
             3,
             0,
             0,
