@@ -9,7 +9,7 @@ namespace Galdevia.IPOffice.Manager
     public class ManagedCfgHuntGroup : ManagedRecord
     {
         public bool CSRGroup { get; set; }
-        public string ComboGroupRingMode { get; set; } = "";
+        public ComboRingModeInfo ComboGroupRingMode { get; set; } = new ComboRingModeInfo();
         public string Extn { get; set; } = "";
         public ArrayList GroupMembers { get; set; } = new ArrayList();
         public string ManagedGUID { get; set; } = "";
