@@ -1,14 +1,6 @@
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-<<<<<<< HEAD
-    /// The administrative states of a trunk channel, as its AdminState byte holds them.
-    /// </summary>
-    public enum TrunkChannelAdminState
-    {
-        Normal,
-        DataOnly
-=======
     /// Admin states of a US PRI channel (ManagedUSPRIChannel.AdminState) that carry no line
     /// appearance: the trunks page clears and skips channels in states 2 and 4.
     /// </summary>
@@ -16,6 +8,5 @@ namespace Galdevia.IPOffice.Manager
     {
         Normal = 2,
         DataOnly = 4
->>>>>>> part-t
     }
 }
