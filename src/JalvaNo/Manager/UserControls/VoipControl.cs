@@ -138,7 +138,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
 
                 // This runs after the version 7 block, so on SIP lines and extensions it replaces
                 // native values 0 and 1 even when they were chosen there.
-                if(voipType == VoipControl.VoipType.VOIP_LINE_SIP || voipType == VoipControl.VoipType.VOIP_EXTN_SIP)
+                if(voipType == VoipType.VOIP_LINE_SIP || voipType == VoipType.VOIP_EXTN_SIP)
                 {
 
                     // Remove native settings for fax.
