@@ -1,3 +1,4 @@
+using System.IO;
 using Galdevia.IPOffice.Manager;
 using Xunit;
 
@@ -96,6 +97,31 @@ namespace Manager.Tests
             Assert.Equal("x", key.Label);
             Assert.Equal(EmulationFunction.CallAppearance, Assert.IsType<ManagedEmulationFunction>(key.ActionObject).eFunction);
             Assert.Equal(3, user.NumberOfCallAppearances());
+        }
+
+        [Fact]
+        public void SavedUserKeepsItsOwnShortCodesAndButtons()
+        {
+            var system = new ManagedCfgSystem { Name = "Office" };
+            system.FingerPrint(11, 1, 42);
+            var user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
+            user.Name = "Dave";
+            user.Extn = "204";
+            user.CreateDefaultCallApprearances();
+            user.ShortCodes.Add(new ManagedCfgShortCode(system, user) { Code = "*99", TelephoneNumber = "5551234" });
+
+            string path = Path.GetTempFileName();
+            try
+            {
+                system.SaveConfigFile(path);
+                ManagedCfgUser dave = ManagedCfgSystem.OpenConfigFile(path).GetUserRecordByExtn("204");
+                Assert.Equal("5551234", ((ManagedCfgShortCode)Assert.Single(dave.ShortCodes)).TelephoneNumber);
+                Assert.Equal(3, dave.NumberOfCallAppearances());
+            }
+            finally
+            {
+                File.Delete(path);
+            }
         }
     }
 }

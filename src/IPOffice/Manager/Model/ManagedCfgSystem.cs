@@ -652,7 +652,8 @@ namespace Galdevia.IPOffice.Manager
 
         internal bool Holds(ManagedRecord record)
         {
-            return !record.IsCloned && List(record.Type).Contains(record);
+            ArrayList list;
+            return !record.IsCloned && _records.TryGetValue(record.Type, out list) && list.Contains(record);
         }
 
         /// <summary>Makes a record of the type's default class, adds it to the configuration and returns it.</summary>
