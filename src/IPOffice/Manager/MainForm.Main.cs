@@ -204,7 +204,8 @@ namespace Galdevia.IPOffice.Manager
             {
                 Directory.CreateDirectory(_appData.WorkingDirectory);
             }
-            standardView.UpdateView(ViewInfo);
+            // Until a configuration is open, the view shows the admin tasks start page.
+            standardView.ShowNonConfigAdminTaskView();
             UpdateMenuItems(ViewInfo);
         }
 
