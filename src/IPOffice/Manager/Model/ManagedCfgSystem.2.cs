@@ -99,6 +99,26 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>True while the SCN administration holds this system locked.</summary>
         public bool Locked { get; set; }
 
+        // System page and initial installation fields (bound by name).
+        public string Location { get; set; } = "";
+        public string Contact { get; set; } = "";
+        public string Branding { get; set; } = "";
+        public string MonitorPassword { get; set; } = "";
+        public string SIOFirstAddress { get; set; } = "";
+        public string SIOSecondAddress { get; set; } = "";
+        public string GraceDongleSerialNumber { get; set; } = "";
+        public string ResellerPartOnly { get; set; } = "";
+        public string CustomerFQDN { get; set; } = "";
+        public string CustomerName { get; set; } = "";
+        public string Provider { get; set; } = "";
+        public string Reseller { get; set; } = "";
+        public string AppServerIpoFQDN { get; set; } = "";
+        public bool SendCustomerAdminEmail { get; set; }
+        public bool SendStagingAdminEmail { get; set; }
+        public bool SendResellerEmail { get; set; }
+        public bool RunResellerAdminWizard { get; set; }
+        public bool RunCustomerWizard { get; set; }
+
         /// <summary>The operator (user and rights group) that the configuration was opened as; null offline.</summary>
         public ManagedCfgOperator Operator { get; set; }
 
