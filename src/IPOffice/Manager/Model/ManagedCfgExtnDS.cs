@@ -23,6 +23,10 @@ namespace Galdevia.IPOffice.Manager
         public int PhoneTypeIndex { get; set; }
         public bool DisableSpeaker { get; set; }
         public bool ResetVolumeAfterCalls { get; set; }
+        public int DisconnectPulseWidth { get; set; }
+        public int HookPersistency { get; set; } = 50;
+        public bool IsMOHSource { get; set; }
+        public bool RingVoltageBoost { get; set; }
 
         public bool Version31AndHigher
         {
