@@ -99,6 +99,40 @@ namespace Galdevia.IPOffice.Manager
         public bool HighQualityConferencing { get; set; }
         public bool AutoCreateUserDigitalAnalogue { get; set; }
 
+        // Telephony and phone menu fields that the system pages bind by name.
+        public bool AdvertiseCalleeStateToCallers { get; set; }
+        public bool AnalogueTrunkVADEnabled { get; set; }
+        public bool AutoHold { get; set; }
+        public bool BeepOnListen { get; set; }
+        public bool CallLogMissedAnsAtCover { get; set; }
+        public bool DialByName { get; set; }
+        public bool DirectoryOverridesBarring { get; set; }
+        public bool DropExternalImpromptuConf { get; set; }
+        public bool InternalRingonTransfer { get; set; }
+        public bool LocalBusytone { get; set; }
+        public bool LocalDialtone { get; set; }
+        public bool ShowAccountCode { get; set; }
+        public bool SilenceSuppression { get; set; }
+        public bool TUIAdvancedCallFunctions { get; set; }
+        public bool TUIBasicCallFunctions { get; set; }
+        public bool TUIDisplayNamePreference { get; set; }
+        public bool TUIFeaturesMenu { get; set; }
+        public bool TUIForwarding { get; set; }
+        public bool TUIHotDeskFunctions { get; set; }
+        public bool TUIPasscodeChange { get; set; }
+        public bool TUIPhoneLock { get; set; }
+        public bool TUISelfAdmin { get; set; }
+        public bool TUIVoiceMailControls { get; set; }
+        public bool TransferOutgoing { get; set; }
+        public bool ViewExternalBridgedCalls { get; set; }
+        public string DiscTone { get; set; } = "";
+        public string TUIColumnViewPreferenceType { get; set; } = "";
+        public string TUIDisplayTimePreferenceType { get; set; } = "";
+        public string TUIQTPanelViewPreferenceType { get; set; } = "";
+        public string RTCPServerAddress { get; set; } = "";
+        public int RTCPReportingInterval { get; set; } = 5;
+        public int UDPPortNumber { get; set; }
+
         /// <summary>An alternate music on hold source of the system.</summary>
         public class AltMOHSource
         {
