@@ -14,6 +14,11 @@ namespace Galdevia.IPOffice.Manager
         public int DHCPSSON { get; set; }
         public bool DirectRoutedSignalingEnabled { get; set; }
         public bool EnableRTCPMonitor { get; set; }
+        /// <summary>LAN1's local and remote RTP port ranges; new ones span all that the system page allows.</summary>
+        public int FirstVoipPort { get; set; } = 1024;
+        public int LastVoipPort { get; set; } = 65534;
+        public int FirstRemoteVoipPort { get; set; } = 1024;
+        public int LastRemoteVoipPort { get; set; } = 65534;
         public int FirstRemoteVoipPortLAN2 { get; set; }
         public int FirstVoipPortLAN2 { get; set; }
         public bool GatekeeperEnabled { get; set; }
