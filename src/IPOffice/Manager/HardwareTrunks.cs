@@ -157,7 +157,11 @@ namespace Galdevia.IPOffice.Manager
                 priSetup.LoadPRIChannels(lines, (ManagedCfgUSPRILine)line, incomingCallRoutes, system, selectedPRIChannel);
                 setup = priSetup;
             }
+            // As for the analogue advanced page, editors that set their values when shown raise no
+            // data changed event.
+            setup.CallDataChange = false;
             setupPanel.Controls.Add(setup);
+            setup.CallDataChange = true;
             uscList.Add(setup);
         }
 
