@@ -87,6 +87,9 @@ namespace Galdevia.IPOffice.Manager
             return Commit(user, delegate(ManagedRecord r) { ((ManagedCfgUser)r).AssignedPackage = on ? new ManagedUserPackage(package) : new ManagedUserPackage(); });
         }
 
+        /// <summary>
+        /// Changes a record through a clone and Update.
+        /// </summary>
         private static bool Commit(ManagedRecord record, Action<ManagedRecord> change)
         {
             ManagedRecord clone = (ManagedRecord)record.Clone();
@@ -129,8 +132,9 @@ namespace Galdevia.IPOffice.Manager
             newFromTemplateXML.Visible = line;
             sendLicenseToIPOfficetoolStripMenuItem.Visible = deleteLicenseFromIPOfficetoolStripMenuItem.Visible = licence;
             connectToIPOfficetoolStripMenuItem.Visible = fetchConfigMenuItem.Visible = _mgrTreeView != null && _mgrTreeView.IsIPOfficeNodeSelected(true);
-            NewFromTemplatetoolStripMenuItem.Visible = !string.IsNullOrEmpty(GetTemplateExtFromRecord(_recordtype));
-            ExportAsTemplatetoolStripMenuItem.Visible = NewFromTemplatetoolStripMenuItem.Visible && record != null;
+            NewFromTemplatetoolStripMenuItem_Click(sender, e);
+            NewFromTemplatetoolStripMenuItem.Visible = NewFromTemplatetoolStripMenuItem.DropDownItems.Count > 0;
+            ExportAsTemplatetoolStripMenuItem.Visible = !string.IsNullOrEmpty(GetTemplateExtFromRecord(_recordtype)) && record != null;
             applyTemplateToUserToolStripMenuItem.Visible = copyUserRightValuesToolStripMenuItem.Visible = rights && record != null;
             addAutoAnswerToolStripMenuItem.Visible = removeAutoAnswerToolStripMenuItem.Visible = false;
             changeLineTypeToolStripMenuItem.Visible = false;
@@ -198,8 +202,8 @@ namespace Galdevia.IPOffice.Manager
         {
             NewFromTemplatetoolStripMenuItem.DropDownItems.Clear();
             string extension = GetTemplateExtFromRecord(_recordtype);
-            DirectoryInfo folder = new DirectoryInfo(TemplateFolder);
-            if (string.IsNullOrEmpty(extension) || !folder.Exists)
+            DirectoryInfo folder = string.IsNullOrEmpty(extension) ? null : new DirectoryInfo(TemplateFolder);
+            if (folder == null || !folder.Exists)
             {
                 return;
             }
@@ -213,7 +217,7 @@ namespace Galdevia.IPOffice.Manager
 
         private void NewFromTemplatetoolStripMenuItem_DropDownClosed(object sender, EventArgs e)
         {
-            BeginInvoke((MethodInvoker)NewFromTemplatetoolStripMenuItem.DropDownItems.Clear);
+            lvEntries.Focus();
         }
 
         private static string TemplateFolder

@@ -271,12 +271,12 @@ namespace Galdevia.IPOffice.Manager
             get { return AtLeast(6, 0, 0, 0, 0); }
         }
 
-        public bool Version61AndHigher
+        public new bool Version61AndHigher
         {
             get { return AtLeast(6, 1, 0, 0, 0); }
         }
 
-        public bool Version7AndHigher
+        public new bool Version7AndHigher
         {
             get { return AtLeast(7, 0, 0, 0, 0); }
         }
@@ -306,7 +306,7 @@ namespace Galdevia.IPOffice.Manager
             get { return AtLeast(8, 0, 0, 0, 0); }
         }
 
-        public bool Version9AndHigher
+        public new bool Version9AndHigher
         {
             get { return AtLeast(9, 0, 0, 0, 0); }
         }
@@ -341,7 +341,7 @@ namespace Galdevia.IPOffice.Manager
             get { return AtLeast(10, 0, 0, 1, 0); }
         }
 
-        public bool Version10p1AndHigher
+        public new bool Version10p1AndHigher
         {
             get { return AtLeast(10, 1, 0, 0, 0); }
         }
@@ -366,7 +366,7 @@ namespace Galdevia.IPOffice.Manager
             get { return AtLeast(11, 1, 0, 0, 0); }
         }
 
-        public bool Version11p1Fp1AndHigher
+        public new bool Version11p1Fp1AndHigher
         {
             get { return AtLeast(11, 1, 1, 0, 0); }
         }
@@ -908,6 +908,40 @@ namespace Galdevia.IPOffice.Manager
             return ManagedList(ManagedRecordType.E911ZoneTable);
         }
 
+        /// <summary>Writes back an edited zone list as a whole: edited zones update theirs, new ones join, the rest go.</summary>
+        public void E911Zones(ArrayList zones)
+        {
+            ArrayList kept = new ArrayList();
+            foreach (ManagedRecord zone in zones)
+            {
+                if (zone == null)
+                {
+                    continue;
+                }
+                ManagedRecord held = RecordOfGuid(zone.RecordGuid);
+                if (held != null)
+                {
+                    zone.Update();
+                }
+                else if (zone.IsCloned)
+                {
+                    held = NewItem(ManagedRecordType.E911ZoneTable, zone);
+                }
+                else
+                {
+                    Add(held = zone);
+                }
+                kept.Add(held);
+            }
+            foreach (ManagedRecord zone in E911Zones())
+            {
+                if (!kept.Contains(zone))
+                {
+                    DeleteItem(zone);
+                }
+            }
+        }
+
         public ArrayList Conferences()
         {
             return ManagedList(ManagedRecordType.Conference);
@@ -1308,6 +1342,7 @@ namespace Galdevia.IPOffice.Manager
         {
             StreamWriter writer = new StreamWriter(stream, new UTF8Encoding(false));
             writer.NewLine = "\n";
+            LastSaveTime = DateTime.Now;
             writer.WriteLine(FileHeader + " " + FileFormatVersion);
             writer.WriteLine("FingerPrint " + string.Join(" ", Array.ConvertAll(_fingerPrint, n => n.ToString())));
             System.Runtime.Serialization.ObjectIDGenerator seen = new System.Runtime.Serialization.ObjectIDGenerator();
