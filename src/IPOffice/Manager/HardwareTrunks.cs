@@ -24,6 +24,8 @@ namespace Galdevia.IPOffice.Manager
         private ManagedCfgSystem system;
         private int selectedT1Channel;
         private int selectedPRIChannel;
+        private ArrayList newICRList;
+        private string selectedDID;
         private bool loading;
 
         /// <summary>The setup control shown for the selected trunk (none or one).</summary>
@@ -81,6 +83,8 @@ namespace Galdevia.IPOffice.Manager
             this.system = system;
             this.selectedT1Channel = selectedT1Channel;
             this.selectedPRIChannel = selectedPRIChannel;
+            this.newICRList = newICRList;
+            this.selectedDID = selectedDID;
             trunks = new List<BindableHardwareTrunk>();
             foreach (ManagedCfgLine line in lines)
             {
@@ -154,7 +158,7 @@ namespace Galdevia.IPOffice.Manager
             }
             else
             {
-                priSetup.LoadPRIChannels(lines, (ManagedCfgUSPRILine)line, incomingCallRoutes, system, selectedPRIChannel);
+                priSetup.LoadPRIChannels(lines, (ManagedCfgUSPRILine)line, incomingCallRoutes, system, newICRList, selectedPRIChannel, selectedDID);
                 setup = priSetup;
             }
             // As for the analogue advanced page, editors that set their values when shown raise no

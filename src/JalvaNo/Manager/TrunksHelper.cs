@@ -255,7 +255,7 @@ namespace Galdevia.IPOffice.Manager
         /// digits, in order. Example: "A1-B23" gives "123". A text with no digits gives an empty
         /// string, which int.TryParse then rejects.
         /// </summary>
-        public static string ExtractNumber(string expr)
+        public static string ExtractNumber(this string expr)
         {
             return String.Join(null, System.Text.RegularExpressions.Regex.Split(expr, "[^\\d]"));
         }
