@@ -66,6 +66,8 @@ namespace UpgdWiz
         public IPAddress ActualIPForVPN;
         public bool IsOffline;
         public bool AlternateBinary;
+        /// <summary>False when the unit runs its backup software (its reply says primary=0).</summary>
+        public bool BootedFromPrimary = true;
 
         /// <summary>
         /// Makes an entry from a discovery reply: lines of key=value (name, type, version, mode, mac,
@@ -89,6 +91,7 @@ namespace UpgdWiz
                     case "mac": MAC = value; break;
                     case "mode": SystemMode = (IPOMode)Enum.Parse(typeof(IPOMode), value); break;
                     case "alternate": AlternateBinary = value == "1"; break;
+                    case "primary": BootedFromPrimary = value != "0"; break;
                 }
             }
             PrivateIP = ActualIPForVPN = endPoint.Address;
@@ -110,6 +113,7 @@ namespace UpgdWiz
             ActualIPForVPN = other.ActualIPForVPN;
             IsOffline = other.IsOffline;
             AlternateBinary = other.AlternateBinary;
+            BootedFromPrimary = other.BootedFromPrimary;
         }
 
         public WISystems(IPAddress address, string mac, string password)
@@ -157,6 +161,17 @@ namespace UpgdWiz
         public bool Version42AndHigher
         {
             get { return IsVersionAtLeast(4, 2); }
+        }
+
+        public bool Version10AndHigher
+        {
+            get { return IsVersionAtLeast(10, 0); }
+        }
+
+        /// <summary>The unit's mode as text.</summary>
+        public string ModeString()
+        {
+            return SystemMode.ToString();
         }
 
         public bool Version9p1AndHigher
