@@ -220,6 +220,12 @@ namespace Galdevia.IPOffice.Manager
             return GetKeyFieldValue();
         }
 
+        /// <summary>The record as pages show it in captions and combos: its key.</summary>
+        public override string ToString()
+        {
+            return GetKey();
+        }
+
         /// <summary>The fields that tell records of a type apart: the first of the usual key names the class has.</summary>
         public virtual ManagedFieldInfo[] GetKeyFields()
         {
