@@ -1,11 +1,12 @@
 namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
-    /// The administrative states of a trunk channel, as its AdminState byte holds them.
+    /// Admin states of a US PRI channel (ManagedUSPRIChannel.AdminState) that carry no line
+    /// appearance: the trunks page clears and skips channels in states 2 and 4.
     /// </summary>
     public enum TrunkChannelAdminState
     {
-        Normal,
-        DataOnly
+        Normal = 2,
+        DataOnly = 4
     }
 }
