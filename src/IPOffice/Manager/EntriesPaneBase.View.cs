@@ -342,10 +342,6 @@ namespace Galdevia.IPOffice.Manager
             {
                 _detailsPane.ShowRecord(record);
             }
-            if (toolbar != null && toolbar.RecordEntryCombo != null)
-            {
-                toolbar.RecordEntryCombo.Text = record.ToString();
-            }
         }
 
         /// <summary>

@@ -36,6 +36,7 @@ namespace Galdevia.IPOffice.Manager
         private DetailsPaneBase _details;
         private List<ManagedCfgSystem> _systems = new List<ManagedCfgSystem>();
         private bool _recordsInTree;
+        private bool _populatingToolbar;
 
         /// <summary>
         /// The network viewer page, shared by the SCN nodes.
@@ -333,24 +334,25 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// Selects a system, record type and record by their names.
+        /// Selects a system (by key or name), record type (by list name) and record (by Guid, key
+        /// or name), as the navigation toolbar asks.
         /// </summary>
-        public void SelectTreeviewItem(string systemName, string recordType, string recordEntry, bool show)
+        public void SelectTreeviewItem(string system, string recordType, string recordEntry, bool show)
         {
-            ManagedCfgSystem system = SystemByName(systemName);
-            if (system == null)
+            ManagedCfgSystem found = SystemByKey(system) ?? SystemByName(system);
+            if (found == null || _populatingToolbar)
             {
                 return;
             }
             foreach (ManagedRecord.ManagedRecordType type in TreeTypes)
             {
-                if (system.GetListName(type, true) == recordType)
+                if (found.GetListName(type, true) == recordType)
                 {
-                    SelectTypeNode(system, type);
-                    _entries.SetEntries(system, type);
-                    foreach (ManagedRecord record in system.ManagedList(type))
+                    SelectTypeNode(found, type);
+                    _entries.SetEntries(found, type);
+                    foreach (ManagedRecord record in found.ManagedList(type))
                     {
-                        if (record.ToString() == recordEntry)
+                        if (recordEntry == new Guid(record.GetGuidValueAsByteArray()).ToString() || recordEntry == record.GetKeyFieldValue() || recordEntry == record.ToString())
                         {
                             _entries.SelectRecordEntry(type, record.GetKey(), show);
                         }
@@ -461,27 +463,41 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// Shows the selected system, type and record in the navigation toolbar.
+        /// Shows the selected system, type and record in the navigation toolbar. The toolbar's
+        /// own navigation is held off meanwhile, since changing its lists raises it.
         /// </summary>
         public void PopulateToolbar(ManagedRecord record, bool refresh)
         {
             ManagedCfgSystem system = CurrentSystem();
-            if (_toolbarInfo == null || system == null)
+            if (_toolbarInfo == null || _toolbarInfo.IPOfficeCombo == null || system == null || _populatingToolbar)
             {
                 return;
             }
-            if (_toolbarInfo.IPOfficeCombo != null)
+            _populatingToolbar = true;
+            try
             {
-                _toolbarInfo.IPOfficeCombo.Text = system.Name;
+                _toolbarInfo.IPOfficeCombo.Items.Clear();
+                foreach (ManagedCfgSystem each in _systems)
+                {
+                    _toolbarInfo.IPOfficeCombo.Items.Add(each.Name);
+                }
+                UpdateRecordTypeCombo(system);
+                RecordInfo selected = null;
+                _toolbarInfo.RecordEntryCombo.Items.Clear();
+                foreach (ManagedRecord each in system.ManagedList(_entries.RecordType))
+                {
+                    RecordInfo info = new RecordInfo(each.Type, each.GetGuidValueAsByteArray(), each.ToString(), each.GetKeyFieldValue(), system.GetKey());
+                    _toolbarInfo.RecordEntryCombo.Items.Add(info);
+                    if (each == record)
+                    {
+                        selected = info;
+                    }
+                }
+                _mainView.UpdateNavigationToolbar(system.GetKey() + "/" + system.GetListName(_entries.RecordType, true), selected);
             }
-            UpdateRecordTypeCombo(system);
-            if (_toolbarInfo.RecordTypeCombo != null)
+            finally
             {
-                _toolbarInfo.RecordTypeCombo.Text = system.GetListName(_entries.RecordType, true);
-            }
-            if (_toolbarInfo.RecordEntryCombo != null)
-            {
-                _toolbarInfo.RecordEntryCombo.Text = record != null ? record.ToString() : string.Empty;
+                _populatingToolbar = false;
             }
         }
 
@@ -501,11 +517,14 @@ namespace Galdevia.IPOffice.Manager
             {
                 return;
             }
+            bool populating = _populatingToolbar;
+            _populatingToolbar = true;
             _toolbarInfo.RecordTypeCombo.Items.Clear();
             foreach (ManagedRecord.ManagedRecordType type in TreeTypes)
             {
                 _toolbarInfo.RecordTypeCombo.Items.Add(system.GetListName(type, true));
             }
+            _populatingToolbar = populating;
         }
 
         public bool IsSCNNodeSelected(SCNRecordLevel level)
