@@ -42,8 +42,8 @@ namespace Galdevia.IPOffice.Manager
         public byte LoginCodeMinLength { get; set; }
         public bool LoginCodeSecuriyEnforced { get; set; }
         public uint MaxExtensionNumberLength { get; set; }
-        public string MediaSecurityForH323 { get; set; } = "";
-        public string MediaSecurityForSIP { get; set; } = "";
+        public MEDIASecurityTypeId MediaSecurityForH323 { get; set; } = new MEDIASecurityTypeId();
+        public MEDIASecurityTypeId MediaSecurityForSIP { get; set; } = new MEDIASecurityTypeId();
         public bool MediaSecurity_RTCP_Authentication { get; set; }
         public bool MediaSecurity_RTCP_Encryption { get; set; }
         public bool MediaSecurity_RTP_Authentication { get; set; }
@@ -98,6 +98,40 @@ namespace Galdevia.IPOffice.Manager
         public bool IncludeLocationSpecInfo { get; set; }
         public bool HighQualityConferencing { get; set; }
         public bool AutoCreateUserDigitalAnalogue { get; set; }
+
+        // Telephony and phone menu fields that the system pages bind by name.
+        public bool AdvertiseCalleeStateToCallers { get; set; }
+        public bool AnalogueTrunkVADEnabled { get; set; }
+        public bool AutoHold { get; set; }
+        public bool BeepOnListen { get; set; }
+        public bool CallLogMissedAnsAtCover { get; set; }
+        public bool DialByName { get; set; }
+        public bool DirectoryOverridesBarring { get; set; }
+        public bool DropExternalImpromptuConf { get; set; }
+        public bool InternalRingonTransfer { get; set; }
+        public bool LocalBusytone { get; set; }
+        public bool LocalDialtone { get; set; }
+        public bool ShowAccountCode { get; set; }
+        public bool SilenceSuppression { get; set; }
+        public bool TUIAdvancedCallFunctions { get; set; }
+        public bool TUIBasicCallFunctions { get; set; }
+        public bool TUIDisplayNamePreference { get; set; }
+        public bool TUIFeaturesMenu { get; set; }
+        public bool TUIForwarding { get; set; }
+        public bool TUIHotDeskFunctions { get; set; }
+        public bool TUIPasscodeChange { get; set; }
+        public bool TUIPhoneLock { get; set; }
+        public bool TUISelfAdmin { get; set; }
+        public bool TUIVoiceMailControls { get; set; }
+        public bool TransferOutgoing { get; set; }
+        public bool ViewExternalBridgedCalls { get; set; }
+        public string DiscTone { get; set; } = "";
+        public string TUIColumnViewPreferenceType { get; set; } = "";
+        public string TUIDisplayTimePreferenceType { get; set; } = "";
+        public string TUIQTPanelViewPreferenceType { get; set; } = "";
+        public string RTCPServerAddress { get; set; } = "";
+        public int RTCPReportingInterval { get; set; } = 5;
+        public int UDPPortNumber { get; set; }
 
         /// <summary>An alternate music on hold source of the system.</summary>
         public class AltMOHSource

@@ -9,6 +9,8 @@ namespace Galdevia.IPOffice.Manager
     public class ManagedCfgUser : ManagedRecord
     {
         public bool ACCSAgent { get; set; }
+        public ManagedPwdStatus UserPasswordStatus { get; set; }
+        public bool IsCustomFeaturesMenuApplied { get; set; }
         public ManagedUserPackage AssignedPackage { get; set; } = new ManagedUserPackage();
         public bool AbbreviatedRing { get; set; }
         public AdvertiseMyStateToCallerSetting AdvertiseCallSettings { get; set; } = new AdvertiseMyStateToCallerSetting();
@@ -93,7 +95,7 @@ namespace Galdevia.IPOffice.Manager
         public string OutsideCallSeq { get; set; } = "";
         public bool PAServicesEnabled { get; set; }
         public PMTypeInfo PMType { get; set; } = new PMTypeInfo();
-        public ManagedPartnerCfgUser PartnerUser { get; set; }
+        public ManagedPartnerCfgUser PartnerUser { get; set; } = new ManagedPartnerCfgUser();
         public string Password { get; set; } = "";
         public uint PersonalisedRing { get; set; }
         public ManagedPhoneTypeId PhoneType { get; set; } = new ManagedPhoneTypeId();
@@ -256,8 +258,9 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>Idle line preference position of each button (by 0-based index), 0 for none.</summary>
         public byte[] IdlePositions { get; set; } = new byte[0];
 
-        private sbyte _outgoingCallBar;
-        private bool _phoneLocked;
+        /// <summary>The outgoing call bar setting (GetOutgoingCallBarPrecisely) and the phone lock.</summary>
+        public sbyte OutgoingCallBarPrecise { get; set; }
+        public bool UserPhoneLocked { get; set; }
 
         /// <summary>The data of the buttons that have an idle line position, in position order, comma separated.</summary>
         public string InitializeIdlePos()
@@ -339,12 +342,12 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>0 outgoing calls allowed, 1 barred, 2 barred as given by the user's rights.</summary>
         public int GetOutgoingCallBarPrecisely()
         {
-            return _outgoingCallBar;
+            return OutgoingCallBarPrecise;
         }
 
         public void SetOutgoingCallBarPrecisely(sbyte value)
         {
-            _outgoingCallBar = value;
+            OutgoingCallBarPrecise = value;
             OutgoingCallBar = value != 0;
         }
 
@@ -379,12 +382,12 @@ namespace Galdevia.IPOffice.Manager
 
         public void SetUserPhoneLocked(bool locked)
         {
-            _phoneLocked = locked;
+            UserPhoneLocked = locked;
         }
 
         public bool UserPhoneLockedIsOn()
         {
-            return _phoneLocked;
+            return UserPhoneLocked;
         }
 
         public void VoicemailScreeningOff()
