@@ -172,9 +172,10 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
-        public void UpdateEntry(ManagedRecord record)
+        public void UpdateEntry(object entry)
         {
-            ListViewItem item = FindItem(record);
+            ManagedRecord record = entry as ManagedRecord;
+            ListViewItem item = record == null ? null : FindItem(record);
             if (item != null)
             {
                 item.Text = record.ToString();
