@@ -49,6 +49,11 @@ namespace Galdevia.IPOffice.Manager
             analogueSetup.ShowAnalogueAdvancedSetupEvent += delegate (object sender, EventArgs e, ManagedCfgLine line) { ShowAnalogueAdvancedSetupEvent?.Invoke(this, e, line); };
             briSetup.ShowBRIAdvancedSetupEvent += delegate (object sender, EventArgs e, ManagedCfgLine line, ArrayList l, int row) { ShowBRIAdvancedSetupEvent?.Invoke(this, e, line, l, row); };
             t1Setup.ShowT1AdvancedSetupEvent += delegate (object sender, EventArgs e, ManagedCfgLine line) { ShowT1AdvancedSetupEvent?.Invoke(this, e, line); };
+            analogueSetup.TemplateSettingsImportedEvent += delegate (object sender, EventArgs e)
+            {
+                ShowSetup(dgvHardwareTrunks.CurrentRow == null ? 0 : dgvHardwareTrunks.CurrentRow.Index);
+                TemplateSettingsImportedEvent?.Invoke(this, e);
+            };
             priSetup.ShowPRIAdvancedSetupEvent += delegate (object sender, EventArgs e, ManagedCfgLine line) { ShowPRIAdvancedSetupEvent?.Invoke(this, e, line); };
         }
 
@@ -138,7 +143,7 @@ namespace Galdevia.IPOffice.Manager
             TrunkAdvancedSetupBase setup;
             if (line is ManagedCfgAnalogueLine)
             {
-                analogueSetup.LoadAnalogueTrunk(lines, (ManagedCfgAnalogueLine)line, incomingCallRoutes);
+                analogueSetup.LoadAnalogueTrunk(lines, (ManagedCfgAnalogueLine)line, incomingCallRoutes, system);
                 setup = analogueSetup;
             }
             else if (line is ManagedCfgBRILine)
