@@ -1,0 +1,33 @@
+using System.Collections;
+using Galdevia.IPOffice.Manager;
+using Xunit;
+
+namespace Manager.Tests
+{
+    public class TrunksTests
+    {
+        [Fact]
+        public void PRIRenumberingMovesInServiceChannelsAndSkipsOutOfServiceOnes()
+        {
+            var line = new ManagedCfgUSPRILine();
+            line.line_type.line_type = LineTypeInfo.T1;
+            line.line_subtype.Native = LineSubType.USP;
+            var inService = new ManagedUSPRIChannel { AdminState = 1, LineAppearanceID = "07" };
+            var outOfService = new ManagedUSPRIChannel { AdminState = 2, LineAppearanceID = "08" };
+            line.USPRIChannels.Add(inService);
+            line.USPRIChannels.Add(outOfService);
+            var route7 = new ManagedCfgInCallRoute { LineGroupId = 7 };
+            var route8 = new ManagedCfgInCallRoute { LineGroupId = 8 };
+            var lines = new ArrayList { line };
+            var routes = new ArrayList { route7, route8 };
+            int start = 5, sip = 0;
+
+            TrunksHelper.RenumberPRIICR(ref start, ref sip, ref lines, ref routes, 21504);
+
+            Assert.Equal("05", inService.LineAppearanceID);
+            Assert.Equal(5, route7.LineGroupId);
+            Assert.Equal("08", outOfService.LineAppearanceID);
+            Assert.Equal(8, route8.LineGroupId);
+        }
+    }
+}
