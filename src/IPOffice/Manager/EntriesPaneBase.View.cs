@@ -172,9 +172,10 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
-        public void UpdateEntry(ManagedRecord record)
+        public void UpdateEntry(object entry)
         {
-            ListViewItem item = FindItem(record);
+            ManagedRecord record = entry as ManagedRecord;
+            ListViewItem item = record == null ? null : FindItem(record);
             if (item != null)
             {
                 item.Text = record.ToString();
@@ -341,10 +342,6 @@ namespace Galdevia.IPOffice.Manager
             if (CreatePage(record.Type, record) && show)
             {
                 _detailsPane.ShowRecord(record);
-            }
-            if (toolbar != null && toolbar.RecordEntryCombo != null)
-            {
-                toolbar.RecordEntryCombo.Text = record.ToString();
             }
         }
 
