@@ -7,8 +7,8 @@ namespace Galdevia.IPOffice.Manager
 {
     /// <summary>
     /// The PRI channels of the US PRI trunk selected in the hardware trunks grid, a
-    /// BindablePRIChannel a row, and below them the line's DIDs (incoming call routes of line
-    /// group 21504 + line number), a BindableDID a row, ending with a blank new route; Advanced
+    /// BindablePRIChannel a row, and below them, for a T1_ISDN line, its DIDs (incoming call routes
+    /// of line group 21504 + line number), a BindableDID a row, ending with a blank new route; Advanced
     /// opens the PRI advanced setup of the line.
     /// </summary>
     public class PRIChannelSetup : TrunkAdvancedSetupBase
@@ -45,6 +45,8 @@ namespace Galdevia.IPOffice.Manager
             // its copy joins the working routes and the list of routes added while editing.
             ArrayList dids = new ArrayList();
             ManagedCfgInCallRoute blank = null;
+            bool hasDIDs = line.line_subtype != null && line.line_subtype.Native == LineSubType.T1_ISDN;
+            dgvDIDs.Visible = hasDIDs;
             foreach (ManagedCfgInCallRoute route in icr)
             {
                 if (route.LineGroupId == lineGroupIDFactor + line.line_number)
@@ -56,7 +58,7 @@ namespace Galdevia.IPOffice.Manager
                     }
                 }
             }
-            if (blank == null)
+            if (blank == null && hasDIDs)
             {
                 ManagedCfgInCallRoute newRoute = (ManagedCfgInCallRoute)system.NewItem(ManagedRecord.ManagedRecordType.IN_CALL_ROUTE, ManagedRecord.ManagedRecordSubType.NONE);
                 newRoute.LineGroupId = lineGroupIDFactor + line.line_number;
