@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Galdevia.IPOffice.Manager;
 using Xunit;
 
@@ -25,6 +27,67 @@ namespace Manager.Tests
 
             mode.resetToDefault();
             Assert.Equal(LaunchType.UNKNOWN, mode.LaunchType);
+        }
+
+        [Fact]
+        public void CreateNewConfigBuildsAConfigurationThatTheTreeShows()
+        {
+            MainForm form = Program.CreateMainForm(new string[0]);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+
+                form.createNewToolStripMenuItem_Click(form, EventArgs.Empty);
+                Application.DoEvents();
+                OfflineConfig page = form.StandardView.RightPane.Controls.OfType<OfflineConfig>().Single();
+                ((Button)page.Controls.Find("btnOk", true).Single()).PerformClick();
+                Application.DoEvents();
+
+                ManagedCfgSystem created = Assert.Single(form.Systems);
+                TreeNode systemNode = Assert.Single(form.StandardView.TreeView.CurrentTree.Nodes.Cast<TreeNode>());
+                Assert.Equal(created.Name, systemNode.Text);
+                TreeNode users = systemNode.Nodes.Cast<TreeNode>().Single(n => ManagedRecord.ManagedRecordType.User.Equals(n.Tag));
+                Assert.EndsWith("(" + created.Users().Count + ")", users.Text);
+                Assert.NotEmpty(created.Users());
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void MainFormShowsAnOpenedConfigurationInItsTree()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            ((ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Alice";
+            ((ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Bob";
+            saved.SaveConfigFile(path);
+            MainForm form = Program.CreateMainForm(new string[0]);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+
+                Assert.True(form.DoOpenConfigFile(path, "", false));
+                Application.DoEvents();
+
+                TreeView tree = form.StandardView.TreeView.CurrentTree;
+                TreeNode systemNode = Assert.Single(tree.Nodes.Cast<TreeNode>());
+                Assert.Equal("Site1", systemNode.Text);
+                TreeNode users = systemNode.Nodes.Cast<TreeNode>().Single(n => ManagedRecord.ManagedRecordType.User.Equals(n.Tag));
+                Assert.EndsWith("(2)", users.Text);
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                File.Delete(path);
+            }
         }
     }
 }

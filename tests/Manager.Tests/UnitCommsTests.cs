@@ -10,6 +10,7 @@ using Xunit;
 
 namespace Manager.Tests
 {
+    [Collection("Unit stand-in")]
     public class UnitCommsTests : IDisposable
     {
         private readonly UnitServer unit = new UnitServer(0);

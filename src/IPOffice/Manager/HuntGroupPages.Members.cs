@@ -507,5 +507,10 @@ namespace Galdevia.IPOffice.Manager
         {
             IsDirty = true;
         }
+    
+        /// <summary>The page needs no setup beyond its designer once it is made.</summary>
+        public override void CreateInit()
+        {
+        }
     }
 }

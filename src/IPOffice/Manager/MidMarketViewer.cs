@@ -273,5 +273,10 @@ namespace Galdevia.IPOffice.Manager
         private void convertToGoldToolStripMenuItem_Click(object sender, EventArgs e)
         {
         }
+    
+        /// <summary>The page needs no setup beyond its designer once it is made.</summary>
+        public override void CreateInit()
+        {
+        }
     }
 }

@@ -46,5 +46,10 @@ namespace Galdevia.IPOffice.Manager
         {
             return new Point(control.Left + control.Width / 2, control.Top + control.Height / 2);
         }
+    
+        /// <summary>The page needs no setup beyond its designer once it is made.</summary>
+        public override void CreateInit()
+        {
+        }
     }
 }

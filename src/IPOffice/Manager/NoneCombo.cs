@@ -16,6 +16,12 @@ namespace Galdevia.IPOffice.Manager
             Items.Insert(0, sNone);
         }
 
+        /// <summary>Takes the none entry out of the list.</summary>
+        public void RemoveNoneEntry()
+        {
+            Items.Remove(sNone);
+        }
+
         /// <summary>The selected item; string.Empty for the none entry, which null or "" selects.</summary>
         public new object SelectedItem
         {

@@ -26,6 +26,13 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>Stepping up past Maximum wraps round to off.</summary>
         public bool IncrementToOff { get; set; }
 
+        /// <summary>The value; one below Minimum is off, so it is kept at Minimum (and above Maximum at Maximum).</summary>
+        public new decimal Value
+        {
+            get { return base.Value; }
+            set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
+        }
+
         public bool IsOff()
         {
             return Value == Minimum;

@@ -870,7 +870,7 @@ namespace Galdevia.IPOffice.Manager
       this.listViewLan1DHCPPool.DHCPAddresses = 0U;
       this.listViewLan1DHCPPool.EditEntryCaption = "Edit DHCP Pool";
       this.listViewLan1DHCPPool.Editing = false;
-      this.listViewLan1DHCPPool.ItemArray = (System.Windows.Forms.ListViewItem[]) null;
+      this.listViewLan1DHCPPool.ItemArray = (System.Collections.ArrayList) null;
       this.listViewLan1DHCPPool.ListSortOrder = SortOrder.None;
       this.listViewLan1DHCPPool.Name = "listViewLan1DHCPPool";
       this.listViewLan1DHCPPool.NewEntryCaption = "New DHCP Pool";

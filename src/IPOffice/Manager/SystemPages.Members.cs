@@ -2052,5 +2052,10 @@ namespace Galdevia.IPOffice.Manager
             e.DrawBackground();
             TextRenderer.DrawText(e.Graphics, tab.TabPages[e.Index].Text, e.Font, e.Bounds, e.ForeColor);
         }
+    
+        /// <summary>The page needs no setup beyond its designer once it is made.</summary>
+        public override void CreateInit()
+        {
+        }
     }
 }

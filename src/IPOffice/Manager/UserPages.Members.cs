@@ -1384,5 +1384,11 @@ namespace Galdevia.IPOffice.Manager
         {
             DisplayErrorInformation(txtMobilityEmail, PerformValidation(txtMobilityEmail, CurrentDataRecord, "MobilityEmail"), true);
         }
+    
+        /// <summary>Readies the page for its system once it is made.</summary>
+        public override void CreateInit()
+        {
+            Init();
+        }
     }
 }

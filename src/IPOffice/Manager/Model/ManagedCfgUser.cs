@@ -30,7 +30,7 @@ namespace Galdevia.IPOffice.Manager
         public ArrayList ContactsList { get; set; } = new ArrayList();
         public string CoverageGroup { get; set; } = "";
         public ManagedCoverageRing CoverageRing { get; set; } = new ManagedCoverageRing();
-        public int CoverageTime { get; set; }
+        public int CoverageTime { get; set; } = 15;
         public bool CustomerServiceRep { get; set; }
         public ArrayList DNDExceptions { get; set; } = new ArrayList();
         public ArrayList DSSKeys { get; set; } = new ArrayList();
@@ -149,7 +149,7 @@ namespace Galdevia.IPOffice.Manager
         public ManagedCfgParkAndPage ParkAndPage1 { get; set; }
         public ManagedCfgParkAndPage ParkAndPage2 { get; set; }
         public ManagedCfgParkAndPage ParkAndPage3 { get; set; }
-        public uint ACWTime { get; set; }
+        public uint ACWTime { get; set; } = 10;
         public bool AXPUser { get; set; }
         public bool AnnouncementsOn { get; set; }
         public bool AnswerCallWaiting { get; set; }

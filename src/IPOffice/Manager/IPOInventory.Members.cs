@@ -1,0 +1,10 @@
+namespace Galdevia.IPOffice.Manager
+{
+    public partial class IPOInventory
+    {
+        /// <summary>The page needs no setup beyond its designer once it is made.</summary>
+        public override void CreateInit()
+        {
+        }
+    }
+}
