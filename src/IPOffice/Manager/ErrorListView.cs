@@ -13,7 +13,7 @@ namespace Galdevia.IPOffice.Manager
     {
         private readonly ArrayList errors = new ArrayList();
         private readonly ArrayList templateErrors = new ArrayList();
-        private Control mainView;
+        private MainView mainView;
         private bool showSystem;
 
         public ErrorListView()
@@ -35,7 +35,7 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>The main view whose DisplayError shows an activated error.</summary>
-        public void SetMainView(Control view)
+        public void SetMainView(MainView view)
         {
             mainView = view;
         }
@@ -157,7 +157,7 @@ namespace Galdevia.IPOffice.Manager
             base.OnItemActivate(e);
             if (mainView != null && SelectedItems.Count > 0)
             {
-                mainView.GetType().GetMethod("DisplayError").Invoke(mainView, new object[] { SelectedItems[0].Tag });
+                mainView.DisplayError((ValidationErrorInfo)SelectedItems[0].Tag);
             }
         }
 

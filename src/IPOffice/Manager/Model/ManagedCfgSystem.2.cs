@@ -263,10 +263,7 @@ namespace Galdevia.IPOffice.Manager
         /// </summary>
         internal static ManagedCfgSystem Edited()
         {
-            System.Type form = typeof(ManagedCfgSystem).Assembly.GetType("Galdevia.IPOffice.Manager.MainForm");
-            System.Reflection.FieldInfo instance = form == null ? null : form.GetField("Instance");
-            object main = instance == null ? null : instance.GetValue(null);
-            return main == null ? null : form.GetProperty("CurrentSystem").GetValue(main, null) as ManagedCfgSystem;
+            return MainForm.Instance == null ? null : MainForm.Instance.CurrentSystem;
         }
 
         private T Setting<T>() where T : class
