@@ -152,6 +152,28 @@ namespace Galdevia.IPOffice.Manager
             btnCancel.Enabled = _isDirty || _recStatus == RecordStatus.New;
         }
 
+        private static readonly System.Collections.Generic.HashSet<Binding> convertedBindings = new System.Collections.Generic.HashSet<Binding>();
+
+        /// <summary>
+        /// Check boxes bind their CheckState to the records' bool fields: the binding converts
+        /// between the two (Mono's bindings do not do it themselves).
+        /// </summary>
+        private static void ConvertCheckStateBindings(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in control.DataBindings)
+                {
+                    if (binding.PropertyName == "CheckState" && convertedBindings.Add(binding))
+                    {
+                        binding.Format += (sender, e) => { if (e.Value is bool && e.DesiredType == typeof(CheckState)) e.Value = (bool)e.Value ? CheckState.Checked : CheckState.Unchecked; };
+                        binding.Parse += (sender, e) => { if (e.Value is CheckState && e.DesiredType == typeof(bool)) e.Value = (CheckState)e.Value != CheckState.Unchecked; };
+                    }
+                }
+                ConvertCheckStateBindings(control);
+            }
+        }
+
         /// <summary>
         /// Shows a record of the list in the page.
         /// </summary>
@@ -161,6 +183,7 @@ namespace Galdevia.IPOffice.Manager
             _isIgnoreDirty = true;
             try
             {
+                ConvertCheckStateBindings(_detailsControl);
                 _detailsControl.SetDataRecord(record);
                 _detailsControl.SetCaption();
                 _detailsControl.Visible = true;
