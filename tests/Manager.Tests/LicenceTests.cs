@@ -15,6 +15,10 @@ namespace Manager.Tests
             licence.Update();
             Assert.Equal((int)LicenceTypes.NotRecognised, licence.LicenceEnumType);
             Assert.False(system.LicenceExists(LicenceID.UMSUsers));
+            var shown = new License(licence, system);
+            Assert.Equal(licence.LicenceKey, shown.key);
+            Assert.Equal(Galdevia.IPOffice.Localise.LocalisedString.GetString("LIC_MGM_INVALID"), shown.Status);
+            Assert.Equal("0", shown.Quantity);
 
             string path = Path.GetTempFileName();
             try
