@@ -59,7 +59,7 @@ namespace Manager.Tests
         }
 
         [Fact]
-        public void MainFormShowsAnOpenedConfigurationInItsTree()
+        public void MainFormShowsAnOpenedConfigurationAndOpensAUsersPage()
         {
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
             ManagedCfgSystem saved = new ManagedCfgSystem();
@@ -81,6 +81,12 @@ namespace Manager.Tests
                 Assert.Equal("Site1", systemNode.Text);
                 TreeNode users = systemNode.Nodes.Cast<TreeNode>().Single(n => ManagedRecord.ManagedRecordType.User.Equals(n.Tag));
                 Assert.EndsWith("(2)", users.Text);
+
+                ManagedRecord bob = form.CurrentSystem.ManagedList(ManagedRecord.ManagedRecordType.User).Cast<ManagedCfgUser>().Single(u => u.Name == "Bob");
+                form.StandardView.TreeView.DisplayPage(form.CurrentSystem.GetKey(), ManagedRecord.ManagedRecordType.User, bob.GetKey(), true);
+                DetailsPaneBase details = Assert.IsType<DetailsPaneBase>(form.StandardView.TreeView.DetailsPane.Controls[0]);
+                Assert.Equal("UserPages", details.DetailsControl.GetType().Name);
+                Assert.Equal(bob, form.StandardView.TreeView.GetSelectedItem());
             }
             finally
             {

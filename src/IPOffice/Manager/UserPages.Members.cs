@@ -1389,6 +1389,37 @@ namespace Galdevia.IPOffice.Manager
         public override void CreateInit()
         {
             Init();
+            PopulateRecordingLists();
+        }
+
+        /// <summary>
+        /// Fills the recording destination lists: the mailboxes of the real users and the hunt
+        /// groups, after the two voice recording library entries in the voice recording lists.
+        /// </summary>
+        private void PopulateRecordingLists()
+        {
+            System.Collections.ArrayList mailboxes = new System.Collections.ArrayList();
+            foreach (ManagedCfgUser mailboxUser in _mySystem.Users())
+            {
+                if (mailboxUser.IsRealUser)
+                {
+                    mailboxes.Add(mailboxUser.ToString());
+                }
+            }
+            foreach (ManagedCfgHuntGroup group in _mySystem.HuntGroups())
+            {
+                mailboxes.Add(group.ToString());
+            }
+            foreach (ComboBox combo in new ComboBox[] { AutoRecordingComboBox, ManualRecordingComboBox, cbMailBoxVoiceRecording, cbMailBoxVoiceRecordingManual })
+            {
+                combo.Items.Clear();
+                if (combo == cbMailBoxVoiceRecording || combo == cbMailBoxVoiceRecordingManual)
+                {
+                    combo.Items.Add(Properties.Resources.VOICE_RECORDING_LIBRARY);
+                    combo.Items.Add(Properties.Resources.VOICE_RECORDING_LIBRARY_AUTH);
+                }
+                combo.Items.AddRange(mailboxes.ToArray());
+            }
         }
     }
 }
