@@ -5,6 +5,10 @@ using System.Windows.Forms;
 using Galdevia.IPOffice.Manager;
 using Xunit;
 
+// The tests share Windows Forms under Mono (one X display, not thread-safe) and the unit
+// stand-in's static address: they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Manager.Tests
 {
     public class MainWindowTests
