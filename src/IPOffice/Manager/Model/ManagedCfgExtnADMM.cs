@@ -3,11 +3,8 @@ namespace Galdevia.IPOffice.Manager
     /// <summary>
     /// A DECT (ADMM) extension.
     /// </summary>
-    public class ManagedCfgExtnADMM : ManagedCfgExtn
+    public class ManagedCfgExtnADMM : ManagedCfgExtnDS
     {
-        public ulong AdmmIpei { get; set; }
-        public ManagedADMMExtnType AdmmType { get; set; } = new ManagedADMMExtnType();
-        public bool AdmmUseHandsetConfig { get; set; }
         public int RemoteLineNumber { get; set; }
 
         /// <summary>True while the handset of AdmmIpei is subscribed to the DECT base.</summary>

@@ -8,9 +8,9 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgExtnDS : ManagedCfgExtn
     {
-        public uint AdmmIpei { get; set; }
+        public ulong AdmmIpei { get; set; }
         public ManagedFallbackAsRemoteWorkerType FallbackAsRemoteWorkerType { get; set; } = new ManagedFallbackAsRemoteWorkerType();
-        public string AdmmType { get; set; } = "";
+        public ManagedADMMExtnType AdmmType { get; set; } = new ManagedADMMExtnType();
         public bool AdmmUseHandsetConfig { get; set; }
         public string AgentPhonePassword { get; set; } = "";
         public ArrayList CentralizedDDINumber { get; set; } = new ArrayList();

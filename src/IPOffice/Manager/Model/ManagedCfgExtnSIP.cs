@@ -5,9 +5,8 @@ namespace Galdevia.IPOffice.Manager
     /// <summary>
     /// A SIP extension.
     /// </summary>
-    public class ManagedCfgExtnSIP : ManagedCfgExtn
+    public class ManagedCfgExtnSIP : ManagedCfgExtnDS
     {
-        public ArrayList CentralizedDDINumber { get; set; } = new ArrayList();
         public bool ForceAuthentication { get; set; }
         public ManagedCfgT38Fax T38FaxFields { get; set; } = new ManagedCfgT38Fax();
         public ManagedCfgVoIP Voip { get; set; } = new ManagedCfgVoIP();

@@ -3,7 +3,7 @@ namespace Galdevia.IPOffice.Manager
     /// <summary>
     /// An extension of a VPN phone.
     /// </summary>
-    public class ManagedCfgExtnVPN : ManagedCfgExtn
+    public class ManagedCfgExtnVPN : ManagedCfgExtnDS
     {
         public ManagedCfgVoIP Voip { get; set; } = new ManagedCfgVoIP();
     }
