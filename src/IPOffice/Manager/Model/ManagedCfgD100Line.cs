@@ -8,7 +8,7 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgD100Line : ManagedCfgLine
     {
-        public MacAddress BaseMacAddress { get; set; }
+        public MacAddress BaseMacAddress { get; set; } = new MacAddress("");
         /// <summary>A new line of this kind.</summary>
         public ManagedCfgD100Line()
         {

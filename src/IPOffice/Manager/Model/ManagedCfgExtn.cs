@@ -28,9 +28,9 @@ namespace Galdevia.IPOffice.Manager
         public bool IsPagingSpeaker { get; set; }
         public bool IsStandardTelephone { get; set; }
         public uint Location { get; set; }
-        public int MaxFlashPulseWidth { get; set; }
+        public int MaxFlashPulseWidth { get; set; } = 30;
         public MessageLampTypeInfo MessageLampType { get; set; } = new MessageLampTypeInfo();
-        public int MinFlashPulseWidth { get; set; }
+        public int MinFlashPulseWidth { get; set; } = 20;
         public string Module { get; set; } = "";
         public ManagedPhoneTypeId PhoneType { get; set; } = new ManagedPhoneTypeId();
         public string Port { get; set; } = "";

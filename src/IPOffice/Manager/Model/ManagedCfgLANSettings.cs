@@ -49,8 +49,8 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
-        public int DHCPAddressNumber { get; set; }
-        public int DHCPAddressNumberV6 { get; set; }
+        public int DHCPAddressNumber { get; set; } = 1;
+        public int DHCPAddressNumberV6 { get; set; } = 1;
         public bool DHCPGaldeviaOnly { get; set; }
         public bool DHCPGaldeviaOnlyv6 { get; set; }
         public string FirewallProfile { get; set; } = "";

@@ -5,6 +5,6 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgSBCCSettings : ManagedRecord
     {
-        public int DefaultACWTime { get; set; }
+        public int DefaultACWTime { get; set; } = 10;
     }
 }

@@ -21,7 +21,7 @@ namespace Galdevia.IPOffice.Manager
         public ManagedAssociationMethod AssociationMethod { get; set; } = new ManagedAssociationMethod();
         public ManagedCACCongestionAction CACTargetCongestionAction { get; set; } = new ManagedCACCongestionAction();
         public bool CacheAuthCredentials { get; set; }
-        public uint CallQueingTimeout { get; set; }
+        public uint CallQueingTimeout { get; set; } = 1;
         public int CallRoutingMethod { get; set; }
         public bool CallerIDfromFromheader { get; set; }
         public bool CallingNumberVerification { get; set; }
@@ -54,7 +54,7 @@ namespace Galdevia.IPOffice.Manager
         public bool OutgoingReferBlindTransfer { get; set; }
         public ManagedSipPEarlyMediaSuppType PEarlyMediaSupport { get; set; } = new ManagedSipPEarlyMediaSuppType();
         public bool PerformUserLevelPrivacy { get; set; }
-        public int PrimaryExpiry { get; set; }
+        public int PrimaryExpiry { get; set; } = 60;
         public string PrimaryName { get; set; } = "";
         public string PrimaryPassword { get; set; } = "";
         public ManagedSIPProtocol Protocol { get; set; } = new ManagedSIPProtocol();
@@ -66,7 +66,7 @@ namespace Galdevia.IPOffice.Manager
         public bool RegRequired { get; set; }
         public ArrayList SIPCredentialList { get; set; } = new ArrayList();
         public bool Sdend302MovedTemporarily { get; set; }
-        public int SecondaryExpiry { get; set; }
+        public int SecondaryExpiry { get; set; } = 60;
         public string SecondaryName { get; set; } = "";
         public string SecondaryPassword { get; set; } = "";
         public ManagedSIPCallerIDMethod SendCallerID { get; set; } = new ManagedSIPCallerIDMethod();

@@ -7,9 +7,9 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgSNMPSettings : ManagedRecord
     {
-        public int QOS_Jitter { get; set; }
+        public int QOS_Jitter { get; set; } = 5;
         public int QOS_PacketLoss { get; set; }
-        public int QOS_RoundTripDelay { get; set; }
+        public int QOS_RoundTripDelay { get; set; } = 100;
         public string SNMPAgentConfAuthenticationPassword { get; set; } = "";
         public string SNMPAgentConfEncryptionPassword { get; set; } = "";
         public string SNMPAgentConfLocalEngineID { get; set; } = "";

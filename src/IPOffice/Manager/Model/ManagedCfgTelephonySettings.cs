@@ -25,7 +25,7 @@ namespace Galdevia.IPOffice.Manager
         public string DefaultDisplayType { get; set; } = "";
         public string DefaultExtPassword { get; set; } = "";
         public uint DialDelayCount { get; set; }
-        public uint DialDelayTime { get; set; }
+        public uint DialDelayTime { get; set; } = 1;
         public bool DisableDirectMediaForSimultanousClients { get; set; }
         public string DisplayLocale { get; set; } = "";
         public uint DualBusyToneFrequency1 { get; set; }
@@ -50,23 +50,23 @@ namespace Galdevia.IPOffice.Manager
         public bool MediaSecurity_RTP_Encryption { get; set; }
         public string MediaSecurity_SRTP_WindowSize { get; set; } = "";
         public string ModemCDThreshold { get; set; } = "";
-        public uint ModemNoActivityTimeout { get; set; }
+        public uint ModemNoActivityTimeout { get; set; } = 10;
         public uint ModemTxLevel { get; set; }
         public uint MonitoringRetries { get; set; }
-        public uint NoAnswerTime { get; set; }
+        public uint NoAnswerTime { get; set; } = 15;
         public string NonLinearProcessor { get; set; } = "";
         public bool OpusPassthrough { get; set; }
-        public uint OpusPayloadType { get; set; }
-        public uint OpusRfc2833PayloadType { get; set; }
+        public uint OpusPayloadType { get; set; } = 105;
+        public uint OpusRfc2833PayloadType { get; set; } = 107;
         public string OutsideCallSequence { get; set; } = "";
         public uint ParkTimeout { get; set; }
         public string PhoneFailback { get; set; } = "";
-        public uint PriorityPromotionTime { get; set; }
-        public uint ProactiveOptionsInterval { get; set; }
+        public uint PriorityPromotionTime { get; set; } = 9;
+        public uint ProactiveOptionsInterval { get; set; } = 60;
         public bool RTCPCollectorConfiguration { get; set; }
-        public uint ReactiveOptionsInterval { get; set; }
-        public uint Rfc2833PayloadType { get; set; }
-        public int RingDelay { get; set; }
+        public uint ReactiveOptionsInterval { get; set; } = 60;
+        public uint Rfc2833PayloadType { get; set; } = 96;
+        public int RingDelay { get; set; } = 5;
         public bool RingVoltageOnAnaloguePorts { get; set; }
         public string RingbackSequence { get; set; } = "";
         public string SMFailbackPreferenceType { get; set; } = "";

@@ -17,7 +17,7 @@ namespace Galdevia.IPOffice.Manager
         public bool BackupHuntgroups { get; set; }
         public bool BackupPhones { get; set; }
         public bool BackupVoicemail { get; set; }
-        public int CallTimeout { get; set; }
+        public int CallTimeout { get; set; } = 1;
         public bool CodecLockdown { get; set; }
         public VoiceCompInfo Compression { get; set; } = new VoiceCompInfo();
         public ManagedDtmfSuport DTMFSupport { get; set; } = new ManagedDtmfSuport();

@@ -35,15 +35,15 @@ namespace Galdevia.IPOffice.Manager
         public int MailboxAccess { get; set; }
         public int MandatoryVoiceRecording { get; set; }
         public int MaxCallRecordTime { get; set; }
-        public int MaxCustomerRetention { get; set; }
-        public int MaxRecordTime { get; set; }
+        public int MaxCustomerRetention { get; set; } = 1;
+        public int MaxRecordTime { get; set; } = 30;
         public bool MessagesGoToVisualVoice { get; set; }
         public int MinPasswordLength { get; set; }
         public bool OutcallingControlEnabled { get; set; }
         public ManagedCfgParkAndPage ParkAndPage1 { get; set; }
         public ManagedCfgParkAndPage ParkAndPage2 { get; set; }
         public ManagedCfgParkAndPage ParkAndPage3 { get; set; }
-        public int PauseRecordingTimer { get; set; }
+        public int PauseRecordingTimer { get; set; } = 15;
         public string PhoneContext { get; set; } = "";
         public bool PlayCallRecordingAdvice { get; set; }
         public bool SIPAnonymous { get; set; }
