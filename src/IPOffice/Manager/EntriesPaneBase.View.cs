@@ -445,13 +445,13 @@ namespace Galdevia.IPOffice.Manager
                     if (kind.Contains("VPN")) return "ExtensionPagesVPN";
                     if (kind.Contains("D100")) return "ExtensionPagesD100";
                     if (kind.Contains("ADMM")) return "ExtensionPagesADMM";
-                    if (kind.Contains("Alog") || kind.Contains("Analog")) return "ExtensionPagesAlog";
+                    if (record is ManagedCfgExtnDS && ((ManagedCfgExtnDS)record).IsAnalogPotsExtn) return "ExtensionPagesAlog";
                     return "ExtensionPagesDS";
                 case ManagedRecord.ManagedRecordType.Line:
                     if (kind.Contains("SIP")) return "LinePagesSIP";
                     if (kind.Contains("SES")) return "LinePagesSES";
                     if (kind.Contains("D100")) return "LinePagesD100";
-                    return "LinePagesVPN";
+                    return record is ManagedCfgVoIPLine ? "LinePagesVPN" : null;
                 default:
                     return null;
             }

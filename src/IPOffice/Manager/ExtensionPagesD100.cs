@@ -60,6 +60,8 @@ namespace Galdevia.IPOffice.Manager
                     this.tableLayoutPanel1.RowCount += 1;
                 }
 
+                // The layout has no style for a row it adds: one is added first.
+                while (tableLayoutPanel1.RowStyles.Count <= row) tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.AutoSize));
                 this.tableLayoutPanel1.RowStyles[row] = rowstyle;
                 // Adding these controls here moves them out of tableLayoutPanel2, where the
                 // designer placed them, into the shared table.

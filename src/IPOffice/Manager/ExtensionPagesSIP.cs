@@ -294,6 +294,8 @@ namespace Galdevia.IPOffice.Manager
             if (rowIndex >= tableLayoutPanel1.RowCount)
                 tableLayoutPanel1.RowCount++;
 
+            // The layout has no style for a row it adds: one is added first.
+            while (tableLayoutPanel1.RowStyles.Count <= rowIndex) tableLayoutPanel1.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             tableLayoutPanel1.RowStyles[rowIndex] = row1;
             // A control has only one parent, so these calls move the force-authentication pair out
             // of tableLayoutPanel2 and into columns 0 and 2 of the DS page layout.
