@@ -41,6 +41,9 @@ namespace Galdevia.IPOffice.Manager.UserControls
                 if (value == null)
                     return;
                 parentsManagedBindingSource.DataSource = value;
+                // The VoIP fields belong to the line or extension, whose system the control reads.
+                if (_mySystem == null)
+                    _mySystem = parentsManagedRecord.ObjectsManagedSystem();
                 blnLoading = true;
                 Init(_currentRecord);
                 blnLoading = false;
@@ -82,6 +85,27 @@ namespace Galdevia.IPOffice.Manager.UserControls
         {
             PopulateGainComboBoxes();
             PopulateMediaSecurityComboBox();
+            PopulateValueComboBoxes();
+        }
+
+        /// <summary>
+        /// The record's own value types fill the combos that Init selects by item; the DTMF
+        /// combo's indexes 0 to 2 stand for natives 0 to 2, as Init reads them.
+        /// </summary>
+        private void PopulateValueComboBoxes()
+        {
+            ManagedDtmfSuport dtmf = new ManagedDtmfSuport();
+            DTMFSupport_combo.Items.Clear();
+            for (int native = 0; native <= 2; native++)
+                DTMFSupport_combo.Items.Add(dtmf.Translate2(native));
+            SupplementaryServices_combo.Items.Clear();
+            SupplementaryServices_combo.Items.AddRange(new ManagedSupServicesTypeInfo().Values(false));
+            CompressionMode_cb.Items.Clear();
+            CompressionMode_cb.Items.AddRange(new VoiceCompInfo().Values(false));
+            FaxTransportMethod_cb.Items.Clear();
+            FaxTransportMethod_cb.Items.AddRange(new FAXMethodTypeId().Values(false));
+            FaxTransportSupport_Combo.Items.Clear();
+            FaxTransportSupport_Combo.Items.AddRange(new FAXMethodTypeId().Values(false));
         }
 
         /// <summary>
