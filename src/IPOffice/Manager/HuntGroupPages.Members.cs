@@ -260,6 +260,17 @@ namespace Galdevia.IPOffice.Manager
                 Caption = _currentRecord.Name;
         }
 
+        /// <summary>
+        /// OK writes the edited copy back to the group, whose entry then shows its name.
+        /// </summary>
+        public override void btnOK_Click(object sender, CancelEventArgs e)
+        {
+            Group.Update();
+            EntriesPane.DisplayRecordEntry(_currentRecord);
+            DataRecord = _currentRecord;
+            base.btnOK_Click(sender, e);
+        }
+
         private void FillMembers()
         {
             lvExtensionList.Items.Clear();

@@ -287,6 +287,17 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
+        /// <summary>
+        /// OK writes the edited copy back to the line and shows the line again.
+        /// </summary>
+        public override void btnOK_Click(object sender, CancelEventArgs e)
+        {
+            ((ManagedCfgSIPLine)DataRecord).Update();
+            EntriesPane.DisplayRecordEntry(_currentRecord);
+            DataRecord = _currentRecord;
+            base.btnOK_Click(sender, e);
+        }
+
         private void DataChanged(object sender, EventArgs e)
         {
             IsDirty = true;

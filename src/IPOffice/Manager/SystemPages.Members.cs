@@ -1472,6 +1472,16 @@ namespace Galdevia.IPOffice.Manager
                 Caption = _currentRecord.Name;
         }
 
+        /// <summary>
+        /// OK writes the edited copy back to the system and shows the system again.
+        /// </summary>
+        public override void btnOK_Click(object sender, CancelEventArgs e)
+        {
+            data.Update();
+            DataRecord = _currentRecord;
+            base.btnOK_Click(sender, e);
+        }
+
         private List<TimeZoneInformation> TimeZones
         {
             get
