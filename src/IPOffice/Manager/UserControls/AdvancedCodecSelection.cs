@@ -70,7 +70,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
 
         private bool Allowed(object codec)
         {
-            return !onlyG711Allowed || codec.ToString().Contains("711");
+            return !onlyG711Allowed || codec.ToString().Contains("711") || codec.ToString().Contains("LAW");
         }
 
         private void Fill()
