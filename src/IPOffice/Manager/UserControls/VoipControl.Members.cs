@@ -36,6 +36,8 @@ namespace Galdevia.IPOffice.Manager.UserControls
                     _currentRecord = ((ManagedCfgLine)value).VoipFields;
                 else if (value is ManagedCfgExtnVPN)
                     _currentRecord = ((ManagedCfgExtnVPN)value).Voip;
+                else if (value is ManagedCfgExtnSIP)
+                    _currentRecord = ((ManagedCfgExtnSIP)value).Voip;
                 else
                     _currentRecord = null;
                 if (value == null)
