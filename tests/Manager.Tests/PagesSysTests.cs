@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Galdevia.IPOffice.Manager;
+using Xunit;
+
+namespace Manager.Tests
+{
+    public class PagesSysTests
+    {
+        public PagesSysTests()
+        {
+            Environment.SetEnvironmentVariable("MANAGER_APPDATA", Path.Combine(Path.GetTempPath(), "manager-tests-appdata.xml"));
+        }
+
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                yield return control;
+                foreach (Control child in AllControls(control))
+                {
+                    yield return child;
+                }
+            }
+        }
+
+        private static DetailsPaneBase Details(MainForm form)
+        {
+            return form.StandardView.TreeView.DetailsPane.Controls.OfType<DetailsPaneBase>().Single();
+        }
+
+        /// <summary>Opens a record's page as the tree does; the system's own page through its node.</summary>
+        private static DetailsPaneControl Open(MainForm form, ManagedRecord record)
+        {
+            if (record is ManagedCfgSystem)
+            {
+                form.StandardView.TreeView.DisplayDefaultPage();
+            }
+            else
+            {
+                form.StandardView.TreeView.DisplayPage(form.CurrentSystem.GetKey(), record.Type, record.GetKey(), true);
+            }
+            Application.DoEvents();
+            return Details(form).DetailsControl;
+        }
+
+        /// <summary>Types into a page's box, leaves it and presses the details pane's OK.</summary>
+        private static void Edit(MainForm form, Control box, string text)
+        {
+            box.Focus();
+            box.Text = text;
+            Application.DoEvents();
+            Details(form).btnOK_Click(form, EventArgs.Empty);
+            Application.DoEvents();
+        }
+
+        private static MainForm OpenConfig(ManagedCfgSystem saved, string path)
+        {
+            saved.SaveConfigFile(path);
+            MainForm form = Program.CreateMainForm(new string[0]);
+            form.Show();
+            Application.DoEvents();
+            Assert.True(form.DoOpenConfigFile(path, "", false));
+            Application.DoEvents();
+            return form;
+        }
+
+        [Fact]
+        public void EachSystemLineUnitExtensionAndHuntGroupPageShowsItsRecordAndTakesAnEdit()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            ManagedCfgExtnDS analogue = new ManagedCfgExtnDS();
+            analogue.TypeInfo.Native = ExtnType.Analog;
+            ManagedRecord[] records =
+            {
+                new ManagedCfgSIPLine { ITSPName = "itsp" }, new ManagedCfgD100Line { BaseName = "base" },
+                new ManagedCfgVoIPLine { Description = "h323" }, new ManagedCfgIPOLine { Description = "scn" },
+                new ManagedCfgPRILine(), new ManagedCfgUnit { Version = "11.1" },
+                new ManagedCfgExtnDS(), analogue, new ManagedCfgExtnVPN(), new ManagedCfgExtnSIP(), new ManagedCfgExtnD100(), new ManagedCfgExtnADMM(),
+                new ManagedCfgHuntGroup { Name = "Sales" }
+            };
+            for (int i = 0; i < records.Length; i++)
+            {
+                saved.Add(records[i]);
+                if (records[i] is ManagedCfgLine)
+                {
+                    ((ManagedCfgLine)records[i]).LineNumber = i + 1;
+                    ((ManagedCfgLine)records[i]).number_of_channels = 10;
+                    ((ManagedCfgLine)records[i]).VoipFields.AdvCodecPref.Add(new ManagedVoiceCompId { Native = VoiceCompression.ALAW64K });
+                }
+                if (records[i] is ManagedCfgExtn)
+                {
+                    ((ManagedCfgExtn)records[i]).Extn = (201 + i).ToString();
+                    ((ManagedCfgExtn)records[i]).Id = (uint)(i + 1);
+                    if (records[i] is ManagedCfgExtnVPN) ((ManagedCfgExtnVPN)records[i]).Voip.AdvCodecPref.Add(new ManagedVoiceCompId { Native = VoiceCompression.ALAW64K });
+                    if (records[i] is ManagedCfgExtnSIP) ((ManagedCfgExtnSIP)records[i]).Voip.AdvCodecPref.Add(new ManagedVoiceCompId { Native = VoiceCompression.ALAW64K });
+                }
+            }
+            // Page, the box of a field, the value shown, the value typed, the field read back.
+            var cases = new List<Tuple<string, string, string, string, Func<ManagedCfgSystem, int, string>>>
+            {
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("SystemPages", "NameEdit", "Site1", "Site2", (s, i) => s.Name),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("LinePagesSIP", "ITSPNameText", "itsp", "itsp2", (s, i) => ((ManagedCfgSIPLine)s.Lines()[i]).ITSPName),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("LinePagesD100", "txtBaseName", "base", "base2", (s, i) => ((ManagedCfgD100Line)s.Lines()[i]).BaseName),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("LinePagesVPN", "H323DescriptionText", "h323", "h3232", (s, i) => ((ManagedCfgVoIPLine)s.Lines()[i]).Description),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("LinePagesVPN", "H323DescriptionText", "scn", "scn2", (s, i) => ((ManagedCfgVoIPLine)s.Lines()[i]).Description),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>(null, null, null, null, null),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("ControlUnitPages", "veredit", "11.1", null, null),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("ExtensionPagesDS", "tbExtn", "207", "307", (s, i) => ((ManagedCfgExtn)s.Extensions()[i]).Extn),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("ExtensionPagesAlog", "tbExtn", "208", "308", (s, i) => ((ManagedCfgExtn)s.Extensions()[i]).Extn),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("ExtensionPagesVPN", "tbExtn", "209", "309", (s, i) => ((ManagedCfgExtn)s.Extensions()[i]).Extn),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("ExtensionPagesSIP", "tbExtn", "210", "310", (s, i) => ((ManagedCfgExtn)s.Extensions()[i]).Extn),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("ExtensionPagesD100", "tbExtn", "211", "311", (s, i) => ((ManagedCfgExtn)s.Extensions()[i]).Extn),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("ExtensionPagesADMM", "tbExtn", "212", "312", (s, i) => ((ManagedCfgExtn)s.Extensions()[i]).Extn),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("HuntGroupPages", "tbHgName", "Sales", "Support", (s, i) => ((ManagedCfgHuntGroup)s.HuntGroups()[i]).Name),
+            };
+            MainForm form = OpenConfig(saved, path);
+            // A message box that a refused OK raises is closed, so that the test fails instead of waiting.
+            Timer watchdog = new Timer { Interval = 500 };
+            watchdog.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is MainForm)).ToList()) f.Close(); };
+            watchdog.Start();
+            try
+            {
+                ManagedCfgSystem system = form.CurrentSystem;
+                List<ManagedRecord> opened = new List<ManagedRecord> { system };
+                foreach (ManagedRecord.ManagedRecordType type in new[] { ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordType.Unit, ManagedRecord.ManagedRecordType.Extension, ManagedRecord.ManagedRecordType.HuntGroup })
+                {
+                    opened.AddRange(system.ManagedList(type).Cast<ManagedRecord>());
+                }
+                Assert.Equal(cases.Count, opened.Count);
+                for (int i = 0; i < cases.Count; i++)
+                {
+                    string page = cases[i].Item1;
+                    ManagedRecord record = opened[i];
+                    Assert.Equal(page, EntriesPaneBase.PageName(record.Type, record));
+                    if (page == null)
+                    {
+                        continue;
+                    }
+                    DetailsPaneControl shown = Open(form, record);
+                    Assert.Equal(page, shown.GetType().Name);
+                    Control box = AllControls(shown).Single(c => c.Name == cases[i].Item2 && c.DataBindings.Count > 0);
+                    Assert.Equal(cases[i].Item3, box.Text);
+                    foreach (TabControl tabs in AllControls(shown).OfType<TabControl>())
+                    {
+                        for (int tab = tabs.TabCount - 1; tab >= 0; tab--)
+                        {
+                            tabs.SelectedIndex = tab;
+                            Application.DoEvents();
+                        }
+                    }
+                    if (cases[i].Item4 != null)
+                    {
+                        int index = system.ManagedList(record.Type).IndexOf(record);
+                        Edit(form, box, cases[i].Item4);
+                        Assert.Equal(cases[i].Item4, cases[i].Item5(system, index));
+                    }
+                }
+            }
+            finally
+            {
+                watchdog.Dispose();
+                form.Close();
+                form.Dispose();
+                File.Delete(path);
+            }
+        }
+    }
+}
