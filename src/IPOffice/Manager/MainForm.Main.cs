@@ -71,6 +71,7 @@ namespace Galdevia.IPOffice.Manager
         private string DriveID;
         private int BytesPerSector = 512;
         private Dictionary<string, TTSLocale> ttsLocaleInfo;
+        private string cfgFilePassword = "";
 
         public string CurrentFileName = "";
         public bool OnlineMode;
@@ -439,6 +440,7 @@ namespace Galdevia.IPOffice.Manager
                 mSystems.Clear();
                 SCNList = null;
                 CurrentFileName = "";
+                cfgFilePassword = "";
                 standardView.SetSystems(mSystems);
                 Caption = Resources.APP_TITLE;
             }
@@ -460,14 +462,30 @@ namespace Galdevia.IPOffice.Manager
                 return false;
             }
             ManagedCfgSystem system;
+            // An encrypted file is decrypted in its place while it is read; the encrypted one goes back after.
+            string encrypted = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             try
             {
+                ConfigFileStatus status = new CfgFileEncyptionUtils().DecryptConfigFile(fileName, encrypted, ref password);
+                if (status == ConfigFileStatus.PasswordDialogCanceled)
+                {
+                    return false;
+                }
                 system = ManagedCfgSystem.OpenConfigFile(fileName);
+                cfgFilePassword = status == ConfigFileStatus.NoError ? password : "";
             }
             catch (Exception ex)
             {
                 UpgradeWiz.ShowMessageBox(this, ex.Message, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
+            }
+            finally
+            {
+                if (File.Exists(encrypted))
+                {
+                    File.Copy(encrypted, fileName, true);
+                    File.Delete(encrypted);
+                }
             }
             AddRecentFile(fileName);
             ShowSystems(new List<ManagedCfgSystem> { system }, fileName, true);
@@ -492,6 +510,7 @@ namespace Galdevia.IPOffice.Manager
             try
             {
                 system.SaveConfigFile(fileName);
+                new CfgFileEncyptionUtils().EncryptConfigFile(fileName, ref cfgFilePassword);
             }
             catch (Exception ex)
             {
