@@ -170,7 +170,7 @@ namespace Galdevia.IPOffice.Manager
                 return;
             }
             string fileName = string.IsNullOrEmpty(CurrentFileName) ? Path.Combine(_appData.WorkingDirectory, CurrentSystem.Name + ".cfg") : CurrentFileName;
-            if (saveConfigFileDialog(ref fileName))
+            if (saveConfigFileDialog(ref fileName) && new CfgFileEncyptionUtils().GetFilePasswordForEncryption(ref cfgFilePassword) != ConfigFileStatus.PasswordDialogCanceled)
             {
                 standardView.CheckDirtyRecord();
                 if (SaveConfigFile(CurrentSystem, fileName))
