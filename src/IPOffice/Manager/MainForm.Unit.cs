@@ -39,6 +39,7 @@ namespace Galdevia.IPOffice.Manager
                     {
                         system.OpenConfigStream(stream);
                         system.WISystem = wis;
+                        system.IPAddress = wis.EndPoint.Address;
                     }
                     catch (InvalidDataException)
                     {
