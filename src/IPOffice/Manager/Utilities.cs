@@ -374,7 +374,7 @@ namespace Galdevia.IPOffice.Manager
                 {
                     foreach (ManagedCfgSystem system in MainForm.Instance.Systems)
                     {
-                        if (checked_ips.Contains(((WISystems)system.WISystem).EndPoint.Address.ToString().Trim()))
+                        if (system.WISystem != null && checked_ips.Contains(((WISystems)system.WISystem).EndPoint.Address.ToString().Trim()))
                         {
                             diff.Add(system);
                         }
