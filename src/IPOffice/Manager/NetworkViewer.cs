@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -19,6 +20,39 @@ namespace Galdevia.IPOffice.Manager
         public Graph graph { get; private set; }
 
         public LayoutAlgorithm LayoutAlgorithm { get; set; }
+
+        /// <summary>
+        /// Draws the network: a box for each of its systems and an edge for each IP Office line
+        /// between two of them, laid out by the layout algorithm.
+        /// </summary>
+        public void ShowSCN(SCN scn)
+        {
+            foreach (Node old in graph.Nodes)
+            {
+                Controls.Remove(old);
+            }
+            graph.Nodes.Clear();
+            scn.Refresh();
+            foreach (SCNNode element in scn.SCNElements)
+            {
+                element.GraphicalNode = new Node(element.IPAddress, element) { Container = this };
+                if (element.AttachedSystem != null)
+                {
+                    element.GraphicalNode.AddToSCN(element.AttachedSystem);
+                }
+            }
+            foreach (SCNNode element in scn.SCNElements)
+            {
+                foreach (KeyValuePair<SCNNode, int> link in element.Neighbours)
+                {
+                    if (link.Key.GraphicalNode != null && graph.Nodes.Contains(link.Key.GraphicalNode))
+                    {
+                        graph.AddEdge(element.GraphicalNode, link.Key.GraphicalNode, link.Value);
+                    }
+                }
+            }
+            LayoutAlgorithm.Execute();
+        }
 
         /// <summary>Moves the node boxes to the places the layout gave them and redraws the links.</summary>
         public void LayoutVMBoxes()

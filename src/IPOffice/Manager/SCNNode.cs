@@ -96,15 +96,16 @@ namespace Galdevia.IPOffice.Manager
 
         /// <summary>
         /// Links this system and another with a pair of IP Office lines, each pointing at the other,
-        /// sharing the group id, the kind of line, its transport security and the password.
+        /// sharing the group id, the kind of line, its transport security, the password and whether
+        /// it supports SCN fallback.
         /// </summary>
-        public void LinkExpansionTo(SCNNode other, LineSubType lineSubType, LineIPOSecurityLevel lineSecurity, int groupId, string password)
+        public void LinkExpansionTo(SCNNode other, LineSubType lineSubType, LineIPOSecurityLevel lineSecurity, int groupId, string password, bool supportsFallback = false)
         {
-            NewLinkLine(this, other, lineSubType, lineSecurity, groupId, password);
-            NewLinkLine(other, this, lineSubType, lineSecurity, groupId, password);
+            NewLinkLine(this, other, lineSubType, lineSecurity, groupId, password, supportsFallback);
+            NewLinkLine(other, this, lineSubType, lineSecurity, groupId, password, supportsFallback);
         }
 
-        private static void NewLinkLine(SCNNode from, SCNNode to, LineSubType lineSubType, LineIPOSecurityLevel lineSecurity, int groupId, string password)
+        private static void NewLinkLine(SCNNode from, SCNNode to, LineSubType lineSubType, LineIPOSecurityLevel lineSecurity, int groupId, string password, bool supportsFallback)
         {
             ManagedCfgIPOLine line = new ManagedCfgIPOLine();
             from.AttachedSystem.Add(line);
@@ -116,6 +117,7 @@ namespace Galdevia.IPOffice.Manager
             line.line_group_id = groupId;
             line.incoming_group_id = groupId;
             line.Password = password;
+            line.SupportsFallback = supportsFallback;
             line.Update();
             from.AddNeighbour(to, line.line_number);
         }

@@ -11,7 +11,8 @@ namespace Galdevia.IPOffice.Manager
         public SCNRuleData(List<string> existingAddresses, string minimumVersion)
         {
             ExistingAddresses = existingAddresses;
-            MinimumVersion = minimumVersion;
+            // A release given by its major number alone is that release's first: "9" is "9.0".
+            MinimumVersion = minimumVersion.Contains(".") ? minimumVersion : minimumVersion + ".0";
         }
 
         public List<string> ExistingAddresses { get; private set; }
