@@ -564,28 +564,62 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// Connects a configuration to a unit: the unit chosen in the select-unit dialog is
-        /// read and joins the loaded systems.
+        /// Connects a configuration to a unit: the unit chosen in the select-unit dialog is read,
+        /// joins the network and is linked to the configuration by a pair of IP Office lines of
+        /// the kind chosen in the SCN line type dialog; the network view then shows them.
         /// </summary>
         public void ConnectToIPOffice(ManagedCfgSystem system)
         {
             MainForm form = MainForm.Instance;
-            if (form.ConfigureSearchWizard(false, false, false, false, Galdevia.IPOffice.Help.HelpContextEnum.SCN_Addition)
-                && form.UpgradeWizard.ShowDialog(form) == DialogResult.OK
-                && form.Upload3p2Configs(form.UpgradeWizard.SelectedList))
+            if (form.SCNList == null || form.SCNList.GetFirstSCN().GetSCNNodeBySystem(system) == null)
             {
-                SetSystems(form.Systems);
+                form.GetConsolidatedSCN(form.Systems);
+            }
+            SCN scn = form.SCNList.GetFirstSCN();
+            SCNNode added = new SCNNode(string.Empty);
+            if (scn.AddToSCN(added))
+            {
+                added.IPAddress = added.AttachedSystem.IPAddress.ToString();
+                scn.AddSCNElements(added);
+                using (DlgSCNLineType lineType = new DlgSCNLineType())
+                {
+                    lineType.ShowDialog(form);
+                    if (!lineType.OperationCanceled)
+                    {
+                        scn.GetSCNNodeBySystem(system).LinkExpansionTo(added, LineSubType.PartnerClient, LineIPOSecurityLevel.Preferred, scn.NextSCNGroupId(), string.Empty, lineType.LineType == 1);
+                    }
+                }
+                _mainView.SetSystems(form.Systems);
+                SelectSCNNode(form.SCNList.GetFirstSCN().Id);
             }
         }
 
         public bool IsNetworkViewerOrIPOfficeNode(bool networkViewer)
         {
-            return !networkViewer && tree.SelectedNode != null && tree.SelectedNode.Tag is ManagedCfgSystem;
+            return networkViewer ? ntool != null && _details.DetailsControl == ntool : tree.SelectedNode != null && tree.SelectedNode.Tag is ManagedCfgSystem;
         }
 
+        /// <summary>
+        /// Shows the network page (the mid-market viewer in mid-market mode) with the nodes of the network.
+        /// </summary>
         public void SelectSCNNode(string id)
         {
-            DisplayDefaultPage();
+            SCN scn = MainForm.Instance.SCNList != null ? MainForm.Instance.SCNList.GetSCNById(id) : null;
+            if (scn == null)
+            {
+                DisplayDefaultPage();
+                return;
+            }
+            if (ntool == null)
+            {
+                ntool = _entries.CreateCustomPage(MainForm.Instance.MidMarketMode ? typeof(MidMarketViewer) : typeof(NetworkViewer)) as DetailsPaneControl;
+            }
+            if (ntool is NetworkViewer)
+            {
+                ((NetworkViewer)ntool).ShowSCN(scn);
+            }
+            ShowPanes();
+            _details.DetailsControl = ntool;
         }
 
         public void UpdateSCNSharedObjectNodes(bool update)
