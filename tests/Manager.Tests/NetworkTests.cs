@@ -1,10 +1,17 @@
+using System;
 using System.Collections;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Galdevia.IPOffice.Manager;
+using UnitServer = UnitStandIn.UnitServer;
+using UpgdWiz;
 using Xunit;
 
 namespace Manager.Tests
 {
+    [Collection("Unit stand-in")]
     public class NetworkTests
     {
         private static SCNNode Node(SCN scn, string address, string name)
@@ -12,6 +19,88 @@ namespace Manager.Tests
             SCNNode node = new SCNNode(address) { AttachedSystem = new ManagedCfgSystem { Name = name } };
             scn.AddSCNElements(node);
             return node;
+        }
+
+        /// <summary>Answers the dialogs the job opens: each open form of a type is handed to its action once.</summary>
+        private static EventHandler OnDialogs(params Func<Form, bool>[] actions)
+        {
+            EventHandler idle = null;
+            idle = delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (open.Modal && open.Visible && actions.Any(action => action(open)))
+                    {
+                        return;
+                    }
+                }
+            };
+            Application.Idle += idle;
+            return idle;
+        }
+
+        private static string SavedConfig(string name)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            new ManagedCfgSystem { Name = name }.SaveConfigFile(path);
+            return path;
+        }
+
+        [Fact]
+        public void ConnectToLinksAUnitToTheConfigurationAndTheNetworkViewShowsBoth()
+        {
+            UnitServer unit = new UnitServer(0) { Name = "Remote", Version = "11.0 (1)" };
+            unit.Start();
+            UpgradeWiz.UnitAddress = "127.0.0.1";
+            UpgradeWiz.UnitPort = unit.Port;
+            string remotePath = SavedConfig("Remote"), localPath = SavedConfig("Local");
+            unit.Config = File.ReadAllBytes(remotePath);
+            MainForm form = Program.CreateMainForm(new string[0]);
+            EventHandler dialogs = null;
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.True(form.DoOpenConfigFile(localPath, "", false));
+                Application.DoEvents();
+                dialogs = OnDialogs(dialog =>
+                {
+                    UpgradeWiz wizard = dialog as UpgradeWiz;
+                    if (wizard == null) return false;
+                    ListView units = wizard.Controls.OfType<ListView>().Single();
+                    units.Items[0].Checked = true;
+                    TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
+                    boxes[1].Text = unit.UserName;
+                    boxes[2].Text = unit.Password;
+                    wizard.AcceptButton.PerformClick();
+                    return true;
+                }, dialog =>
+                {
+                    if (!(dialog is DlgSCNLineType)) return false;
+                    ((RadioButton)dialog.Controls.Find("rbSCNFallback", true).Single()).Checked = true;
+                    ((Button)dialog.Controls.Find("btnOk", true).Single()).PerformClick();
+                    return true;
+                });
+
+                typeof(MainForm).GetMethod("connectTotoolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+
+                Assert.Equal(2, form.Systems.Count);
+                NetworkViewer viewer = Assert.IsType<NetworkViewer>(form.StandardView.TreeView.ntool);
+                Assert.Same(viewer, ((DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0]).DetailsControl);
+                Assert.Equal(new[] { "Local", "Remote" }, viewer.graph.Nodes.Select(n => n.LabelNameText).OrderBy(n => n));
+                Galdevia.IPOffice.Manager.Node local = viewer.graph.Nodes.Single(n => n.LabelNameText == "Local");
+                Assert.Equal("Remote", Assert.Single(local.Neighbours.Keys).LabelNameText);
+                Assert.True(form.Systems[0].Lines().OfType<ManagedCfgIPOLine>().Single().SupportsFallback);
+            }
+            finally
+            {
+                Application.Idle -= dialogs;
+                form.Close();
+                form.Dispose();
+                unit.Stop();
+                File.Delete(remotePath);
+                File.Delete(localPath);
+            }
         }
 
         [Fact]
