@@ -107,8 +107,8 @@ namespace Galdevia.IPOffice.Manager
             MainForm.Instance.ProvideHelp(HelpContextEnum.SCN_Addition);
         }
 
-        // Voicemail Pro, System Monitor, System Status and Resilience are separate applications,
-        // and nodes are linked through the network's lines: none is part of this page.
+        // Voicemail Pro, System Monitor, System Status and Resilience are separate applications:
+        // none is part of this page.
         private void lnkVoicemailPro_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
         }
@@ -155,8 +155,21 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
+        /// <summary>
+        /// Links two expansion systems of the network with a pair of IP Office lines (LinkExpansions).
+        /// </summary>
         private void lnkLinkExpansion_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (Network != null)
+            {
+                using (LinkExpansions dialog = new LinkExpansions(Network))
+                {
+                    if (dialog.ShowDialog(this) == DialogResult.OK)
+                    {
+                        MainForm.Instance.EnableSave();
+                    }
+                }
+            }
         }
 
         private void linkSetAllNodesToSubscription_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
