@@ -618,6 +618,10 @@ namespace Galdevia.IPOffice.Manager
             {
                 ((NetworkViewer)ntool).ShowSCN(scn);
             }
+            else
+            {
+                ((MidMarketViewer)ntool).PopulateNodes();
+            }
             ShowPanes();
             _details.DetailsControl = ntool;
         }
