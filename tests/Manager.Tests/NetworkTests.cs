@@ -104,6 +104,43 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void InMidMarketModeTheHomeButtonOpensTheMidMarketViewerWithTheNetworksNodes()
+        {
+            string path = SavedConfig("Site1");
+            MainForm form = Program.CreateMainForm(new string[0]);
+            try
+            {
+                form.MidMarketMode = true;
+                form.Show();
+                Application.DoEvents();
+                Assert.True(form.DoOpenConfigFile(path, "", false));
+                Application.DoEvents();
+
+                AllToolStrips(form).SelectMany(strip => strip.Items.Cast<ToolStripItem>())
+                    .First(item => item.Name == "homeToolStripButton").PerformClick();
+
+                MidMarketViewer viewer = Assert.IsType<MidMarketViewer>(((DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0]).DetailsControl);
+                ListView nodes = viewer.Controls.Find("listViewEX1", true).OfType<ListView>().Single();
+                Assert.Equal("Site1", Assert.Single(nodes.Items.Cast<ListViewItem>()).Text);
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                File.Delete(path);
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<ToolStrip> AllToolStrips(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is ToolStrip) yield return (ToolStrip)child;
+                foreach (ToolStrip strip in AllToolStrips(child)) yield return strip;
+            }
+        }
+
+        [Fact]
         public void LinkedSystemsHaveLinesEachWayAndALineWithNoLineBackIsReported()
         {
             SCN scn = new SCN();
