@@ -39,21 +39,24 @@ namespace Manager.Tests
             return idle;
         }
 
-        private static string SavedConfig(string name)
+        private static string SavedConfig(ManagedCfgSystem system)
         {
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
-            new ManagedCfgSystem { Name = name }.SaveConfigFile(path);
+            system.SaveConfigFile(path);
             return path;
         }
 
-        [Fact]
-        public void ConnectToLinksAUnitToTheConfigurationAndTheNetworkViewShowsBoth()
+        /// <summary>
+        /// Opens the local configuration, runs Tools | Connect To on the unit stand-in (picked in
+        /// the select-unit dialog), answers the SCN line type dialog with the given button, then checks.
+        /// </summary>
+        private static void ConnectTo(ManagedCfgSystem local, bool fallback, string lineTypeButton, Action<MainForm> check)
         {
             UnitServer unit = new UnitServer(0) { Name = "Remote", Version = "11.0 (1)" };
             unit.Start();
             UpgradeWiz.UnitAddress = "127.0.0.1";
             UpgradeWiz.UnitPort = unit.Port;
-            string remotePath = SavedConfig("Remote"), localPath = SavedConfig("Local");
+            string remotePath = SavedConfig(new ManagedCfgSystem { Name = "Remote" }), localPath = SavedConfig(local);
             unit.Config = File.ReadAllBytes(remotePath);
             MainForm form = Program.CreateMainForm(new string[0]);
             EventHandler dialogs = null;
@@ -67,8 +70,7 @@ namespace Manager.Tests
                 {
                     UpgradeWiz wizard = dialog as UpgradeWiz;
                     if (wizard == null) return false;
-                    ListView units = wizard.Controls.OfType<ListView>().Single();
-                    units.Items[0].Checked = true;
+                    wizard.Controls.OfType<ListView>().Single().Items[0].Checked = true;
                     TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
                     boxes[1].Text = unit.UserName;
                     boxes[2].Text = unit.Password;
@@ -77,20 +79,15 @@ namespace Manager.Tests
                 }, dialog =>
                 {
                     if (!(dialog is DlgSCNLineType)) return false;
-                    ((RadioButton)dialog.Controls.Find("rbSCNFallback", true).Single()).Checked = true;
-                    ((Button)dialog.Controls.Find("btnOk", true).Single()).PerformClick();
+                    ((RadioButton)dialog.Controls.Find("rbSCNFallback", true).Single()).Checked = fallback;
+                    ((Button)dialog.Controls.Find(lineTypeButton, true).Single()).PerformClick();
                     return true;
                 });
 
                 typeof(MainForm).GetMethod("connectTotoolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
 
                 Assert.Equal(2, form.Systems.Count);
-                NetworkViewer viewer = Assert.IsType<NetworkViewer>(form.StandardView.TreeView.ntool);
-                Assert.Same(viewer, ((DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0]).DetailsControl);
-                Assert.Equal(new[] { "Local", "Remote" }, viewer.graph.Nodes.Select(n => n.LabelNameText).OrderBy(n => n));
-                Galdevia.IPOffice.Manager.Node local = viewer.graph.Nodes.Single(n => n.LabelNameText == "Local");
-                Assert.Equal("Remote", Assert.Single(local.Neighbours.Keys).LabelNameText);
-                Assert.True(form.Systems[0].Lines().OfType<ManagedCfgIPOLine>().Single().SupportsFallback);
+                check(form);
             }
             finally
             {
@@ -104,9 +101,40 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void ConnectToLinksAUnitToTheConfigurationAndTheNetworkViewShowsBoth()
+        {
+            ConnectTo(new ManagedCfgSystem { Name = "Local" }, true, "btnOk", form =>
+            {
+                NetworkViewer viewer = Assert.IsType<NetworkViewer>(form.StandardView.TreeView.ntool);
+                Assert.Same(viewer, ((DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0]).DetailsControl);
+                Assert.Equal(new[] { "Local", "Remote" }, viewer.graph.Nodes.Select(n => n.LabelNameText).OrderBy(n => n));
+                Galdevia.IPOffice.Manager.Node local = viewer.graph.Nodes.Single(n => n.LabelNameText == "Local");
+                Assert.Equal("Remote", Assert.Single(local.Neighbours.Keys).LabelNameText);
+                Assert.True(form.Systems[0].Lines().OfType<ManagedCfgIPOLine>().Single().SupportsFallback);
+                Assert.Equal(0, form.StandardView.ErrorCount());
+            });
+        }
+
+        [Fact]
+        public void ALineToTheConnectedUnitWithNoLineBackShowsInTheErrorPane()
+        {
+            ManagedCfgSystem local = new ManagedCfgSystem { Name = "Local" };
+            ManagedCfgIPOLine line = new ManagedCfgIPOLine();
+            local.Add(line);
+            line.GatewayAddress = "127.0.0.1";
+            line.Update();
+            ConnectTo(local, false, "btnCancel", form =>
+            {
+                Assert.Empty(form.Systems[1].Lines());
+                ValidationErrorInfo error = (ValidationErrorInfo)Assert.Single(form.StandardView.ErrorListView.Items.Cast<ListViewItem>()).Tag;
+                Assert.Equal(new[] { "Local", "GatewayAddress", line.GetKey() }, new[] { error.System, error.Field, error.Key });
+            });
+        }
+
+        [Fact]
         public void InMidMarketModeTheHomeButtonOpensTheMidMarketViewerWithTheNetworksNodes()
         {
-            string path = SavedConfig("Site1");
+            string path = SavedConfig(new ManagedCfgSystem { Name = "Site1" });
             MainForm form = Program.CreateMainForm(new string[0]);
             try
             {
