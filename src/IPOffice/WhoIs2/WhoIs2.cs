@@ -1,7 +1,5 @@
-using System;
+using System.Collections;
 using System.Net;
-using System.Net.Sockets;
-using System.Text;
 using System.Text.RegularExpressions;
 
 using Galdevia.IPOffice.WhoIs2.Model;
@@ -16,25 +14,16 @@ namespace Galdevia.IPOffice.WhoIs2
     {
         private static readonly Regex pbxInformation = new Regex(@"name=(?<name>[^\n]*)\ntype=(?<type>[^\n]*)\nversion=(?<version>[^\n]*)\n(?:mode=[^\n]*\n)?mac=(?<mac>[^\n]*)");
 
-        /// <summary>The reply of the unit at the address, or null when it does not answer within two seconds.</summary>
+        /// <summary>The reply of the unit at the address (found by the select-unit dialog's discovery), or null when it does not answer within two seconds.</summary>
         public static LocatedIPOffice GetIPOHostDetails(IPAddress address)
         {
-            using (UdpClient udp = new UdpClient(0, AddressFamily.InterNetwork))
+            ArrayList found = UpgradeWiz.Discover(address.ToString());
+            if (found.Count == 0)
             {
-                byte[] request = Encoding.ASCII.GetBytes("DISCOVER");
-                udp.Send(request, request.Length, new IPEndPoint(address, UpgradeWiz.UnitPort));
-                udp.Client.ReceiveTimeout = 2000;
-                try
-                {
-                    IPEndPoint from = null;
-                    byte[] reply = udp.Receive(ref from);
-                    return new LocatedIPOffice { Raw = Encoding.UTF8.GetString(reply) };
-                }
-                catch (SocketException)
-                {
-                    return null;
-                }
+                return null;
             }
+            WISystems unit = (WISystems)found[0];
+            return new LocatedIPOffice { Raw = string.Format("name={0}\ntype={1}\nversion={2}\nmac={3}\n", unit.Name, unit.Type, unit.Version, unit.MAC) };
         }
 
         /// <summary>The lookup of a unit administered through a central server: the unit is asked directly.</summary>
