@@ -180,8 +180,8 @@ namespace Galdevia.IPOffice.Manager
 
         public bool BranchOffice { get; set; }
 
-        /// <summary>The system's IP address.</summary>
-        public System.Net.IPAddress IPAddress { get; set; }
+        /// <summary>The system's IP address (0.0.0.0 for an offline configuration).</summary>
+        public System.Net.IPAddress IPAddress { get; set; } = System.Net.IPAddress.Any;
 
         public uint OperatingMode { get; set; }
 

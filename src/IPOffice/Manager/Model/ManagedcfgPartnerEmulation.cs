@@ -23,10 +23,13 @@ namespace Galdevia.IPOffice.Manager
         public ManagedRelayMode RelayModeContactClosure1 { get; set; } = new ManagedRelayMode();
         public ManagedRelayMode RelayModeContactClosure2 { get; set; } = new ManagedRelayMode();
 
-        /// <summary>The numbers of the emergency list.</summary>
-        public ArrayList EmergencyList { get; set; } = new ArrayList();
+        /// <summary>How many numbers each list holds (blank slots are empty).</summary>
+        public const int ListLength = 10;
 
-        /// <summary>The numbers of each allowed and disallowed list, by list number, comma separated.</summary>
+        /// <summary>The numbers of the emergency list.</summary>
+        public ArrayList EmergencyList { get; set; } = ArrayList.Repeat(string.Empty, ListLength);
+
+        /// <summary>The numbers of each allowed and disallowed list, by list number, comma separated (ten a list).</summary>
         public ArrayList AllowedLists { get; set; } = new ArrayList();
         public ArrayList DisAllowedLists { get; set; } = new ArrayList();
 
@@ -73,7 +76,12 @@ namespace Galdevia.IPOffice.Manager
         private static ArrayList GetList(ArrayList lists, int list)
         {
             string numbers = list < lists.Count ? (string)lists[list] : string.Empty;
-            return new ArrayList(numbers.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
+            ArrayList result = new ArrayList(numbers.Split(','));
+            while (result.Count < ListLength)
+            {
+                result.Add(string.Empty);
+            }
+            return result;
         }
 
         private static void SetList(ArrayList lists, int list, ArrayList numbers)
