@@ -773,6 +773,7 @@ namespace Galdevia.IPOffice.Manager
             // This block runs whatever the control unit, including ControlUnitEnum.None.
             if (PartnerConfigApplies())
 			{
+				system.PartnerEmulation.SystemModeProp.Native = radioBtnPBXSystem.Checked ? MSystemMode.PBX : MSystemMode.Keyphone;
 				system.PartnerEmulation.AutomaticDayLightSaving = true;
 
 				//Configure the partner telephony system settings for the office :
