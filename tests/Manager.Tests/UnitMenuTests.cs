@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Galdevia.IPOffice.Manager;
+using UnitStandIn;
+using UpgdWiz;
+using Xunit;
+
+namespace Manager.Tests
+{
+    [Collection("Unit stand-in")]
+    public class UnitMenuTests : IDisposable
+    {
+        private readonly UnitServer unit = new UnitServer(0);
+        private readonly MainForm form;
+        private readonly List<EventHandler> answers = new List<EventHandler>();
+
+        public UnitMenuTests()
+        {
+            Environment.SetEnvironmentVariable("MANAGER_APPDATA", Path.Combine(Path.GetTempPath(), "manager-tests-appdata.xml"));
+            unit.Start();
+            UpgradeWiz.UnitAddress = "127.0.0.1";
+            UpgradeWiz.UnitPort = unit.Port;
+            form = Galdevia.IPOffice.Manager.Program.CreateMainForm(new string[0]);
+            form.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            answers.ForEach(answer => Application.Idle -= answer);
+            form.Close();
+            form.Dispose();
+            unit.Stop();
+        }
+
+        private void Menu(string handler)
+        {
+            typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Answers the select-unit dialog when it opens: ticks every unit found, logs in, OK.
+        /// </summary>
+        private void SelectUnitWhenAsked(string password)
+        {
+            WhenShown<UpgradeWiz>(wizard =>
+            {
+                foreach (ListViewItem item in wizard.Controls.OfType<ListView>().Single().Items) item.Checked = true;
+                TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
+                boxes[1].Text = unit.UserName;
+                boxes[2].Text = password;
+                wizard.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+            }, wizard => wizard.IsDiscoveryCompleted);
+        }
+
+        /// <summary>
+        /// Runs answer on the first shown form of type T, once.
+        /// </summary>
+        private void WhenShown<T>(Action<T> answer, Func<T, bool> ready = null) where T : Form
+        {
+            EventHandler idle = null;
+            idle = delegate
+            {
+                T shown = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (ready == null || ready(f)));
+                if (shown == null) return;
+                Application.Idle -= idle;
+                answer(shown);
+            };
+            answers.Add(idle);
+            Application.Idle += idle;
+        }
+
+        private static void Click(Form form, string name)
+        {
+            ((Button)form.Controls.Find(name, true).Single()).PerformClick();
+        }
+
+        private void Receive(string name)
+        {
+            unit.Config = ConfigOf(name);
+            SelectUnitWhenAsked(unit.Password);
+            form.openToolStripMenuItem_Click_1(form, EventArgs.Empty);
+            WaitFor(() => form.Systems.Count > 0 && form.StandardView.TreeView.CurrentTree.Nodes.Count > 0);
+        }
+
+        private static void WaitFor(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        private byte[] ConfigOf(string name)
+        {
+            ManagedCfgSystem system = new ManagedCfgSystem();
+            system.Name = name;
+            ((ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Alice";
+            MemoryStream stream = new MemoryStream();
+            system.SaveConfigStream(stream);
+            return stream.ToArray();
+        }
+
+        [Fact]
+        public void OpenConfigurationReceivesTheUnitsConfigurationIntoTheTree()
+        {
+            Receive("Site1");
+
+            ManagedCfgSystem received = Assert.Single(form.Systems);
+            Assert.Equal("Site1", received.Name);
+            Assert.Equal("Site1", form.StandardView.TreeView.CurrentTree.Nodes[0].Text);
+        }
+    
+        [Fact]
+        public void SendConfigurationWritesTheEditedConfigurationAndRebootsTheUnit()
+        {
+            unit.Version = "3.2 (1)";
+            Receive("Site1");
+            form.Systems[0].Name = "Site2";
+            WhenShown<IPOfficeSendConfigurationForm>(send =>
+            {
+                ((RadioButton)send.Controls.Find("RebootRadioButton", true).Single()).Checked = true;
+                Click(send, "OKBtn");
+            });
+            WhenShown<Login3p2>(login =>
+            {
+                login.UserName = unit.UserName;
+                login.Controls.OfType<TextBox>().Last().Text = unit.Password;
+                login.DialogResult = DialogResult.OK;
+            });
+            Menu("sendFileToolStripMenuItem_Click");
+
+            ManagedCfgSystem stored = new ManagedCfgSystem();
+            stored.OpenConfigStream(new MemoryStream(unit.Config));
+            Assert.Equal("Site2", stored.Name);
+            Assert.Equal(1, unit.Reboots);
+        }
+    }
+}
