@@ -298,6 +298,9 @@ namespace UnitStandIn
                 case "erase":
                     Config = new byte[0];
                     break;
+                case "erasesecurity":
+                    SecurityConfig = new byte[0];
+                    break;
                 case "reboot":
                     Reboots++;
                     ShutDown = false;
