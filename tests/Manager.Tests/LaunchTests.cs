@@ -4,10 +4,13 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Galdevia.IPOffice.Manager;
+using UnitServer = UnitStandIn.UnitServer;
+using UpgdWiz;
 using Xunit;
 
 namespace Manager.Tests
 {
+    [Collection("Unit stand-in")]
     public class LaunchTests
     {
         public LaunchTests()
@@ -57,13 +60,14 @@ namespace Manager.Tests
         private static void WithDialogs(Action action, params Action<Form>[] answers)
         {
             int next = 0;
+            HashSet<Form> answered = new HashSet<Form>();
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !"answered".Equals(f.Tag));
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f) && !(f is UpgradeWiz && !((UpgradeWiz)f).IsDiscoveryCompleted));
                 if (dialog != null && next < answers.Length)
                 {
-                    dialog.Tag = "answered";
+                    answered.Add(dialog);
                     answers[next++](dialog);
                 }
             };
@@ -97,6 +101,59 @@ namespace Manager.Tests
                 box.Text = password;
             }
             ClickButton(dialog, "OK");
+        }
+
+        /// <summary>
+        /// Answers the select-unit dialog: ticks the unit found, logs in to it, OK.
+        /// </summary>
+        private static Action<Form> SelectUnit(UnitServer unit)
+        {
+            return wizard =>
+            {
+                foreach (ListViewItem item in wizard.Controls.OfType<ListView>().Single().Items) item.Checked = true;
+                TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
+                boxes[1].Text = unit.UserName;
+                boxes[2].Text = unit.Password;
+                ClickButton(wizard, "OK");
+            };
+        }
+
+        [Fact]
+        public void SecuritySettingsAreResetFromTheUnitAndEraseSecurityDefaultClearsThem()
+        {
+            UnitServer unit = new UnitServer(0);
+            unit.Start();
+            UpgradeWiz.UnitAddress = "127.0.0.1";
+            UpgradeWiz.UnitPort = unit.Port;
+            MainForm form = Program.CreateMainForm(new string[0]);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                WithDialogs(() => ClickMenu(form, "securitySettingsToolStripMenuItem"), SelectUnit(unit));
+                ManagedCfgSecServiceUser administrator = form.SecureView.CfgSecurity.ManagedCfgSecServiceUsers.Cast<ManagedCfgSecServiceUser>().Single(u => u.UserName == "Administrator");
+                administrator.Password = "Str0ngerPass";
+                ClickMenu(form, "saveSecuritySettingsToolStripMenuItem");
+                form.SecureView.CfgSecurity.ManagedCfgSecServiceUsers.Cast<ManagedCfgSecServiceUser>().Single(u => u.UserName == "Administrator").Password = "Unsaved123";
+
+                WithDialogs(() => ClickMenu(form, "resetSecuritySettingsToolStripMenuItem"), SelectUnit(unit));
+                Assert.Equal("Str0ngerPass", form.SecureView.CfgSecurity.ManagedCfgSecServiceUsers.Cast<ManagedCfgSecServiceUser>().Single(u => u.UserName == "Administrator").Password);
+
+                Assert.NotEmpty(unit.SecurityConfig);
+                WithDialogs(() => ClickMenu(form, "eraseSecurityDefaultToolStripMenuItem"), SelectUnit(unit));
+                DateTime end = DateTime.Now.AddSeconds(20);
+                while (unit.SecurityConfig.Length > 0 && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                }
+                Assert.Empty(unit.SecurityConfig);
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                unit.Stop();
+            }
         }
 
         [Fact]
