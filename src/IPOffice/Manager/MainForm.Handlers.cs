@@ -400,12 +400,11 @@ namespace Galdevia.IPOffice.Manager
         #region View
 
         /// <summary>
-        /// View menu: a checked item shows its pane or toolbar.
+        /// View menu: a checked item shows its pane or toolbar (the click has already checked or unchecked it).
         /// </summary>
         private void ViewPaneMenuItem_CheckStateChanged(object sender, EventArgs e)
         {
             ToolStripMenuItem item = (ToolStripMenuItem)sender;
-            item.Checked = !item.Checked;
             MainViewInfo vInfo = ViewInfo;
             if (item == navigationPaneToolStripMenuItem || item == mnuNavigationPane)
                 vInfo.ShowNavigationPane = item.Checked;
