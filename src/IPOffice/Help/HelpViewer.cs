@@ -1,5 +1,6 @@
 using System.IO;
 using System.Windows.Forms;
+using Galdevia.IPOffice.Manager.Properties;
 
 namespace Galdevia.IPOffice.Help
 {
@@ -21,6 +22,10 @@ namespace Galdevia.IPOffice.Help
         /// </summary>
         public static void Show(Control parent, HelpContextEnum context)
         {
+            if (!HelpFileFound(parent))
+            {
+                return;
+            }
             if (context == HelpContextEnum.NONE)
             {
                 Show(parent, HelpNavigator.TableOfContents);
@@ -36,7 +41,23 @@ namespace Galdevia.IPOffice.Help
         /// </summary>
         public static void Show(Control parent, HelpNavigator navigator)
         {
-            System.Windows.Forms.Help.ShowHelp(parent, HelpFile, navigator);
+            if (HelpFileFound(parent))
+            {
+                System.Windows.Forms.Help.ShowHelp(parent, HelpFile, navigator);
+            }
+        }
+
+        /// <summary>
+        /// Says so when the help file is not there.
+        /// </summary>
+        private static bool HelpFileFound(Control parent)
+        {
+            if (File.Exists(HelpFile))
+            {
+                return true;
+            }
+            MessageBox.Show(parent, Resources.FILE_NOT_FOUND + ": " + HelpFile, Resources.APP_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return false;
         }
     }
 }

@@ -276,13 +276,13 @@ namespace Galdevia.IPOffice.Manager
 
         private void MainForm_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
-            SetHelpNameSpace();
+            ProvideHelp(HelpContextEnum.NONE);
             hlpevent.Handled = true;
         }
 
         public void ProvideHelp(HelpContextEnum context)
         {
-            System.Windows.Forms.Help.ShowHelp(this, ManagerHelpProvider.HelpNamespace, HelpNavigator.TopicId, ((int)context).ToString());
+            HelpViewer.Show(this, context);
         }
 
         /// <summary>
