@@ -1259,20 +1259,17 @@ namespace Galdevia.IPOffice.Manager
 
         private void HelpContents_Click(object sender, EventArgs e)
         {
-            SetHelpNameSpace();
-            System.Windows.Forms.Help.ShowHelp(this, ManagerHelpProvider.HelpNamespace, HelpNavigator.TableOfContents);
+            HelpViewer.Show(this, HelpNavigator.TableOfContents);
         }
 
         private void HelpIndex_Click(object sender, EventArgs e)
         {
-            SetHelpNameSpace();
-            System.Windows.Forms.Help.ShowHelpIndex(this, ManagerHelpProvider.HelpNamespace);
+            HelpViewer.Show(this, HelpNavigator.Index);
         }
 
         private void HelpSearch_Click(object sender, EventArgs e)
         {
-            SetHelpNameSpace();
-            System.Windows.Forms.Help.ShowHelp(this, ManagerHelpProvider.HelpNamespace, HelpNavigator.Find, "");
+            HelpViewer.Show(this, HelpNavigator.Find);
         }
 
         private void HelpAbout_Click(object sender, EventArgs e)
