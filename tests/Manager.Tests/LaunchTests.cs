@@ -94,6 +94,14 @@ namespace Manager.Tests
             ClickButton(dialog, dialog.Text.StartsWith("Save") ? "Save" : "Open");
         }
 
+        /// <summary>
+        /// The text of a message box (Mono's draws it, without a label).
+        /// </summary>
+        private static string MessageText(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
+        }
+
         private static void AnswerPassword(Form dialog, string password)
         {
             foreach (TextBox box in AllControls(dialog).OfType<TextBox>())
@@ -193,6 +201,80 @@ namespace Manager.Tests
                 form.Dispose();
                 File.Delete(first);
                 File.Delete(second);
+            }
+        }
+
+        [Fact]
+        public void PreferencesWorkingDirectoryViewAndTftpLogComeFromTheirMenus()
+        {
+            string config = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            string workDir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            new ManagedCfgSystem { Name = "Site1" }.SaveConfigFile(config);
+            MainForm form = Program.CreateMainForm(new string[0]);
+            string previousWorkDir = MainForm._appData.WorkingDirectory;
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.True(form.DoOpenConfigFile(config, "", false));
+
+                WithDialogs(() => ClickMenu(form, "preferencesToolStripMenuItem"), d =>
+                {
+                    PropertyGrid grid = AllControls(d).OfType<PropertyGrid>().Single();
+                    ((Galdevia.IPOffice.SecurityManager.AppData)grid.SelectedObject).ValidateConfigOnLoad = false;
+                    d.Close();
+                });
+                Assert.False(Galdevia.IPOffice.SecurityManager.AppData.ReadAppData().ValidateConfigOnLoad);
+
+                WithDialogs(() => ClickMenu(form, "changeWorkingDirectoryToolStripMenuItem"), d =>
+                {
+                    TextBox box = AllControls(d).OfType<TextBox>().Single(t => t.Name == "tbWorkDir");
+                    box.Focus();
+                    box.Text = workDir;
+                    AllControls(d).OfType<Button>().Single(b => b.Name == "btnOK").Focus();
+                    ClickButton(d, "OK");
+                });
+                Assert.Equal(workDir, Galdevia.IPOffice.SecurityManager.AppData.ReadAppData().WorkingDirectory);
+
+                Assert.True(form.StandardView.ShowErrorPane);
+                ClickMenu(form, "errorPaneToolStripMenuItem");
+                Assert.False(form.ViewInfo.ShowErrorPane);
+                Assert.False(form.StandardView.ShowErrorPane);
+
+                Directory.CreateDirectory(workDir);
+                File.WriteAllText(Path.Combine(workDir, "tftp.log"), "sent config");
+                string shown = null;
+                WithDialogs(() => ClickMenu(form, "tFTPLogToolStripMenuItem"), d => { shown = AllControls(d).OfType<TextBox>().Single().Text; d.Close(); });
+                Assert.Equal("sent config", shown);
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                File.Delete(config);
+                MainForm._appData.ValidateConfigOnLoad = true;
+                MainForm._appData.WorkingDirectory = previousWorkDir;
+                MainForm._appData.ViewInfo.ShowErrorPane = true;
+                MainForm._appData.WriteAppData();
+            }
+        }
+
+        [Fact]
+        public void HelpMenuSaysWhenNoHelpFileIsThere()
+        {
+            MainForm form = Program.CreateMainForm(new string[0]);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                string said = null;
+                WithDialogs(() => ClickMenu(form, "HelpContents"), d => { said = MessageText(d); d.Close(); });
+                Assert.Contains("Manager.chm", said);
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
             }
         }
     }
