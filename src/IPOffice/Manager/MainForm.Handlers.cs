@@ -400,12 +400,11 @@ namespace Galdevia.IPOffice.Manager
         #region View
 
         /// <summary>
-        /// View menu: a checked item shows its pane or toolbar.
+        /// View menu: a checked item shows its pane or toolbar (the click has already checked or unchecked it).
         /// </summary>
         private void ViewPaneMenuItem_CheckStateChanged(object sender, EventArgs e)
         {
             ToolStripMenuItem item = (ToolStripMenuItem)sender;
-            item.Checked = !item.Checked;
             MainViewInfo vInfo = ViewInfo;
             if (item == navigationPaneToolStripMenuItem || item == mnuNavigationPane)
                 vInfo.ShowNavigationPane = item.Checked;
@@ -1260,20 +1259,17 @@ namespace Galdevia.IPOffice.Manager
 
         private void HelpContents_Click(object sender, EventArgs e)
         {
-            SetHelpNameSpace();
-            System.Windows.Forms.Help.ShowHelp(this, ManagerHelpProvider.HelpNamespace, HelpNavigator.TableOfContents);
+            HelpViewer.Show(this, HelpNavigator.TableOfContents);
         }
 
         private void HelpIndex_Click(object sender, EventArgs e)
         {
-            SetHelpNameSpace();
-            System.Windows.Forms.Help.ShowHelpIndex(this, ManagerHelpProvider.HelpNamespace);
+            HelpViewer.Show(this, HelpNavigator.Index);
         }
 
         private void HelpSearch_Click(object sender, EventArgs e)
         {
-            SetHelpNameSpace();
-            System.Windows.Forms.Help.ShowHelp(this, ManagerHelpProvider.HelpNamespace, HelpNavigator.Find, "");
+            HelpViewer.Show(this, HelpNavigator.Find);
         }
 
         private void HelpAbout_Click(object sender, EventArgs e)
