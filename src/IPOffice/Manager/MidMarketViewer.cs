@@ -136,7 +136,8 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// Adds the expansion system or secondary server at the address the user gives.
+        /// Adds the expansion system or secondary server at the address the user gives: its
+        /// configuration is read (SCN.AddToSCN) and the network is made again with it.
         /// </summary>
         private void AddNode(bool secondary)
         {
@@ -147,9 +148,9 @@ namespace Galdevia.IPOffice.Manager
             }
             using (AddNodeDlg dialog = new AddNodeDlg(secondary))
             {
-                if (dialog.ShowDialog(this) == DialogResult.OK)
+                if (dialog.ShowDialog(this) == DialogResult.OK && scn.AddToSCN(new SCNNode(dialog.IPAddress)))
                 {
-                    scn.AddToSCN(new SCNNode(dialog.IPAddress));
+                    MainForm.Instance.StandardView.SetSystems(MainForm.Instance.Systems);
                     PopulateNodes();
                 }
             }
