@@ -132,10 +132,16 @@ namespace Manager.Tests
         }
 
         [Fact]
-        public void InMidMarketModeTheHomeButtonOpensTheMidMarketViewerWithTheNetworksNodes()
+        public void InMidMarketModeTheViewerListsTheNetworksNodesAndAddsAnExpansion()
         {
-            string path = SavedConfig(new ManagedCfgSystem { Name = "Site1" });
+            UnitServer unit = new UnitServer(0) { Name = "Remote", Version = "11.0 (1)" };
+            unit.Start();
+            UpgradeWiz.UnitAddress = "127.0.0.1";
+            UpgradeWiz.UnitPort = unit.Port;
+            string path = SavedConfig(new ManagedCfgSystem { Name = "Site1" }), remotePath = SavedConfig(new ManagedCfgSystem { Name = "Remote" });
+            unit.Config = File.ReadAllBytes(remotePath);
             MainForm form = Program.CreateMainForm(new string[0]);
+            EventHandler dialogs = null;
             try
             {
                 form.MidMarketMode = true;
@@ -150,12 +156,36 @@ namespace Manager.Tests
                 MidMarketViewer viewer = Assert.IsType<MidMarketViewer>(((DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0]).DetailsControl);
                 ListView nodes = viewer.Controls.Find("listViewEX1", true).OfType<ListView>().Single();
                 Assert.Equal("Site1", Assert.Single(nodes.Items.Cast<ListViewItem>()).Text);
+
+                dialogs = OnDialogs(dialog =>
+                {
+                    if (!(dialog is AddNodeDlg)) return false;
+                    dialog.Controls.Find("ipAddress", true).Single().Text = "192.168.42.2";
+                    ((Button)dialog.Controls.Find("btnOK", true).Single()).PerformClick();
+                    return true;
+                }, dialog =>
+                {
+                    UpgradeWiz wizard = dialog as UpgradeWiz;
+                    if (wizard == null) return false;
+                    wizard.Controls.OfType<ListView>().Single().Items[0].Checked = true;
+                    TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
+                    boxes[1].Text = unit.UserName;
+                    boxes[2].Text = unit.Password;
+                    wizard.AcceptButton.PerformClick();
+                    return true;
+                });
+                typeof(MidMarketViewer).GetMethod("lnkAddExpansion_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { viewer, null });
+
+                Assert.Equal(new[] { "Remote", "Site1" }, nodes.Items.Cast<ListViewItem>().Select(item => item.Text).OrderBy(name => name));
             }
             finally
             {
+                Application.Idle -= dialogs;
                 form.Close();
                 form.Dispose();
+                unit.Stop();
                 File.Delete(path);
+                File.Delete(remotePath);
             }
         }
 
