@@ -1809,6 +1809,7 @@ namespace Galdevia.IPOffice.Manager
 				if (idataobject.GetDataPresent(MainForm.Mgr32ObjectFormat))
 				{
                     Stream recStream = (Stream)idataobject.GetData(MainForm.Mgr32ObjectFormat);
+                    recStream.Position = 0;
                     ManagedRecord.ManagedRecordType rType = ManagedRecord.TypeFromStream(recStream, true);
                     recStream = null;
                     return rType;
@@ -1845,6 +1846,7 @@ namespace Galdevia.IPOffice.Manager
 				Stream recStream = (Stream)idataobject.GetData(MainForm.Mgr32ObjectFormat);
 				if (recStream != null)
 				{
+                    recStream.Position = 0;
                     if (MainForm.Instance.SCNMode && _mgrTv.IsSharedSCNRecordTypeSelected())
                     {
                         return PasteSCNRecord(idataobject, recStream);
@@ -2225,6 +2227,7 @@ namespace Galdevia.IPOffice.Manager
 						// The clipboard stream is fetched again for each node, so every attached
 						// system reads the record from its start.
 						AStream = (Stream)myRetrievedObject.GetData(MainForm.Mgr32ObjectFormat);
+						AStream.Position = 0;
                         mangedRecordList.Add(this.ManagedRecordFromStream(node.AttachedSystem, AStream));
                     }
                 }
@@ -2260,6 +2263,7 @@ namespace Galdevia.IPOffice.Manager
                 Stream recStream = (Stream)idataobject.GetData(MainForm.Mgr32ObjectFormat);
                 if (recStream != null)
                 {
+                    recStream.Position = 0;
                     ManagedRecord mgRec = null;
 
                     // Only the last record read from the stream is displayed and returned.
@@ -2313,6 +2317,7 @@ namespace Galdevia.IPOffice.Manager
                 if (idataobject.GetDataPresent(MainForm.Mgr32ObjectFormat))
                 {
                     Stream recStream = (Stream)idataobject.GetData(MainForm.Mgr32ObjectFormat);
+                    recStream.Position = 0;
                     // The position is saved because TypeFromStream advances the stream; it is
                     // restored before SetAsStream reads the whole record.
                     long position = recStream.Position;
