@@ -411,7 +411,7 @@ namespace Galdevia.IPOffice.Manager
             _mainView.ClearErrors();
             foreach (ManagedCfgSystem system in _systems)
             {
-                _mainView.AddErrors(system.ValidateAllFields(), system);
+                _mainView.AddErrors(system.ValidateConfig(), system);
             }
         }
 
