@@ -1,0 +1,164 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Galdevia.IPOffice.Manager;
+using Xunit;
+
+namespace Manager.Tests
+{
+    public class ToolsTests
+    {
+        public ToolsTests()
+        {
+            // Default preferences each time: a closed window saves its panes' state there.
+            string appData = Path.Combine(Path.GetTempPath(), "manager-tools-appdata.xml");
+            File.Delete(appData);
+            Environment.SetEnvironmentVariable("MANAGER_APPDATA", appData);
+        }
+
+        private static void Click(MainForm form, string handler)
+        {
+            typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, new object[] { form, EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Answers each modal form the handler shows (a message box or dialog) with the first
+        /// of the given actions that it takes, on the UI thread while the form is shown.
+        /// </summary>
+        private static Timer Answer(MainForm main, Func<Form, bool> act)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (open != main && open.Visible && open.Modal && act(open))
+                    {
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static bool Reply(Form open, DialogResult result)
+        {
+            open.DialogResult = result;
+            return true;
+        }
+
+        /// <summary>Closes the window without saving the changed configuration.</summary>
+        private static void Shut(MainForm form)
+        {
+            using (Answer(form, f => Reply(f, DialogResult.No)))
+            {
+                form.Close();
+            }
+            form.Dispose();
+        }
+
+        private static MainForm OpenForm(ManagedCfgSystem saved, string path)
+        {
+            saved.SaveConfigFile(path);
+            MainForm form = Program.CreateMainForm(new string[0]);
+            form.Show();
+            Application.DoEvents();
+            Assert.True(form.DoOpenConfigFile(path, "", false));
+            Application.DoEvents();
+            return form;
+        }
+
+        private static TreeNode TypeNode(MainForm form, ManagedRecord.ManagedRecordType type)
+        {
+            TreeNode systemNode = form.StandardView.TreeView.CurrentTree.Nodes[0];
+            return systemNode.Nodes.Cast<TreeNode>().Single(n => type.Equals(n.Tag));
+        }
+
+        [Fact]
+        public void EditMenuCopiesPastesCutsDeletesAndAddsRecords()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            ((ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Alice";
+            MainForm form = OpenForm(saved, path);
+            try
+            {
+                ManagedCfgSystem system = form.CurrentSystem;
+                int users = system.Users().Count;
+                ManagedRecord alice = system.Users().Cast<ManagedCfgUser>().Single(u => u.Name == "Alice");
+                form.StandardView.TreeView.DisplayPage(system.GetKey(), ManagedRecord.ManagedRecordType.User, alice.GetKey(), true);
+                Click(form, "copyToolStripMenuItem_Click");
+                Click(form, "pasteToolStripMenuItem_Click");
+                Assert.Equal(users + 1, system.Users().Count);
+                Assert.EndsWith("(" + (users + 1) + ")", TypeNode(form, ManagedRecord.ManagedRecordType.User).Text);
+                ManagedRecord pasted = form.StandardView.TreeView.GetSelectedItem();
+                Assert.NotSame(alice, pasted);
+
+                using (Answer(form, f => Reply(f, DialogResult.Yes)))
+                {
+                    Click(form, "deleteToolStripMenuItem_Click");
+                    Assert.DoesNotContain(pasted, system.Users().Cast<ManagedRecord>());
+                    form.StandardView.TreeView.DisplayPage(system.GetKey(), ManagedRecord.ManagedRecordType.User, alice.GetKey(), true);
+                    Click(form, "cutToolStripMenuItem_Click");
+                }
+                Assert.DoesNotContain(alice, system.Users().Cast<ManagedRecord>());
+                Click(form, "pasteToolStripMenuItem_Click");
+                Assert.Equal(users, system.Users().Count);
+
+                form.StandardView.TreeView.Entries.newToolStripMenuItem_Click(form, EventArgs.Empty);
+                Assert.Equal(users + 1, system.Users().Count);
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void ValidationListsErrorsInThePaneThatOpenTheirRecord()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            ((ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Twin";
+            ManagedCfgUser busy = (ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User);
+            busy.Name = "Twin";
+            busy.BusyOnHeld = true;
+            MainForm form = OpenForm(saved, path);
+            try
+            {
+                object button = typeof(MainView).GetField("ValidateConfigurationButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form.StandardView);
+                ((ToolStripButton)button).PerformClick();
+                Application.DoEvents();
+
+                ErrorListView pane = form.Controls.Find("errorListView1", true).OfType<ErrorListView>().Single();
+                Assert.Equal(2, pane.Items.Count);
+                Assert.Equal(2, form.StandardView.ErrorCount());
+                pane.Items[1].Selected = true;
+                ValidationErrorInfo error = (ValidationErrorInfo)pane.Items[1].Tag;
+                typeof(ListView).GetMethod("OnItemActivate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pane, new object[] { EventArgs.Empty });
+                Assert.Equal(error.Key, form.StandardView.TreeView.GetSelectedItem().GetKey());
+                Assert.Equal("UserPages", ((DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0]).DetailsControl.GetType().Name);
+
+                using (Answer(form, f => Reply(f, DialogResult.Yes)))
+                {
+                    Click(form, "busyOnHeldValidationToolStripMenuItem_Click");
+                }
+                Assert.DoesNotContain(form.CurrentSystem.Users().Cast<ManagedCfgUser>(), u => u.BusyOnHeld);
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+            }
+        }
+    }
+}
+
