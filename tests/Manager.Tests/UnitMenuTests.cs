@@ -102,6 +102,7 @@ namespace Manager.Tests
         {
             ManagedCfgSystem system = new ManagedCfgSystem();
             system.Name = name;
+            system.Add(new ManagedCfgAudit { Name = "Administrator", AccessType = "Configuration", Outcome = "Success" });
             ((ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Alice";
             MemoryStream stream = new MemoryStream();
             system.SaveConfigStream(stream);
@@ -141,6 +142,65 @@ namespace Manager.Tests
             stored.OpenConfigStream(new MemoryStream(unit.Config));
             Assert.Equal("Site2", stored.Name);
             Assert.Equal(1, unit.Reboots);
+        }
+    
+        [Fact]
+        public void AdvancedMenuCommandsActOnTheChosenUnit()
+        {
+            unit.Config = ConfigOf("Site1");
+            unit.Files["greeting.wav"] = new byte[] { 1, 2 };
+            var commands = new (string Handler, Func<bool> Done)[]
+            {
+                ("backupSystemFilesToolStripMenuItem_Click", () => unit.Backup != null),
+                ("eraseConfigToolStripMenuItem_Click", () => unit.Config.Length == 0),
+                ("rebootToolStripMenuItem_Click", () => unit.Reboots == 1),
+                ("systemShutdownToolStripMenuItem_Click", () => unit.ShutDown),
+                ("shutdownCardToolStripMenuItem_Click", () => unit.MemoryCardStopped),
+                ("startupCardToolStripMenuItem_Click", () => !unit.MemoryCardStopped),
+            };
+            foreach (var command in commands)
+            {
+                SelectUnitWhenAsked(unit.Password);
+                Menu(command.Handler);
+                WaitFor(command.Done);
+                Assert.True(command.Done(), command.Handler);
+            }
+            unit.Files.Clear();
+            SelectUnitWhenAsked(unit.Password);
+            Menu("restoreSystemFilesToolStripMenuItem_Click");
+            WaitFor(() => unit.Files.Count == 1);
+            Assert.Equal(new byte[] { 1, 2 }, unit.Files["greeting.wav"]);
+        }
+    
+        [Fact]
+        public void AuditTrailSystemStatusAndFileManagerShowTheUnit()
+        {
+            Receive("Site1");
+            string[] audit = null;
+            WhenShown<AuditTrailDlgForm>(dialog =>
+            {
+                audit = dialog.Controls.Find("AuditsLV", true).OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[2].Text).ToArray();
+                dialog.Close();
+            });
+            Menu("auditTrailToolStripMenuItem_Click");
+            Assert.Equal(new[] { "Administrator Configuration" }, audit);
+
+            string status = null;
+            SelectUnitWhenAsked(unit.Password);
+            WhenShown<Form>(box =>
+            {
+                status = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                box.Close();
+            }, box => box.GetType().Name == "MessageBoxForm");
+            Menu("systemStatusToolStripMenuItem_Click");
+            Assert.Contains("config=" + unit.Config.Length, status);
+
+            unit.Files["greeting.wav"] = new byte[] { 1, 2, 3 };
+            SelectUnitWhenAsked(unit.Password);
+            Menu("fileManagerToolStripMenuItem_Click");
+            ListView files = FileView.Instance.Controls.OfType<ListView>().Single();
+            WaitFor(() => files.Items.Count > 0);
+            Assert.Equal("greeting.wav", Assert.Single(files.Items.Cast<ListViewItem>()).Text);
         }
     }
 }
