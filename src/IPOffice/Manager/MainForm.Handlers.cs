@@ -773,7 +773,7 @@ namespace Galdevia.IPOffice.Manager
             {
                 upgdWizard = new UpgradeWiz(GetDummySystem());
             }
-            upgdWizard.DisplayType = UpgradeWiz.WizardDisplayTypes.LOCATE;
+            upgdWizard.DisplayType = upgradeMode ? UpgradeWiz.WizardDisplayTypes.UPGRADE : UpgradeWiz.WizardDisplayTypes.LOCATE;
             upgdWizard.IsDiscoveryCompleted = false;
             upgdWizard.SendReceiveConfigMode = false;
             return true;
@@ -864,7 +864,10 @@ namespace Galdevia.IPOffice.Manager
         /// </summary>
         private void upgradeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            UploadFiles("system/");
+            if (ConfigureSearchWizard(true, true, false, false, HelpContextEnum.UpgradeWizNetProgress))
+            {
+                DoShowUpgdWizard();
+            }
         }
 
         private void changeModeToolStripMenuItem1_Click(object sender, EventArgs e)
