@@ -75,6 +75,32 @@ namespace Manager.Tests
             Application.Idle += idle;
         }
 
+        /// <summary>
+        /// Answers the next file dialog with the file given.
+        /// </summary>
+        private void ChooseFileWhenAsked(string path)
+        {
+            const BindingFlags hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+            WhenShown<Form>(dialog =>
+            {
+                FileDialog files = (FileDialog)dialog.GetType().GetField("owner", hidden).GetValue(dialog);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", hidden).GetValue(files)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", hidden).GetValue(files)).PerformClick();
+            }, dialog => dialog.GetType().Name == "DialogForm");
+        }
+
+        /// <summary>
+        /// Takes the text of the next message box and closes it.
+        /// </summary>
+        private void MessageWhenShown(Action<string> take)
+        {
+            WhenShown<Form>(box =>
+            {
+                take((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                box.Close();
+            }, box => box.GetType().Name == "MessageBoxForm");
+        }
+
         private static void Click(Form form, string name)
         {
             ((Button)form.Controls.Find(name, true).Single()).PerformClick();
@@ -187,11 +213,7 @@ namespace Manager.Tests
 
             string status = null;
             SelectUnitWhenAsked(unit.Password);
-            WhenShown<Form>(box =>
-            {
-                status = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-                box.Close();
-            }, box => box.GetType().Name == "MessageBoxForm");
+            MessageWhenShown(text => status = text);
             Menu("systemStatusToolStripMenuItem_Click");
             Assert.Contains("config=" + unit.Config.Length, status);
 
@@ -201,6 +223,37 @@ namespace Manager.Tests
             ListView files = FileView.Instance.Controls.OfType<ListView>().Single();
             WaitFor(() => files.Items.Count > 0);
             Assert.Equal("greeting.wav", Assert.Single(files.Items.Cast<ListViewItem>()).Text);
+        }
+    
+        [Fact]
+        public void UploadMenusSendTheChosenFileIntoTheirFolderOnTheUnit()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "unit-upload.bin");
+            File.WriteAllBytes(file, new byte[] { 4, 5, 6 });
+            foreach (var upload in new[] { ("uploadPhoneFilesToolStripMenuItem_Click", "phone/"), ("uploadVoiceMailFilesToolStripMenuItem_Click", "voicemail/"), ("upgradeBinariesToolStripMenuItem_Click", "system/") })
+            {
+                ChooseFileWhenAsked(file);
+                SelectUnitWhenAsked(unit.Password);
+                Menu(upload.Item1);
+                WaitFor(() => unit.Files.ContainsKey(upload.Item2 + "unit-upload.bin"));
+                Assert.Equal(new byte[] { 4, 5, 6 }, unit.Files[upload.Item2 + "unit-upload.bin"]);
+            }
+        }
+    
+        [Fact]
+        public void UpgradeSendsTheBinariesToTheChosenUnitAndRebootsIt()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "ip500v2.bin");
+            File.WriteAllBytes(file, new byte[] { 7, 8 });
+            SelectUnitWhenAsked(unit.Password);
+            ChooseFileWhenAsked(file);
+            string message = null;
+            MessageWhenShown(text => message = text);
+            Menu("upgradeToolStripMenuItem_Click");
+
+            Assert.Equal(unit.Name + ": upgraded.", message);
+            Assert.Equal(new byte[] { 7, 8 }, unit.Files["ip500v2.bin"]);
+            Assert.Equal(1, unit.Reboots);
         }
     }
 }
