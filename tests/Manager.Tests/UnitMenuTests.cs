@@ -75,6 +75,32 @@ namespace Manager.Tests
             Application.Idle += idle;
         }
 
+        /// <summary>
+        /// Answers the next file dialog with the file given.
+        /// </summary>
+        private void ChooseFileWhenAsked(string path)
+        {
+            const BindingFlags hidden = BindingFlags.Instance | BindingFlags.NonPublic;
+            WhenShown<Form>(dialog =>
+            {
+                FileDialog files = (FileDialog)dialog.GetType().GetField("owner", hidden).GetValue(dialog);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", hidden).GetValue(files)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", hidden).GetValue(files)).PerformClick();
+            }, dialog => dialog.GetType().Name == "DialogForm");
+        }
+
+        /// <summary>
+        /// Takes the text of the next message box and closes it.
+        /// </summary>
+        private void MessageWhenShown(Action<string> take)
+        {
+            WhenShown<Form>(box =>
+            {
+                take((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                box.Close();
+            }, box => box.GetType().Name == "MessageBoxForm");
+        }
+
         private static void Click(Form form, string name)
         {
             ((Button)form.Controls.Find(name, true).Single()).PerformClick();
@@ -102,6 +128,7 @@ namespace Manager.Tests
         {
             ManagedCfgSystem system = new ManagedCfgSystem();
             system.Name = name;
+            system.Add(new ManagedCfgAudit { Name = "Administrator", AccessType = "Configuration", Outcome = "Success" });
             ((ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Alice";
             MemoryStream stream = new MemoryStream();
             system.SaveConfigStream(stream);
@@ -140,6 +167,92 @@ namespace Manager.Tests
             ManagedCfgSystem stored = new ManagedCfgSystem();
             stored.OpenConfigStream(new MemoryStream(unit.Config));
             Assert.Equal("Site2", stored.Name);
+            Assert.Equal(1, unit.Reboots);
+        }
+    
+        [Fact]
+        public void AdvancedMenuCommandsActOnTheChosenUnit()
+        {
+            unit.Config = ConfigOf("Site1");
+            unit.Files["greeting.wav"] = new byte[] { 1, 2 };
+            var commands = new (string Handler, Func<bool> Done)[]
+            {
+                ("backupSystemFilesToolStripMenuItem_Click", () => unit.Backup != null),
+                ("eraseConfigToolStripMenuItem_Click", () => unit.Config.Length == 0),
+                ("rebootToolStripMenuItem_Click", () => unit.Reboots == 1),
+                ("systemShutdownToolStripMenuItem_Click", () => unit.ShutDown),
+                ("shutdownCardToolStripMenuItem_Click", () => unit.MemoryCardStopped),
+                ("startupCardToolStripMenuItem_Click", () => !unit.MemoryCardStopped),
+            };
+            foreach (var command in commands)
+            {
+                SelectUnitWhenAsked(unit.Password);
+                Menu(command.Handler);
+                WaitFor(command.Done);
+                Assert.True(command.Done(), command.Handler);
+            }
+            unit.Files.Clear();
+            SelectUnitWhenAsked(unit.Password);
+            Menu("restoreSystemFilesToolStripMenuItem_Click");
+            WaitFor(() => unit.Files.Count == 1);
+            Assert.Equal(new byte[] { 1, 2 }, unit.Files["greeting.wav"]);
+        }
+    
+        [Fact]
+        public void AuditTrailSystemStatusAndFileManagerShowTheUnit()
+        {
+            Receive("Site1");
+            string[] audit = null;
+            WhenShown<AuditTrailDlgForm>(dialog =>
+            {
+                audit = dialog.Controls.Find("AuditsLV", true).OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + " " + i.SubItems[2].Text).ToArray();
+                dialog.Close();
+            });
+            Menu("auditTrailToolStripMenuItem_Click");
+            Assert.Equal(new[] { "Administrator Configuration" }, audit);
+
+            string status = null;
+            SelectUnitWhenAsked(unit.Password);
+            MessageWhenShown(text => status = text);
+            Menu("systemStatusToolStripMenuItem_Click");
+            Assert.Contains("config=" + unit.Config.Length, status);
+
+            unit.Files["greeting.wav"] = new byte[] { 1, 2, 3 };
+            SelectUnitWhenAsked(unit.Password);
+            Menu("fileManagerToolStripMenuItem_Click");
+            ListView files = FileView.Instance.Controls.OfType<ListView>().Single();
+            WaitFor(() => files.Items.Count > 0);
+            Assert.Equal("greeting.wav", Assert.Single(files.Items.Cast<ListViewItem>()).Text);
+        }
+    
+        [Fact]
+        public void UploadMenusSendTheChosenFileIntoTheirFolderOnTheUnit()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "unit-upload.bin");
+            File.WriteAllBytes(file, new byte[] { 4, 5, 6 });
+            foreach (var upload in new[] { ("uploadPhoneFilesToolStripMenuItem_Click", "phone/"), ("uploadVoiceMailFilesToolStripMenuItem_Click", "voicemail/"), ("upgradeBinariesToolStripMenuItem_Click", "system/") })
+            {
+                ChooseFileWhenAsked(file);
+                SelectUnitWhenAsked(unit.Password);
+                Menu(upload.Item1);
+                WaitFor(() => unit.Files.ContainsKey(upload.Item2 + "unit-upload.bin"));
+                Assert.Equal(new byte[] { 4, 5, 6 }, unit.Files[upload.Item2 + "unit-upload.bin"]);
+            }
+        }
+    
+        [Fact]
+        public void UpgradeSendsTheBinariesToTheChosenUnitAndRebootsIt()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "ip500v2.bin");
+            File.WriteAllBytes(file, new byte[] { 7, 8 });
+            SelectUnitWhenAsked(unit.Password);
+            ChooseFileWhenAsked(file);
+            string message = null;
+            MessageWhenShown(text => message = text);
+            Menu("upgradeToolStripMenuItem_Click");
+
+            Assert.Equal(unit.Name + ": upgraded.", message);
+            Assert.Equal(new byte[] { 7, 8 }, unit.Files["ip500v2.bin"]);
             Assert.Equal(1, unit.Reboots);
         }
     }
