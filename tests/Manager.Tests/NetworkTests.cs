@@ -1,10 +1,17 @@
+using System;
 using System.Collections;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Galdevia.IPOffice.Manager;
+using UnitServer = UnitStandIn.UnitServer;
+using UpgdWiz;
 using Xunit;
 
 namespace Manager.Tests
 {
+    [Collection("Unit stand-in")]
     public class NetworkTests
     {
         private static SCNNode Node(SCN scn, string address, string name)
@@ -12,6 +19,183 @@ namespace Manager.Tests
             SCNNode node = new SCNNode(address) { AttachedSystem = new ManagedCfgSystem { Name = name } };
             scn.AddSCNElements(node);
             return node;
+        }
+
+        /// <summary>Answers the dialogs the job opens: each open form of a type is handed to its action once.</summary>
+        private static EventHandler OnDialogs(params Func<Form, bool>[] actions)
+        {
+            EventHandler idle = null;
+            idle = delegate
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (open.Modal && open.Visible && actions.Any(action => action(open)))
+                    {
+                        return;
+                    }
+                }
+            };
+            Application.Idle += idle;
+            return idle;
+        }
+
+        private static string SavedConfig(ManagedCfgSystem system)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            system.SaveConfigFile(path);
+            return path;
+        }
+
+        /// <summary>
+        /// Opens the local configuration, runs Tools | Connect To on the unit stand-in (picked in
+        /// the select-unit dialog), answers the SCN line type dialog with the given button, then checks.
+        /// </summary>
+        private static void ConnectTo(ManagedCfgSystem local, bool fallback, string lineTypeButton, Action<MainForm> check)
+        {
+            UnitServer unit = new UnitServer(0) { Name = "Remote", Version = "11.0 (1)" };
+            unit.Start();
+            UpgradeWiz.UnitAddress = "127.0.0.1";
+            UpgradeWiz.UnitPort = unit.Port;
+            string remotePath = SavedConfig(new ManagedCfgSystem { Name = "Remote" }), localPath = SavedConfig(local);
+            unit.Config = File.ReadAllBytes(remotePath);
+            MainForm form = Program.CreateMainForm(new string[0]);
+            EventHandler dialogs = null;
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.True(form.DoOpenConfigFile(localPath, "", false));
+                Application.DoEvents();
+                dialogs = OnDialogs(dialog =>
+                {
+                    UpgradeWiz wizard = dialog as UpgradeWiz;
+                    if (wizard == null) return false;
+                    wizard.Controls.OfType<ListView>().Single().Items[0].Checked = true;
+                    TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
+                    boxes[1].Text = unit.UserName;
+                    boxes[2].Text = unit.Password;
+                    wizard.AcceptButton.PerformClick();
+                    return true;
+                }, dialog =>
+                {
+                    if (!(dialog is DlgSCNLineType)) return false;
+                    ((RadioButton)dialog.Controls.Find("rbSCNFallback", true).Single()).Checked = fallback;
+                    ((Button)dialog.Controls.Find(lineTypeButton, true).Single()).PerformClick();
+                    return true;
+                });
+
+                typeof(MainForm).GetMethod("connectTotoolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+
+                Assert.Equal(2, form.Systems.Count);
+                check(form);
+            }
+            finally
+            {
+                Application.Idle -= dialogs;
+                form.Close();
+                form.Dispose();
+                unit.Stop();
+                File.Delete(remotePath);
+                File.Delete(localPath);
+            }
+        }
+
+        [Fact]
+        public void ConnectToLinksAUnitToTheConfigurationAndTheNetworkViewShowsBoth()
+        {
+            ConnectTo(new ManagedCfgSystem { Name = "Local" }, true, "btnOk", form =>
+            {
+                NetworkViewer viewer = Assert.IsType<NetworkViewer>(form.StandardView.TreeView.ntool);
+                Assert.Same(viewer, ((DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0]).DetailsControl);
+                Assert.Equal(new[] { "Local", "Remote" }, viewer.graph.Nodes.Select(n => n.LabelNameText).OrderBy(n => n));
+                Galdevia.IPOffice.Manager.Node local = viewer.graph.Nodes.Single(n => n.LabelNameText == "Local");
+                Assert.Equal("Remote", Assert.Single(local.Neighbours.Keys).LabelNameText);
+                Assert.True(form.Systems[0].Lines().OfType<ManagedCfgIPOLine>().Single().SupportsFallback);
+                Assert.Equal(0, form.StandardView.ErrorCount());
+            });
+        }
+
+        [Fact]
+        public void ALineToTheConnectedUnitWithNoLineBackShowsInTheErrorPane()
+        {
+            ManagedCfgSystem local = new ManagedCfgSystem { Name = "Local" };
+            ManagedCfgIPOLine line = new ManagedCfgIPOLine();
+            local.Add(line);
+            line.GatewayAddress = "127.0.0.1";
+            line.Update();
+            ConnectTo(local, false, "btnCancel", form =>
+            {
+                Assert.Empty(form.Systems[1].Lines());
+                ValidationErrorInfo error = (ValidationErrorInfo)Assert.Single(form.StandardView.ErrorListView.Items.Cast<ListViewItem>()).Tag;
+                Assert.Equal(new[] { "Local", "GatewayAddress", line.GetKey() }, new[] { error.System, error.Field, error.Key });
+            });
+        }
+
+        [Fact]
+        public void InMidMarketModeTheViewerListsTheNetworksNodesAndAddsAnExpansion()
+        {
+            UnitServer unit = new UnitServer(0) { Name = "Remote", Version = "11.0 (1)" };
+            unit.Start();
+            UpgradeWiz.UnitAddress = "127.0.0.1";
+            UpgradeWiz.UnitPort = unit.Port;
+            string path = SavedConfig(new ManagedCfgSystem { Name = "Site1" }), remotePath = SavedConfig(new ManagedCfgSystem { Name = "Remote" });
+            unit.Config = File.ReadAllBytes(remotePath);
+            MainForm form = Program.CreateMainForm(new string[0]);
+            EventHandler dialogs = null;
+            try
+            {
+                form.MidMarketMode = true;
+                form.Show();
+                Application.DoEvents();
+                Assert.True(form.DoOpenConfigFile(path, "", false));
+                Application.DoEvents();
+
+                AllToolStrips(form).SelectMany(strip => strip.Items.Cast<ToolStripItem>())
+                    .First(item => item.Name == "homeToolStripButton").PerformClick();
+
+                MidMarketViewer viewer = Assert.IsType<MidMarketViewer>(((DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0]).DetailsControl);
+                ListView nodes = viewer.Controls.Find("listViewEX1", true).OfType<ListView>().Single();
+                Assert.Equal("Site1", Assert.Single(nodes.Items.Cast<ListViewItem>()).Text);
+
+                dialogs = OnDialogs(dialog =>
+                {
+                    if (!(dialog is AddNodeDlg)) return false;
+                    dialog.Controls.Find("ipAddress", true).Single().Text = "192.168.42.2";
+                    ((Button)dialog.Controls.Find("btnOK", true).Single()).PerformClick();
+                    return true;
+                }, dialog =>
+                {
+                    UpgradeWiz wizard = dialog as UpgradeWiz;
+                    if (wizard == null) return false;
+                    wizard.Controls.OfType<ListView>().Single().Items[0].Checked = true;
+                    TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
+                    boxes[1].Text = unit.UserName;
+                    boxes[2].Text = unit.Password;
+                    wizard.AcceptButton.PerformClick();
+                    return true;
+                });
+                typeof(MidMarketViewer).GetMethod("lnkAddExpansion_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { viewer, null });
+
+                Assert.Equal(new[] { "Remote", "Site1" }, nodes.Items.Cast<ListViewItem>().Select(item => item.Text).OrderBy(name => name));
+            }
+            finally
+            {
+                Application.Idle -= dialogs;
+                form.Close();
+                form.Dispose();
+                unit.Stop();
+                File.Delete(path);
+                File.Delete(remotePath);
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<ToolStrip> AllToolStrips(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is ToolStrip) yield return (ToolStrip)child;
+                foreach (ToolStrip strip in AllToolStrips(child)) yield return strip;
+            }
         }
 
         [Fact]

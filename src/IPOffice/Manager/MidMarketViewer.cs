@@ -107,8 +107,8 @@ namespace Galdevia.IPOffice.Manager
             MainForm.Instance.ProvideHelp(HelpContextEnum.SCN_Addition);
         }
 
-        // Voicemail Pro, System Monitor, System Status and Resilience are separate applications,
-        // and nodes are linked through the network's lines: none is part of this page.
+        // Voicemail Pro, System Monitor, System Status and Resilience are separate applications:
+        // none is part of this page.
         private void lnkVoicemailPro_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
         }
@@ -136,7 +136,8 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// Adds the expansion system or secondary server at the address the user gives.
+        /// Adds the expansion system or secondary server at the address the user gives: its
+        /// configuration is read (SCN.AddToSCN) and the network is made again with it.
         /// </summary>
         private void AddNode(bool secondary)
         {
@@ -147,16 +148,29 @@ namespace Galdevia.IPOffice.Manager
             }
             using (AddNodeDlg dialog = new AddNodeDlg(secondary))
             {
-                if (dialog.ShowDialog(this) == DialogResult.OK)
+                if (dialog.ShowDialog(this) == DialogResult.OK && scn.AddToSCN(new SCNNode(dialog.IPAddress)))
                 {
-                    scn.AddToSCN(new SCNNode(dialog.IPAddress));
+                    MainForm.Instance.StandardView.SetSystems(MainForm.Instance.Systems);
                     PopulateNodes();
                 }
             }
         }
 
+        /// <summary>
+        /// Links two expansion systems of the network with a pair of IP Office lines (LinkExpansions).
+        /// </summary>
         private void lnkLinkExpansion_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (Network != null)
+            {
+                using (LinkExpansions dialog = new LinkExpansions(Network))
+                {
+                    if (dialog.ShowDialog(this) == DialogResult.OK)
+                    {
+                        MainForm.Instance.EnableSave();
+                    }
+                }
+            }
         }
 
         private void linkSetAllNodesToSubscription_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
