@@ -9,7 +9,7 @@ namespace Galdevia.IPOffice.Manager
     {
         public ManagedRecordModeTypeId RecordModeType { get; set; } = new ManagedRecordModeTypeId();
         public ManagedHoldMusicModeTypeId HoldMusicModeType { get; set; } = new ManagedHoldMusicModeTypeId();
-        public int CallBackTimer { get; set; }
+        public int CallBackTimer { get; set; } = 30;
         /// <summary>A copy of this record.</summary>
         public new ManagedCfgApplicationProactive Clone()
         {
@@ -45,7 +45,7 @@ namespace Galdevia.IPOffice.Manager
 
         public uint ExtnRange { get; set; }
         public string ExtnStart { get; set; } = "";
-        public ManagedCfgSystem ManagedSystemObj { get; set; }
+        public ManagedCfgSystem ManagedSystemObj { get { return ObjectsManagedSystem(); } }
         public ManagedOutDialerModeTypeId OutDialerModeType { get; set; } = new ManagedOutDialerModeTypeId();
         public ManagedRecordManualControlsTypeId RecordManualControlsType { get; set; } = new ManagedRecordManualControlsTypeId();
         public ArrayList ServerList { get; set; } = new ArrayList();
