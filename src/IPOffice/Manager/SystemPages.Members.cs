@@ -1457,6 +1457,7 @@ namespace Galdevia.IPOffice.Manager
                     managedCfgTimeHandlingBindingSource.DataSource = data.TimeHandling;
                     managedCfgCloudBindingSource.DataSource = data.CloudSettings;
                     managedCfgApplicationProactiveBindingSource.DataSource = data.ProactiveApp;
+                    outDialerControl1.DataRecord = data.ProactiveApp;
                     EnableLan1RTPKeepalivesGrpbox();
                     EnableLan2RTPKeepalivesGrpbox();
                     AutoCreateSettings();
@@ -1477,6 +1478,7 @@ namespace Galdevia.IPOffice.Manager
         /// </summary>
         public override void btnOK_Click(object sender, CancelEventArgs e)
         {
+            data.ProactiveApp = (ManagedCfgApplicationProactive)outDialerControl1.DataRecord;
             data.Update();
             DataRecord = _currentRecord;
             base.btnOK_Click(sender, e);
