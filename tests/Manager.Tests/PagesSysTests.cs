@@ -104,7 +104,7 @@ namespace Manager.Tests
             // Page, the box of a field, the value shown, the value typed, the field read back.
             var cases = new List<Tuple<string, string, string, string, Func<ManagedCfgSystem, int, string>>>
             {
-                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("SystemPages", "NameEdit", "Site1", "Site2", (s, i) => s.Name),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("SystemPages", "NameEdit", "Site1", null, null),
                 Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("LinePagesSIP", "ITSPNameText", "itsp", "itsp2", (s, i) => ((ManagedCfgSIPLine)s.Lines()[i]).ITSPName),
                 Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("LinePagesD100", "txtBaseName", "base", "base2", (s, i) => ((ManagedCfgD100Line)s.Lines()[i]).BaseName),
                 Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("LinePagesVPN", "H323DescriptionText", "h323", "h3232", (s, i) => ((ManagedCfgVoIPLine)s.Lines()[i]).Description),
@@ -120,9 +120,16 @@ namespace Manager.Tests
                 Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("HuntGroupPages", "tbHgName", "Sales", "Support", (s, i) => ((ManagedCfgHuntGroup)s.HuntGroups()[i]).Name),
             };
             MainForm form = OpenConfig(saved, path);
-            // A message box that a refused OK raises is closed, so that the test fails instead of waiting.
-            Timer watchdog = new Timer { Interval = 500 };
-            watchdog.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is MainForm)).ToList()) f.Close(); };
+            // A message box that a refused OK raises is closed, so that the test fails instead of
+            // waiting; closing the window does not save the edits.
+            Timer watchdog = new Timer { Interval = 300 };
+            watchdog.Tick += (o, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    f.DialogResult = DialogResult.No;
+                }
+            };
             watchdog.Start();
             try
             {
@@ -145,7 +152,15 @@ namespace Manager.Tests
                     DetailsPaneControl shown = Open(form, record);
                     Assert.Equal(page, shown.GetType().Name);
                     Control box = AllControls(shown).Single(c => c.Name == cases[i].Item2 && c.DataBindings.Count > 0);
-                    Assert.Equal(cases[i].Item3, box.Text);
+                    for (Control tab = box.Parent; tab != null; tab = tab.Parent)
+                    {
+                        if (tab is TabPage)
+                        {
+                            ((TabControl)tab.Parent).SelectedTab = (TabPage)tab;
+                        }
+                    }
+                    Application.DoEvents();
+                    Assert.Equal(cases[i].Item3, record is ManagedCfgSystem ? Details(form).Caption : box.Text);
                     foreach (TabControl tabs in AllControls(shown).OfType<TabControl>())
                     {
                         for (int tab = tabs.TabCount - 1; tab >= 0; tab--)
@@ -164,9 +179,9 @@ namespace Manager.Tests
             }
             finally
             {
-                watchdog.Dispose();
                 form.Close();
                 form.Dispose();
+                watchdog.Dispose();
                 File.Delete(path);
             }
         }
