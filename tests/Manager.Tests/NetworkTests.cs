@@ -46,18 +46,43 @@ namespace Manager.Tests
             return path;
         }
 
+        /// <summary>The unit stand-in, holding a configuration named Remote, where discovery looks.</summary>
+        private static UnitServer StartUnit()
+        {
+            UnitServer unit = new UnitServer(0) { Name = "Remote", Version = "11.0 (1)" };
+            unit.Start();
+            UpgradeWiz.UnitAddress = "127.0.0.1";
+            UpgradeWiz.UnitPort = unit.Port;
+            string remotePath = SavedConfig(new ManagedCfgSystem { Name = "Remote" });
+            unit.Config = File.ReadAllBytes(remotePath);
+            File.Delete(remotePath);
+            return unit;
+        }
+
+        /// <summary>Picks the unit in the select-unit dialog and logs in to it.</summary>
+        private static Func<Form, bool> PickUnit(UnitServer unit)
+        {
+            return dialog =>
+            {
+                UpgradeWiz wizard = dialog as UpgradeWiz;
+                if (wizard == null) return false;
+                wizard.Controls.OfType<ListView>().Single().Items[0].Checked = true;
+                TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
+                boxes[1].Text = unit.UserName;
+                boxes[2].Text = unit.Password;
+                wizard.AcceptButton.PerformClick();
+                return true;
+            };
+        }
+
         /// <summary>
         /// Opens the local configuration, runs Tools | Connect To on the unit stand-in (picked in
         /// the select-unit dialog), answers the SCN line type dialog with the given button, then checks.
         /// </summary>
         private static void ConnectTo(ManagedCfgSystem local, bool fallback, string lineTypeButton, Action<MainForm> check)
         {
-            UnitServer unit = new UnitServer(0) { Name = "Remote", Version = "11.0 (1)" };
-            unit.Start();
-            UpgradeWiz.UnitAddress = "127.0.0.1";
-            UpgradeWiz.UnitPort = unit.Port;
-            string remotePath = SavedConfig(new ManagedCfgSystem { Name = "Remote" }), localPath = SavedConfig(local);
-            unit.Config = File.ReadAllBytes(remotePath);
+            UnitServer unit = StartUnit();
+            string localPath = SavedConfig(local);
             MainForm form = Program.CreateMainForm(new string[0]);
             EventHandler dialogs = null;
             try
@@ -66,17 +91,7 @@ namespace Manager.Tests
                 Application.DoEvents();
                 Assert.True(form.DoOpenConfigFile(localPath, "", false));
                 Application.DoEvents();
-                dialogs = OnDialogs(dialog =>
-                {
-                    UpgradeWiz wizard = dialog as UpgradeWiz;
-                    if (wizard == null) return false;
-                    wizard.Controls.OfType<ListView>().Single().Items[0].Checked = true;
-                    TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
-                    boxes[1].Text = unit.UserName;
-                    boxes[2].Text = unit.Password;
-                    wizard.AcceptButton.PerformClick();
-                    return true;
-                }, dialog =>
+                dialogs = OnDialogs(PickUnit(unit), dialog =>
                 {
                     if (!(dialog is DlgSCNLineType)) return false;
                     ((RadioButton)dialog.Controls.Find("rbSCNFallback", true).Single()).Checked = fallback;
@@ -95,7 +110,6 @@ namespace Manager.Tests
                 form.Close();
                 form.Dispose();
                 unit.Stop();
-                File.Delete(remotePath);
                 File.Delete(localPath);
             }
         }
@@ -134,12 +148,8 @@ namespace Manager.Tests
         [Fact]
         public void InMidMarketModeTheViewerListsTheNetworksNodesAndAddsAnExpansion()
         {
-            UnitServer unit = new UnitServer(0) { Name = "Remote", Version = "11.0 (1)" };
-            unit.Start();
-            UpgradeWiz.UnitAddress = "127.0.0.1";
-            UpgradeWiz.UnitPort = unit.Port;
-            string path = SavedConfig(new ManagedCfgSystem { Name = "Site1" }), remotePath = SavedConfig(new ManagedCfgSystem { Name = "Remote" });
-            unit.Config = File.ReadAllBytes(remotePath);
+            UnitServer unit = StartUnit();
+            string path = SavedConfig(new ManagedCfgSystem { Name = "Site1" });
             MainForm form = Program.CreateMainForm(new string[0]);
             EventHandler dialogs = null;
             try
@@ -163,17 +173,7 @@ namespace Manager.Tests
                     dialog.Controls.Find("ipAddress", true).Single().Text = "192.168.42.2";
                     ((Button)dialog.Controls.Find("btnOK", true).Single()).PerformClick();
                     return true;
-                }, dialog =>
-                {
-                    UpgradeWiz wizard = dialog as UpgradeWiz;
-                    if (wizard == null) return false;
-                    wizard.Controls.OfType<ListView>().Single().Items[0].Checked = true;
-                    TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
-                    boxes[1].Text = unit.UserName;
-                    boxes[2].Text = unit.Password;
-                    wizard.AcceptButton.PerformClick();
-                    return true;
-                });
+                }, PickUnit(unit));
                 typeof(MidMarketViewer).GetMethod("lnkAddExpansion_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { viewer, null });
 
                 Assert.Equal(new[] { "Remote", "Site1" }, nodes.Items.Cast<ListViewItem>().Select(item => item.Text).OrderBy(name => name));
@@ -185,7 +185,6 @@ namespace Manager.Tests
                 form.Dispose();
                 unit.Stop();
                 File.Delete(path);
-                File.Delete(remotePath);
             }
         }
 
