@@ -576,17 +576,20 @@ namespace Galdevia.IPOffice.Manager
                 form.GetConsolidatedSCN(form.Systems);
             }
             SCN scn = form.SCNList.GetFirstSCN();
-            SCNNode added = new SCNNode(string.Empty);
-            if (scn.AddToSCN(added))
+            List<ManagedCfgSystem> before = new List<ManagedCfgSystem>(form.Systems);
+            if (scn.AddToSCN(new SCNNode(string.Empty)))
             {
-                added.IPAddress = added.AttachedSystem.IPAddress.ToString();
-                scn.AddSCNElements(added);
                 using (DlgSCNLineType lineType = new DlgSCNLineType())
                 {
                     lineType.ShowDialog(form);
-                    if (!lineType.OperationCanceled)
+                    foreach (ManagedCfgSystem read in form.Systems)
                     {
-                        scn.GetSCNNodeBySystem(system).LinkExpansionTo(added, LineSubType.PartnerClient, LineIPOSecurityLevel.Preferred, scn.NextSCNGroupId(), string.Empty, lineType.LineType == 1);
+                        if (!lineType.OperationCanceled && !before.Contains(read))
+                        {
+                            SCNNode added = new SCNNode(read.IPAddress.ToString()) { AttachedSystem = read };
+                            scn.AddSCNElements(added);
+                            scn.GetSCNNodeBySystem(system).LinkExpansionTo(added, LineSubType.PartnerClient, LineIPOSecurityLevel.Preferred, scn.NextSCNGroupId(), string.Empty, lineType.LineType == 1);
+                        }
                     }
                 }
                 _mainView.SetSystems(form.Systems);
