@@ -53,7 +53,7 @@ namespace Manager.Tests
             unit.Start();
             UpgradeWiz.UnitAddress = "127.0.0.1";
             UpgradeWiz.UnitPort = unit.Port;
-            string remotePath = SavedConfig(new ManagedCfgSystem { Name = "Remote" });
+            string remotePath = SavedConfig(new ManagedCfgSystem { Name = "Remote", IsPrimaryServer = false });
             unit.Config = File.ReadAllBytes(remotePath);
             File.Delete(remotePath);
             return unit;
@@ -146,10 +146,10 @@ namespace Manager.Tests
         }
 
         [Fact]
-        public void InMidMarketModeTheViewerListsTheNetworksNodesAndAddsAnExpansion()
+        public void InMidMarketModeTheViewerListsTheNetworksNodesAddsAnExpansionAndLinksIt()
         {
             UnitServer unit = StartUnit();
-            string path = SavedConfig(new ManagedCfgSystem { Name = "Site1" });
+            string path = SavedConfig(new ManagedCfgSystem { Name = "Site1", IsPrimaryServer = false });
             MainForm form = Program.CreateMainForm(new string[0]);
             EventHandler dialogs = null;
             try
@@ -177,6 +177,20 @@ namespace Manager.Tests
                 typeof(MidMarketViewer).GetMethod("lnkAddExpansion_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { viewer, null });
 
                 Assert.Equal(new[] { "Remote", "Site1" }, nodes.Items.Cast<ListViewItem>().Select(item => item.Text).OrderBy(name => name));
+
+                Application.Idle -= dialogs;
+                dialogs = OnDialogs(dialog =>
+                {
+                    if (!(dialog is LinkExpansions)) return false;
+                    ((ComboBox)dialog.Controls.Find("cbFirstExp", true).Single()).SelectedItem = "Site1";
+                    ((ComboBox)dialog.Controls.Find("cbSecondExp", true).Single()).SelectedItem = "Remote";
+                    ((RadioButton)dialog.Controls.Find("rbLinkSCN", true).Single()).Checked = true;
+                    ((Button)dialog.Controls.Find("btnOK", true).Single()).PerformClick();
+                    return true;
+                });
+                typeof(MidMarketViewer).GetMethod("lnkLinkExpansion_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { viewer, null });
+                ManagedCfgIPOLine link = form.Systems.Single(system => system.Name == "Site1").Lines().OfType<ManagedCfgIPOLine>().Single();
+                Assert.Equal(new[] { "127.0.0.1", "Remote" }, new[] { link.GatewayAddress, link.RemoteSystemName });
             }
             finally
             {
