@@ -107,11 +107,13 @@ namespace Galdevia.IPOffice.Manager
             MainForm.Instance.ProvideHelp(HelpContextEnum.SCN_Addition);
         }
 
-        // Voicemail Pro, System Monitor, System Status and Resilience are separate applications:
-        // none is part of this page.
         private void lnkVoicemailPro_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            MainForm.Instance.VMProToolStripMenuItem_Click(sender, e);
         }
+
+        // System Monitor, System Status and Resilience are separate applications: none is part
+        // of this page.
 
         private void lnkSystemMonitor_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
