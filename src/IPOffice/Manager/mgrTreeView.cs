@@ -270,6 +270,8 @@ namespace Galdevia.IPOffice.Manager
                 _detailsPanel.Controls.Clear();
                 _detailsPanel.Controls.Add(_details);
             }
+            // The advanced view hides the details pane's controls until a page is shown (UserPane.UpdateUI).
+            _details.Visible = true;
         }
 
         /// <summary>
@@ -627,6 +629,7 @@ namespace Galdevia.IPOffice.Manager
             }
             ShowPanes();
             _details.DetailsControl = ntool;
+            ntool.Visible = true;
         }
 
         public void UpdateSCNSharedObjectNodes(bool update)
