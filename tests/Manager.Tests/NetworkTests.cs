@@ -121,9 +121,11 @@ namespace Manager.Tests
             {
                 NetworkViewer viewer = Assert.IsType<NetworkViewer>(form.StandardView.TreeView.ntool);
                 Assert.Same(viewer, ((DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0]).DetailsControl);
+                Assert.True(viewer.Visible);
                 Assert.Equal(new[] { "Local", "Remote" }, viewer.graph.Nodes.Select(n => n.LabelNameText).OrderBy(n => n));
                 Galdevia.IPOffice.Manager.Node local = viewer.graph.Nodes.Single(n => n.LabelNameText == "Local");
                 Assert.Equal("Remote", Assert.Single(local.Neighbours.Keys).LabelNameText);
+                Assert.True(local.Visible);
                 Assert.True(form.Systems[0].Lines().OfType<ManagedCfgIPOLine>().Single().SupportsFallback);
                 Assert.Equal(0, form.StandardView.ErrorCount());
             });
@@ -164,6 +166,7 @@ namespace Manager.Tests
                     .First(item => item.Name == "homeToolStripButton").PerformClick();
 
                 MidMarketViewer viewer = Assert.IsType<MidMarketViewer>(((DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0]).DetailsControl);
+                Assert.True(viewer.Visible);
                 ListView nodes = viewer.Controls.Find("listViewEX1", true).OfType<ListView>().Single();
                 Assert.Equal("Site1", Assert.Single(nodes.Items.Cast<ListViewItem>()).Text);
 
