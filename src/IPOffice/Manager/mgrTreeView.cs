@@ -415,6 +415,11 @@ namespace Galdevia.IPOffice.Manager
             {
                 _mainView.AddErrors(system.ValidateConfig(), system);
             }
+            // The checks across the systems of a network, as when they are loaded (MainView.SetSystems).
+            if (MainForm.Instance.SCNMode && MainForm.Instance.SCNList != null)
+            {
+                _mainView.AddErrors(MainForm.Instance.SCNList.GetFirstSCN().Validate());
+            }
         }
 
         /// <summary>
