@@ -132,7 +132,7 @@ namespace Manager.Tests
         }
 
         [Fact]
-        public void ALineToTheConnectedUnitWithNoLineBackShowsInTheErrorPane()
+        public void ALineToTheConnectedUnitWithNoLineBackShowsInTheErrorPaneOnLoadAndOnValidation()
         {
             ManagedCfgSystem local = new ManagedCfgSystem { Name = "Local" };
             ManagedCfgIPOLine line = new ManagedCfgIPOLine();
@@ -142,8 +142,13 @@ namespace Manager.Tests
             ConnectTo(local, false, "btnCancel", form =>
             {
                 Assert.Empty(form.Systems[1].Lines());
-                ValidationErrorInfo error = (ValidationErrorInfo)Assert.Single(form.StandardView.ErrorListView.Items.Cast<ListViewItem>()).Tag;
-                Assert.Equal(new[] { "Local", "GatewayAddress", line.GetKey() }, new[] { error.System, error.Field, error.Key });
+                for (int validation = 0; validation < 2; validation++)
+                {
+                    ValidationErrorInfo error = (ValidationErrorInfo)Assert.Single(form.StandardView.ErrorListView.Items.Cast<ListViewItem>()).Tag;
+                    Assert.Equal(new[] { "Local", "GatewayAddress", line.GetKey() }, new[] { error.System, error.Field, error.Key });
+                    // Validating again (Tools | Validate) keeps the network's error.
+                    form.StandardView.ValidateSystems();
+                }
             });
         }
 
