@@ -15,7 +15,7 @@ namespace Manager.Tests
     {
         public LaunchTests()
         {
-            Environment.SetEnvironmentVariable("MANAGER_APPDATA", Path.Combine(Path.GetTempPath(), "manager-tests-appdata.xml"));
+            FreshPreferences.Use();
         }
 
         private static IEnumerable<Control> AllControls(Control parent)

@@ -15,7 +15,7 @@ namespace Manager.Tests
     {
         public MainWindowTests()
         {
-            Environment.SetEnvironmentVariable("MANAGER_APPDATA", Path.Combine(Path.GetTempPath(), "manager-tests-appdata.xml"));
+            FreshPreferences.Use();
         }
 
         [Fact]

@@ -12,10 +12,7 @@ namespace Manager.Tests
     {
         public ToolsTests()
         {
-            // Default preferences each time: a closed window saves its panes' state there.
-            string appData = Path.Combine(Path.GetTempPath(), "manager-tools-appdata.xml");
-            File.Delete(appData);
-            Environment.SetEnvironmentVariable("MANAGER_APPDATA", appData);
+            FreshPreferences.Use();
         }
 
         private static void Click(MainForm form, string handler)

@@ -21,7 +21,7 @@ namespace Manager.Tests
 
         public UnitMenuTests()
         {
-            Environment.SetEnvironmentVariable("MANAGER_APPDATA", Path.Combine(Path.GetTempPath(), "manager-tests-appdata.xml"));
+            FreshPreferences.Use();
             unit.Start();
             UpgradeWiz.UnitAddress = "127.0.0.1";
             UpgradeWiz.UnitPort = unit.Port;
