@@ -14,6 +14,11 @@ namespace Manager.Tests
     [Collection("Unit stand-in")]
     public class NetworkTests
     {
+        public NetworkTests()
+        {
+            FreshPreferences.Use();
+        }
+
         private static SCNNode Node(SCN scn, string address, string name)
         {
             SCNNode node = new SCNNode(address) { AttachedSystem = new ManagedCfgSystem { Name = name } };
