@@ -308,15 +308,19 @@ namespace Galdevia.IPOffice.Manager
                 {
                     return;
                 }
-                ManagedCfgSystem system = CurrentSystem;
-                new TextFileWriter(Path.Combine(dialog.SelectedPath, "ShortCode.csv"), ",").WriteShortCodes(system.ShortCodes());
-                new TextFileWriter(Path.Combine(dialog.SelectedPath, "HuntGroup.csv"), ",").WriteHuntGroups(system.HuntGroups());
-                new TextFileWriter(Path.Combine(dialog.SelectedPath, "Directory.csv"), ",").WriteDirectory(system.Directories(true));
-                new TextFileWriter(Path.Combine(dialog.SelectedPath, "User.csv"), ",").WriteUsers(system.Users());
-                new TextFileWriter(Path.Combine(dialog.SelectedPath, "License.csv"), ",").WriteLicenses(system.Licenses());
-                new TextFileWriter(Path.Combine(dialog.SelectedPath, "AccountCode.csv"), ",").WriteAccountCodes(system.AccountCodes());
-                new TextFileWriter(Path.Combine(dialog.SelectedPath, "AuthorizationCode.csv"), ",").WriteAuthorizationCodes(system.ManagedList(ManagedRecord.ManagedRecordType.AuthorizationCode));
+                ExportRecords(CurrentSystem, dialog.SelectedPath);
             }
+        }
+
+        private static void ExportRecords(ManagedCfgSystem system, string folder)
+        {
+            new TextFileWriter(Path.Combine(folder, "ShortCode.csv"), ",").WriteShortCodes(system.ShortCodes());
+            new TextFileWriter(Path.Combine(folder, "HuntGroup.csv"), ",").WriteHuntGroups(system.HuntGroups());
+            new TextFileWriter(Path.Combine(folder, "Directory.csv"), ",").WriteDirectory(system.Directories(true));
+            new TextFileWriter(Path.Combine(folder, "User.csv"), ",").WriteUsers(system.Users());
+            new TextFileWriter(Path.Combine(folder, "License.csv"), ",").WriteLicenses(system.Licenses());
+            new TextFileWriter(Path.Combine(folder, "AccountCode.csv"), ",").WriteAccountCodes(system.AccountCodes());
+            new TextFileWriter(Path.Combine(folder, "AuthorizationCode.csv"), ",").WriteAuthorizationCodes(system.ManagedList(ManagedRecord.ManagedRecordType.AuthorizationCode));
         }
 
         private void exportTestToolStripMenuItem_Click(object sender, EventArgs e)
