@@ -218,8 +218,15 @@ namespace Galdevia.IPOffice.Manager
                 case LaunchType.CONFIG_OFFLINE:
                     createNewToolStripMenuItem_Click(this, EventArgs.Empty);
                     break;
-                case LaunchType.TEMPLATE:
                 case LaunchType.CONFIG_EXPORT:
+                    // Writes the input configuration's records to the output folder, then ends.
+                    if (DoOpenConfigFile(cl.InputFile, cl.Password, false) && !string.IsNullOrEmpty(cl.OutputFile))
+                    {
+                        ExportRecords(CurrentSystem, Directory.CreateDirectory(cl.OutputFile).FullName);
+                        Close();
+                    }
+                    break;
+                case LaunchType.TEMPLATE:
                 case LaunchType.CONFIG_IMPORT:
                 case LaunchType.CONFIG_DIFF:
                     if (!string.IsNullOrEmpty(cl.InputFile))
@@ -521,6 +528,11 @@ namespace Galdevia.IPOffice.Manager
             AddRecentFile(fileName);
             standardView.CheckDirtyRecord();
             DisableSave();
+            if (_currentManagerMode.LaunchType == LaunchType.TEMPLATE)
+            {
+                // A template launch saves the template and exits (the Save button says so).
+                Close();
+            }
             return true;
         }
 
