@@ -277,5 +277,60 @@ namespace Manager.Tests
                 form.Dispose();
             }
         }
+
+        /// <summary>
+        /// Starts the main window for a command line, as Program.Main does, and shows it.
+        /// </summary>
+        private static MainForm Launch(params string[] args)
+        {
+            MainForm form = Program.CreateMainForm(args);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        [Fact]
+        public void CommandLineLaunchesDoTheirWork()
+        {
+            string template = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            string export = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            ManagedCfgSystem saved = new ManagedCfgSystem { Name = "Site1" };
+            ((ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Alice";
+            saved.SaveConfigFile(template);
+            UnitServer unit = new UnitServer(0);
+            unit.Start();
+            UpgradeWiz.UnitAddress = "127.0.0.1";
+            UpgradeWiz.UnitPort = unit.Port;
+            unit.Files["phone/a.txt"] = new byte[3];
+            MainForm form = Launch("/launch:OfflineConfig");
+            try
+            {
+                Assert.Single(form.StandardView.RightPane.Controls.OfType<OfflineConfig>());
+                form.Close();
+
+                WithDialogs(() => form = Launch("/launch:FileUpload"), SelectUnit(unit));
+                Application.DoEvents();
+                Assert.Contains("a.txt", string.Join(",", AllControls(AllControls(form).OfType<FileView>().Single()).OfType<ListView>().SelectMany(l => l.Items.Cast<ListViewItem>()).Select(i => i.Text)));
+                form.Close();
+
+                form = Launch("/launch:Template", "/action:edit", "/input:" + template);
+                Assert.Equal("Site1", form.CurrentSystem.Name);
+                ((ManagedCfgUser)form.CurrentSystem.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Bob";
+                form.saveToolStripMenuItem_Click(form, EventArgs.Empty);
+                Assert.Equal(2, ManagedCfgSystem.OpenConfigFile(template).Users().Count);
+                Assert.False(form.Visible);
+
+                form = Launch("/launch:ExportConfig", "/input:" + template, "/output:" + export);
+                Assert.Contains("Bob", File.ReadAllText(Path.Combine(export, "User.csv")));
+                Assert.False(form.Visible);
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                File.Delete(template);
+                unit.Stop();
+            }
+        }
     }
 }
