@@ -61,6 +61,14 @@ namespace Galdevia.IPOffice.Manager
                 return;
             }
             _appData.LastLoggedinUser = upgdWizard.LastLogedInUser;
+            ReceiveConfigurations(units);
+        }
+
+        /// <summary>
+        /// Receives the configurations of the units and shows them.
+        /// </summary>
+        private void ReceiveConfigurations(ArrayList units)
+        {
             mSystems.Clear();
             openToolStripMenuItem.Enabled = false;
             BackgroundWorker worker = new BackgroundWorker();
