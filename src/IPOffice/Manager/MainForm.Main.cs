@@ -234,6 +234,21 @@ namespace Galdevia.IPOffice.Manager
                         DoOpenConfigFile(cl.InputFile, "", false);
                     }
                     break;
+                case LaunchType.CONFIG_ONLINE:
+                case LaunchType.ABG_ONLINE:
+                case LaunchType.IP1000_ONLINE:
+                    // Receives the configuration of the unit at /ip, logging in with /user and /password.
+                    ArrayList units = string.IsNullOrEmpty(cl.IP) ? new ArrayList() : UpgradeWiz.Discover(cl.IP);
+                    foreach (WISystems unit in units)
+                    {
+                        unit.UserName = cl.UserName;
+                        unit.Password = cl.Password;
+                    }
+                    if (units.Count > 0)
+                    {
+                        ReceiveConfigurations(units);
+                    }
+                    break;
                 case LaunchType.FILE_UPLOAD:
                     fileManagerToolStripMenuItem_Click(this, EventArgs.Empty);
                     break;
