@@ -320,6 +320,15 @@ namespace Manager.Tests
                 Assert.Equal(2, ManagedCfgSystem.OpenConfigFile(template).Users().Count);
                 Assert.False(form.Visible);
 
+                unit.Config = File.ReadAllBytes(template);
+                form = Launch("/launch:OnlineConfig", "/ip:" + UpgradeWiz.UnitAddress, "/user:" + unit.UserName, "/password:" + unit.Password);
+                for (DateTime end = DateTime.Now.AddSeconds(20); form.Systems.Count == 0 && DateTime.Now < end; )
+                {
+                    Application.DoEvents();
+                }
+                Assert.Equal("Site1", Assert.Single(form.Systems).Name);
+                form.Close();
+
                 form = Launch("/launch:ExportConfig", "/input:" + template, "/output:" + export);
                 Assert.Contains("Bob", File.ReadAllText(Path.Combine(export, "User.csv")));
                 Assert.False(form.Visible);
