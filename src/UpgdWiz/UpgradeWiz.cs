@@ -220,9 +220,21 @@ namespace UpgdWiz
             control.RightToLeft = CultureToUse.TextInfo.IsRightToLeft ? RightToLeft.Yes : RightToLeft.No;
         }
 
+        /// <summary>
+        /// The file the trace is also written to, the TFTP log (View | TFTP Log), or null.
+        /// </summary>
+        public static string TraceFile { get; set; }
+
         public static void TraceEvent(TraceEventType eventType, int id, string message)
         {
             trace.TraceEvent(eventType, id, message);
+            lock (trace)
+            {
+                if (TraceFile != null)
+                {
+                    File.AppendAllText(TraceFile, DateTime.Now.ToString("s") + " " + eventType + ": " + message + Environment.NewLine);
+                }
+            }
         }
     }
 }
