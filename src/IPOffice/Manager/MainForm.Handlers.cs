@@ -510,7 +510,7 @@ namespace Galdevia.IPOffice.Manager
                 log.ReadOnly = true;
                 log.ScrollBars = ScrollBars.Both;
                 log.Dock = DockStyle.Fill;
-                string traceFile = Path.Combine(_appData.WorkingDirectory, "tftp.log");
+                string traceFile = UpgradeWiz.TraceFile;
                 log.Text = File.Exists(traceFile) ? File.ReadAllText(traceFile) : string.Empty;
                 dialog.Text = tFTPLogToolStripMenuItem.Text.Replace("&", "");
                 dialog.Controls.Add(log);
