@@ -205,6 +205,8 @@ namespace Galdevia.IPOffice.Manager
             {
                 Directory.CreateDirectory(_appData.WorkingDirectory);
             }
+            // The unit communication's trace goes to the TFTP log that View | TFTP Log shows.
+            UpgradeWiz.TraceFile = Path.Combine(_appData.WorkingDirectory, "tftp.log");
             // Until a configuration is open, the view shows the admin tasks start page.
             standardView.ShowNonConfigAdminTaskView();
             UpdateMenuItems(ViewInfo);
