@@ -75,6 +75,11 @@ namespace Manager.Tests
             try
             {
                 action();
+                // Dialogs that background work opens come later.
+                for (DateTime end = DateTime.Now.AddSeconds(20); next < answers.Length && DateTime.Now < end; )
+                {
+                    Application.DoEvents();
+                }
             }
             finally
             {
@@ -114,20 +119,20 @@ namespace Manager.Tests
         /// <summary>
         /// Answers the select-unit dialog: ticks the unit found, logs in to it, OK.
         /// </summary>
-        private static Action<Form> SelectUnit(UnitServer unit)
+        private static Action<Form> SelectUnit(UnitServer unit, string password = null)
         {
             return wizard =>
             {
                 foreach (ListViewItem item in wizard.Controls.OfType<ListView>().Single().Items) item.Checked = true;
                 TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
                 boxes[1].Text = unit.UserName;
-                boxes[2].Text = unit.Password;
+                boxes[2].Text = password ?? unit.Password;
                 ClickButton(wizard, "OK");
             };
         }
 
         [Fact]
-        public void SecuritySettingsAreResetFromTheUnitAndEraseSecurityDefaultClearsThem()
+        public void SecuritySettingsAreResetFromTheUnitAndEraseSecurityDefaultClearsThemOrIsLoggedWhenRefused()
         {
             UnitServer unit = new UnitServer(0);
             unit.Start();
@@ -147,10 +152,16 @@ namespace Manager.Tests
                 WithDialogs(() => ClickMenu(form, "resetSecuritySettingsToolStripMenuItem"), SelectUnit(unit));
                 Assert.Equal("Str0ngerPass", form.SecureView.CfgSecurity.ManagedCfgSecServiceUsers.Cast<ManagedCfgSecServiceUser>().Single(u => u.UserName == "Administrator").Password);
 
+                // Refused with a wrong password: the TFTP log lists it.
+                string said = null, log = null;
+                WithDialogs(() => ClickMenu(form, "eraseSecurityDefaultToolStripMenuItem"), SelectUnit(unit, "wrong"), d => { said = MessageText(d); d.Close(); });
+                Assert.Contains("Access violation", said);
+                WithDialogs(() => ClickMenu(form, "tFTPLogToolStripMenuItem"), d => { log = AllControls(d).OfType<TextBox>().Single().Text; d.Close(); });
+                Assert.Contains(unit.Name + ": Access violation", log);
                 Assert.NotEmpty(unit.SecurityConfig);
+
                 WithDialogs(() => ClickMenu(form, "eraseSecurityDefaultToolStripMenuItem"), SelectUnit(unit));
-                DateTime end = DateTime.Now.AddSeconds(20);
-                while (unit.SecurityConfig.Length > 0 && DateTime.Now < end)
+                for (DateTime end = DateTime.Now.AddSeconds(20); unit.SecurityConfig.Length > 0 && DateTime.Now < end; )
                 {
                     Application.DoEvents();
                 }
@@ -205,7 +216,7 @@ namespace Manager.Tests
         }
 
         [Fact]
-        public void PreferencesWorkingDirectoryViewAndTftpLogComeFromTheirMenus()
+        public void PreferencesWorkingDirectoryAndViewComeFromTheirMenus()
         {
             string config = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
             string workDir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -241,11 +252,6 @@ namespace Manager.Tests
                 Assert.False(form.ViewInfo.ShowErrorPane);
                 Assert.False(form.StandardView.ShowErrorPane);
 
-                Directory.CreateDirectory(workDir);
-                File.WriteAllText(Path.Combine(workDir, "tftp.log"), "sent config");
-                string shown = null;
-                WithDialogs(() => ClickMenu(form, "tFTPLogToolStripMenuItem"), d => { shown = AllControls(d).OfType<TextBox>().Single().Text; d.Close(); });
-                Assert.Equal("sent config", shown);
             }
             finally
             {
