@@ -15,7 +15,8 @@ namespace Manager.Tests
     {
         public LaunchTests()
         {
-            Environment.SetEnvironmentVariable("MANAGER_APPDATA", Path.Combine(Path.GetTempPath(), "manager-tests-appdata.xml"));
+            // Preferences of this run only: other runs write theirs at the same time.
+            Environment.SetEnvironmentVariable("MANAGER_APPDATA", Path.Combine(Path.GetTempPath(), "launch-tests-appdata-" + System.Diagnostics.Process.GetCurrentProcess().Id + ".xml"));
         }
 
         private static IEnumerable<Control> AllControls(Control parent)
