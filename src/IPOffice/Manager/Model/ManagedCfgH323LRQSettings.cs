@@ -14,7 +14,7 @@ namespace Galdevia.IPOffice.Manager
         }
         public int Id { get; set; }
         public ArrayList LRQAddressList { get; set; } = new ArrayList();
-        public int LRQTimeout { get; set; }
+        public int LRQTimeout { get; set; } = 1;
         /// <summary>The LRQ group as listed in short code line group choices: its id and addresses.</summary>
         public string ToExtendedString()
         {

@@ -43,9 +43,9 @@ namespace Galdevia.IPOffice.Manager
         public string IPMask { get; set; } = "";
         public int IdlePeriod { get; set; }
         public bool InFallBack { get; set; }
-        public int MaxChannels { get; set; }
+        public int MaxChannels { get; set; } = 1;
         public int MinCallTime { get; set; }
-        public int MinChannels { get; set; }
+        public int MinChannels { get; set; } = 1;
         public string Name { get; set; } = "";
         public ManagedCfgPPP PPP { get; set; } = new ManagedCfgPPP();
         public string Password { get; set; } = "";

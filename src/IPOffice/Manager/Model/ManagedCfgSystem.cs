@@ -81,7 +81,7 @@ namespace Galdevia.IPOffice.Manager
 
         public string Password { get; set; }
 
-        public string PlatformType { get; set; }
+        public string PlatformType { get; set; } = "";
 
         public string Language { get; set; }
 

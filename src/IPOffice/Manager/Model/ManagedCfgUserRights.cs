@@ -13,7 +13,7 @@ namespace Galdevia.IPOffice.Manager
         public bool BlockForwarding { get; set; }
         public ManagedUserRightConditionId BlockForwarding_conditions { get; set; } = new ManagedUserRightConditionId();
         public bool CallBar { get; set; }
-        public string CallLogTimeout { get; set; } = "";
+        public string CallLogTimeout { get; set; } = "00:00";
         public ManagedUserRightConditionId CallLogTimeout_conditions { get; set; } = new ManagedUserRightConditionId();
         public ManagedCentralisedCallLogging CallLoggingCentralised { get; set; } = new ManagedCentralisedCallLogging();
         public ManagedUserRightConditionId CallLoggingCentralised_conditions { get; set; } = new ManagedUserRightConditionId();
@@ -35,7 +35,7 @@ namespace Galdevia.IPOffice.Manager
         public ManagedUserRightConditionId acw_auto_conditions { get; set; } = new ManagedUserRightConditionId();
         public bool acw_control { get; set; }
         public ManagedUserRightConditionId acw_control_conditions { get; set; } = new ManagedUserRightConditionId();
-        public uint acw_time { get; set; }
+        public uint acw_time { get; set; } = 10;
         public ManagedUserRightConditionId acw_time_conditions { get; set; } = new ManagedUserRightConditionId();
         public bool busy_on_held { get; set; }
         public ManagedUserRightConditionId busy_on_held_conditions { get; set; } = new ManagedUserRightConditionId();
@@ -108,9 +108,9 @@ namespace Galdevia.IPOffice.Manager
         public ManagedUserRightConditionId voicemail_ringback_conditions { get; set; } = new ManagedUserRightConditionId();
         public string wrap_up_time { get; set; } = "";
         public ManagedUserRightConditionId wrap_up_time_conditions { get; set; } = new ManagedUserRightConditionId();
-        public ManagedCfgParkAndPage ParkAndPage1 { get; set; }
-        public ManagedCfgParkAndPage ParkAndPage2 { get; set; }
-        public ManagedCfgParkAndPage ParkAndPage3 { get; set; }
+        public ManagedCfgParkAndPage ParkAndPage1 { get; set; } = new ManagedCfgParkAndPage();
+        public ManagedCfgParkAndPage ParkAndPage2 { get; set; } = new ManagedCfgParkAndPage();
+        public ManagedCfgParkAndPage ParkAndPage3 { get; set; } = new ManagedCfgParkAndPage();
         public ManagedUserRightConditionId dtmf_call_ctrl_conditions { get; set; } = new ManagedUserRightConditionId();
         public string DisplayLocale { get; set; } = "";
         public bool ForceLogin { get; set; }

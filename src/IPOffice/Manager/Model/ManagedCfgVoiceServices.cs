@@ -40,9 +40,9 @@ namespace Galdevia.IPOffice.Manager
         public bool MessagesGoToVisualVoice { get; set; }
         public int MinPasswordLength { get; set; }
         public bool OutcallingControlEnabled { get; set; }
-        public ManagedCfgParkAndPage ParkAndPage1 { get; set; }
-        public ManagedCfgParkAndPage ParkAndPage2 { get; set; }
-        public ManagedCfgParkAndPage ParkAndPage3 { get; set; }
+        public ManagedCfgParkAndPage ParkAndPage1 { get; set; } = new ManagedCfgParkAndPage();
+        public ManagedCfgParkAndPage ParkAndPage2 { get; set; } = new ManagedCfgParkAndPage();
+        public ManagedCfgParkAndPage ParkAndPage3 { get; set; } = new ManagedCfgParkAndPage();
         public int PauseRecordingTimer { get; set; }
         public string PhoneContext { get; set; } = "";
         public bool PlayCallRecordingAdvice { get; set; }
