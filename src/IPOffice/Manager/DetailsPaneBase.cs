@@ -155,8 +155,9 @@ namespace Galdevia.IPOffice.Manager
         private static readonly System.Collections.Generic.HashSet<Binding> convertedBindings = new System.Collections.Generic.HashSet<Binding>();
 
         /// <summary>
-        /// Check boxes bind their CheckState to the records' bool fields: the binding converts
-        /// between the two (Mono's bindings do not do it themselves).
+        /// Check boxes bind their CheckState to the records' bool fields, and address boxes their
+        /// Text to IPAddress fields: the binding converts between the two (Mono's bindings do not
+        /// do it themselves).
         /// </summary>
         private static void ConvertCheckStateBindings(Control parent)
         {
@@ -168,6 +169,11 @@ namespace Galdevia.IPOffice.Manager
                     {
                         binding.Format += (sender, e) => { if (e.Value is bool && e.DesiredType == typeof(CheckState)) e.Value = (bool)e.Value ? CheckState.Checked : CheckState.Unchecked; };
                         binding.Parse += (sender, e) => { if (e.Value is CheckState && e.DesiredType == typeof(bool)) e.Value = (CheckState)e.Value != CheckState.Unchecked; };
+                    }
+                    else if (binding.PropertyName == "Text" && convertedBindings.Add(binding))
+                    {
+                        binding.Format += (sender, e) => { if (e.Value is System.Net.IPAddress && e.DesiredType == typeof(string)) e.Value = e.Value.ToString(); };
+                        binding.Parse += (sender, e) => { if (e.Value is string && e.DesiredType == typeof(System.Net.IPAddress)) e.Value = System.Net.IPAddress.Parse((string)e.Value); };
                     }
                 }
                 ConvertCheckStateBindings(control);
