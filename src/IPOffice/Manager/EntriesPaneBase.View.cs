@@ -403,8 +403,9 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// The class name of a record's details page: by its type, and for lines, extensions,
-        /// services and WAN ports by its kind.
+        /// The class name of a record's details page: by its type, for lines, extensions and
+        /// tunnels by its kind and for services by their type; null where it has none. WAN ports
+        /// of every mode have the frame relay page, which hides its frame relay tabs in PPP mode.
         /// </summary>
         public static string PageName(ManagedRecord.ManagedRecordType type, ManagedRecord record)
         {
@@ -423,7 +424,7 @@ namespace Galdevia.IPOffice.Manager
                 case ManagedRecord.ManagedRecordType.TimeProfile: return "TimeProfilePages";
                 case ManagedRecord.ManagedRecordType.IP_Route: return "IPRoutePages";
                 case ManagedRecord.ManagedRecordType.ARSRecord: return "AlternateRouteSelectionPages";
-                case ManagedRecord.ManagedRecordType.Licence:
+                case ManagedRecord.ManagedRecordType.Licence: return "LicencePageEnterprise";
                 case ManagedRecord.ManagedRecordType.Licences_12_0: return "LicencePagePLDS";
                 case ManagedRecord.ManagedRecordType.Location: return "LocationPages";
                 case ManagedRecord.ManagedRecordType.Unit: return "ControlUnitPages";
@@ -431,15 +432,15 @@ namespace Galdevia.IPOffice.Manager
                 case ManagedRecord.ManagedRecordType.AuthorizationCode: return "AuthorizationCodePages";
                 case ManagedRecord.ManagedRecordType.UserRights: return "UserRights32Pages";
                 case ManagedRecord.ManagedRecordType.Tunnel:
-                case ManagedRecord.ManagedRecordType.IPSecPolicy: return "TunnelIPsecPages";
+                case ManagedRecord.ManagedRecordType.IPSecPolicy: return kind.Contains("IPSec") ? "TunnelIPsecPages" : null;
                 case ManagedRecord.ManagedRecordType.BootP: return "BootPPages";
                 case ManagedRecord.ManagedRecordType.E911ZoneTable: return "FCfgE911ZonePages";
                 case ManagedRecord.ManagedRecordType.Conference: return "ConferencePages";
                 case ManagedRecord.ManagedRecordType.LRQSettingSubRecord: return "LRQPages";
                 case ManagedRecord.ManagedRecordType.Service:
-                    return kind.Contains("WAN") ? "WANServicePages" : "NormalServicePages";
+                    return (record as ManagedCfgService)?.SrvType == ServiceType.WAN ? "WANServicePages" : "NormalServicePages";
                 case ManagedRecord.ManagedRecordType.WanPort:
-                    return kind.Contains("FrameRelay") ? "WanPortFrameRelayPages" : kind.Contains("PPP") ? "WanPortPPPPages" : "WANPages";
+                    return "WanPortFrameRelayPages";
                 case ManagedRecord.ManagedRecordType.Extension:
                     if (kind.Contains("SIP")) return "ExtensionPagesSIP";
                     if (kind.Contains("VPN")) return "ExtensionPagesVPN";

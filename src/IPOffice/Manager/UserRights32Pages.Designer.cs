@@ -805,7 +805,7 @@ namespace Galdevia.IPOffice.Manager
             // PhoneManagerAgentModeCheckBox
             // 
             resources.ApplyResources(this.PhoneManagerAgentModeCheckBox, "PhoneManagerAgentModeCheckBox");
-            this.PhoneManagerAgentModeCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.managedCfgUserRightsBindingSource, "phone_manager_agent_mode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.PhoneManagerAgentModeCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.managedCfgUserRightsBindingSource, "phone_manager_agent_mode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.PhoneManagerAgentModeCheckBox.Name = "PhoneManagerAgentModeCheckBox";
             this.PhoneManagerAgentModeCheckBox.UseVisualStyleBackColor = true;
             // 

@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Galdevia.IPOffice.Localise;
+using Galdevia.IPOffice.Manager;
+using Xunit;
+using RecordType = Galdevia.IPOffice.Manager.ManagedRecord.ManagedRecordType;
+
+namespace Manager.Tests
+{
+    public class PagesRecTests
+    {
+        public PagesRecTests()
+        {
+            Environment.SetEnvironmentVariable("MANAGER_APPDATA", Path.Combine(Path.GetTempPath(), "manager-tests-appdata.xml"));
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                yield return control;
+                foreach (Control child in All(control))
+                {
+                    yield return child;
+                }
+            }
+        }
+
+        /// <summary>Opens a saved configuration in the main window and runs a check on it.</summary>
+        private static void WithOpenedConfiguration(ManagedCfgSystem saved, Action<MainForm> check)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            saved.SaveConfigFile(path);
+            var thrown = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler handler = (sender, e) => thrown.Add(e.Exception);
+            Application.ThreadException += handler;
+            MainForm form = Program.CreateMainForm(new string[0]);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.True(form.DoOpenConfigFile(path, "", false));
+                Application.DoEvents();
+                check(form);
+                Assert.Empty(thrown);
+            }
+            finally
+            {
+                Application.ThreadException -= handler;
+                foreach (DetailsPaneBase details in form.StandardView.TreeView.DetailsPane.Controls.OfType<DetailsPaneBase>())
+                {
+                    details.IsDirty = false;
+                }
+                form.Close();
+                form.Dispose();
+                File.Delete(path);
+            }
+        }
+
+        private static DetailsPaneBase Display(MainForm form, ManagedRecord record)
+        {
+            form.StandardView.TreeView.DisplayPage(form.CurrentSystem.GetKey(), record.Type, record.GetKey(), true);
+            Application.DoEvents();
+            return Assert.IsType<DetailsPaneBase>(form.StandardView.TreeView.DetailsPane.Controls[0]);
+        }
+
+        [Fact]
+        public void EachRecordTypesPageShowsItsRecordsAndAnEditReachesTheRecord()
+        {
+            // Record type, its page, the field a text box of the page shows, and a new value for it.
+            var cases = new[]
+            {
+                Tuple.Create(RecordType.ShortCode, "ShortCodePages", "Code", "*55"),
+                Tuple.Create(RecordType.Service, "NormalServicePages", "Name", "Dial out"),
+                Tuple.Create(RecordType.RAS, "RASPages", "Name", "Remote"),
+                Tuple.Create(RecordType.WanPort, "WanPortFrameRelayPages", "Name", "Port 2"),
+                Tuple.Create(RecordType.Directory, "DirectoryPages", "Name", "Reception"),
+                Tuple.Create(RecordType.TimeProfile, "TimeProfilePages", "Name", "Nights"),
+                Tuple.Create(RecordType.IP_Route, "IPRoutePages", "IPAddr", "10.1.2.0"),
+                Tuple.Create(RecordType.ARSRecord, "AlternateRouteSelectionPages", "Name", "Trunks"),
+                Tuple.Create(RecordType.UserRights, "UserRights32Pages", "Name", "Barred"),
+                Tuple.Create(RecordType.AuthorizationCode, "AuthorizationCodePages", "AuthorizationCode", "1234"),
+                Tuple.Create(RecordType.E911ZoneTable, "FCfgE911ZonePages", (string)null, (string)null),
+                Tuple.Create(RecordType.BootP, "BootPPages", (string)null, (string)null),
+                Tuple.Create(RecordType.LRQSettingSubRecord, "LRQPages", (string)null, (string)null),
+                Tuple.Create(RecordType.Conference, "ConferencePages", "Name", "Weekly"),
+                Tuple.Create(RecordType.Location, "LocationPages", (string)null, (string)null),
+            };
+            var saved = new ManagedCfgSystem { Name = "Site1" };
+            foreach (var c in cases)
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    ManagedRecord record = saved.NewItem(c.Item1);
+                    if (record.GetType().GetProperty("Name") != null)
+                    {
+                        record.GetType().GetProperty("Name").SetValue(record, c.Item1 + " " + i);
+                    }
+                    if (record is ManagedCfgConference)
+                    {
+                        ((ManagedCfgConference)record).ConferenceID = "10" + i;
+                    }
+                }
+            }
+            ManagedRecord wan = saved.NewItem(RecordType.Service);
+            ((ManagedCfgService)wan).SrvType = ServiceType.WAN;
+
+            WithOpenedConfiguration(saved, form =>
+            {
+                foreach (var c in cases)
+                {
+                    // Both records in turn, each page's tabs in turn.
+                    foreach (ManagedRecord record in form.CurrentSystem.ManagedList(c.Item1).Cast<ManagedRecord>().Where(r => !(r is ManagedCfgService) || ((ManagedCfgService)r).SrvType != ServiceType.WAN))
+                    {
+                        DetailsPaneBase details = Display(form, record);
+                        Assert.Equal(c.Item2, details.DetailsControl.GetType().Name);
+                        foreach (TabControl tabs in All(details.DetailsControl).OfType<TabControl>().ToList())
+                        {
+                            for (int tab = 0; tab < tabs.TabPages.Count; tab++)
+                            {
+                                tabs.SelectedIndex = tab;
+                                Application.DoEvents();
+                            }
+                        }
+                        string name = record.GetType().GetProperty("Name") != null ? (string)record.GetType().GetProperty("Name").GetValue(record) : null;
+                        if (name != null)
+                        {
+                            Assert.Contains(name, details.Caption + string.Concat(All(details.DetailsControl).Select(x => x.Text)));
+                        }
+                    }
+                    if (c.Item3 == null)
+                    {
+                        continue;
+                    }
+                    ManagedRecord edited = form.CurrentSystem.ManagedList(c.Item1).Cast<ManagedRecord>().First();
+                    DetailsPaneBase page = Display(form, edited);
+                    Control box = All(page.DetailsControl).First(x => x.DataBindings.Cast<Binding>().Any(b => b.PropertyName == "Text" && b.BindingMemberInfo.BindingField == c.Item3));
+                    Assert.Equal(Convert.ToString(edited.GetType().GetProperty(c.Item3).GetValue(edited)), box.Text);
+                    box.Text = c.Item4;
+                    box.DataBindings.Cast<Binding>().First(b => b.PropertyName == "Text").WriteValue();
+                    page.btnOK_Click(page, EventArgs.Empty);
+                    Application.DoEvents();
+                    Assert.Equal(c.Item4, Convert.ToString(edited.GetType().GetProperty(c.Item3).GetValue(edited)));
+                }
+                Assert.Equal("WANServicePages", Display(form, form.CurrentSystem.ManagedList(RecordType.Service).Cast<ManagedCfgService>().Single(s => s.SrvType == ServiceType.WAN)).DetailsControl.GetType().Name);
+            });
+        }
+
+        [Fact]
+        public void LicencePageListsTheConfigurationsLicencesWithTheirComputedStatus()
+        {
+            // A release before 10 lists the licence file's entries beside the keys.
+            var saved = new ManagedCfgSystem { Name = "Site1", MajorVersion = 9 };
+            var adi = (ManagedCfgLicence)saved.NewItem(RecordType.Licence);
+            adi.LicenceKey = "ABCDEFGHIJKLMNOPQRSTUVWXYZ012345";
+            saved.NewItem(RecordType.Licences_12_0);
+
+            WithOpenedConfiguration(saved, form =>
+            {
+                ManagedRecord licence = Assert.Single(form.CurrentSystem.ManagedList(RecordType.Licence).Cast<ManagedRecord>());
+                DetailsPaneBase details = Display(form, licence);
+                Assert.IsType<LicencePageEnterprise>(details.DetailsControl);
+                ListView list = All(details.DetailsControl).OfType<ListView>().First(l => l.Columns.Count > 3);
+                // The key that can't be verified is not recognised, and the list leaves such keys
+                // out; the licence file's entry is listed with the status computed for it.
+                ListViewItem row = Assert.Single(list.Items.Cast<ListViewItem>());
+                Assert.Contains(row.SubItems.Cast<ListViewItem.ListViewSubItem>(), s => s.Text == LocalisedString.GetString("LIC_MGM_INVALID"));
+            });
+        }
+    }
+}
