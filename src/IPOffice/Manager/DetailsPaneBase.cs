@@ -172,8 +172,8 @@ namespace Galdevia.IPOffice.Manager
                     }
                     else if (binding.PropertyName == "Text" && convertedBindings.Add(binding))
                     {
-                        binding.Format += (sender, e) => { if (e.Value is System.Net.IPAddress && e.DesiredType == typeof(string)) e.Value = e.Value.ToString(); };
-                        binding.Parse += (sender, e) => { if (e.Value is string && e.DesiredType == typeof(System.Net.IPAddress)) e.Value = System.Net.IPAddress.Parse((string)e.Value); };
+                        binding.Format += (sender, e) => { if (e.Value is System.Net.IPAddress) e.Value = e.Value.ToString(); };
+                        binding.Parse += (sender, e) => { System.Net.IPAddress address; if (e.Value is string && e.DesiredType == typeof(System.Net.IPAddress) && System.Net.IPAddress.TryParse((string)e.Value, out address)) e.Value = address; };
                     }
                 }
                 ConvertCheckStateBindings(control);

@@ -170,7 +170,7 @@ namespace Galdevia.IPOffice.Manager
                 return;
             }
             string fileName = string.IsNullOrEmpty(CurrentFileName) ? Path.Combine(_appData.WorkingDirectory, CurrentSystem.Name + ".cfg") : CurrentFileName;
-            if (saveConfigFileDialog(ref fileName))
+            if (saveConfigFileDialog(ref fileName) && new CfgFileEncyptionUtils().GetFilePasswordForEncryption(ref cfgFilePassword) != ConfigFileStatus.PasswordDialogCanceled)
             {
                 standardView.CheckDirtyRecord();
                 if (SaveConfigFile(CurrentSystem, fileName))
@@ -400,12 +400,11 @@ namespace Galdevia.IPOffice.Manager
         #region View
 
         /// <summary>
-        /// View menu: a checked item shows its pane or toolbar.
+        /// View menu: a checked item shows its pane or toolbar (the click has already checked or unchecked it).
         /// </summary>
         private void ViewPaneMenuItem_CheckStateChanged(object sender, EventArgs e)
         {
             ToolStripMenuItem item = (ToolStripMenuItem)sender;
-            item.Checked = !item.Checked;
             MainViewInfo vInfo = ViewInfo;
             if (item == navigationPaneToolStripMenuItem || item == mnuNavigationPane)
                 vInfo.ShowNavigationPane = item.Checked;
@@ -773,7 +772,7 @@ namespace Galdevia.IPOffice.Manager
             {
                 upgdWizard = new UpgradeWiz(GetDummySystem());
             }
-            upgdWizard.DisplayType = UpgradeWiz.WizardDisplayTypes.LOCATE;
+            upgdWizard.DisplayType = upgradeMode ? UpgradeWiz.WizardDisplayTypes.UPGRADE : UpgradeWiz.WizardDisplayTypes.LOCATE;
             upgdWizard.IsDiscoveryCompleted = false;
             upgdWizard.SendReceiveConfigMode = false;
             return true;
@@ -864,7 +863,10 @@ namespace Galdevia.IPOffice.Manager
         /// </summary>
         private void upgradeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            UploadFiles("system/");
+            if (ConfigureSearchWizard(true, true, false, false, HelpContextEnum.UpgradeWizNetProgress))
+            {
+                DoShowUpgdWizard();
+            }
         }
 
         private void changeModeToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -1260,20 +1262,17 @@ namespace Galdevia.IPOffice.Manager
 
         private void HelpContents_Click(object sender, EventArgs e)
         {
-            SetHelpNameSpace();
-            System.Windows.Forms.Help.ShowHelp(this, ManagerHelpProvider.HelpNamespace, HelpNavigator.TableOfContents);
+            HelpViewer.Show(this, HelpNavigator.TableOfContents);
         }
 
         private void HelpIndex_Click(object sender, EventArgs e)
         {
-            SetHelpNameSpace();
-            System.Windows.Forms.Help.ShowHelpIndex(this, ManagerHelpProvider.HelpNamespace);
+            HelpViewer.Show(this, HelpNavigator.Index);
         }
 
         private void HelpSearch_Click(object sender, EventArgs e)
         {
-            SetHelpNameSpace();
-            System.Windows.Forms.Help.ShowHelp(this, ManagerHelpProvider.HelpNamespace, HelpNavigator.Find, "");
+            HelpViewer.Show(this, HelpNavigator.Find);
         }
 
         private void HelpAbout_Click(object sender, EventArgs e)

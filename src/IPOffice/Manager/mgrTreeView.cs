@@ -270,6 +270,8 @@ namespace Galdevia.IPOffice.Manager
                 _detailsPanel.Controls.Clear();
                 _detailsPanel.Controls.Add(_details);
             }
+            // The advanced view hides the details pane's controls until a page is shown (UserPane.UpdateUI).
+            _details.Visible = true;
         }
 
         /// <summary>
@@ -411,7 +413,12 @@ namespace Galdevia.IPOffice.Manager
             _mainView.ClearErrors();
             foreach (ManagedCfgSystem system in _systems)
             {
-                _mainView.AddErrors(system.ValidateAllFields(), system);
+                _mainView.AddErrors(system.ValidateConfig(), system);
+            }
+            // The checks across the systems of a network, as when they are loaded (MainView.SetSystems).
+            if (MainForm.Instance.SCNMode && MainForm.Instance.SCNList != null)
+            {
+                _mainView.AddErrors(MainForm.Instance.SCNList.GetFirstSCN().Validate());
             }
         }
 
@@ -564,28 +571,70 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// Connects a configuration to a unit: the unit chosen in the select-unit dialog is
-        /// read and joins the loaded systems.
+        /// Connects a configuration to a unit: the unit chosen in the select-unit dialog is read,
+        /// joins the network and is linked to the configuration by a pair of IP Office lines of
+        /// the kind chosen in the SCN line type dialog; the network view then shows them.
         /// </summary>
         public void ConnectToIPOffice(ManagedCfgSystem system)
         {
             MainForm form = MainForm.Instance;
-            if (form.ConfigureSearchWizard(false, false, false, false, Galdevia.IPOffice.Help.HelpContextEnum.SCN_Addition)
-                && form.UpgradeWizard.ShowDialog(form) == DialogResult.OK
-                && form.Upload3p2Configs(form.UpgradeWizard.SelectedList))
+            if (form.SCNList == null || form.SCNList.GetFirstSCN().GetSCNNodeBySystem(system) == null)
             {
-                SetSystems(form.Systems);
+                form.GetConsolidatedSCN(form.Systems);
+            }
+            SCN scn = form.SCNList.GetFirstSCN();
+            List<ManagedCfgSystem> before = new List<ManagedCfgSystem>(form.Systems);
+            if (scn.AddToSCN(new SCNNode(string.Empty)))
+            {
+                using (DlgSCNLineType lineType = new DlgSCNLineType())
+                {
+                    lineType.ShowDialog(form);
+                    foreach (ManagedCfgSystem read in form.Systems)
+                    {
+                        if (!lineType.OperationCanceled && !before.Contains(read))
+                        {
+                            SCNNode added = new SCNNode(read.IPAddress.ToString()) { AttachedSystem = read };
+                            scn.AddSCNElements(added);
+                            scn.GetSCNNodeBySystem(system).LinkExpansionTo(added, LineSubType.PartnerClient, LineIPOSecurityLevel.Preferred, scn.NextSCNGroupId(), string.Empty, lineType.LineType == 1);
+                        }
+                    }
+                }
+                _mainView.SetSystems(form.Systems);
+                SelectSCNNode(form.SCNList.GetFirstSCN().Id);
             }
         }
 
         public bool IsNetworkViewerOrIPOfficeNode(bool networkViewer)
         {
-            return !networkViewer && tree.SelectedNode != null && tree.SelectedNode.Tag is ManagedCfgSystem;
+            return networkViewer ? ntool != null && _details.DetailsControl == ntool : tree.SelectedNode != null && tree.SelectedNode.Tag is ManagedCfgSystem;
         }
 
+        /// <summary>
+        /// Shows the network page (the mid-market viewer in mid-market mode) with the nodes of the network.
+        /// </summary>
         public void SelectSCNNode(string id)
         {
-            DisplayDefaultPage();
+            SCN scn = MainForm.Instance.SCNList != null ? MainForm.Instance.SCNList.GetSCNById(id) : null;
+            if (scn == null)
+            {
+                DisplayDefaultPage();
+                return;
+            }
+            if (ntool == null)
+            {
+                ntool = _entries.CreateCustomPage(MainForm.Instance.MidMarketMode ? typeof(MidMarketViewer) : typeof(NetworkViewer)) as DetailsPaneControl;
+            }
+            if (ntool is NetworkViewer)
+            {
+                ((NetworkViewer)ntool).ShowSCN(scn);
+            }
+            else
+            {
+                ((MidMarketViewer)ntool).PopulateNodes();
+            }
+            ShowPanes();
+            _details.DetailsControl = ntool;
+            ntool.Visible = true;
         }
 
         public void UpdateSCNSharedObjectNodes(bool update)
