@@ -21,7 +21,7 @@ namespace Galdevia.IPOffice.Manager
         public bool IsFormatDayMonth { get; set; }
         public bool IsFormatMonthDay { get; set; }
         public bool LogInternal { get; set; }
-        public uint SMDRBuffer { get; set; }
+        public uint SMDRBuffer { get; set; } = 500; // records kept, 10 to 3000
         public IPAddress SMDRIPAddress { get; set; } = IPAddress.Any;
         public uint SMDRPort { get; set; }
         public bool UseUDP { get; set; }

@@ -83,7 +83,7 @@ namespace Galdevia.IPOffice.Manager
 
         public string PlatformType { get; set; }
 
-        public string Language { get; set; }
+        public string Language { get; set; } = "";
 
         public string ContactInfo { get; set; }
 
