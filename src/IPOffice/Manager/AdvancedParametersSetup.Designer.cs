@@ -398,7 +398,7 @@ namespace Galdevia.IPOffice.Manager
             // cbBusyToneDetectionMode
             // 
             resources.ApplyResources(this.cbBusyToneDetectionMode, "cbBusyToneDetectionMode");
-            this.tlpBusyToneDetection.SetColumnSpan(this.cbBusyToneDetectionMode, 4);
+            this.tlpBusyToneDetection.SetColumnSpan(this.cbBusyToneDetectionMode, 3); // from the second of four columns it spans three (Mono throws past the last)
             this.cbBusyToneDetectionMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbBusyToneDetectionMode.Name = "cbBusyToneDetectionMode";
             this.cbBusyToneDetectionMode.SelectedIndexChanged += new System.EventHandler(this.cbBusyToneDetectionMode_SelectedIndexChanged);

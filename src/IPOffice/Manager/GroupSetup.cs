@@ -745,7 +745,8 @@ namespace Galdevia.IPOffice.Manager
 
         private void dgvGroups_SelectionChanged(object sender, EventArgs e)
         {
-            if (dgvGroups.Rows.Count > 0)
+            // Mono rebinds the grid when its window is made, with no current row for a moment.
+            if (dgvGroups.Rows.Count > 0 && dgvGroups.CurrentRow != null)
             {
                 // Tab on the last column or Shift+Tab on the first sets these flags in
                 // dgvGroups_KeyDown. The selection then takes the neighbouring row's extension,
@@ -980,7 +981,7 @@ namespace Galdevia.IPOffice.Manager
             // 
             // gbGroups
             // 
-            this.tlpGroups.SetColumnSpan(this.gbGroups, 2);
+            this.tlpGroups.SetColumnSpan(this.gbGroups, 1); // from the last of two columns it spans one (Mono throws past the last)
             this.gbGroups.Controls.Add(this.dgvGroups);
             resources.ApplyResources(this.gbGroups, "gbGroups");
             this.gbGroups.Name = "gbGroups";
@@ -1039,7 +1040,7 @@ namespace Galdevia.IPOffice.Manager
             // 
             // gbGroupUsers
             // 
-            this.tlpGroups.SetColumnSpan(this.gbGroupUsers, 2);
+            this.tlpGroups.SetColumnSpan(this.gbGroupUsers, 1); // as gbGroups
             this.gbGroupUsers.Controls.Add(this.groupsSelectionControl);
             resources.ApplyResources(this.gbGroupUsers, "gbGroupUsers");
             this.gbGroupUsers.Name = "gbGroupUsers";
