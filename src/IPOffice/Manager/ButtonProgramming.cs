@@ -1898,7 +1898,7 @@ namespace Galdevia.IPOffice.Manager
             {
                 foreach (ManagedCfgUser user in this.clonedUsers)
                 {
-                    if (realuser.Equals(user))
+                    if (realuser.RecordGuid == user.RecordGuid) // a copy keeps its record's Guid
                     {
                         return user;
                     }

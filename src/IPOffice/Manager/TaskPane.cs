@@ -34,9 +34,9 @@ namespace Galdevia.IPOffice.Manager
             pagePanel.Dock = DockStyle.Fill;
             pagePanel.AutoScroll = true;
             btnHome = NewButton("Home", delegate { Home(); });
-            btnBack = NewButton("Back", delegate { if (TaskController != null) TaskController.Back(); });
-            btnSave = NewButton(Properties.Resources.OK, delegate { if (TaskController != null) TaskController.Save(); });
-            btnCancel = NewButton(Properties.Resources.ADMIN_REPORT_CANCEL, delegate { if (TaskController != null) TaskController.Cancel(); });
+            btnBack = NewButton("Back", delegate { if (ShowsSetupPage) SetupController.Instance.Back(); else if (TaskController != null) TaskController.Back(); });
+            btnSave = NewButton(Properties.Resources.OK, delegate { if (ShowsSetupPage) SetupController.Instance.Save(); else if (TaskController != null) TaskController.Save(); });
+            btnCancel = NewButton(Properties.Resources.ADMIN_REPORT_CANCEL, delegate { if (ShowsSetupPage) SetupController.Instance.Cancel(); else if (TaskController != null) TaskController.Cancel(); });
             btnHelp = NewButton("?", delegate { ProvideHelp(); });
             buttonPanel = new FlowLayoutPanel();
             buttonPanel.Dock = DockStyle.Bottom;
@@ -69,6 +69,15 @@ namespace Galdevia.IPOffice.Manager
         }
 
         public ITaskController TaskController { get; set; }
+
+        /// <summary>
+        /// True while the page shown is a setup's own page: the setup controller saves, cancels and
+        /// goes back for it, the task controller for a task's page.
+        /// </summary>
+        private bool ShowsSetupPage
+        {
+            get { return TaskController != null && _taskControl != null && !TaskController.IsTaskPage(_taskControl); }
+        }
 
         public TaskControl TaskControl
         {

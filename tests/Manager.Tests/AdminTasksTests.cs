@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Galdevia.IPOffice.Localise;
+using Galdevia.IPOffice.Manager;
+using Xunit;
+
+namespace Manager.Tests
+{
+    public class AdminTasksTests : IDisposable
+    {
+        readonly MainForm form;
+        readonly ManagedCfgSystem system;
+
+        /// <summary>
+        /// Creates a key system's configuration as File | New does, adds a user, a hunt group, a
+        /// speed dial and a licence to it, and switches the main window to the admin tasks view
+        /// through its View menu.
+        /// </summary>
+        public AdminTasksTests()
+        {
+            Environment.SetEnvironmentVariable("MANAGER_APPDATA", Path.Combine(Path.GetTempPath(), "manager-tests-appdata.xml"));
+            // The controllers are the program's singletons: each test's window gets its own.
+            typeof(TaskController).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            typeof(SetupController).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            form = Program.CreateMainForm(new string[0]);
+            form.Show();
+            Application.DoEvents();
+            form.createNewToolStripMenuItem_Click(form, EventArgs.Empty);
+            Application.DoEvents();
+            OfflineConfig page = form.StandardView.RightPane.Controls.OfType<OfflineConfig>().Single();
+            ((RadioButton)page.Controls.Find("radioBtnKey", true).Single()).Checked = true;
+            ((Button)page.Controls.Find("btnOk", true).Single()).PerformClick();
+            Application.DoEvents();
+
+            system = form.CurrentSystem;
+            system.Name = "Site1";
+            ManagedCfgUser user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
+            user.Name = "Alice";
+            user.FullName = "Alice Smith";
+            user.Extn = "201";
+            ManagedCfgHuntGroup group = (ManagedCfgHuntGroup)system.NewItem(ManagedRecord.ManagedRecordType.cfgHuntGroup);
+            group.Name = "Sales";
+            group.Extn = "779";
+            ManagedCfgDirectory speedDial = (ManagedCfgDirectory)system.NewItem(ManagedRecord.ManagedRecordType.Directory);
+            speedDial.Name = "Plumber";
+            speedDial.Number = "0123456";
+            ((ManagedCfgLicence)system.NewItem(ManagedRecord.ManagedRecordType.Licence)).LicenceKey = "ABCDEFGHIJKLMNOPQRSTUVWXYZ012345";
+            // View | Admin Tasks (the item's Click handler).
+            typeof(MainForm).GetMethod("adminTasksViewToolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            form.Close();
+            form.Dispose();
+        }
+
+        static IEnumerable<Control> All(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                yield return child;
+                foreach (Control descendant in All(child))
+                {
+                    yield return descendant;
+                }
+            }
+        }
+
+        /// <summary>The texts a page shows in its boxes, grids, lists and trees.</summary>
+        static string Shown(Control page)
+        {
+            List<string> texts = new List<string>();
+            foreach (Control control in All(page))
+            {
+                if (control is DataGridView)
+                    texts.AddRange(((DataGridView)control).Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => Convert.ToString(c.FormattedValue)));
+                else if (control is TreeView)
+                    texts.AddRange(((TreeView)control).Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>())).Select(n => n.Text));
+                else if (control is TextBox || control is ComboBox)
+                    texts.Add(control.Text);
+            }
+            return string.Join("|", texts);
+        }
+
+        /// <summary>Clicks a navigation button as the user does (Mono's PerformClick needs a focusable button).</summary>
+        static void Click(Button button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        static List<Button> Buttons<T>(Control container)
+        {
+            return All(container).OfType<Button>().Where(b => b.Tag is T).ToList();
+        }
+
+        [Fact]
+        public void EachSetupAndTaskOfTheViewOpensAndShowsTheConfiguration()
+        {
+            TaskPane pane = TaskController.Instance.TaskPane;
+            Assert.Equal(ApplicationView.AdminTasks, form.StandardView.CurrentView);
+            Dictionary<string, string> shown = new Dictionary<string, string>();
+            foreach (Button setupButton in Buttons<Setup>((Control)SetupController.Instance.SetupContainer))
+            {
+                Click(setupButton);
+                Assert.IsType(((Setup)setupButton.Tag).Type, pane.TaskControl);
+                shown[pane.TaskControl.GetType().Name] = Shown(pane.TaskControl);
+                foreach (Button taskButton in Buttons<Task>(TaskController.Instance.TaskContainer))
+                {
+                    Click(taskButton);
+                    Assert.IsType(((Task)taskButton.Tag).Type, pane.TaskControl);
+                    shown[pane.TaskControl.GetType().Name] = Shown(pane.TaskControl);
+                }
+            }
+
+            Assert.False(form.IsDisposed);
+            Assert.Equal(new[] { "AdvancedParametersSetup", "AdvancedSettings", "AutoAttendantSetup", "AuxiliaryEquipmentSetup", "ButtonProgramming",
+                "DoNotDisturbExceptionList", "GroupSetup", "Inventory", "LicenseManagement", "ListManagement", "SIPTrunks", "SpeedDial", "SystemSetup",
+                "Trunks", "UsersSetup" }, shown.Keys.OrderBy(k => k));
+            Assert.Contains("Site1", shown["SystemSetup"]);
+            Assert.Contains("#201|Alice Smith", shown["UsersSetup"]);
+            Assert.Contains("|779|", shown["GroupSetup"]);
+            Assert.Contains("Plumber|0123456", shown["SpeedDial"]);
+            Assert.Contains("ABCDEFGHIJKLMNOPQRSTUVWXYZ012345|", shown["LicenseManagement"]);
+            Assert.Contains("|" + LocalisedString.GetString("LIC_MGM_INVALID") + "|", shown["LicenseManagement"]);
+        }
+    }
+}
