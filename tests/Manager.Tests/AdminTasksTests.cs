@@ -130,5 +130,41 @@ namespace Manager.Tests
             Assert.Contains("ABCDEFGHIJKLMNOPQRSTUVWXYZ012345|", shown["LicenseManagement"]);
             Assert.Contains("|" + LocalisedString.GetString("LIC_MGM_INVALID") + "|", shown["LicenseManagement"]);
         }
+
+        static Button PaneButton(string name)
+        {
+            return (Button)typeof(TaskPane).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(TaskController.Instance.TaskPane);
+        }
+
+        [Fact]
+        public void AnEditSavedInASetupPageReachesTheConfiguration()
+        {
+            Click(Buttons<Setup>((Control)SetupController.Instance.SetupContainer).Single(b => ((Setup)b.Tag).Type == typeof(AdvancedParametersSetup)));
+            ComboBox holdReminder = (ComboBox)TaskController.Instance.TaskPane.TaskControl.Controls.Find("cbHoldReminderTime", true).Single();
+            Assert.Equal(system.Telephony.HoldTimeout + " *", holdReminder.Text);
+
+            holdReminder.SelectedItem = "15";
+            Assert.True(PaneButton("btnSave").Enabled);
+            Click(PaneButton("btnSave"));
+
+            Assert.Equal(15u, system.Telephony.HoldTimeout);
+            Assert.False(TaskController.Instance.TaskPane.IsDirty);
+        }
+
+        [Fact]
+        public void ASetupOpensByNameFromTheHomePageAndHomeReturnsToIt()
+        {
+            TaskPane pane = TaskController.Instance.TaskPane;
+            Assert.IsType<Inventory>(pane.TaskControl);
+            Setup trunks = SetupController.Instance.Setups.Single(s => s.Type == typeof(Trunks));
+
+            ((SetupContainer)SetupController.Instance.SetupContainer).SelectSetup(trunks.Name);
+            Application.DoEvents();
+            Assert.IsType<Trunks>(pane.TaskControl);
+            Assert.Same(trunks.Tasks, TaskController.Instance.TaskContainer.DataSource);
+
+            Click(PaneButton("btnHome"));
+            Assert.IsType<Inventory>(pane.TaskControl);
+        }
     }
 }
