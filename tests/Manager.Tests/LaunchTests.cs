@@ -1,0 +1,281 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Galdevia.IPOffice.Manager;
+using UnitServer = UnitStandIn.UnitServer;
+using UpgdWiz;
+using Xunit;
+
+namespace Manager.Tests
+{
+    [Collection("Unit stand-in")]
+    public class LaunchTests
+    {
+        public LaunchTests()
+        {
+            Environment.SetEnvironmentVariable("MANAGER_APPDATA", Path.Combine(Path.GetTempPath(), "manager-tests-appdata.xml"));
+        }
+
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                yield return control;
+                foreach (Control child in AllControls(control))
+                {
+                    yield return child;
+                }
+            }
+        }
+
+        private static IEnumerable<ToolStripItem> AllItems(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                yield return item;
+                if (item is ToolStripDropDownItem)
+                {
+                    foreach (ToolStripItem child in AllItems(((ToolStripDropDownItem)item).DropDownItems))
+                    {
+                        yield return child;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Clicks a menu item of the main window by its name, as the user does.
+        /// </summary>
+        private static void ClickMenu(Form form, string name)
+        {
+            AllControls(form).OfType<MenuStrip>().SelectMany(m => AllItems(m.Items)).First(i => i.Name == name).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Runs an action that opens modal dialogs; each dialog, in turn, is handed to the next answer.
+        /// </summary>
+        private static void WithDialogs(Action action, params Action<Form>[] answers)
+        {
+            int next = 0;
+            HashSet<Form> answered = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f) && !(f is UpgradeWiz && !((UpgradeWiz)f).IsDiscoveryCompleted));
+                if (dialog != null && next < answers.Length)
+                {
+                    answered.Add(dialog);
+                    answers[next++](dialog);
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            Assert.Equal(answers.Length, next);
+        }
+
+        private static void ClickButton(Form dialog, string text)
+        {
+            AllControls(dialog).OfType<Button>().First(b => b.Text == text).PerformClick();
+        }
+
+        private static void TypeFileName(Form dialog, string path)
+        {
+            AllControls(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = path;
+            ClickButton(dialog, dialog.Text.StartsWith("Save") ? "Save" : "Open");
+        }
+
+        /// <summary>
+        /// The text of a message box (Mono's draws it, without a label).
+        /// </summary>
+        private static string MessageText(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
+        }
+
+        private static void AnswerPassword(Form dialog, string password)
+        {
+            foreach (TextBox box in AllControls(dialog).OfType<TextBox>())
+            {
+                box.Text = password;
+            }
+            ClickButton(dialog, "OK");
+        }
+
+        /// <summary>
+        /// Answers the select-unit dialog: ticks the unit found, logs in to it, OK.
+        /// </summary>
+        private static Action<Form> SelectUnit(UnitServer unit)
+        {
+            return wizard =>
+            {
+                foreach (ListViewItem item in wizard.Controls.OfType<ListView>().Single().Items) item.Checked = true;
+                TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
+                boxes[1].Text = unit.UserName;
+                boxes[2].Text = unit.Password;
+                ClickButton(wizard, "OK");
+            };
+        }
+
+        [Fact]
+        public void SecuritySettingsAreResetFromTheUnitAndEraseSecurityDefaultClearsThem()
+        {
+            UnitServer unit = new UnitServer(0);
+            unit.Start();
+            UpgradeWiz.UnitAddress = "127.0.0.1";
+            UpgradeWiz.UnitPort = unit.Port;
+            MainForm form = Program.CreateMainForm(new string[0]);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                WithDialogs(() => ClickMenu(form, "securitySettingsToolStripMenuItem"), SelectUnit(unit));
+                ManagedCfgSecServiceUser administrator = form.SecureView.CfgSecurity.ManagedCfgSecServiceUsers.Cast<ManagedCfgSecServiceUser>().Single(u => u.UserName == "Administrator");
+                administrator.Password = "Str0ngerPass";
+                ClickMenu(form, "saveSecuritySettingsToolStripMenuItem");
+                form.SecureView.CfgSecurity.ManagedCfgSecServiceUsers.Cast<ManagedCfgSecServiceUser>().Single(u => u.UserName == "Administrator").Password = "Unsaved123";
+
+                WithDialogs(() => ClickMenu(form, "resetSecuritySettingsToolStripMenuItem"), SelectUnit(unit));
+                Assert.Equal("Str0ngerPass", form.SecureView.CfgSecurity.ManagedCfgSecServiceUsers.Cast<ManagedCfgSecServiceUser>().Single(u => u.UserName == "Administrator").Password);
+
+                Assert.NotEmpty(unit.SecurityConfig);
+                WithDialogs(() => ClickMenu(form, "eraseSecurityDefaultToolStripMenuItem"), SelectUnit(unit));
+                DateTime end = DateTime.Now.AddSeconds(20);
+                while (unit.SecurityConfig.Length > 0 && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                }
+                Assert.Empty(unit.SecurityConfig);
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                unit.Stop();
+            }
+        }
+
+        [Fact]
+        public void FileSaveSaveAsWithPasswordCloseAndReopenGoThroughTheFileMenu()
+        {
+            string first = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            string second = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            ((ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Alice";
+            saved.SaveConfigFile(first);
+            MainForm form = Program.CreateMainForm(new string[0]);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                WithDialogs(() => ClickMenu(form, "openFileToolStripMenuItem"), d => TypeFileName(d, first));
+                Assert.Equal(first, form.CurrentFileName);
+                ((ManagedCfgUser)form.CurrentSystem.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Bob";
+                form.EnableSave();
+                ClickMenu(form, "saveToolStripMenuItem");
+                Assert.Equal(2, ManagedCfgSystem.OpenConfigFile(first).Users().Count);
+
+                WithDialogs(() => ClickMenu(form, "saveAsToolStripMenuItem"), d => TypeFileName(d, second), d => AnswerPassword(d, "Secret123"));
+                Assert.Equal(second, form.CurrentFileName);
+                Assert.StartsWith("EncryptionType=", File.ReadAllText(second));
+                ClickMenu(form, "closeToolStripMenuItem");
+                Assert.Empty(form.Systems);
+
+                WithDialogs(() => ClickMenu(form, "openFileToolStripMenuItem"), d => TypeFileName(d, second), d => AnswerPassword(d, "wrong"), d => AnswerPassword(d, "Secret123"));
+                Assert.Equal(new[] { "Alice", "Bob" }, form.CurrentSystem.Users().Cast<ManagedCfgUser>().Select(u => u.Name).OrderBy(n => n));
+                Assert.StartsWith("EncryptionType=", File.ReadAllText(second));
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                File.Delete(first);
+                File.Delete(second);
+            }
+        }
+
+        [Fact]
+        public void PreferencesWorkingDirectoryViewAndTftpLogComeFromTheirMenus()
+        {
+            string config = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            string workDir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            new ManagedCfgSystem { Name = "Site1" }.SaveConfigFile(config);
+            MainForm form = Program.CreateMainForm(new string[0]);
+            string previousWorkDir = MainForm._appData.WorkingDirectory;
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.True(form.DoOpenConfigFile(config, "", false));
+
+                WithDialogs(() => ClickMenu(form, "preferencesToolStripMenuItem"), d =>
+                {
+                    PropertyGrid grid = AllControls(d).OfType<PropertyGrid>().Single();
+                    ((Galdevia.IPOffice.SecurityManager.AppData)grid.SelectedObject).ValidateConfigOnLoad = false;
+                    d.Close();
+                });
+                Assert.False(Galdevia.IPOffice.SecurityManager.AppData.ReadAppData().ValidateConfigOnLoad);
+
+                WithDialogs(() => ClickMenu(form, "changeWorkingDirectoryToolStripMenuItem"), d =>
+                {
+                    TextBox box = AllControls(d).OfType<TextBox>().Single(t => t.Name == "tbWorkDir");
+                    box.Focus();
+                    box.Text = workDir;
+                    AllControls(d).OfType<Button>().Single(b => b.Name == "btnOK").Focus();
+                    ClickButton(d, "OK");
+                });
+                Assert.Equal(workDir, Galdevia.IPOffice.SecurityManager.AppData.ReadAppData().WorkingDirectory);
+
+                Assert.True(form.StandardView.ShowErrorPane);
+                ClickMenu(form, "errorPaneToolStripMenuItem");
+                Assert.False(form.ViewInfo.ShowErrorPane);
+                Assert.False(form.StandardView.ShowErrorPane);
+
+                Directory.CreateDirectory(workDir);
+                File.WriteAllText(Path.Combine(workDir, "tftp.log"), "sent config");
+                string shown = null;
+                WithDialogs(() => ClickMenu(form, "tFTPLogToolStripMenuItem"), d => { shown = AllControls(d).OfType<TextBox>().Single().Text; d.Close(); });
+                Assert.Equal("sent config", shown);
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                File.Delete(config);
+                MainForm._appData.ValidateConfigOnLoad = true;
+                MainForm._appData.WorkingDirectory = previousWorkDir;
+                MainForm._appData.ViewInfo.ShowErrorPane = true;
+                MainForm._appData.WriteAppData();
+            }
+        }
+
+        [Fact]
+        public void HelpMenuSaysWhenNoHelpFileIsThere()
+        {
+            MainForm form = Program.CreateMainForm(new string[0]);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                string said = null;
+                WithDialogs(() => ClickMenu(form, "HelpContents"), d => { said = MessageText(d); d.Close(); });
+                Assert.Contains("Manager.chm", said);
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+            }
+        }
+    }
+}
