@@ -23,9 +23,7 @@ namespace Manager.Tests
         public AdminTasksTests()
         {
             Environment.SetEnvironmentVariable("MANAGER_APPDATA", Path.Combine(Path.GetTempPath(), "manager-tests-appdata.xml"));
-            // The controllers are the program's singletons: each test's window gets its own.
-            typeof(TaskController).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            typeof(SetupController).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            ForgetControllers();
             form = Program.CreateMainForm(new string[0]);
             form.Show();
             Application.DoEvents();
@@ -54,10 +52,18 @@ namespace Manager.Tests
             Application.DoEvents();
         }
 
+        /// <summary>The controllers are the program's singletons: each test's window gets its own.</summary>
+        static void ForgetControllers()
+        {
+            typeof(TaskController).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            typeof(SetupController).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        }
+
         public void Dispose()
         {
             form.Close();
             form.Dispose();
+            ForgetControllers();
         }
 
         static IEnumerable<Control> All(Control control)
