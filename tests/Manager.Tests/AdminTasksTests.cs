@@ -125,6 +125,10 @@ namespace Manager.Tests
                 }
             }
 
+            // View | Tool tips: every page built takes the admin tasks view's tool tip setting.
+            bool toolTips = form.AdminTasksViewInfo.ShowToolTip;
+            typeof(MainForm).GetMethod("toolTipStripAdminTaskMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+            Assert.Equal(!toolTips, pane.TaskControl.ViewInfo.ShowToolTip);
             Assert.False(form.IsDisposed);
             Assert.Equal(new[] { "AdvancedParametersSetup", "AdvancedSettings", "AutoAttendantSetup", "AuxiliaryEquipmentSetup", "ButtonProgramming",
                 "DoNotDisturbExceptionList", "GroupSetup", "Inventory", "LicenseManagement", "ListManagement", "SIPTrunks", "SpeedDial", "SystemSetup",
