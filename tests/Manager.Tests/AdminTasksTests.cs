@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -22,7 +21,7 @@ namespace Manager.Tests
         /// </summary>
         public AdminTasksTests()
         {
-            Environment.SetEnvironmentVariable("MANAGER_APPDATA", Path.Combine(Path.GetTempPath(), "manager-tests-appdata.xml"));
+            FreshPreferences.Use();
             ForgetControllers();
             form = Program.CreateMainForm(new string[0]);
             form.Show();
