@@ -14,6 +14,11 @@ namespace Manager.Tests
     [Collection("Unit stand-in")]
     public class NetworkTests
     {
+        public NetworkTests()
+        {
+            FreshPreferences.Use();
+        }
+
         private static SCNNode Node(SCN scn, string address, string name)
         {
             SCNNode node = new SCNNode(address) { AttachedSystem = new ManagedCfgSystem { Name = name } };
@@ -46,18 +51,43 @@ namespace Manager.Tests
             return path;
         }
 
+        /// <summary>The unit stand-in, holding a configuration named Remote, where discovery looks.</summary>
+        private static UnitServer StartUnit()
+        {
+            UnitServer unit = new UnitServer(0) { Name = "Remote", Version = "11.0 (1)" };
+            unit.Start();
+            UpgradeWiz.UnitAddress = "127.0.0.1";
+            UpgradeWiz.UnitPort = unit.Port;
+            string remotePath = SavedConfig(new ManagedCfgSystem { Name = "Remote", IsPrimaryServer = false });
+            unit.Config = File.ReadAllBytes(remotePath);
+            File.Delete(remotePath);
+            return unit;
+        }
+
+        /// <summary>Picks the unit in the select-unit dialog and logs in to it.</summary>
+        private static Func<Form, bool> PickUnit(UnitServer unit)
+        {
+            return dialog =>
+            {
+                UpgradeWiz wizard = dialog as UpgradeWiz;
+                if (wizard == null) return false;
+                wizard.Controls.OfType<ListView>().Single().Items[0].Checked = true;
+                TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
+                boxes[1].Text = unit.UserName;
+                boxes[2].Text = unit.Password;
+                wizard.AcceptButton.PerformClick();
+                return true;
+            };
+        }
+
         /// <summary>
         /// Opens the local configuration, runs Tools | Connect To on the unit stand-in (picked in
         /// the select-unit dialog), answers the SCN line type dialog with the given button, then checks.
         /// </summary>
         private static void ConnectTo(ManagedCfgSystem local, bool fallback, string lineTypeButton, Action<MainForm> check)
         {
-            UnitServer unit = new UnitServer(0) { Name = "Remote", Version = "11.0 (1)" };
-            unit.Start();
-            UpgradeWiz.UnitAddress = "127.0.0.1";
-            UpgradeWiz.UnitPort = unit.Port;
-            string remotePath = SavedConfig(new ManagedCfgSystem { Name = "Remote" }), localPath = SavedConfig(local);
-            unit.Config = File.ReadAllBytes(remotePath);
+            UnitServer unit = StartUnit();
+            string localPath = SavedConfig(local);
             MainForm form = Program.CreateMainForm(new string[0]);
             EventHandler dialogs = null;
             try
@@ -66,17 +96,7 @@ namespace Manager.Tests
                 Application.DoEvents();
                 Assert.True(form.DoOpenConfigFile(localPath, "", false));
                 Application.DoEvents();
-                dialogs = OnDialogs(dialog =>
-                {
-                    UpgradeWiz wizard = dialog as UpgradeWiz;
-                    if (wizard == null) return false;
-                    wizard.Controls.OfType<ListView>().Single().Items[0].Checked = true;
-                    TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
-                    boxes[1].Text = unit.UserName;
-                    boxes[2].Text = unit.Password;
-                    wizard.AcceptButton.PerformClick();
-                    return true;
-                }, dialog =>
+                dialogs = OnDialogs(PickUnit(unit), dialog =>
                 {
                     if (!(dialog is DlgSCNLineType)) return false;
                     ((RadioButton)dialog.Controls.Find("rbSCNFallback", true).Single()).Checked = fallback;
@@ -95,7 +115,6 @@ namespace Manager.Tests
                 form.Close();
                 form.Dispose();
                 unit.Stop();
-                File.Delete(remotePath);
                 File.Delete(localPath);
             }
         }
@@ -107,16 +126,18 @@ namespace Manager.Tests
             {
                 NetworkViewer viewer = Assert.IsType<NetworkViewer>(form.StandardView.TreeView.ntool);
                 Assert.Same(viewer, ((DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0]).DetailsControl);
+                Assert.True(viewer.Visible);
                 Assert.Equal(new[] { "Local", "Remote" }, viewer.graph.Nodes.Select(n => n.LabelNameText).OrderBy(n => n));
                 Galdevia.IPOffice.Manager.Node local = viewer.graph.Nodes.Single(n => n.LabelNameText == "Local");
                 Assert.Equal("Remote", Assert.Single(local.Neighbours.Keys).LabelNameText);
+                Assert.True(local.Visible);
                 Assert.True(form.Systems[0].Lines().OfType<ManagedCfgIPOLine>().Single().SupportsFallback);
                 Assert.Equal(0, form.StandardView.ErrorCount());
             });
         }
 
         [Fact]
-        public void ALineToTheConnectedUnitWithNoLineBackShowsInTheErrorPane()
+        public void ALineToTheConnectedUnitWithNoLineBackShowsInTheErrorPaneOnLoadAndOnValidation()
         {
             ManagedCfgSystem local = new ManagedCfgSystem { Name = "Local" };
             ManagedCfgIPOLine line = new ManagedCfgIPOLine();
@@ -126,20 +147,21 @@ namespace Manager.Tests
             ConnectTo(local, false, "btnCancel", form =>
             {
                 Assert.Empty(form.Systems[1].Lines());
-                ValidationErrorInfo error = (ValidationErrorInfo)Assert.Single(form.StandardView.ErrorListView.Items.Cast<ListViewItem>()).Tag;
-                Assert.Equal(new[] { "Local", "GatewayAddress", line.GetKey() }, new[] { error.System, error.Field, error.Key });
+                for (int validation = 0; validation < 2; validation++)
+                {
+                    ValidationErrorInfo error = (ValidationErrorInfo)Assert.Single(form.StandardView.ErrorListView.Items.Cast<ListViewItem>()).Tag;
+                    Assert.Equal(new[] { "Local", "GatewayAddress", line.GetKey() }, new[] { error.System, error.Field, error.Key });
+                    // Validating again (Tools | Validate) keeps the network's error.
+                    form.StandardView.ValidateSystems();
+                }
             });
         }
 
         [Fact]
-        public void InMidMarketModeTheViewerListsTheNetworksNodesAndAddsAnExpansion()
+        public void InMidMarketModeTheViewerListsTheNetworksNodesAddsAnExpansionAndLinksIt()
         {
-            UnitServer unit = new UnitServer(0) { Name = "Remote", Version = "11.0 (1)" };
-            unit.Start();
-            UpgradeWiz.UnitAddress = "127.0.0.1";
-            UpgradeWiz.UnitPort = unit.Port;
-            string path = SavedConfig(new ManagedCfgSystem { Name = "Site1" }), remotePath = SavedConfig(new ManagedCfgSystem { Name = "Remote" });
-            unit.Config = File.ReadAllBytes(remotePath);
+            UnitServer unit = StartUnit();
+            string path = SavedConfig(new ManagedCfgSystem { Name = "Site1", IsPrimaryServer = false });
             MainForm form = Program.CreateMainForm(new string[0]);
             EventHandler dialogs = null;
             try
@@ -154,6 +176,7 @@ namespace Manager.Tests
                     .First(item => item.Name == "homeToolStripButton").PerformClick();
 
                 MidMarketViewer viewer = Assert.IsType<MidMarketViewer>(((DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0]).DetailsControl);
+                Assert.True(viewer.Visible);
                 ListView nodes = viewer.Controls.Find("listViewEX1", true).OfType<ListView>().Single();
                 Assert.Equal("Site1", Assert.Single(nodes.Items.Cast<ListViewItem>()).Text);
 
@@ -163,20 +186,24 @@ namespace Manager.Tests
                     dialog.Controls.Find("ipAddress", true).Single().Text = "192.168.42.2";
                     ((Button)dialog.Controls.Find("btnOK", true).Single()).PerformClick();
                     return true;
-                }, dialog =>
-                {
-                    UpgradeWiz wizard = dialog as UpgradeWiz;
-                    if (wizard == null) return false;
-                    wizard.Controls.OfType<ListView>().Single().Items[0].Checked = true;
-                    TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
-                    boxes[1].Text = unit.UserName;
-                    boxes[2].Text = unit.Password;
-                    wizard.AcceptButton.PerformClick();
-                    return true;
-                });
+                }, PickUnit(unit));
                 typeof(MidMarketViewer).GetMethod("lnkAddExpansion_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { viewer, null });
 
                 Assert.Equal(new[] { "Remote", "Site1" }, nodes.Items.Cast<ListViewItem>().Select(item => item.Text).OrderBy(name => name));
+
+                Application.Idle -= dialogs;
+                dialogs = OnDialogs(dialog =>
+                {
+                    if (!(dialog is LinkExpansions)) return false;
+                    ((ComboBox)dialog.Controls.Find("cbFirstExp", true).Single()).SelectedItem = "Site1";
+                    ((ComboBox)dialog.Controls.Find("cbSecondExp", true).Single()).SelectedItem = "Remote";
+                    ((RadioButton)dialog.Controls.Find("rbLinkSCN", true).Single()).Checked = true;
+                    ((Button)dialog.Controls.Find("btnOK", true).Single()).PerformClick();
+                    return true;
+                });
+                typeof(MidMarketViewer).GetMethod("lnkLinkExpansion_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { viewer, null });
+                ManagedCfgIPOLine link = form.Systems.Single(system => system.Name == "Site1").Lines().OfType<ManagedCfgIPOLine>().Single();
+                Assert.Equal(new[] { "127.0.0.1", "Remote" }, new[] { link.GatewayAddress, link.RemoteSystemName });
             }
             finally
             {
@@ -185,7 +212,6 @@ namespace Manager.Tests
                 form.Dispose();
                 unit.Stop();
                 File.Delete(path);
-                File.Delete(remotePath);
             }
         }
 
