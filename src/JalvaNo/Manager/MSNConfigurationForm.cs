@@ -330,6 +330,7 @@ namespace Galdevia.IPOffice.Manager
 			for (int i = 1; i <= iLimit; i++)
 			{
 				ManagedCfgInCallRoute inCallRoute = new ManagedCfgInCallRoute( systemConfig );
+				systemConfig.Add(inCallRoute);
 
 				string msnPart1 = msn.Substring(0, msnLen) + Convert.ToString(msnInt); // add modified msn part2 to part1
 
