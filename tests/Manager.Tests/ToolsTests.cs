@@ -46,6 +46,11 @@ namespace Manager.Tests
             return timer;
         }
 
+        private static Control Find(Form open, string name)
+        {
+            return open.Controls.Find(name, true).Single();
+        }
+
         private static bool Reply(Form open, DialogResult result)
         {
             open.DialogResult = result;
@@ -152,6 +157,59 @@ namespace Manager.Tests
                     Click(form, "busyOnHeldValidationToolStripMenuItem_Click");
                 }
                 Assert.DoesNotContain(form.CurrentSystem.Users().Cast<ManagedCfgUser>(), u => u.BusyOnHeld);
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void MsnConfigurationAddsRoutesAndButtonLabelsListTheUsers()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            foreach (string number in new[] { "201", "202" })
+            {
+                ManagedCfgUser user = (ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User);
+                user.Name = "U" + number;
+                user.Extn = number;
+                user.CreateDefaultCallApprearances();
+            }
+            MainForm form = OpenForm(saved, path);
+            try
+            {
+                ManagedCfgSystem system = form.CurrentSystem;
+                using (Answer(form, f =>
+                {
+                    if (!(f is MSNConfigurationForm)) return false;
+                    ComboBox destination = (ComboBox)Find(f, "cbDestination");
+                    destination.SelectedItem = destination.Items.OfType<ManagedCfgUser>().Single(u => u.Extn == "201");
+                    ((NumericUpDown)Find(f, "nudPresentationDigits")).Value = 4;
+                    ((NumericUpDown)Find(f, "nudRange")).Value = 2;
+                    Find(f, "cbLineGroupId").Text = "0";
+                    Find(f, "tbMSNDDI").Text = "5551000";
+                    ((Button)Find(f, "btnAdd")).PerformClick();
+                    return Reply(f, DialogResult.OK);
+                }))
+                {
+                    Click(form, "mSNConfigurationToolStripMenuItem_Click");
+                }
+                Assert.Equal(new[] { "1000>201", "1001>202" }, system.InCallRoutes().Cast<ManagedCfgInCallRoute>().Select(r => r.IncomingNumber + ">" + r.Destination).OrderBy(x => x));
+
+                int rows = -1;
+                using (Answer(form, f =>
+                {
+                    if (!(f is ButtonLabelPrintForm)) return false;
+                    rows = ((DataGridView)Find(f, "ButtonLabelPrinting_DGV")).Rows.Count;
+                    return Reply(f, DialogResult.Cancel);
+                }))
+                {
+                    Click(form, "ButtonLabelPrint_MenuItem_Click");
+                }
+                Assert.Equal(2, rows);
             }
             finally
             {
