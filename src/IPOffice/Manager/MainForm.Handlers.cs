@@ -281,16 +281,15 @@ namespace Galdevia.IPOffice.Manager
                     return;
                 }
                 string kind = Path.GetFileNameWithoutExtension(dialog.FileName).ToLowerInvariant();
-                using (TextFileReader reader = new TextFileReader(dialog.FileName, ","))
-                {
-                    if (kind.StartsWith("shortcode")) reader.ReadShortCodes(CurrentSystem);
-                    else if (kind.StartsWith("huntgroup")) reader.ReadHuntGroups(CurrentSystem);
-                    else if (kind.StartsWith("directory")) reader.ReadDirectories(CurrentSystem);
-                    else if (kind.StartsWith("licen")) reader.ReadLicenses(CurrentSystem);
-                    else if (kind.StartsWith("accountcode")) reader.ReadAccountCodes(CurrentSystem);
-                    else if (kind.StartsWith("authorizationcode")) reader.ReadAuthorizationCodes(CurrentSystem);
-                    else reader.ReadUsers(CurrentSystem, 0);
-                }
+                // The reader's records are the configuration's own: disposing it would take them out again.
+                TextFileReader reader = new TextFileReader(dialog.FileName, ",");
+                if (kind.StartsWith("shortcode")) reader.ReadShortCodes(CurrentSystem);
+                else if (kind.StartsWith("huntgroup")) reader.ReadHuntGroups(CurrentSystem);
+                else if (kind.StartsWith("directory")) reader.ReadDirectories(CurrentSystem);
+                else if (kind.StartsWith("licen")) reader.ReadLicenses(CurrentSystem);
+                else if (kind.StartsWith("accountcode")) reader.ReadAccountCodes(CurrentSystem);
+                else if (kind.StartsWith("authorizationcode")) reader.ReadAuthorizationCodes(CurrentSystem);
+                else reader.ReadUsers(CurrentSystem, 0);
                 standardView.UpdateDataView();
                 EnableSave();
             }
