@@ -51,6 +51,13 @@ namespace Manager.Tests
             return open.Controls.Find(name, true).Single();
         }
 
+        /// <summary>Clicks the button of that text in a dialog (Mono's file dialogs have unnamed ones).</summary>
+        private static bool Press(Form open, string text)
+        {
+            open.Controls.OfType<Button>().Single(b => b.Text == text).PerformClick();
+            return true;
+        }
+
         private static bool Reply(Form open, DialogResult result)
         {
             open.DialogResult = result;
@@ -166,6 +173,52 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void RenumberToolsRenumberExtensionsAndLines()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            foreach (string number in new[] { "201", "202", "203" })
+            {
+                ((ManagedCfgExtn)saved.NewItem(ManagedRecord.ManagedRecordType.Extension)).Extn = number;
+            }
+            ((ManagedCfgLine)saved.NewItem(ManagedRecord.ManagedRecordType.Line)).line_number = 1;
+            MainForm form = OpenForm(saved, path);
+            try
+            {
+                ManagedCfgSystem system = form.CurrentSystem;
+                using (Answer(form, f =>
+                {
+                    if (!(f is RenumberAdvanced) || !Find(f, "btnOK").Enabled) return false;
+                    ((ComboBox)Find(f, "cbStartRange")).SelectedItem = "202";
+                    Find(f, "tbRenumberTo").Text = "301";
+                    ((Button)Find(f, "btnOK")).PerformClick();
+                    return true;
+                }))
+                {
+                    Click(form, "toolStripMenuItemRenumber_Click");
+                }
+                Assert.Equal(new[] { "201", "301", "302" }, system.Extensions().Cast<ManagedCfgExtn>().Select(x => x.Extn).OrderBy(x => x));
+
+                using (Answer(form, f =>
+                {
+                    f.Controls.OfType<TextBox>().Single().Text = "4";
+                    f.AcceptButton.PerformClick();
+                    return true;
+                }))
+                {
+                    Click(form, "lineRenumberToolStripMenuItem_Click");
+                }
+                Assert.Equal(5, ((ManagedCfgLine)system.Lines()[0]).line_number);
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void MsnConfigurationAddsRoutesAndButtonLabelsListTheUsers()
         {
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
@@ -215,6 +268,46 @@ namespace Manager.Tests
             {
                 Shut(form);
                 File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void ExportWritesTheRecordsToCsvFilesThatImportReadsBack()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            ManagedCfgUser alice = (ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User);
+            alice.Name = "Alice";
+            alice.Extn = "201";
+            MainForm form = OpenForm(saved, path);
+            try
+            {
+                MainForm._appData.WorkingDirectory = folder;
+                using (Answer(form, f => Press(f, "OK")))
+                {
+                    Click(form, "exportToolStripMenuItem_Click");
+                }
+                Assert.Contains("Alice", File.ReadAllText(Path.Combine(folder, "User.csv")));
+
+                ManagedCfgSystem system = form.CurrentSystem;
+                system.DeleteItem(system.GetUserRecordByExtn("201"));
+                using (Answer(form, f =>
+                {
+                    f.Controls.OfType<ComboBox>().Single(c => c.Text == "").Text = "User.csv";
+                    return Press(f, "Open");
+                }))
+                {
+                    Click(form, "importToolStripMenuItem_Click");
+                }
+                Assert.Equal("Alice", ((ManagedCfgUser)system.GetUserRecordByExtn("201")).Name);
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+                Directory.Delete(folder, true);
             }
         }
     }
