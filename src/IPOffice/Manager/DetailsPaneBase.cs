@@ -159,7 +159,7 @@ namespace Galdevia.IPOffice.Manager
         /// Text to IPAddress fields: the binding converts between the two (Mono's bindings do not
         /// do it themselves).
         /// </summary>
-        private static void ConvertCheckStateBindings(Control parent)
+        internal static void ConvertCheckStateBindings(Control parent)
         {
             foreach (Control control in parent.Controls)
             {
