@@ -25,20 +25,22 @@ namespace Manager.Tests
         }
 
         /// <summary>
-        /// Answers each modal form the handler shows (a message box or dialog) with the first
-        /// of the given actions that it takes, on the UI thread while the form is shown.
+        /// Answers each modal form the handler shows (a message box or dialog) once, with the
+        /// first action that it takes; the action runs outside the timer, so that a dialog it
+        /// opens in turn is answered too.
         /// </summary>
         private static Timer Answer(MainForm main, Func<Form, bool> act)
         {
             Timer timer = new Timer();
+            var answered = new System.Collections.Generic.HashSet<Form>();
             timer.Interval = 100;
             timer.Tick += delegate
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (open != main && open.Visible && open.Modal && act(open))
+                    if (open != main && open.Visible && open.Modal && answered.Add(open))
                     {
-                        return;
+                        open.BeginInvoke((Action)(() => { if (!act(open)) answered.Remove(open); }));
                     }
                 }
             };
@@ -308,6 +310,57 @@ namespace Manager.Tests
                 Shut(form);
                 File.Delete(path);
                 Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void SipTrunkTemplateIsCreatedFromALineOfTheEntriesPane()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            ManagedCfgSIPLine sip = (ManagedCfgSIPLine)saved.NewItem(ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.LineSIP);
+            sip.line_number = 17;
+            sip.telephone_number = "ITSP";
+            sip.Proxy = "proxy.example";
+            MainForm form = OpenForm(saved, path);
+            string done = null;
+            try
+            {
+                ManagedRecord line = (ManagedRecord)form.CurrentSystem.Lines()[0];
+                form.StandardView.TreeView.DisplayPage(form.CurrentSystem.GetKey(), ManagedRecord.ManagedRecordType.Line, line.GetKey(), true);
+                using (Answer(form, f =>
+                {
+                    if (f is SIPTrunkTemplate) ((Button)Find(f, "btnSave")).PerformClick();
+                    else if (f is ImportExportSETemplateDlg)
+                    {
+                        Find(f, "cmbSP").Text = "ToolsTestITSP";
+                        ((Button)Find(f, "btnImportExport")).PerformClick();
+                    }
+                    else if (f.Text == "Browse For Folder") Press(f, "OK");
+                    else if (f is ImportExportMessageBox) Reply(f, DialogResult.OK);
+                    else
+                    {
+                        done = (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                        Reply(f, DialogResult.OK);
+                    }
+                    return true;
+                }))
+                {
+                    typeof(EntriesPaneBase).GetMethod("generateSIPTrunkTemplateToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.StandardView.TreeView.Entries, new object[] { form, EventArgs.Empty });
+                }
+                Assert.Equal("Template SIP template create success", done);
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+                // Mono's folder dialog starts at home: the template goes there (or beside it, as "home\name").
+                string home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                foreach (string folder in new[] { home, Path.GetDirectoryName(home) })
+                {
+                    Array.ForEach(Directory.GetFiles(folder, "*ToolsTestITSP*"), File.Delete);
+                }
             }
         }
     }
