@@ -40,7 +40,17 @@ namespace Manager.Tests
                 {
                     if (open != main && open.Visible && open.Modal && answered.Add(open))
                     {
-                        open.BeginInvoke((Action)(() => { if (!act(open)) answered.Remove(open); }));
+                        open.BeginInvoke((Action)(() =>
+                        {
+                            try
+                            {
+                                if (!act(open)) answered.Remove(open);
+                            }
+                            catch (Exception)
+                            {
+                                open.DialogResult = DialogResult.Cancel; // a failed answer fails the test, not hangs it
+                            }
+                        }));
                     }
                 }
             };
@@ -274,7 +284,7 @@ namespace Manager.Tests
         }
 
         [Fact]
-        public void ExportWritesTheRecordsToCsvFilesThatImportReadsBack()
+        public void ExportWritesTheRecordsToCsvFilesThatImportReadsBackAndImportTemplatesCopiesFiles()
         {
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
             string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
@@ -297,13 +307,23 @@ namespace Manager.Tests
                 system.DeleteItem(system.GetUserRecordByExtn("201"));
                 using (Answer(form, f =>
                 {
-                    f.Controls.OfType<ComboBox>().Single(c => c.Text == "").Text = "User.csv";
+                    f.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Path.Combine(folder, "User.csv");
                     return Press(f, "Open");
                 }))
                 {
                     Click(form, "importToolStripMenuItem_Click");
                 }
                 Assert.Equal("Alice", ((ManagedCfgUser)system.GetUserRecordByExtn("201")).Name);
+
+                using (Answer(form, f =>
+                {
+                    f.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Path.Combine(folder, "User.csv");
+                    return Press(f, "Open");
+                }))
+                {
+                    Click(form, "importTemplateInToolStripMenuItem_Click");
+                }
+                Assert.True(File.Exists(Path.Combine(folder, "Templates", "User.csv")));
             }
             finally
             {
