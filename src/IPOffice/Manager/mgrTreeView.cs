@@ -90,7 +90,7 @@ namespace Galdevia.IPOffice.Manager
 
         public bool SetSystems(List<ManagedCfgSystem> systems)
         {
-            _systems = new List<ManagedCfgSystem>(systems);
+            _systems = systems;
             Populate();
             return true;
         }
