@@ -156,6 +156,10 @@ namespace Galdevia.IPOffice.Manager
         public InitialInstallationIP1000(ManagedCfgSystem system, ManagedCfgSecurity security, PreferredSystemType systemType)
         {
             InitializeComponent();
+            // Mono's bindings don't convert between the LAN settings' bool and the CheckState.
+            Binding nat = chkEnableNAT.DataBindings["CheckState"];
+            nat.Format += (sender, e) => { if (e.Value is bool) e.Value = (bool)e.Value ? CheckState.Checked : CheckState.Unchecked; };
+            nat.Parse += (sender, e) => { if (e.Value is CheckState) e.Value = (CheckState)e.Value != CheckState.Unchecked; };
             _mCurrentSystem = system;
             _mSecuritySystem = security;
             _systemType = systemType;
@@ -232,6 +236,8 @@ namespace Galdevia.IPOffice.Manager
             foreach (sysModeEnum mode in new sysModeEnum[] { sysModeEnum.SYS_MODE_IPO_BASIC_EDITION, sysModeEnum.SYS_MODE_IPO_STD_EDITION, sysModeEnum.SYS_MODE_IPO_SUBSCRIPTION })
                 cbSubOperatingMode.Items.Add(LocalisedString.GetString(mode.ToString()));
             cbSubOperatingMode.SelectedIndex = isBasic ? 0 : 1;
+            // The mode list stays filled, though hidden: the form reads and sets its selection.
+            FillSystemModeCombo_IP500V2();
         }
 
         private void handleNewUIChanges()
@@ -277,9 +283,23 @@ namespace Galdevia.IPOffice.Manager
             isBasic = mode == LocalisedString.GetString(sysModeEnum.SYS_MODE_IPO_BASIC_EDITION.ToString());
             isIP1000Expansion = mode == LocalisedString.GetString(sysModeEnum.SYS_MODE_SER_EXPANSION.ToString());
             isIPOffice = !isIP1000Expansion && !isIP1000Primary && !isIP1000Secondary;
-            UpdateUIOptionsFor_SE_SMGR();
-            showHideSeprators();
+            // UpdateUIOptionsFor_SE_SMGR refills the mode lists and calls the selection handlers
+            // again: those calls only set the flags.
+            if (choosingMode)
+                return;
+            choosingMode = true;
+            try
+            {
+                UpdateUIOptionsFor_SE_SMGR();
+                showHideSeprators();
+            }
+            finally
+            {
+                choosingMode = false;
+            }
         }
+
+        private bool choosingMode;
 
         private void cmbSystemMode_SelectedIndexChanged(object sender, EventArgs e)
         {
