@@ -17,7 +17,7 @@ namespace Manager.Tests
     {
         private readonly UnitServer unit = new UnitServer(0);
         private readonly MainForm form;
-        private readonly List<EventHandler> answers = new List<EventHandler>();
+        private readonly List<System.Windows.Forms.Timer> answers = new List<System.Windows.Forms.Timer>();
 
         public UnitMenuTests()
         {
@@ -32,7 +32,7 @@ namespace Manager.Tests
 
         public void Dispose()
         {
-            answers.ForEach(answer => Application.Idle -= answer);
+            answers.ForEach(answer => answer.Dispose());
             form.Close();
             form.Dispose();
             unit.Stop();
@@ -63,16 +63,16 @@ namespace Manager.Tests
         /// </summary>
         private void WhenShown<T>(Action<T> answer, Func<T, bool> ready = null) where T : Form
         {
-            EventHandler idle = null;
-            idle = delegate
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += delegate
             {
                 T shown = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (ready == null || ready(f)));
                 if (shown == null) return;
-                Application.Idle -= idle;
+                timer.Stop();
                 answer(shown);
             };
-            answers.Add(idle);
-            Application.Idle += idle;
+            answers.Add(timer);
+            timer.Start();
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace Manager.Tests
             WhenShown<Form>(box =>
             {
                 take((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                box.Close();
+                box.Controls.OfType<Button>().First().PerformClick();
             }, box => box.GetType().Name == "MessageBoxForm");
         }
 
@@ -106,9 +106,9 @@ namespace Manager.Tests
             ((Button)form.Controls.Find(name, true).Single()).PerformClick();
         }
 
-        private void Receive(string name)
+        private void Receive(string name, Action<ManagedCfgSystem> set = null)
         {
-            unit.Config = ConfigOf(name);
+            unit.Config = ConfigOf(name, set);
             SelectUnitWhenAsked(unit.Password);
             form.openToolStripMenuItem_Click_1(form, EventArgs.Empty);
             WaitFor(() => form.Systems.Count > 0 && form.StandardView.TreeView.CurrentTree.Nodes.Count > 0);
@@ -124,10 +124,11 @@ namespace Manager.Tests
             }
         }
 
-        private byte[] ConfigOf(string name)
+        private byte[] ConfigOf(string name, Action<ManagedCfgSystem> set = null)
         {
             ManagedCfgSystem system = new ManagedCfgSystem();
             system.Name = name;
+            set?.Invoke(system);
             system.Add(new ManagedCfgAudit { Name = "Administrator", AccessType = "Configuration", Outcome = "Success" });
             ((ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Alice";
             MemoryStream stream = new MemoryStream();
@@ -254,6 +255,29 @@ namespace Manager.Tests
             Assert.Equal(unit.Name + ": upgraded.", message);
             Assert.Equal(new byte[] { 7, 8 }, unit.Files["ip500v2.bin"]);
             Assert.Equal(1, unit.Reboots);
+        }
+    
+        [Fact]
+        public void InitialInstallationUtilityOpensOnTheBranchUnitsSecuritySettings()
+        {
+            unit.Version = "9.1.0";
+            Receive("Site1", s => { s.MajorVersion = 9; s.MinorVersion = 1; s.BranchOffice = true; });
+            bool shown = false;
+            WhenShown<ABGInitOnInstallation>(d => { shown = true; d.Close(); });
+            Menu("launchInitialInstallationUtilityToolStripMenuItem_Click");
+            Assert.True(shown);
+        }
+
+        [Fact]
+        public void InitialConfigurationRerunReloadsTheUnitIntoTheInstallationDialog()
+        {
+            unit.Version = "9.1.0";
+            Receive("Site1", s => { s.MajorVersion = 9; s.MinorVersion = 1; s.PlatformType = "IP 500 V2"; });
+            MessageWhenShown(t => { });
+            bool shown = false;
+            WhenShown<InitialInstallationIP1000>(d => { shown = true; d.DialogResult = DialogResult.Cancel; });
+            Menu("ICUToolStripMenuItemAdv_Click");
+            Assert.True(shown);
         }
     }
 }
