@@ -279,5 +279,21 @@ namespace Manager.Tests
             Menu("ICUToolStripMenuItemAdv_Click");
             Assert.True(shown);
         }
+    
+        [Fact]
+        public void VoicemailLocalesAndGreetingUtilityOpenForTheReceivedConfiguration()
+        {
+            unit.Version = "9.1.0";
+            unit.Mode = "IPO";
+            Receive("Site1", s => { s.MajorVersion = 9; s.MinorVersion = 1; });
+            bool shown = false;
+            WhenShown<LVMailLocaleFilesUpload>(d => { shown = true; d.Close(); });
+            Menu("ToolStripAddVMLocalesB_Click");
+            Assert.True(shown);
+            shown = false;
+            WhenShown<LVMGreeting>(d => { shown = true; d.Close(); });
+            Menu("lVMGreetingUtilityToolStripMenuItem_Click");
+            Assert.True(shown);
+        }
     }
 }
