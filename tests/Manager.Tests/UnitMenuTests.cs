@@ -295,5 +295,17 @@ namespace Manager.Tests
             Menu("lVMGreetingUtilityToolStripMenuItem_Click");
             Assert.True(shown);
         }
+    
+        [Fact]
+        public void ReceiveConfigSavesTheUnitsConfigurationToTheChosenFile()
+        {
+            unit.Config = ConfigOf("Site1");
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            SelectUnitWhenAsked(unit.Password);
+            ChooseFileWhenAsked(file);
+            Menu("receiveConfigToolStripMenuItem_Click");
+            WaitFor(() => File.Exists(file) && new FileInfo(file).Length == unit.Config.Length);
+            Assert.Equal(unit.Config, File.ReadAllBytes(file));
+        }
     }
 }
