@@ -109,6 +109,12 @@ namespace Galdevia.IPOffice.Manager
                 NonThreadedTCP = Convert.ToBoolean(settings.GetValue("NonThreadedTCP", 0));
             }
             InitializeComponent();
+            // Menus and status bar take their own height; the view's row (4) takes the rest.
+            tableLayoutPanel1.RowStyles.Clear();
+            for (int row = 0; row < tableLayoutPanel1.RowCount; row++)
+            {
+                tableLayoutPanel1.RowStyles.Add(row == 4 ? new RowStyle(SizeType.Percent, 100) : new RowStyle(SizeType.AutoSize));
+            }
             ViewInfo = (MainViewInfo)_appData.ViewInfo.Clone();
             AdminTasksViewInfo = new AdminTasksViewInfo();
             standardView = new MainView(mSystems, mode);
