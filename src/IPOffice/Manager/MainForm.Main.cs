@@ -447,6 +447,7 @@ namespace Galdevia.IPOffice.Manager
         {
             mSystems.Clear();
             mSystems.AddRange(systems);
+            mSystems.Sort(new SystemComparer());
             Offline = offline;
             OnlineMode = !offline;
             CurrentFileName = fileName;
