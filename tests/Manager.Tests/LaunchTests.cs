@@ -347,5 +347,29 @@ namespace Manager.Tests
                 unit.Stop();
             }
         }
+
+        [Fact]
+        public void OpenFileSetListsThePrimaryServerFirst()
+        {
+            string expansion = Path.Combine(Path.GetTempPath(), "a" + Path.GetRandomFileName() + ".cfg");
+            string primary = Path.Combine(Path.GetTempPath(), "b" + Path.GetRandomFileName() + ".cfg");
+            new ManagedCfgSystem { Name = "Expansion", IsPrimaryServer = false }.SaveConfigFile(expansion);
+            new ManagedCfgSystem { Name = "Primary", IsPrimaryServer = true }.SaveConfigFile(primary);
+            MainForm form = Program.CreateMainForm(new string[0]);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                WithDialogs(() => ClickMenu(form, "openFileSetMenuItem"), d => TypeFileName(d, "\"" + expansion + "\" \"" + primary + "\""));
+                Assert.Equal(new[] { "Primary", "Expansion" }, form.Systems.Select(s => s.Name));
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                File.Delete(expansion);
+                File.Delete(primary);
+            }
+        }
     }
 }
