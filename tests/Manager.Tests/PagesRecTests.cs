@@ -170,5 +170,48 @@ namespace Manager.Tests
                 Assert.Contains(row.SubItems.Cast<ListViewItem.ListViewSubItem>(), s => s.Text == LocalisedString.GetString("LIC_MGM_INVALID"));
             });
         }
+        [Fact]
+        public void UsersButtonOpensInTheButtonProgrammingDialogFromTheUserPage()
+        {
+            var saved = new ManagedCfgSystem { Name = "Site1" };
+            var alice = (ManagedCfgUser)saved.NewItem(RecordType.User);
+            alice.Name = "Alice";
+            alice.CreateDefaultCallApprearances();
+
+            WithOpenedConfiguration(saved, form =>
+            {
+                ManagedCfgUser user = form.CurrentSystem.Users().Cast<ManagedCfgUser>().Single();
+                DetailsPaneBase details = Display(form, user);
+                ListViewButtonProgrammingEdit buttons = All(details.DetailsControl).OfType<ListViewButtonProgrammingEdit>().Single();
+                Control tab = buttons;
+                while (!(tab is TabPage))
+                {
+                    tab = tab.Parent;
+                }
+                ((TabControl)tab.Parent).SelectedTab = (TabPage)tab;
+                Application.DoEvents();
+                Assert.Equal(3, buttons.lv.Items.Count);
+                buttons.lv.Items[1].Selected = true;
+                Application.DoEvents();
+                string shown = null;
+                EventHandler idle = null;
+                idle = (sender, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is ButtonProgrammingDlg);
+                    if (dialog != null)
+                    {
+                        Application.Idle -= idle;
+                        shown = All(dialog).Single(c => c.Name == "tbAction").Text;
+                        ((Button)All(dialog).Single(c => c.Name == "btnOK")).PerformClick();
+                    }
+                };
+                Application.Idle += idle;
+                buttons.lv.ContextMenuStrip.Items[0].PerformClick();
+                Application.Idle -= idle;
+                Assert.Equal("CallAppearance", shown);
+                details.btnOK_Click(details, EventArgs.Empty);
+                Assert.Equal(3, user.DSSKeys.Count);
+            });
+        }
     }
 }

@@ -63,6 +63,7 @@ namespace Galdevia.IPOffice.Manager
         public void ResetUser(ManagedCfgUser value)
         {
             User = value;
+            the_system = value == null ? null : value.ObjectsManagedSystem();
             userRights = null;
             DSSKeys = value == null ? null : value.DSSKeys;
         }
