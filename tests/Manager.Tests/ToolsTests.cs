@@ -22,25 +22,49 @@ namespace Manager.Tests
         }
 
         /// <summary>
-        /// Answers each modal form the handler shows (a message box or dialog) with the first
-        /// of the given actions that it takes, on the UI thread while the form is shown.
+        /// Answers each modal form the handler shows (a message box or dialog) once, with the
+        /// first action that it takes; the action runs outside the timer, so that a dialog it
+        /// opens in turn is answered too.
         /// </summary>
         private static Timer Answer(MainForm main, Func<Form, bool> act)
         {
             Timer timer = new Timer();
+            var answered = new System.Collections.Generic.HashSet<Form>();
             timer.Interval = 100;
             timer.Tick += delegate
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (open != main && open.Visible && open.Modal && act(open))
+                    if (open != main && open.Visible && open.Modal && answered.Add(open))
                     {
-                        return;
+                        open.BeginInvoke((Action)(() =>
+                        {
+                            try
+                            {
+                                if (!act(open)) answered.Remove(open);
+                            }
+                            catch (Exception)
+                            {
+                                open.DialogResult = DialogResult.Cancel; // a failed answer fails the test, not hangs it
+                            }
+                        }));
                     }
                 }
             };
             timer.Start();
             return timer;
+        }
+
+        private static Control Find(Form open, string name)
+        {
+            return open.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Clicks the button of that text in a dialog (Mono's file dialogs have unnamed ones).</summary>
+        private static bool Press(Form open, string text)
+        {
+            open.Controls.OfType<Button>().Single(b => b.Text == text).PerformClick();
+            return true;
         }
 
         private static bool Reply(Form open, DialogResult result)
@@ -154,6 +178,206 @@ namespace Manager.Tests
             {
                 Shut(form);
                 File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void RenumberToolsRenumberExtensionsAndLines()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            foreach (string number in new[] { "201", "202", "203" })
+            {
+                ((ManagedCfgExtn)saved.NewItem(ManagedRecord.ManagedRecordType.Extension)).Extn = number;
+            }
+            ((ManagedCfgLine)saved.NewItem(ManagedRecord.ManagedRecordType.Line)).line_number = 1;
+            MainForm form = OpenForm(saved, path);
+            try
+            {
+                ManagedCfgSystem system = form.CurrentSystem;
+                using (Answer(form, f =>
+                {
+                    if (!(f is RenumberAdvanced) || !Find(f, "btnOK").Enabled) return false;
+                    ((ComboBox)Find(f, "cbStartRange")).SelectedItem = "202";
+                    Find(f, "tbRenumberTo").Text = "301";
+                    ((Button)Find(f, "btnOK")).PerformClick();
+                    return true;
+                }))
+                {
+                    Click(form, "toolStripMenuItemRenumber_Click");
+                }
+                Assert.Equal(new[] { "201", "301", "302" }, system.Extensions().Cast<ManagedCfgExtn>().Select(x => x.Extn).OrderBy(x => x));
+
+                using (Answer(form, f =>
+                {
+                    f.Controls.OfType<TextBox>().Single().Text = "4";
+                    f.AcceptButton.PerformClick();
+                    return true;
+                }))
+                {
+                    Click(form, "lineRenumberToolStripMenuItem_Click");
+                }
+                Assert.Equal(5, ((ManagedCfgLine)system.Lines()[0]).line_number);
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void MsnConfigurationAddsRoutesAndButtonLabelsListTheUsers()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            foreach (string number in new[] { "201", "202" })
+            {
+                ManagedCfgUser user = (ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User);
+                user.Name = "U" + number;
+                user.Extn = number;
+                user.CreateDefaultCallApprearances();
+            }
+            MainForm form = OpenForm(saved, path);
+            try
+            {
+                ManagedCfgSystem system = form.CurrentSystem;
+                using (Answer(form, f =>
+                {
+                    if (!(f is MSNConfigurationForm)) return false;
+                    ComboBox destination = (ComboBox)Find(f, "cbDestination");
+                    destination.SelectedItem = destination.Items.OfType<ManagedCfgUser>().Single(u => u.Extn == "201");
+                    ((NumericUpDown)Find(f, "nudPresentationDigits")).Value = 4;
+                    ((NumericUpDown)Find(f, "nudRange")).Value = 2;
+                    Find(f, "cbLineGroupId").Text = "0";
+                    Find(f, "tbMSNDDI").Text = "5551000";
+                    ((Button)Find(f, "btnAdd")).PerformClick();
+                    return Reply(f, DialogResult.OK);
+                }))
+                {
+                    Click(form, "mSNConfigurationToolStripMenuItem_Click");
+                }
+                Assert.Equal(new[] { "1000>201", "1001>202" }, system.InCallRoutes().Cast<ManagedCfgInCallRoute>().Select(r => r.IncomingNumber + ">" + r.Destination).OrderBy(x => x));
+
+                int rows = -1;
+                using (Answer(form, f =>
+                {
+                    if (!(f is ButtonLabelPrintForm)) return false;
+                    rows = ((DataGridView)Find(f, "ButtonLabelPrinting_DGV")).Rows.Count;
+                    return Reply(f, DialogResult.Cancel);
+                }))
+                {
+                    Click(form, "ButtonLabelPrint_MenuItem_Click");
+                }
+                Assert.Equal(2, rows);
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void ExportWritesTheRecordsToCsvFilesThatImportReadsBackAndImportTemplatesCopiesFiles()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            ManagedCfgUser alice = (ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User);
+            alice.Name = "Alice";
+            alice.Extn = "201";
+            MainForm form = OpenForm(saved, path);
+            try
+            {
+                MainForm._appData.WorkingDirectory = folder;
+                using (Answer(form, f => Press(f, "OK")))
+                {
+                    Click(form, "exportToolStripMenuItem_Click");
+                }
+                Assert.Contains("Alice", File.ReadAllText(Path.Combine(folder, "User.csv")));
+
+                ManagedCfgSystem system = form.CurrentSystem;
+                system.DeleteItem(system.GetUserRecordByExtn("201"));
+                using (Answer(form, f =>
+                {
+                    f.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Path.Combine(folder, "User.csv");
+                    return Press(f, "Open");
+                }))
+                {
+                    Click(form, "importToolStripMenuItem_Click");
+                }
+                Assert.Equal("Alice", ((ManagedCfgUser)system.GetUserRecordByExtn("201")).Name);
+
+                using (Answer(form, f =>
+                {
+                    f.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Path.Combine(folder, "User.csv");
+                    return Press(f, "Open");
+                }))
+                {
+                    Click(form, "importTemplateInToolStripMenuItem_Click");
+                }
+                Assert.True(File.Exists(Path.Combine(folder, "Templates", "User.csv")));
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void SipTrunkTemplateIsCreatedFromALineOfTheEntriesPane()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            ManagedCfgSIPLine sip = (ManagedCfgSIPLine)saved.NewItem(ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.LineSIP);
+            sip.line_number = 17;
+            sip.telephone_number = "ITSP";
+            sip.Proxy = "proxy.example";
+            MainForm form = OpenForm(saved, path);
+            string done = null;
+            try
+            {
+                ManagedRecord line = (ManagedRecord)form.CurrentSystem.Lines()[0];
+                form.StandardView.TreeView.DisplayPage(form.CurrentSystem.GetKey(), ManagedRecord.ManagedRecordType.Line, line.GetKey(), true);
+                using (Answer(form, f =>
+                {
+                    if (f is SIPTrunkTemplate) ((Button)Find(f, "btnSave")).PerformClick();
+                    else if (f is ImportExportSETemplateDlg)
+                    {
+                        Find(f, "cmbSP").Text = "ToolsTestITSP";
+                        ((Button)Find(f, "btnImportExport")).PerformClick();
+                    }
+                    else if (f.Text == "Browse For Folder") Press(f, "OK");
+                    else if (f is ImportExportMessageBox) Reply(f, DialogResult.OK);
+                    else
+                    {
+                        done = (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                        Reply(f, DialogResult.OK);
+                    }
+                    return true;
+                }))
+                {
+                    typeof(EntriesPaneBase).GetMethod("generateSIPTrunkTemplateToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.StandardView.TreeView.Entries, new object[] { form, EventArgs.Empty });
+                }
+                Assert.Equal("Template SIP template create success", done);
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+                // Mono's folder dialog starts at home: the template goes there (or beside it, as "home\name").
+                string home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                foreach (string folder in new[] { home, Path.GetDirectoryName(home) })
+                {
+                    Array.ForEach(Directory.GetFiles(folder, "*ToolsTestITSP*"), File.Delete);
+                }
             }
         }
     }

@@ -205,6 +205,8 @@ namespace Galdevia.IPOffice.Manager
             {
                 Directory.CreateDirectory(_appData.WorkingDirectory);
             }
+            // The unit communication's trace goes to the TFTP log that View | TFTP Log shows.
+            UpgradeWiz.TraceFile = Path.Combine(_appData.WorkingDirectory, "tftp.log");
             // Until a configuration is open, the view shows the admin tasks start page.
             standardView.ShowNonConfigAdminTaskView();
             UpdateMenuItems(ViewInfo);
@@ -218,13 +220,35 @@ namespace Galdevia.IPOffice.Manager
                 case LaunchType.CONFIG_OFFLINE:
                     createNewToolStripMenuItem_Click(this, EventArgs.Empty);
                     break;
-                case LaunchType.TEMPLATE:
                 case LaunchType.CONFIG_EXPORT:
+                    // Writes the input configuration's records to the output folder, then ends.
+                    if (DoOpenConfigFile(cl.InputFile, cl.Password, false) && !string.IsNullOrEmpty(cl.OutputFile))
+                    {
+                        ExportRecords(CurrentSystem, Directory.CreateDirectory(cl.OutputFile).FullName);
+                        Close();
+                    }
+                    break;
+                case LaunchType.TEMPLATE:
                 case LaunchType.CONFIG_IMPORT:
                 case LaunchType.CONFIG_DIFF:
                     if (!string.IsNullOrEmpty(cl.InputFile))
                     {
                         DoOpenConfigFile(cl.InputFile, "", false);
+                    }
+                    break;
+                case LaunchType.CONFIG_ONLINE:
+                case LaunchType.ABG_ONLINE:
+                case LaunchType.IP1000_ONLINE:
+                    // Receives the configuration of the unit at /ip, logging in with /user and /password.
+                    ArrayList units = string.IsNullOrEmpty(cl.IP) ? new ArrayList() : UpgradeWiz.Discover(cl.IP);
+                    foreach (WISystems unit in units)
+                    {
+                        unit.UserName = cl.UserName;
+                        unit.Password = cl.Password;
+                    }
+                    if (units.Count > 0)
+                    {
+                        ReceiveConfigurations(units);
                     }
                     break;
                 case LaunchType.FILE_UPLOAD:
@@ -521,6 +545,11 @@ namespace Galdevia.IPOffice.Manager
             AddRecentFile(fileName);
             standardView.CheckDirtyRecord();
             DisableSave();
+            if (_currentManagerMode.LaunchType == LaunchType.TEMPLATE)
+            {
+                // A template launch saves the template and exits (the Save button says so).
+                Close();
+            }
             return true;
         }
 
