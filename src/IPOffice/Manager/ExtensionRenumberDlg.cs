@@ -1074,7 +1074,7 @@ namespace Galdevia.IPOffice.Manager
                 if (successful) 
                 {
                     this.DialogResult = DialogResult.OK;
-                    taskControl.Initialize();
+                    if (taskControl != null) taskControl.Initialize(); // none when no task page is shown
                 }
             }
         }
