@@ -18,10 +18,18 @@ namespace Manager.Tests
             Environment.SetEnvironmentVariable("MANAGER_APPDATA", appData);
         }
 
+        private static Exception answerFailure;
+
         private static void Click(MainForm form, string handler)
         {
             typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, new object[] { form, EventArgs.Empty });
             Application.DoEvents();
+            Exception failure = answerFailure;
+            answerFailure = null;
+            if (failure != null)
+            {
+                throw new InvalidOperationException("A dialog of " + handler + " failed", failure);
+            }
         }
 
         /// <summary>
@@ -46,9 +54,10 @@ namespace Manager.Tests
                             {
                                 if (!act(open)) answered.Remove(open);
                             }
-                            catch (Exception)
+                            catch (Exception e)
                             {
-                                open.DialogResult = DialogResult.Cancel; // a failed answer fails the test, not hangs it
+                                answerFailure = e; // Click throws it: the test fails instead of hanging
+                                open.DialogResult = DialogResult.Cancel;
                             }
                         }));
                     }
@@ -222,6 +231,44 @@ namespace Manager.Tests
                     Click(form, "lineRenumberToolStripMenuItem_Click");
                 }
                 Assert.Equal(5, ((ManagedCfgLine)system.Lines()[0]).line_number);
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void AdminTasksExtensionRenumberMovesABlockOfUsers()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            saved.PartnerEmulation.DialPlan = 3;
+            foreach (string number in new[] { "201", "202", "203" })
+            {
+                ManagedCfgUser user = (ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User);
+                user.Name = "U" + number;
+                user.Extn = number;
+            }
+            MainForm form = OpenForm(saved, path);
+            try
+            {
+                using (Answer(form, f =>
+                {
+                    if (!(f is ExtensionRenumberDlg)) return Reply(f, DialogResult.OK);
+                    ((ComboBox)Find(f, "cmbRenumberFromStartExtn")).SelectedItem = "202";
+                    ((ComboBox)Find(f, "cmbRenumberFromEndExtn")).SelectedItem = "203";
+                    Find(f, "cmbRenumberToStartExtn").Text = "301";
+                    ((Button)Find(f, "btnOK")).PerformClick();
+                    return true;
+                }))
+                {
+                    Click(form, "adminTasksViewToolStripMenuItem_Click");
+                    Click(form, "extensionRenumberToolStripMenuItem_Click");
+                }
+                Assert.Equal(new[] { "201", "301", "302" }, form.CurrentSystem.Users().Cast<ManagedCfgUser>().Where(u => u.Name.StartsWith("U")).Select(u => u.Extn).OrderBy(x => x));
             }
             finally
             {
