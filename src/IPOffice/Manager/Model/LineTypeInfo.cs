@@ -27,7 +27,6 @@ namespace Galdevia.IPOffice.Manager
         DIGITAL_STATION,
         SipPrivate,
         LINETYPE_ADMM,
-        Trunk,
         D100,
         D200,
         DECT,
@@ -35,6 +34,7 @@ namespace Galdevia.IPOffice.Manager
         Analog = ANALOGUE,
         AnalogTrunk = ANALOGUE,
         TOPLINE_ANALOGUE = ANALOGUE,
+        Trunk = ANALOGUE, // an analogue trunk line: the line list, its templates and channels read it so
         ISDN_T1 = T1_ISDN,
         SIP3 = SIP,
         TRUNK = Trunk,
