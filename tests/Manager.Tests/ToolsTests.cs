@@ -16,6 +16,7 @@ namespace Manager.Tests
             string appData = Path.Combine(Path.GetTempPath(), "manager-tools-appdata.xml");
             File.Delete(appData);
             Environment.SetEnvironmentVariable("MANAGER_APPDATA", appData);
+            MainForm._appData = null;
         }
 
         private static Exception answerFailure;
@@ -93,6 +94,7 @@ namespace Manager.Tests
                 form.Close();
             }
             form.Dispose();
+            MainForm._appData = null; // the next window reads its own preferences, not this one's view
         }
 
         private static MainForm OpenForm(ManagedCfgSystem saved, string path)
