@@ -15,8 +15,8 @@ namespace Galdevia.IPOffice.Manager
         public string BranchPrefix { get; set; } = "";
         public bool BusyToneDetection { get; set; }
         public BusyToneDetectionTypeInfo BusyToneDetectionType { get; set; } = new BusyToneDetectionTypeInfo();
-        public uint BusyToneOffWidth { get; set; }
-        public uint BusyToneOnWidth { get; set; }
+        public uint BusyToneOffWidth { get; set; } = 10;
+        public uint BusyToneOnWidth { get; set; } = 10;
         public string CLIDtoMobileTwin { get; set; } = "";
         public string CLIType { get; set; } = "";
         public string ComfortNoiseAttenuation { get; set; } = "";
@@ -28,8 +28,8 @@ namespace Galdevia.IPOffice.Manager
         public uint DialDelayTime { get; set; } = 1;
         public bool DisableDirectMediaForSimultanousClients { get; set; }
         public string DisplayLocale { get; set; } = "";
-        public uint DualBusyToneFrequency1 { get; set; }
-        public uint DualBusyToneFrequency2 { get; set; }
+        public uint DualBusyToneFrequency1 { get; set; } = 32;
+        public uint DualBusyToneFrequency2 { get; set; } = 32;
         public string EchoReturnLoss { get; set; } = "";
         public bool HideAutoRecording { get; set; }
         public uint HoldTimeout { get; set; }
@@ -72,7 +72,7 @@ namespace Galdevia.IPOffice.Manager
         public string SMFailbackPreferenceType { get; set; } = "";
         public bool SendOriginalCLIDtoMobile { get; set; }
         public string ShortFormDialLength { get; set; } = "";
-        public uint SingleBusyToneFrequency { get; set; }
+        public uint SingleBusyToneFrequency { get; set; } = 33;
         public bool StrictSIPS { get; set; }
         public string TonePlan { get; set; } = "";
         public bool UnknownCodecPassthrough { get; set; }
