@@ -383,7 +383,7 @@ namespace Manager.Tests
         }
 
         [Fact]
-        public void SipTrunkTemplateIsCreatedFromALineOfTheEntriesPane()
+        public void TrunkTemplatesAreCreatedFromTheLinesOfTheEntriesPane()
         {
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
             ManagedCfgSystem saved = new ManagedCfgSystem();
@@ -392,33 +392,40 @@ namespace Manager.Tests
             sip.line_number = 17;
             sip.telephone_number = "ITSP";
             sip.Proxy = "proxy.example";
+            ManagedCfgAnalogueLine analogue = new ManagedCfgAnalogueLine();
+            analogue.line_number = 18;
+            saved.Add(analogue);
             MainForm form = OpenForm(saved, path);
             string done = null;
             try
             {
-                ManagedRecord line = (ManagedRecord)form.CurrentSystem.Lines()[0];
-                form.StandardView.TreeView.DisplayPage(form.CurrentSystem.GetKey(), ManagedRecord.ManagedRecordType.Line, line.GetKey(), true);
-                using (Answer(form, f =>
+                foreach (string[] run in new[] { new[] { "17", "generateSIPTrunkTemplateToolStripMenuItem_Click", "Template SIP template create success" }, new[] { "18", "generateAnalougeTrunkTemplateToolStripMenuItem_Click", "Template analog template create success" } })
                 {
-                    if (f is SIPTrunkTemplate) ((Button)Find(f, "btnSave")).PerformClick();
-                    else if (f is ImportExportSETemplateDlg)
+                    ManagedRecord line = form.CurrentSystem.Lines().Cast<ManagedCfgLine>().Single(l => l.line_number.ToString() == run[0]);
+                    form.StandardView.TreeView.DisplayPage(form.CurrentSystem.GetKey(), ManagedRecord.ManagedRecordType.Line, line.GetKey(), true);
+                    done = null;
+                    using (Answer(form, f =>
                     {
-                        Find(f, "cmbSP").Text = "ToolsTestITSP";
-                        ((Button)Find(f, "btnImportExport")).PerformClick();
-                    }
-                    else if (f.Text == "Browse For Folder") Press(f, "OK");
-                    else if (f is ImportExportMessageBox) Reply(f, DialogResult.OK);
-                    else
+                        if (f is SIPTrunkTemplate || f is AnalogueTrunkTemplate) ((Button)Find(f, "btnSave")).PerformClick();
+                        else if (f is ImportExportSETemplateDlg)
+                        {
+                            Find(f, "cmbSP").Text = "ToolsTestITSP";
+                            ((Button)Find(f, "btnImportExport")).PerformClick();
+                        }
+                        else if (f.Text == "Browse For Folder") Press(f, "OK");
+                        else if (f is ImportExportMessageBox) Reply(f, DialogResult.OK);
+                        else
+                        {
+                            done = (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                            Reply(f, DialogResult.OK);
+                        }
+                        return true;
+                    }))
                     {
-                        done = (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-                        Reply(f, DialogResult.OK);
+                        typeof(EntriesPaneBase).GetMethod(run[1], BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.StandardView.TreeView.Entries, new object[] { form, EventArgs.Empty });
                     }
-                    return true;
-                }))
-                {
-                    typeof(EntriesPaneBase).GetMethod("generateSIPTrunkTemplateToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.StandardView.TreeView.Entries, new object[] { form, EventArgs.Empty });
+                    Assert.Equal(run[2], done);
                 }
-                Assert.Equal("Template SIP template create success", done);
             }
             finally
             {
