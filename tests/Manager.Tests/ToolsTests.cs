@@ -12,11 +12,7 @@ namespace Manager.Tests
     {
         public ToolsTests()
         {
-            // Default preferences each time: a closed window saves its panes' state there.
-            string appData = Path.Combine(Path.GetTempPath(), "manager-tools-appdata.xml");
-            File.Delete(appData);
-            Environment.SetEnvironmentVariable("MANAGER_APPDATA", appData);
-            MainForm._appData = null;
+            FreshPreferences.Use();
         }
 
         private static Exception answerFailure;
@@ -94,7 +90,6 @@ namespace Manager.Tests
                 form.Close();
             }
             form.Dispose();
-            MainForm._appData = null; // the next window reads its own preferences, not this one's view
         }
 
         private static MainForm OpenForm(ManagedCfgSystem saved, string path)

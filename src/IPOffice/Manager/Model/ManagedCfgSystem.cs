@@ -81,9 +81,9 @@ namespace Galdevia.IPOffice.Manager
 
         public string Password { get; set; }
 
-        public string PlatformType { get; set; }
+        public string PlatformType { get; set; } = "";
 
-        public string Language { get; set; }
+        public string Language { get; set; } = "";
 
         public string ContactInfo { get; set; }
 
