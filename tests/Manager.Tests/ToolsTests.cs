@@ -15,10 +15,18 @@ namespace Manager.Tests
             FreshPreferences.Use();
         }
 
+        private static Exception answerFailure;
+
         private static void Click(MainForm form, string handler)
         {
             typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, new object[] { form, EventArgs.Empty });
             Application.DoEvents();
+            Exception failure = answerFailure;
+            answerFailure = null;
+            if (failure != null)
+            {
+                throw new InvalidOperationException("A dialog of " + handler + " failed", failure);
+            }
         }
 
         /// <summary>
@@ -43,9 +51,10 @@ namespace Manager.Tests
                             {
                                 if (!act(open)) answered.Remove(open);
                             }
-                            catch (Exception)
+                            catch (Exception e)
                             {
-                                open.DialogResult = DialogResult.Cancel; // a failed answer fails the test, not hangs it
+                                answerFailure = e; // Click throws it: the test fails instead of hanging
+                                open.DialogResult = DialogResult.Cancel;
                             }
                         }));
                     }
@@ -228,6 +237,44 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void AdminTasksExtensionRenumberMovesABlockOfUsers()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            saved.PartnerEmulation.DialPlan = 3;
+            foreach (string number in new[] { "201", "202", "203" })
+            {
+                ManagedCfgUser user = (ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User);
+                user.Name = "U" + number;
+                user.Extn = number;
+            }
+            MainForm form = OpenForm(saved, path);
+            try
+            {
+                using (Answer(form, f =>
+                {
+                    if (!(f is ExtensionRenumberDlg)) return Reply(f, DialogResult.OK);
+                    ((ComboBox)Find(f, "cmbRenumberFromStartExtn")).SelectedItem = "202";
+                    ((ComboBox)Find(f, "cmbRenumberFromEndExtn")).SelectedItem = "203";
+                    Find(f, "cmbRenumberToStartExtn").Text = "301";
+                    ((Button)Find(f, "btnOK")).PerformClick();
+                    return true;
+                }))
+                {
+                    Click(form, "adminTasksViewToolStripMenuItem_Click");
+                    Click(form, "extensionRenumberToolStripMenuItem_Click");
+                }
+                Assert.Equal(new[] { "201", "301", "302" }, form.CurrentSystem.Users().Cast<ManagedCfgUser>().Where(u => u.Name.StartsWith("U")).Select(u => u.Extn).OrderBy(x => x));
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void MsnConfigurationAddsRoutesAndButtonLabelsListTheUsers()
         {
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
@@ -331,7 +378,7 @@ namespace Manager.Tests
         }
 
         [Fact]
-        public void SipTrunkTemplateIsCreatedFromALineOfTheEntriesPane()
+        public void TrunkTemplatesAreCreatedFromTheLinesOfTheEntriesPane()
         {
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
             ManagedCfgSystem saved = new ManagedCfgSystem();
@@ -340,33 +387,40 @@ namespace Manager.Tests
             sip.line_number = 17;
             sip.telephone_number = "ITSP";
             sip.Proxy = "proxy.example";
+            ManagedCfgAnalogueLine analogue = new ManagedCfgAnalogueLine();
+            analogue.line_number = 18;
+            saved.Add(analogue);
             MainForm form = OpenForm(saved, path);
             string done = null;
             try
             {
-                ManagedRecord line = (ManagedRecord)form.CurrentSystem.Lines()[0];
-                form.StandardView.TreeView.DisplayPage(form.CurrentSystem.GetKey(), ManagedRecord.ManagedRecordType.Line, line.GetKey(), true);
-                using (Answer(form, f =>
+                foreach (string[] run in new[] { new[] { "17", "generateSIPTrunkTemplateToolStripMenuItem_Click", "Template SIP template create success" }, new[] { "18", "generateAnalougeTrunkTemplateToolStripMenuItem_Click", "Template analog template create success" } })
                 {
-                    if (f is SIPTrunkTemplate) ((Button)Find(f, "btnSave")).PerformClick();
-                    else if (f is ImportExportSETemplateDlg)
+                    ManagedRecord line = form.CurrentSystem.Lines().Cast<ManagedCfgLine>().Single(l => l.line_number.ToString() == run[0]);
+                    form.StandardView.TreeView.DisplayPage(form.CurrentSystem.GetKey(), ManagedRecord.ManagedRecordType.Line, line.GetKey(), true);
+                    done = null;
+                    using (Answer(form, f =>
                     {
-                        Find(f, "cmbSP").Text = "ToolsTestITSP";
-                        ((Button)Find(f, "btnImportExport")).PerformClick();
-                    }
-                    else if (f.Text == "Browse For Folder") Press(f, "OK");
-                    else if (f is ImportExportMessageBox) Reply(f, DialogResult.OK);
-                    else
+                        if (f is SIPTrunkTemplate || f is AnalogueTrunkTemplate) ((Button)Find(f, "btnSave")).PerformClick();
+                        else if (f is ImportExportSETemplateDlg)
+                        {
+                            Find(f, "cmbSP").Text = "ToolsTestITSP";
+                            ((Button)Find(f, "btnImportExport")).PerformClick();
+                        }
+                        else if (f.Text == "Browse For Folder") Press(f, "OK");
+                        else if (f is ImportExportMessageBox) Reply(f, DialogResult.OK);
+                        else
+                        {
+                            done = (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                            Reply(f, DialogResult.OK);
+                        }
+                        return true;
+                    }))
                     {
-                        done = (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-                        Reply(f, DialogResult.OK);
+                        typeof(EntriesPaneBase).GetMethod(run[1], BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.StandardView.TreeView.Entries, new object[] { form, EventArgs.Empty });
                     }
-                    return true;
-                }))
-                {
-                    typeof(EntriesPaneBase).GetMethod("generateSIPTrunkTemplateToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.StandardView.TreeView.Entries, new object[] { form, EventArgs.Empty });
+                    Assert.Equal(run[2], done);
                 }
-                Assert.Equal("Template SIP template create success", done);
             }
             finally
             {
