@@ -32,14 +32,12 @@ namespace UnitStandIn
         public readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();
         public long Capacity = 64 << 20;
         public Dictionary<string, byte[]> Backup;
-        public readonly List<string> AuditTrail = new List<string>();
         public int Reboots;
         public string PendingReboot;
         public bool ShutDown;
         public bool MemoryCardStopped;
 
         private const string Listing = "files/";
-        private static readonly string[] Commands = { "config", "security", "merge", "erase", "reboot", "rebootwhenfree", "shutdown", "memorycard", "backup", "restore", "delete" };
         private const byte NotLoggedIn = 255;
 
         private readonly UdpClient socket;
@@ -260,8 +258,6 @@ namespace UnitStandIn
                 {
                     case "config":
                         return Config;
-                    case "audit":
-                        return Encoding.UTF8.GetBytes(string.Join("\n", AuditTrail));
                     case "status":
                         return Encoding.UTF8.GetBytes(string.Format("name={0}\nversion={1}\nreboots={2}\nshutdown={3}\nmemorycard={4}\nconfig={5}\n",
                             Name, Version, Reboots, ShutDown, MemoryCardStopped ? "stopped" : "started", Config.Length));
@@ -284,7 +280,6 @@ namespace UnitStandIn
         private void Write(string file, byte[] content)
         {
             string argument = Encoding.UTF8.GetString(content);
-            AuditTrail.Add(DateTime.Now.ToString("s") + " " + file + (Array.IndexOf(Commands, file) > 1 ? " " + argument : ""));
             switch (file)
             {
                 case "config":

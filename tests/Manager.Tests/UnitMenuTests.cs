@@ -36,6 +36,9 @@ namespace Manager.Tests
             form.Close();
             form.Dispose();
             unit.Stop();
+            // Forms the program leaves undisposed are finalized while the display is still up.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         private void Menu(string handler)
