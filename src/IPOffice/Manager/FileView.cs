@@ -84,10 +84,12 @@ namespace Galdevia.IPOffice.Manager
             base.OnLoad(e);
             if (unit == null)
             {
-                UpgradeWiz selectUnit = new UpgradeWiz(null);
-                if (selectUnit.ShowDialog(this) != DialogResult.OK || selectUnit.SelectedList.Count == 0)
-                    return;
-                unit = (WISystems)selectUnit.SelectedList[0];
+                using (UpgradeWiz selectUnit = new UpgradeWiz(null))
+                {
+                    if (selectUnit.ShowDialog(this) != DialogResult.OK || selectUnit.SelectedList.Count == 0)
+                        return;
+                    unit = (WISystems)selectUnit.SelectedList[0];
+                }
             }
             RefreshFiles();
         }
