@@ -35,6 +35,7 @@ namespace Manager.Tests
             answers.ForEach(answer => answer.Dispose());
             form.Close();
             form.Dispose();
+            form.UpgradeWizard?.Dispose();
             unit.Stop();
             // Forms the program leaves undisposed are finalized while the display is still up.
             GC.Collect();
@@ -227,6 +228,7 @@ namespace Manager.Tests
             ListView files = FileView.Instance.Controls.OfType<ListView>().Single();
             WaitFor(() => files.Items.Count > 0);
             Assert.Equal("greeting.wav", Assert.Single(files.Items.Cast<ListViewItem>()).Text);
+            Menu("closeFileSettingsToolStripMenuItem_Click");
         }
     
         [Fact]
