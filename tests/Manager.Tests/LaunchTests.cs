@@ -4,15 +4,18 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Galdevia.IPOffice.Manager;
+using UnitServer = UnitStandIn.UnitServer;
+using UpgdWiz;
 using Xunit;
 
 namespace Manager.Tests
 {
+    [Collection("Unit stand-in")]
     public class LaunchTests
     {
         public LaunchTests()
         {
-            Environment.SetEnvironmentVariable("MANAGER_APPDATA", Path.Combine(Path.GetTempPath(), "manager-tests-appdata.xml"));
+            FreshPreferences.Use();
         }
 
         private static IEnumerable<Control> AllControls(Control parent)
@@ -57,13 +60,14 @@ namespace Manager.Tests
         private static void WithDialogs(Action action, params Action<Form>[] answers)
         {
             int next = 0;
+            HashSet<Form> answered = new HashSet<Form>();
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !"answered".Equals(f.Tag));
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !answered.Contains(f) && !(f is UpgradeWiz && !((UpgradeWiz)f).IsDiscoveryCompleted));
                 if (dialog != null && next < answers.Length)
                 {
-                    dialog.Tag = "answered";
+                    answered.Add(dialog);
                     answers[next++](dialog);
                 }
             };
@@ -71,6 +75,11 @@ namespace Manager.Tests
             try
             {
                 action();
+                // Dialogs that background work opens come later.
+                for (DateTime end = DateTime.Now.AddSeconds(20); next < answers.Length && DateTime.Now < end; )
+                {
+                    Application.DoEvents();
+                }
             }
             finally
             {
@@ -90,6 +99,14 @@ namespace Manager.Tests
             ClickButton(dialog, dialog.Text.StartsWith("Save") ? "Save" : "Open");
         }
 
+        /// <summary>
+        /// The text of a message box (Mono's draws it, without a label).
+        /// </summary>
+        private static string MessageText(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
+        }
+
         private static void AnswerPassword(Form dialog, string password)
         {
             foreach (TextBox box in AllControls(dialog).OfType<TextBox>())
@@ -97,6 +114,65 @@ namespace Manager.Tests
                 box.Text = password;
             }
             ClickButton(dialog, "OK");
+        }
+
+        /// <summary>
+        /// Answers the select-unit dialog: ticks the unit found, logs in to it, OK.
+        /// </summary>
+        private static Action<Form> SelectUnit(UnitServer unit, string password = null)
+        {
+            return wizard =>
+            {
+                foreach (ListViewItem item in wizard.Controls.OfType<ListView>().Single().Items) item.Checked = true;
+                TextBox[] boxes = wizard.Controls.OfType<TextBox>().ToArray();
+                boxes[1].Text = unit.UserName;
+                boxes[2].Text = password ?? unit.Password;
+                ClickButton(wizard, "OK");
+            };
+        }
+
+        [Fact]
+        public void SecuritySettingsAreResetFromTheUnitAndEraseSecurityDefaultClearsThemOrIsLoggedWhenRefused()
+        {
+            UnitServer unit = new UnitServer(0);
+            unit.Start();
+            UpgradeWiz.UnitAddress = "127.0.0.1";
+            UpgradeWiz.UnitPort = unit.Port;
+            MainForm form = Program.CreateMainForm(new string[0]);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                WithDialogs(() => ClickMenu(form, "securitySettingsToolStripMenuItem"), SelectUnit(unit));
+                ManagedCfgSecServiceUser administrator = form.SecureView.CfgSecurity.ManagedCfgSecServiceUsers.Cast<ManagedCfgSecServiceUser>().Single(u => u.UserName == "Administrator");
+                administrator.Password = "Str0ngerPass";
+                ClickMenu(form, "saveSecuritySettingsToolStripMenuItem");
+                form.SecureView.CfgSecurity.ManagedCfgSecServiceUsers.Cast<ManagedCfgSecServiceUser>().Single(u => u.UserName == "Administrator").Password = "Unsaved123";
+
+                WithDialogs(() => ClickMenu(form, "resetSecuritySettingsToolStripMenuItem"), SelectUnit(unit));
+                Assert.Equal("Str0ngerPass", form.SecureView.CfgSecurity.ManagedCfgSecServiceUsers.Cast<ManagedCfgSecServiceUser>().Single(u => u.UserName == "Administrator").Password);
+
+                // Refused with a wrong password: the TFTP log lists it.
+                string said = null, log = null;
+                WithDialogs(() => ClickMenu(form, "eraseSecurityDefaultToolStripMenuItem"), SelectUnit(unit, "wrong"), d => { said = MessageText(d); d.Close(); });
+                Assert.Contains("Access violation", said);
+                WithDialogs(() => ClickMenu(form, "tFTPLogToolStripMenuItem"), d => { log = AllControls(d).OfType<TextBox>().Single().Text; d.Close(); });
+                Assert.Contains(unit.Name + ": Access violation", log);
+                Assert.NotEmpty(unit.SecurityConfig);
+
+                WithDialogs(() => ClickMenu(form, "eraseSecurityDefaultToolStripMenuItem"), SelectUnit(unit));
+                for (DateTime end = DateTime.Now.AddSeconds(20); unit.SecurityConfig.Length > 0 && DateTime.Now < end; )
+                {
+                    Application.DoEvents();
+                }
+                Assert.Empty(unit.SecurityConfig);
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                unit.Stop();
+            }
         }
 
         [Fact]
@@ -136,6 +212,139 @@ namespace Manager.Tests
                 form.Dispose();
                 File.Delete(first);
                 File.Delete(second);
+            }
+        }
+
+        [Fact]
+        public void PreferencesWorkingDirectoryAndViewComeFromTheirMenus()
+        {
+            string config = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            string workDir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            new ManagedCfgSystem { Name = "Site1" }.SaveConfigFile(config);
+            MainForm form = Program.CreateMainForm(new string[0]);
+            string previousWorkDir = MainForm._appData.WorkingDirectory;
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.True(form.DoOpenConfigFile(config, "", false));
+
+                WithDialogs(() => ClickMenu(form, "preferencesToolStripMenuItem"), d =>
+                {
+                    PropertyGrid grid = AllControls(d).OfType<PropertyGrid>().Single();
+                    ((Galdevia.IPOffice.SecurityManager.AppData)grid.SelectedObject).ValidateConfigOnLoad = false;
+                    d.Close();
+                });
+                Assert.False(Galdevia.IPOffice.SecurityManager.AppData.ReadAppData().ValidateConfigOnLoad);
+
+                WithDialogs(() => ClickMenu(form, "changeWorkingDirectoryToolStripMenuItem"), d =>
+                {
+                    TextBox box = AllControls(d).OfType<TextBox>().Single(t => t.Name == "tbWorkDir");
+                    box.Focus();
+                    box.Text = workDir;
+                    AllControls(d).OfType<Button>().Single(b => b.Name == "btnOK").Focus();
+                    ClickButton(d, "OK");
+                });
+                Assert.Equal(workDir, Galdevia.IPOffice.SecurityManager.AppData.ReadAppData().WorkingDirectory);
+
+                Assert.True(form.StandardView.ShowErrorPane);
+                ClickMenu(form, "errorPaneToolStripMenuItem");
+                Assert.False(form.ViewInfo.ShowErrorPane);
+                Assert.False(form.StandardView.ShowErrorPane);
+
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                File.Delete(config);
+                MainForm._appData.ValidateConfigOnLoad = true;
+                MainForm._appData.WorkingDirectory = previousWorkDir;
+                MainForm._appData.ViewInfo.ShowErrorPane = true;
+                MainForm._appData.WriteAppData();
+            }
+        }
+
+        [Fact]
+        public void HelpMenuSaysWhenNoHelpFileIsThere()
+        {
+            MainForm form = Program.CreateMainForm(new string[0]);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                string said = null;
+                WithDialogs(() => ClickMenu(form, "HelpContents"), d => { said = MessageText(d); d.Close(); });
+                Assert.Contains("Manager.chm", said);
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Starts the main window for a command line, as Program.Main does, and shows it.
+        /// </summary>
+        private static MainForm Launch(params string[] args)
+        {
+            MainForm form = Program.CreateMainForm(args);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        [Fact]
+        public void CommandLineLaunchesDoTheirWork()
+        {
+            string template = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            string export = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            ManagedCfgSystem saved = new ManagedCfgSystem { Name = "Site1" };
+            ((ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Alice";
+            saved.SaveConfigFile(template);
+            UnitServer unit = new UnitServer(0);
+            unit.Start();
+            UpgradeWiz.UnitAddress = "127.0.0.1";
+            UpgradeWiz.UnitPort = unit.Port;
+            unit.Files["phone/a.txt"] = new byte[3];
+            MainForm form = Launch("/launch:OfflineConfig");
+            try
+            {
+                Assert.Single(form.StandardView.RightPane.Controls.OfType<OfflineConfig>());
+                form.Close();
+
+                WithDialogs(() => form = Launch("/launch:FileUpload"), SelectUnit(unit));
+                Application.DoEvents();
+                Assert.Contains("a.txt", string.Join(",", AllControls(AllControls(form).OfType<FileView>().Single()).OfType<ListView>().SelectMany(l => l.Items.Cast<ListViewItem>()).Select(i => i.Text)));
+                form.Close();
+
+                form = Launch("/launch:Template", "/action:edit", "/input:" + template);
+                Assert.Equal("Site1", form.CurrentSystem.Name);
+                ((ManagedCfgUser)form.CurrentSystem.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Bob";
+                form.saveToolStripMenuItem_Click(form, EventArgs.Empty);
+                Assert.Equal(2, ManagedCfgSystem.OpenConfigFile(template).Users().Count);
+                Assert.False(form.Visible);
+
+                unit.Config = File.ReadAllBytes(template);
+                form = Launch("/launch:OnlineConfig", "/ip:" + UpgradeWiz.UnitAddress, "/user:" + unit.UserName, "/password:" + unit.Password);
+                for (DateTime end = DateTime.Now.AddSeconds(20); form.Systems.Count == 0 && DateTime.Now < end; )
+                {
+                    Application.DoEvents();
+                }
+                Assert.Equal("Site1", Assert.Single(form.Systems).Name);
+                form.Close();
+
+                form = Launch("/launch:ExportConfig", "/input:" + template, "/output:" + export);
+                Assert.Contains("Bob", File.ReadAllText(Path.Combine(export, "User.csv")));
+                Assert.False(form.Visible);
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                File.Delete(template);
+                unit.Stop();
             }
         }
     }
