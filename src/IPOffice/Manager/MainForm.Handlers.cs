@@ -61,6 +61,14 @@ namespace Galdevia.IPOffice.Manager
                 return;
             }
             _appData.LastLoggedinUser = upgdWizard.LastLogedInUser;
+            ReceiveConfigurations(units);
+        }
+
+        /// <summary>
+        /// Receives the configurations of the units and shows them.
+        /// </summary>
+        private void ReceiveConfigurations(ArrayList units)
+        {
             mSystems.Clear();
             openToolStripMenuItem.Enabled = false;
             BackgroundWorker worker = new BackgroundWorker();
@@ -281,16 +289,15 @@ namespace Galdevia.IPOffice.Manager
                     return;
                 }
                 string kind = Path.GetFileNameWithoutExtension(dialog.FileName).ToLowerInvariant();
-                using (TextFileReader reader = new TextFileReader(dialog.FileName, ","))
-                {
-                    if (kind.StartsWith("shortcode")) reader.ReadShortCodes(CurrentSystem);
-                    else if (kind.StartsWith("huntgroup")) reader.ReadHuntGroups(CurrentSystem);
-                    else if (kind.StartsWith("directory")) reader.ReadDirectories(CurrentSystem);
-                    else if (kind.StartsWith("licen")) reader.ReadLicenses(CurrentSystem);
-                    else if (kind.StartsWith("accountcode")) reader.ReadAccountCodes(CurrentSystem);
-                    else if (kind.StartsWith("authorizationcode")) reader.ReadAuthorizationCodes(CurrentSystem);
-                    else reader.ReadUsers(CurrentSystem, 0);
-                }
+                // The reader's records are the configuration's own: disposing it would take them out again.
+                TextFileReader reader = new TextFileReader(dialog.FileName, ",");
+                if (kind.StartsWith("shortcode")) reader.ReadShortCodes(CurrentSystem);
+                else if (kind.StartsWith("huntgroup")) reader.ReadHuntGroups(CurrentSystem);
+                else if (kind.StartsWith("directory")) reader.ReadDirectories(CurrentSystem);
+                else if (kind.StartsWith("licen")) reader.ReadLicenses(CurrentSystem);
+                else if (kind.StartsWith("accountcode")) reader.ReadAccountCodes(CurrentSystem);
+                else if (kind.StartsWith("authorizationcode")) reader.ReadAuthorizationCodes(CurrentSystem);
+                else reader.ReadUsers(CurrentSystem, 0);
                 standardView.UpdateDataView();
                 EnableSave();
             }
@@ -308,15 +315,19 @@ namespace Galdevia.IPOffice.Manager
                 {
                     return;
                 }
-                ManagedCfgSystem system = CurrentSystem;
-                new TextFileWriter(Path.Combine(dialog.SelectedPath, "ShortCode.csv"), ",").WriteShortCodes(system.ShortCodes());
-                new TextFileWriter(Path.Combine(dialog.SelectedPath, "HuntGroup.csv"), ",").WriteHuntGroups(system.HuntGroups());
-                new TextFileWriter(Path.Combine(dialog.SelectedPath, "Directory.csv"), ",").WriteDirectory(system.Directories(true));
-                new TextFileWriter(Path.Combine(dialog.SelectedPath, "User.csv"), ",").WriteUsers(system.Users());
-                new TextFileWriter(Path.Combine(dialog.SelectedPath, "License.csv"), ",").WriteLicenses(system.Licenses());
-                new TextFileWriter(Path.Combine(dialog.SelectedPath, "AccountCode.csv"), ",").WriteAccountCodes(system.AccountCodes());
-                new TextFileWriter(Path.Combine(dialog.SelectedPath, "AuthorizationCode.csv"), ",").WriteAuthorizationCodes(system.ManagedList(ManagedRecord.ManagedRecordType.AuthorizationCode));
+                ExportRecords(CurrentSystem, dialog.SelectedPath);
             }
+        }
+
+        private static void ExportRecords(ManagedCfgSystem system, string folder)
+        {
+            new TextFileWriter(Path.Combine(folder, "ShortCode.csv"), ",").WriteShortCodes(system.ShortCodes());
+            new TextFileWriter(Path.Combine(folder, "HuntGroup.csv"), ",").WriteHuntGroups(system.HuntGroups());
+            new TextFileWriter(Path.Combine(folder, "Directory.csv"), ",").WriteDirectory(system.Directories(true));
+            new TextFileWriter(Path.Combine(folder, "User.csv"), ",").WriteUsers(system.Users());
+            new TextFileWriter(Path.Combine(folder, "License.csv"), ",").WriteLicenses(system.Licenses());
+            new TextFileWriter(Path.Combine(folder, "AccountCode.csv"), ",").WriteAccountCodes(system.AccountCodes());
+            new TextFileWriter(Path.Combine(folder, "AuthorizationCode.csv"), ",").WriteAuthorizationCodes(system.ManagedList(ManagedRecord.ManagedRecordType.AuthorizationCode));
         }
 
         private void exportTestToolStripMenuItem_Click(object sender, EventArgs e)
@@ -498,7 +509,7 @@ namespace Galdevia.IPOffice.Manager
                 log.ReadOnly = true;
                 log.ScrollBars = ScrollBars.Both;
                 log.Dock = DockStyle.Fill;
-                string traceFile = Path.Combine(_appData.WorkingDirectory, "tftp.log");
+                string traceFile = UpgradeWiz.TraceFile;
                 log.Text = File.Exists(traceFile) ? File.ReadAllText(traceFile) : string.Empty;
                 dialog.Text = tFTPLogToolStripMenuItem.Text.Replace("&", "");
                 dialog.Controls.Add(log);

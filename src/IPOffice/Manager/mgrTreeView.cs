@@ -90,7 +90,7 @@ namespace Galdevia.IPOffice.Manager
 
         public bool SetSystems(List<ManagedCfgSystem> systems)
         {
-            _systems = new List<ManagedCfgSystem>(systems);
+            _systems = systems;
             Populate();
             return true;
         }
@@ -270,6 +270,8 @@ namespace Galdevia.IPOffice.Manager
                 _detailsPanel.Controls.Clear();
                 _detailsPanel.Controls.Add(_details);
             }
+            // The advanced view hides the details pane's controls until a page is shown (UserPane.UpdateUI).
+            _details.Visible = true;
         }
 
         /// <summary>
@@ -412,6 +414,11 @@ namespace Galdevia.IPOffice.Manager
             foreach (ManagedCfgSystem system in _systems)
             {
                 _mainView.AddErrors(system.ValidateConfig(), system);
+            }
+            // The checks across the systems of a network, as when they are loaded (MainView.SetSystems).
+            if (MainForm.Instance.SCNMode && MainForm.Instance.SCNList != null)
+            {
+                _mainView.AddErrors(MainForm.Instance.SCNList.GetFirstSCN().Validate());
             }
         }
 
@@ -576,17 +583,20 @@ namespace Galdevia.IPOffice.Manager
                 form.GetConsolidatedSCN(form.Systems);
             }
             SCN scn = form.SCNList.GetFirstSCN();
-            SCNNode added = new SCNNode(string.Empty);
-            if (scn.AddToSCN(added))
+            List<ManagedCfgSystem> before = new List<ManagedCfgSystem>(form.Systems);
+            if (scn.AddToSCN(new SCNNode(string.Empty)))
             {
-                added.IPAddress = added.AttachedSystem.IPAddress.ToString();
-                scn.AddSCNElements(added);
                 using (DlgSCNLineType lineType = new DlgSCNLineType())
                 {
                     lineType.ShowDialog(form);
-                    if (!lineType.OperationCanceled)
+                    foreach (ManagedCfgSystem read in form.Systems)
                     {
-                        scn.GetSCNNodeBySystem(system).LinkExpansionTo(added, LineSubType.PartnerClient, LineIPOSecurityLevel.Preferred, scn.NextSCNGroupId(), string.Empty, lineType.LineType == 1);
+                        if (!lineType.OperationCanceled && !before.Contains(read))
+                        {
+                            SCNNode added = new SCNNode(read.IPAddress.ToString()) { AttachedSystem = read };
+                            scn.AddSCNElements(added);
+                            scn.GetSCNNodeBySystem(system).LinkExpansionTo(added, LineSubType.PartnerClient, LineIPOSecurityLevel.Preferred, scn.NextSCNGroupId(), string.Empty, lineType.LineType == 1);
+                        }
                     }
                 }
                 _mainView.SetSystems(form.Systems);
@@ -624,6 +634,7 @@ namespace Galdevia.IPOffice.Manager
             }
             ShowPanes();
             _details.DetailsControl = ntool;
+            ntool.Visible = true;
         }
 
         public void UpdateSCNSharedObjectNodes(bool update)
