@@ -12,7 +12,7 @@ namespace Manager.Tests
     {
         public PagesSysTests()
         {
-            Environment.SetEnvironmentVariable("MANAGER_APPDATA", Path.Combine(Path.GetTempPath(), "manager-tests-appdata.xml"));
+            FreshPreferences.Use();
         }
 
         private static IEnumerable<Control> AllControls(Control parent)
