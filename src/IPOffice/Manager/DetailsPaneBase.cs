@@ -181,16 +181,42 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
+        /// Mono binds a control only when its binding context changes, and hands a new context on
+        /// only to children that have none yet: controls of a tab page not yet shown are left
+        /// unbound. Each such control is given the page's context, which binds it.
+        /// </summary>
+        private static void BindControls(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control.DataBindings.Count > 0 && control.DataBindings[0].BindingManagerBase == null)
+                {
+                    control.BindingContext = parent.BindingContext;
+                }
+                BindControls(control);
+            }
+        }
+
+        /// <summary>
         /// Shows a record of the list in the page.
         /// </summary>
         public void ShowRecord(ManagedRecord record)
         {
             _shownRecord = record;
+            _recStatus = RecordStatus.Editable;
             _isIgnoreDirty = true;
             try
             {
                 ConvertCheckStateBindings(_detailsControl);
+                // The page is enabled for the record; its DataRecord may disable it again or mark
+                // the record read-only, which leaves it disabled.
+                _detailsControl.EnablePage(_detailsControl, true);
                 _detailsControl.SetDataRecord(record);
+                BindControls(_detailsControl);
+                if (_recStatus == RecordStatus.ReadOnly)
+                {
+                    _detailsControl.EnablePage(_detailsControl, false);
+                }
                 _detailsControl.SetCaption();
                 _detailsControl.Visible = true;
             }
@@ -199,7 +225,7 @@ namespace Galdevia.IPOffice.Manager
                 _isIgnoreDirty = false;
             }
             _isDirty = false;
-            RecStatus = RecordStatus.Editable;
+            UpdateButtons();
         }
 
         /// <summary>
