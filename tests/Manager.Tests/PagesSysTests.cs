@@ -104,7 +104,7 @@ namespace Manager.Tests
             // Page, the box of a field, the value shown, the value typed, the field read back.
             var cases = new List<Tuple<string, string, string, string, Func<ManagedCfgSystem, int, string>>>
             {
-                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("SystemPages", "NameEdit", "Site1", null, null),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("SystemPages", "NameEdit", "Site1", "Site2", (s, i) => s.Name),
                 Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("LinePagesSIP", "ITSPNameText", "itsp", "itsp2", (s, i) => ((ManagedCfgSIPLine)s.Lines()[i]).ITSPName),
                 Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("LinePagesD100", "txtBaseName", "base", "base2", (s, i) => ((ManagedCfgD100Line)s.Lines()[i]).BaseName),
                 Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("LinePagesVPN", "H323DescriptionText", "h323", "h3232", (s, i) => ((ManagedCfgVoIPLine)s.Lines()[i]).Description),
@@ -160,7 +160,7 @@ namespace Manager.Tests
                         }
                     }
                     Application.DoEvents();
-                    Assert.Equal(cases[i].Item3, record is ManagedCfgSystem ? Details(form).Caption : box.Text);
+                    Assert.Equal(cases[i].Item3, box.Text);
                     foreach (TabControl tabs in AllControls(shown).OfType<TabControl>())
                     {
                         for (int tab = tabs.TabCount - 1; tab >= 0; tab--)
@@ -171,7 +171,7 @@ namespace Manager.Tests
                     }
                     if (cases[i].Item4 != null)
                     {
-                        int index = system.ManagedList(record.Type).IndexOf(record);
+                        int index = record is ManagedCfgSystem ? 0 : system.ManagedList(record.Type).IndexOf(record);
                         Edit(form, box, cases[i].Item4);
                         Assert.Equal(cases[i].Item4, cases[i].Item5(system, index));
                     }
