@@ -185,5 +185,34 @@ namespace Manager.Tests
                 File.Delete(path);
             }
         }
+
+        /// <summary>An editable record's page is enabled once shown; a read-only one (a control unit of a system before version 9) stays disabled.</summary>
+        [Theory]
+        [InlineData(11, true)]
+        [InlineData(8, false)]
+        public void OpeningARecordEnablesItsPageUnlessTheRecordIsReadOnly(int majorVersion, bool editable)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem { Name = "Site1", MajorVersion = majorVersion };
+            saved.Add(new ManagedCfgARS { Id = 50, Name = "Main", in_service = true });
+            saved.Add(new ManagedCfgUnit { Version = "11.1" });
+            MainForm form = OpenConfig(saved, path);
+            try
+            {
+                foreach (ManagedRecord record in new[] { form.CurrentSystem.AlternateRoutes()[0], form.CurrentSystem.ManagedList(ManagedRecord.ManagedRecordType.Unit)[0] })
+                {
+                    DetailsPaneControl page = Open(form, (ManagedRecord)record);
+                    bool expected = editable || !(record is ManagedCfgUnit);
+                    Assert.Equal(expected, AllControls(page).Single(c => c.Name == (record is ManagedCfgUnit ? "devnumedit" : "listViewShortCodeEdit")).Enabled);
+                    Assert.Equal(expected, page.LastEnableState());
+                }
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                File.Delete(path);
+            }
+        }
     }
 }
