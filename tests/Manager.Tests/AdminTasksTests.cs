@@ -46,8 +46,8 @@ namespace Manager.Tests
             speedDial.Name = "Plumber";
             speedDial.Number = "0123456";
             ((ManagedCfgLicence)system.NewItem(ManagedRecord.ManagedRecordType.Licence)).LicenceKey = "ABCDEFGHIJKLMNOPQRSTUVWXYZ012345";
-            // View | Admin Tasks (the item's Click handler).
-            typeof(MainForm).GetMethod("adminTasksViewToolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+            // View | Admin Tasks: the item is enabled once the new configuration is shown.
+            ((ToolStripMenuItem)typeof(MainForm).GetField("AdminTaskViewToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
             Application.DoEvents();
         }
 

@@ -106,6 +106,7 @@ namespace Galdevia.IPOffice.Manager
                 systems.Add(system);
             }
             _mainView.SetSystems(systems);
+            MainForm.Instance.UpdateCursorAndControls();
             MainForm.Instance.EnableSave();
         }
 
