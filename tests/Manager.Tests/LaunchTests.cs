@@ -8,6 +8,8 @@ using UnitServer = UnitStandIn.UnitServer;
 using UpgdWiz;
 using Xunit;
 
+using static Manager.Tests.WindowTest;
+
 namespace Manager.Tests
 {
     [Collection("Unit stand-in")]
@@ -16,18 +18,6 @@ namespace Manager.Tests
         public LaunchTests()
         {
             FreshPreferences.Use();
-        }
-
-        private static IEnumerable<Control> AllControls(Control parent)
-        {
-            foreach (Control control in parent.Controls)
-            {
-                yield return control;
-                foreach (Control child in AllControls(control))
-                {
-                    yield return child;
-                }
-            }
         }
 
         private static IEnumerable<ToolStripItem> AllItems(ToolStripItemCollection items)

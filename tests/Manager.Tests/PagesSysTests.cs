@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using Galdevia.IPOffice.Manager;
 using Xunit;
 
+using static Manager.Tests.WindowTest;
+
 namespace Manager.Tests
 {
     public class PagesSysTests
@@ -13,18 +15,6 @@ namespace Manager.Tests
         public PagesSysTests()
         {
             FreshPreferences.Use();
-        }
-
-        private static IEnumerable<Control> AllControls(Control parent)
-        {
-            foreach (Control control in parent.Controls)
-            {
-                yield return control;
-                foreach (Control child in AllControls(control))
-                {
-                    yield return child;
-                }
-            }
         }
 
         private static DetailsPaneBase Details(MainForm form)
@@ -55,17 +45,6 @@ namespace Manager.Tests
             Application.DoEvents();
             Details(form).btnOK_Click(form, EventArgs.Empty);
             Application.DoEvents();
-        }
-
-        private static MainForm OpenConfig(ManagedCfgSystem saved, string path)
-        {
-            saved.SaveConfigFile(path);
-            MainForm form = Program.CreateMainForm(new string[0]);
-            form.Show();
-            Application.DoEvents();
-            Assert.True(form.DoOpenConfigFile(path, "", false));
-            Application.DoEvents();
-            return form;
         }
 
         [Fact]

@@ -6,6 +6,8 @@ using System.Windows.Forms;
 using Galdevia.IPOffice.Manager;
 using Xunit;
 
+using static Manager.Tests.WindowTest;
+
 namespace Manager.Tests
 {
     public class ToolsTests
@@ -92,17 +94,6 @@ namespace Manager.Tests
             form.Dispose();
         }
 
-        private static MainForm OpenForm(ManagedCfgSystem saved, string path)
-        {
-            saved.SaveConfigFile(path);
-            MainForm form = Program.CreateMainForm(new string[0]);
-            form.Show();
-            Application.DoEvents();
-            Assert.True(form.DoOpenConfigFile(path, "", false));
-            Application.DoEvents();
-            return form;
-        }
-
         private static TreeNode TypeNode(MainForm form, ManagedRecord.ManagedRecordType type)
         {
             TreeNode systemNode = form.StandardView.TreeView.CurrentTree.Nodes[0];
@@ -116,7 +107,7 @@ namespace Manager.Tests
             ManagedCfgSystem saved = new ManagedCfgSystem();
             saved.Name = "Site1";
             ((ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Alice";
-            MainForm form = OpenForm(saved, path);
+            MainForm form = OpenConfig(saved, path);
             try
             {
                 ManagedCfgSystem system = form.CurrentSystem;
@@ -161,7 +152,7 @@ namespace Manager.Tests
             ManagedCfgUser busy = (ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User);
             busy.Name = "Twin";
             busy.BusyOnHeld = true;
-            MainForm form = OpenForm(saved, path);
+            MainForm form = OpenConfig(saved, path);
             try
             {
                 object button = typeof(MainView).GetField("ValidateConfigurationButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form.StandardView);
@@ -201,7 +192,7 @@ namespace Manager.Tests
                 ((ManagedCfgExtn)saved.NewItem(ManagedRecord.ManagedRecordType.Extension)).Extn = number;
             }
             ((ManagedCfgLine)saved.NewItem(ManagedRecord.ManagedRecordType.Line)).line_number = 1;
-            MainForm form = OpenForm(saved, path);
+            MainForm form = OpenConfig(saved, path);
             try
             {
                 ManagedCfgSystem system = form.CurrentSystem;
@@ -249,7 +240,7 @@ namespace Manager.Tests
                 user.Name = "U" + number;
                 user.Extn = number;
             }
-            MainForm form = OpenForm(saved, path);
+            MainForm form = OpenConfig(saved, path);
             try
             {
                 using (Answer(form, f =>
@@ -287,7 +278,7 @@ namespace Manager.Tests
                 user.Extn = number;
                 user.CreateDefaultCallApprearances();
             }
-            MainForm form = OpenForm(saved, path);
+            MainForm form = OpenConfig(saved, path);
             try
             {
                 ManagedCfgSystem system = form.CurrentSystem;
@@ -337,7 +328,7 @@ namespace Manager.Tests
             ManagedCfgUser alice = (ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User);
             alice.Name = "Alice";
             alice.Extn = "201";
-            MainForm form = OpenForm(saved, path);
+            MainForm form = OpenConfig(saved, path);
             try
             {
                 MainForm._appData.WorkingDirectory = folder;
@@ -390,7 +381,7 @@ namespace Manager.Tests
             ManagedCfgAnalogueLine analogue = new ManagedCfgAnalogueLine();
             analogue.line_number = 18;
             saved.Add(analogue);
-            MainForm form = OpenForm(saved, path);
+            MainForm form = OpenConfig(saved, path);
             string done = null;
             try
             {
