@@ -22,15 +22,11 @@ namespace Galdevia.IPOffice.Help
         /// </summary>
         public static void Show(Control parent, HelpContextEnum context)
         {
-            if (!HelpFileFound(parent))
-            {
-                return;
-            }
             if (context == HelpContextEnum.NONE)
             {
                 Show(parent, HelpNavigator.TableOfContents);
             }
-            else
+            else if (HelpFileFound(parent))
             {
                 System.Windows.Forms.Help.ShowHelp(parent, HelpFile, HelpNavigator.TopicId, ((int)context).ToString());
             }

@@ -159,7 +159,7 @@ namespace Galdevia.IPOffice.Manager
         /// Text to IPAddress fields: the binding converts between the two (Mono's bindings do not
         /// do it themselves).
         /// </summary>
-        internal static void ConvertCheckStateBindings(Control parent)
+        internal static void ConvertBindings(Control parent)
         {
             foreach (Control control in parent.Controls)
             {
@@ -176,7 +176,7 @@ namespace Galdevia.IPOffice.Manager
                         binding.Parse += (sender, e) => { System.Net.IPAddress address; if (e.Value is string && e.DesiredType == typeof(System.Net.IPAddress) && System.Net.IPAddress.TryParse((string)e.Value, out address)) e.Value = address; };
                     }
                 }
-                ConvertCheckStateBindings(control);
+                ConvertBindings(control);
             }
         }
 
@@ -207,7 +207,7 @@ namespace Galdevia.IPOffice.Manager
             _isIgnoreDirty = true;
             try
             {
-                ConvertCheckStateBindings(_detailsControl);
+                ConvertBindings(_detailsControl);
                 // The page is enabled for the record; its DataRecord may disable it again or mark
                 // the record read-only, which leaves it disabled.
                 _detailsControl.EnablePage(_detailsControl, true);

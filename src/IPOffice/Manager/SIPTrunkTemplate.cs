@@ -56,7 +56,7 @@ namespace Galdevia.IPOffice.Manager
             // The lists are filled before the binding sources get their data. The SelectedItem
             // bindings can then find a matching entry when they first push the record's values.
             PopulateComboBoxes();
-            DetailsPaneBase.ConvertCheckStateBindings(this);
+            DetailsPaneBase.ConvertBindings(this);
 
             ManagedCfgSIPLine ccl = (ManagedCfgSIPLine)line;
             this.managedCfgSIPLineBindingSource.DataSource = ccl;
