@@ -21,7 +21,7 @@ namespace UnitStandIn
     {
         public string Name = "StandIn";
         public string Type = "IP 500 V2";
-        public string Version = "3.1 (0)";
+        public string Version = "11.0 (1)";
         public string Mode = "IPOffice";
         public string MAC = "00e007000001";
         public bool AlternateBinary;
@@ -123,7 +123,9 @@ namespace UnitStandIn
                             bool valid = credentials.Length == 2 && credentials[0] == UserName && credentials[1] == Password;
                             service = valid ? data[0] : NotLoggedIn;
                             answer = new byte[18];
-                            answer[0] = (byte)(valid ? 0 : 1);
+                            // A refused login: status 1 from the configuration service, 2 (its login
+                            // not taken) from the security service; the cause text says why.
+                            answer[0] = (byte)(valid ? 0 : data[0] == 0 ? 1 : 2);
                             BitConverter.GetBytes(valid ? -1L : 0L).CopyTo(answer, 10);
                             if (!valid)
                                 answer = Concat(answer, "Invalid user name or password");

@@ -83,7 +83,11 @@ namespace Galdevia.IPOffice.Manager
         /// </summary>
         private bool ReadConfigOf3p2(WISystems unit, ref MemoryStream stream, ref uint length)
         {
-            bool ok = new TFTPClient(null, false).ReceiveConfig(unit, stream);
+            // Not run, the worker reports on this load thread: the window shows the progress
+            // and a refusal as its other unit commands do.
+            BackgroundWorker progress = new BackgroundWorker { WorkerReportsProgress = true };
+            progress.ProgressChanged += (sender, e) => Invoke(new ProgressChangedEventHandler(tftpGetConfigBackgroundWorker_ProgressChanged), sender, e);
+            bool ok = new TFTPClient(progress, false).ReceiveConfig(unit, stream);
             length = (uint)stream.Length;
             return ok;
         }
