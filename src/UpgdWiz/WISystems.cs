@@ -17,7 +17,8 @@ namespace UpgdWiz
         {
             IPO_NONE,
             IPOffice,
-            IPO,
+            // The same mode: the network load asks units for IPOffice, the voicemail locales for IPO.
+            IPO = IPOffice,
             IP400,
             IP400_10_X_X,
             IP500V2,

@@ -48,6 +48,8 @@ namespace Galdevia.IPOffice.Manager
         public string InputFile { get { return Get("input"); } }
         public string OutputFile { get { return Get("output"); } }
         public string CentralDirectory { get { return Get("centraldirectory"); } }
+        /// <summary>Voicemail locale groups to send to the unit's memory card, separated by '|'.</summary>
+        public string AddVMLocales { get { return Get("addvmlocales"); } }
         public bool IsPrimary { get { return Get("primary") == "true" || Get("primary") == "1"; } }
         public bool IsSelect { get { return Get("select") == "true" || Get("select") == "1"; } }
     }

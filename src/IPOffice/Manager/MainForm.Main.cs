@@ -258,6 +258,13 @@ namespace Galdevia.IPOffice.Manager
                     }
                     break;
                 case LaunchType.FILE_UPLOAD:
+                    if (!string.IsNullOrEmpty(cl.AddVMLocales))
+                    {
+                        // Started by the voicemail locale upload: sends the locales, then ends.
+                        SendVMLocales(cl);
+                        Close();
+                        break;
+                    }
                     fileManagerToolStripMenuItem_Click(this, EventArgs.Empty);
                     break;
             }

@@ -93,6 +93,31 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
+        /// Sends the prompts of each voicemail locale group that the command line names, from the
+        /// folders beside the program, to the memory card (system/lvmail/group/) of the unit at /ip.
+        /// </summary>
+        private void SendVMLocales(CommandLine cl)
+        {
+            TFTPClient client = new TFTPClient(null, false);
+            foreach (WISystems unit in UpgradeWiz.Discover(cl.IP))
+            {
+                unit.UserName = cl.UserName;
+                unit.Password = cl.Password;
+                foreach (string group in cl.AddVMLocales.ToLower().Split('|'))
+                {
+                    string folder = Path.Combine(Application.StartupPath, "MemoryCards", "Common", "system", "lvmail", group);
+                    foreach (string file in Directory.Exists(folder) ? Directory.GetFiles(folder) : new string[0])
+                    {
+                        using (FileStream prompt = File.OpenRead(file))
+                        {
+                            client.SendFile(unit, "system/lvmail/" + group + "/" + Path.GetFileName(file), prompt);
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// Reads 3.2 and later units one after the other, then finishes the load.
         /// </summary>
         private void Download3p2(ArrayList units)

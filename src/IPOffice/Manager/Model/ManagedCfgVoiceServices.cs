@@ -1,5 +1,7 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Net;
 
 namespace Galdevia.IPOffice.Manager
@@ -23,7 +25,29 @@ namespace Galdevia.IPOffice.Manager
         public bool VoicemailModeExternalOverSM { get; set; }
         public string SpeechLangauge { get; set; } = "";
         public string SpeechVoice { get; set; } = "";
-        public Dictionary<string, string> VMLocaleGrouping { get; set; } = new Dictionary<string, string>();
+        private Dictionary<string, string> vmLocaleGrouping = new Dictionary<string, string>();
+
+        /// <summary>
+        /// Voicemail locale codes and the group each is shipped in. Unless set, the groups are the
+        /// folders of locale prompts beside the program (MemoryCards/Common/system/lvmail), each
+        /// named after its locale.
+        /// </summary>
+        public Dictionary<string, string> VMLocaleGrouping
+        {
+            get
+            {
+                string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MemoryCards", "Common", "system", "lvmail");
+                if (vmLocaleGrouping.Count == 0 && Directory.Exists(folder))
+                {
+                    foreach (string group in Directory.GetDirectories(folder))
+                    {
+                        vmLocaleGrouping[Path.GetFileName(group).ToUpper()] = Path.GetFileName(group);
+                    }
+                }
+                return vmLocaleGrouping;
+            }
+            set { vmLocaleGrouping = value; }
+        }
         public ArrayList LVMDownloadedLangs { get; set; } = new ArrayList();
         public ArrayList LVMLangsOnIPO { get; set; } = new ArrayList();
         public int Announcements { get; set; }
