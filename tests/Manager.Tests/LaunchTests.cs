@@ -339,6 +339,42 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void EditionLaunchesShowTheUnitsConfigurationAndFetchItsFilesFromTheFileService()
+        {
+            UnitServer unit = new UnitServer(0) { Name = "Edition" + Path.GetRandomFileName().Substring(0, 4) };
+            unit.Start();
+            UnitStandIn.FileService files = new UnitStandIn.FileService(unit, 8443);
+            files.Start();
+            UpgradeWiz.UnitAddress = "127.0.0.1";
+            UpgradeWiz.UnitPort = unit.Port;
+            MemoryStream config = new MemoryStream();
+            new ManagedCfgSystem { Name = unit.Name }.SaveConfigStream(config);
+            unit.Config = config.ToArray();
+            MainForm form = null;
+            try
+            {
+                foreach (string launch in new[] { "BusinessEdition", "ServerEdition" })
+                {
+                    form = Launch("/launch:" + launch, "/ip:127.0.0.1", "/user:" + unit.UserName, "/password:" + unit.Password, "/centraldirectory:primary");
+                    for (DateTime end = DateTime.Now.AddSeconds(20); form.StandardView.TreeView.CurrentTree.Nodes.Count == 0 && DateTime.Now < end; )
+                    {
+                        Application.DoEvents();
+                    }
+                    Assert.Equal(unit.Name, form.StandardView.TreeView.CurrentTree.Nodes[0].Text);
+                    string fetched = Path.Combine(MainForm._appData.WorkingDirectory, "manager_files", "config", unit.Name + ".cfg");
+                    Assert.Equal(unit.Config, File.ReadAllBytes(fetched));
+                    form.Close();
+                }
+            }
+            finally
+            {
+                form?.Close();
+                files.Stop();
+                unit.Stop();
+            }
+        }
+
+        [Fact]
         public void OpenFileSetListsThePrimaryServerFirst()
         {
             string expansion = Path.Combine(Path.GetTempPath(), "a" + Path.GetRandomFileName() + ".cfg");

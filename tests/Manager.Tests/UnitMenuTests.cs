@@ -151,6 +151,31 @@ namespace Manager.Tests
         }
     
         [Fact]
+        public void RefusedLoginsSayWhyAndOpenNothing()
+        {
+            unit.Config = ConfigOf("Site1");
+            SelectUnitWhenAsked("wrong");
+            string said = null;
+            MessageWhenShown(text => said = text);
+            form.openToolStripMenuItem_Click_1(form, EventArgs.Empty);
+            WaitFor(() => said != null);
+            Assert.Contains("Access violation", said);
+            WaitFor(() => !form.UseWaitCursor);
+            Assert.Empty(form.Systems);
+
+            said = null;
+            SelectUnitWhenAsked("wrong");
+            WhenShown<Form>(box =>
+            {
+                said = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                box.Controls.OfType<Button>().Single(b => b.Text == "Cancel").PerformClick();
+            }, box => box.GetType().Name == "MessageBoxForm");
+            Menu("securityManagerToolStripMenuItem_Click");
+            Assert.Contains("Invalid user name or password", said);
+            Assert.Empty(WindowTest.AllControls(form).OfType<Galdevia.IPOffice.SecurityManager.SecurityManagerView>());
+        }
+
+        [Fact]
         public void SendConfigurationWritesTheEditedConfigurationAndRebootsTheUnit()
         {
             unit.Version = "3.2 (1)";
@@ -289,12 +314,23 @@ namespace Manager.Tests
         public void VoicemailLocalesAndGreetingUtilityOpenForTheReceivedConfiguration()
         {
             unit.Version = "9.1.0";
-            unit.Mode = "IPO";
             Receive("Site1", s => { s.MajorVersion = 9; s.MinorVersion = 1; });
-            bool shown = false;
-            WhenShown<LVMailLocaleFilesUpload>(d => { shown = true; d.Close(); });
+            List<string> listed = null;
+            WhenShown<LVMailLocaleFilesUpload>(d =>
+            {
+                listed = ((ListView)d.Controls.Find("LocaleList", true).Single()).Items.Cast<ListViewItem>().Select(i => i.Text).ToList();
+                d.Close();
+            });
             Menu("ToolStripAddVMLocalesB_Click");
-            Assert.True(shown);
+            Assert.Contains("ENG", listed);
+
+            // The upload the dialog's Download starts: the chosen groups' prompts land on the unit's memory card.
+            MainForm upload = Galdevia.IPOffice.Manager.Program.CreateMainForm(new[] { "/launch:FileUpload", "/ip:127.0.0.1", "/user:" + unit.UserName, "/password:" + unit.Password, "/addvmlocales:eng|fra" });
+            upload.Show();
+            Application.DoEvents();
+            Assert.Equal(new[] { "system/lvmail/eng/prompt.wav", "system/lvmail/fra/prompt.wav" }, unit.Files.Keys.OrderBy(k => k));
+            Assert.False(upload.Visible);
+            bool shown = false;
             shown = false;
             WhenShown<LVMGreeting>(d => { shown = true; d.Close(); });
             Menu("lVMGreetingUtilityToolStripMenuItem_Click");

@@ -105,7 +105,7 @@ namespace Galdevia.IPOffice.Manager
                 unit.Password = cl.Password;
                 foreach (string group in cl.AddVMLocales.ToLower().Split('|'))
                 {
-                    string folder = Path.Combine(Application.StartupPath, "MemoryCards", "Common", "system", "lvmail", group);
+                    string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MemoryCards", "Common", "system", "lvmail", group);
                     foreach (string file in Directory.Exists(folder) ? Directory.GetFiles(folder) : new string[0])
                     {
                         using (FileStream prompt = File.OpenRead(file))
