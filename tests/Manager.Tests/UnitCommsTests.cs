@@ -48,7 +48,7 @@ namespace Manager.Tests
             WISystems system = DiscoverUnit(unit.Password);
             Assert.Equal(unit.Name, system.Name);
             Assert.Equal(WISystems.IPOMode.IPOffice, system.SystemMode);
-            Assert.False(system.Version32AndHigher);
+            Assert.Equal(unit.Version, system.Version);
 
             MemoryStream received = new MemoryStream();
             Assert.True(new TFTPClient(null, false).ReceiveConfig(system, received));
