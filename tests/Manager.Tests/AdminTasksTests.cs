@@ -38,7 +38,7 @@ namespace Manager.Tests
             ManagedCfgUser user = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
             user.Name = "Alice";
             user.FullName = "Alice Smith";
-            user.Extn = "201";
+            user.Extn = "301";
             ManagedCfgHuntGroup group = (ManagedCfgHuntGroup)system.NewItem(ManagedRecord.ManagedRecordType.cfgHuntGroup);
             group.Name = "Sales";
             group.Extn = "779";
@@ -133,7 +133,7 @@ namespace Manager.Tests
                 "DoNotDisturbExceptionList", "GroupSetup", "Inventory", "LicenseManagement", "ListManagement", "SIPTrunks", "SpeedDial", "SystemSetup",
                 "Trunks", "UsersSetup" }, shown.Keys.OrderBy(k => k));
             Assert.Contains("Site1", shown["SystemSetup"]);
-            Assert.Contains("#201|Alice Smith", shown["UsersSetup"]);
+            Assert.Contains("#301|Alice Smith", shown["UsersSetup"]);
             Assert.Contains("|779|", shown["GroupSetup"]);
             Assert.Contains("Plumber|0123456", shown["SpeedDial"]);
             Assert.Contains("ABCDEFGHIJKLMNOPQRSTUVWXYZ012345|", shown["LicenseManagement"]);

@@ -45,10 +45,26 @@ namespace Manager.Tests
                 form.createNewToolStripMenuItem_Click(form, EventArgs.Empty);
                 Application.DoEvents();
                 OfflineConfig page = form.StandardView.RightPane.Controls.OfType<OfflineConfig>().Single();
-                ((Button)page.Controls.Find("btnOk", true).Single()).PerformClick();
+                Func<string, Control> find = name => page.Controls.Find(name, true).Single();
+                ComboBox controlUnit = (ComboBox)find("ControlUnitComboBox");
+                controlUnit.SelectedItem = controlUnit.Items.Cast<ControlUnitInfo>().Single(c => c.controlUnitEnum == Hardware.ControlUnitEnum.IP500V2);
+                ((ComboBox)find("Slot1ComboBox")).SelectedItem = new ExpansionModule(Hardware.ExpModuleEnum.DS16);
+                ((ComboBox)find("Slot0ExtnCB")).SelectedItem = "IP500 Phone 8";
+                ((ComboBox)find("cmbLocale")).SelectedItem = "English (United Kingdom)";
+                Button ok = (Button)find("btnOk");
+                Application.DoEvents();
+                // Ok and Quit lie inside the window, where a user can click them.
+                Assert.True(form.RectangleToScreen(form.ClientRectangle).Contains(ok.RectangleToScreen(ok.ClientRectangle)));
+                Assert.True(form.RectangleToScreen(form.ClientRectangle).Contains(find("btnQuit").RectangleToScreen(find("btnQuit").ClientRectangle)));
+                ok.PerformClick();
                 Application.DoEvents();
 
                 ManagedCfgSystem created = Assert.Single(form.Systems);
+                Assert.Equal("eng", created.Telephony.Locale);
+                // The DS 16 module and the Phone 8 base card bring 24 extensions, each with a user.
+                Assert.Equal(24, created.Extensions().Count);
+                Assert.Equal(8, created.Extensions().Cast<ManagedCfgExtn>().Count(e => e.Module == "BP1" && e.TypeInfo.Type == ExtnType.Analog));
+                Assert.All(created.Extensions().Cast<ManagedCfgExtn>(), e => Assert.NotNull(created.GetUserRecordByExtn(e.Extn)));
                 TreeNode systemNode = Assert.Single(form.StandardView.TreeView.CurrentTree.Nodes.Cast<TreeNode>());
                 Assert.Equal(created.Name, systemNode.Text);
                 TreeNode users = systemNode.Nodes.Cast<TreeNode>().Single(n => ManagedRecord.ManagedRecordType.User.Equals(n.Tag));

@@ -110,6 +110,43 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void UnitUpdateGivesEachExtensionPortOneExtension()
+        {
+            var system = new ManagedCfgSystem();
+            ((ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User)).Extn = "202";
+            var card = (ManagedCfgUnit)system.NewItem(ManagedRecord.ManagedRecordType.cfgUnit);
+            card.DevType = "IP500 Digital Station 8/PRI1";
+            card.DevNo = 3;
+            card.IClass.SetValue(UnitClassType.ExtensionCard);
+            card.Update();
+            card.Update();
+            card.Clone().Update();
+
+            // Eight digital ports of the card in slot 2, made once, numbered from 201 past the user's 202.
+            var extensions = system.Extensions().Cast<ManagedCfgExtn>().ToList();
+            Assert.Equal(8, extensions.Count);
+            Assert.All(extensions, e => Assert.Equal("BD2", e.Module));
+            Assert.All(extensions, e => Assert.Equal(ExtnType.Digital, e.TypeInfo.Type));
+            Assert.Equal(new[] { "201", "203", "204", "205", "206", "207", "208", "209" }, extensions.Select(e => e.Extn));
+            Assert.Equal(8, extensions.Select(e => e.Id).Distinct().Count());
+
+            // A 2 digit plan numbers from 10; a trunk module brings no extensions.
+            system.Telephony.LocalNumberLength = "2";
+            var module = (ManagedCfgUnit)system.NewItem(ManagedRecord.ManagedRecordType.cfgUnit);
+            module.DevType = "Phone 16";
+            module.DevNo = 6;
+            module.Update();
+            var trunks = (ManagedCfgUnit)system.NewItem(ManagedRecord.ManagedRecordType.cfgUnit);
+            trunks.DevType = "ATM 16";
+            trunks.Update();
+            var analogue = system.Extensions().Cast<ManagedCfgExtn>().Where(e => e.Module == "5").ToList();
+            Assert.Equal(24, system.Extensions().Count);
+            Assert.Equal(16, analogue.Count);
+            Assert.Equal("10", analogue[0].Extn);
+            Assert.All(analogue, e => Assert.Equal(ExtnType.Analog, e.TypeInfo.Type));
+        }
+
+        [Fact]
         public void RecordsCopiedToOneStreamArePastedBackInTurnOfTheirOwnClass()
         {
             var system = new ManagedCfgSystem();

@@ -243,6 +243,26 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
+        /// <summary>
+        /// The extension ports of a unit from its device type ("DS 16", "IP500 Phone 8/Analogue Trunk 4"):
+        /// Phone modules and cards have analogue ports, DS, DT and Digital Station ones digital ports;
+        /// trunk modules, carriers and control units have none.
+        /// </summary>
+        public static int NumExtnsForUnit(string devType, out bool analogue)
+        {
+            string type = devType.Split('/')[0];
+            ExpModuleEnum module = StringToExpModuleEnum(type);
+            ExtnCardEnum card = (ExtnCardEnum)Find(extnCardStrings, type);
+            analogue = module == ExpModuleEnum.Phone8 || module == ExpModuleEnum.Phone16 || module == ExpModuleEnum.Phone30 ||
+                card == ExtnCardEnum.Phone2 || card == ExtnCardEnum.Phone8;
+            if (module >= ExpModuleEnum.DS8 && module <= ExpModuleEnum.Phone30)
+            {
+                string size = type.Split(' ')[1];
+                return Convert.ToInt32(size.TrimEnd('A'));
+            }
+            return card == ExtnCardEnum.Phone2 ? 2 : card == ExtnCardEnum.Phone8 || card == ExtnCardEnum.DS8 ? 8 : 0;
+        }
+
         /// <summary>Each card slot numbers its lines from a block of eight: slot 0 from line 1, slot 1 from line 9.</summary>
         public static int StartingLineNumForSlot(int slot)
         {

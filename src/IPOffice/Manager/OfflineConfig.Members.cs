@@ -121,9 +121,9 @@ namespace Galdevia.IPOffice.Manager
         private bool isPartner;
         private bool isQuickMode;
         private IPAddress wanUnitIPAddress = IPAddress.Any;
-        private string[] localeCodes;
         private ComboBox[] arSlots;
         private PictureBox[] arPictures;
+        private Label[] arSlotLabels;
         private ComboBox[] arExtnSlots;
         private ComboBox[] arUpperSlots;
 
@@ -135,6 +135,7 @@ namespace Galdevia.IPOffice.Manager
                                        Slot7ComboBox, Slot8ComboBox, Slot9ComboBox, Slot10ComboBox, Slot11ComboBox, Slot12ComboBox };
             arPictures = new PictureBox[] { Slot1PictureBox, Slot2PictureBox, Slot3PictureBox, Slot4PictureBox, Slot5PictureBox, Slot6PictureBox,
                                        Slot7PictureBox, Slot8PictureBox, Slot9PictureBox, Slot10PictureBox, Slot11PictureBox, Slot12PictureBox };
+            arSlotLabels = new Label[] { label2, label3, label4, label5, label6, label7, label8, label9, label10, label11, label12, label13 };
             arExtnSlots = new ComboBox[] { Slot0ExtnCB, Slot1ExtnCB, Slot2ExtnCB, Slot3ExtnCB };
             arUpperSlots = new ComboBox[] { Slot0UpperCB, Slot1UpperCB, Slot2UpperCB, Slot3UpperCB };
         }
@@ -155,7 +156,6 @@ namespace Galdevia.IPOffice.Manager
                 if (cu != Hardware.ControlUnitEnum.None)
                     ControlUnitComboBox.Items.Add(new ControlUnitInfo(cu));
             }
-            localeCodes = system.SupportedLocales(false, false, false);
             string[] localeNames = system.SupportedLocales(true, false, false);
             cmbLocale.Items.Clear();
             cmbLocale.Items.AddRange(localeNames);
@@ -214,6 +214,7 @@ namespace Galdevia.IPOffice.Manager
                 arSlots[i].SelectedItem = new ExpansionModule(Hardware.ExpModuleEnum.None);
                 arSlots[i].Visible = i < modules;
                 arPictures[i].Visible = i < modules;
+                arSlotLabels[i].Visible = i < modules;
             }
             gbModules.Visible = modules > 0;
             bool cards = Is500Family();
@@ -234,6 +235,7 @@ namespace Galdevia.IPOffice.Manager
             FillDaughterCards(SlotACB, Hardware.SlotEnum.SlotA);
             FillDaughterCards(SlotBCB, Hardware.SlotEnum.SlotB);
             Wan3IPAddress.Visible = !cards && !Hardware.IsGaldeviaInsideVariant(controlUnit);
+            Wan3Label.Visible = Wan3IPAddress.Visible;
         }
 
         private void FillDaughterCards(ComboBox cb, Hardware.SlotEnum slot)
@@ -344,7 +346,7 @@ namespace Galdevia.IPOffice.Manager
         private void cmbLocale_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cmbLocale.SelectedIndex >= 0)
-                Locale = localeCodes[cmbLocale.SelectedIndex];
+                Locale = system.DisplayLocaleToIPOLocale(cmbLocale.SelectedItem.ToString());
         }
 
         private void cmbExtLength_SelectedIndexChanged(object sender, EventArgs e)
