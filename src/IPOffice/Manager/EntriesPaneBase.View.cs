@@ -18,6 +18,7 @@ namespace Galdevia.IPOffice.Manager
         protected ManagedCfgSystem _mySystem;
         protected ManagedRecord.ManagedRecordType _recordtype;
         private Dictionary<Type, DetailsPaneControl> _pages = new Dictionary<Type, DetailsPaneControl>();
+        private bool _refilling;
 
         public EntriesPaneBase()
         {
@@ -34,7 +35,7 @@ namespace Galdevia.IPOffice.Manager
             _toolbar = toolbar;
             lvEntries.ItemSelectionChanged += delegate(object sender, ListViewItemSelectionChangedEventArgs e)
             {
-                if (e.IsSelected && lvEntries.SelectedItems.Count == 1)
+                if (e.IsSelected && lvEntries.SelectedItems.Count == 1 && !_refilling)
                 {
                     PopulateDetailsPane(_toolbar, GetSelectedItem(), true);
                 }
@@ -89,8 +90,18 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
+        /// <summary>
+        /// Lists the records again; the entries that were selected stay selected, without opening
+        /// their pages again.
+        /// </summary>
         public void PopulateRecordEntries()
         {
+            List<Guid> selected = new List<Guid>();
+            foreach (ListViewItem item in lvEntries.SelectedItems)
+            {
+                selected.Add(((RecordInfo)item.Tag).GuidType);
+            }
+            _refilling = true;
             lvEntries.BeginUpdate();
             lvEntries.Items.Clear();
             if (lvEntries.Columns.Count == 0)
@@ -101,10 +112,11 @@ namespace Galdevia.IPOffice.Manager
             {
                 foreach (ManagedRecord record in _mySystem.ManagedList(_recordtype))
                 {
-                    lvEntries.Items.Add(CreateItem(record));
+                    lvEntries.Items.Add(CreateItem(record)).Selected = selected.Contains(new Guid(record.GetGuidValueAsByteArray()));
                 }
             }
             lvEntries.EndUpdate();
+            _refilling = false;
         }
 
         private ListViewItem CreateItem(ManagedRecord record)

@@ -549,6 +549,7 @@ namespace Galdevia.IPOffice.Manager
                 return false;
             }
             CurrentFileName = fileName;
+            Caption = Resources.APP_TITLE + " - " + fileName;
             AddRecentFile(fileName);
             standardView.CheckDirtyRecord();
             DisableSave();

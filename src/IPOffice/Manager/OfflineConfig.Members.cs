@@ -344,7 +344,7 @@ namespace Galdevia.IPOffice.Manager
         private void cmbLocale_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cmbLocale.SelectedIndex >= 0)
-                Locale = localeCodes[cmbLocale.SelectedIndex];
+                Locale = system.DisplayLocaleToIPOLocale((string)cmbLocale.SelectedItem);
         }
 
         private void cmbExtLength_SelectedIndexChanged(object sender, EventArgs e)
@@ -384,6 +384,9 @@ namespace Galdevia.IPOffice.Manager
         {
             ReadSelections();
             SaveData();
+            // A system made offline has no unit MAC yet (SCN.LoadOfflineSystem takes all zeros so), and is named by it.
+            system.Mac = "000000000000";
+            system.Name = system.Mac;
             MainForm.Instance.StandardView.AddSystem(system);
             system = null;
             InitializeControls();

@@ -1425,6 +1425,7 @@ namespace Galdevia.IPOffice.Manager
         {
             InitializeComponent();
             controlLimitsBindingSource.DataSource = new ControlLimits();
+            LocaleCB.Items.AddRange(mSystem.SupportedLocales(true, false, false));
             managedCfgSystemBindingSource.ListChanged += new ListChangedEventHandler(lcCallback);
             EnablePage(this, false);
         }

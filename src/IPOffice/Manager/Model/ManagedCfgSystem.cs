@@ -586,6 +586,19 @@ namespace Galdevia.IPOffice.Manager
             return SupportedLocales(names, false, sorted);
         }
 
+        /// <summary>The code (column 0) or name (column 1) of a locale code or name; the value itself when unknown.</summary>
+        internal static string LocaleOf(string locale, int column)
+        {
+            for (int i = 0; i < Locales.GetLength(0); i++)
+            {
+                if (Locales[i, 1] == locale || Locales[i, 0] == locale)
+                {
+                    return Locales[i, column];
+                }
+            }
+            return locale;
+        }
+
         /// <summary>The locale code of a locale name (or code); empty when unknown.</summary>
         public string DisplayLocaleToIPOLocale(string locale)
         {
@@ -622,7 +635,7 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>A copy of the list of records of a type.</summary>
         public ArrayList ManagedList(ManagedRecordType type)
         {
-            return new ArrayList(List(type));
+            return type == ManagedRecordType.System ? new ArrayList { this } : new ArrayList(List(type));
         }
 
         public ArrayList ManagedRecords(ManagedRecordType type)
@@ -746,6 +759,9 @@ namespace Galdevia.IPOffice.Manager
                     break;
                 case ManagedRecordSubType.LineSIP:
                     name = "ManagedCfgSIPLine";
+                    break;
+                case ManagedRecordSubType.LineSES:
+                    name = "ManagedCfgSESLine";
                     break;
                 case ManagedRecordSubType.Tunnel_L2TP:
                     name = "ManagedCfgTunnelL2TP";
@@ -1143,7 +1159,7 @@ namespace Galdevia.IPOffice.Manager
 
         public ManagedRecord GetRecordByGuid(ManagedRecordType type, Guid guid)
         {
-            foreach (ManagedRecord record in List(type))
+            foreach (ManagedRecord record in ManagedList(type))
             {
                 if (record.RecordGuid == guid)
                 {

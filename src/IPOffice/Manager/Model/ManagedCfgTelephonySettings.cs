@@ -27,7 +27,12 @@ namespace Galdevia.IPOffice.Manager
         public uint DialDelayCount { get; set; }
         public uint DialDelayTime { get; set; } = 1;
         public bool DisableDirectMediaForSimultanousClients { get; set; }
-        public string DisplayLocale { get; set; } = "";
+        /// <summary>The locale as the locale lists show it: the name of Locale's code.</summary>
+        public string DisplayLocale
+        {
+            get { return ManagedCfgSystem.LocaleOf(Locale, 1); }
+            set { Locale = ManagedCfgSystem.LocaleOf(value, 0); }
+        }
         public uint DualBusyToneFrequency1 { get; set; } = 32;
         public uint DualBusyToneFrequency2 { get; set; } = 32;
         public string EchoReturnLoss { get; set; } = "";

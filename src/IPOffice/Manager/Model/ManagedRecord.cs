@@ -73,6 +73,7 @@ namespace Galdevia.IPOffice.Manager
             WDECTExtension,
             IP_phone,
             LineSIP, SipLine = LineSIP,
+            LineSES,
             Tunnel_L2TP,
             Tunnel_IPSec_Policy,
             Voicemail,
