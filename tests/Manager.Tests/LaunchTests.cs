@@ -188,6 +188,7 @@ namespace Manager.Tests
 
                 WithDialogs(() => ClickMenu(form, "saveAsToolStripMenuItem"), d => TypeFileName(d, second), d => AnswerPassword(d, "Secret123"));
                 Assert.Equal(second, form.CurrentFileName);
+                Assert.EndsWith(" - " + second, form.Caption);
                 Assert.StartsWith("EncryptionType=", File.ReadAllText(second));
                 ClickMenu(form, "closeToolStripMenuItem");
                 Assert.Empty(form.Systems);

@@ -45,15 +45,30 @@ namespace Manager.Tests
                 form.createNewToolStripMenuItem_Click(form, EventArgs.Empty);
                 Application.DoEvents();
                 OfflineConfig page = form.StandardView.RightPane.Controls.OfType<OfflineConfig>().Single();
+                ((ComboBox)page.Controls.Find("cmbLocale", true).Single()).SelectedItem = "German";
                 ((Button)page.Controls.Find("btnOk", true).Single()).PerformClick();
                 Application.DoEvents();
 
                 ManagedCfgSystem created = Assert.Single(form.Systems);
+                Assert.Equal("deu", created.Telephony.Locale);
                 TreeNode systemNode = Assert.Single(form.StandardView.TreeView.CurrentTree.Nodes.Cast<TreeNode>());
-                Assert.Equal(created.Name, systemNode.Text);
+                Assert.Equal("000000000000", systemNode.Text);
+                Assert.Equal(created.Name, Assert.Single(((ListView)form.StandardView.TreeView.Entries.Controls.Find("lvEntries", true).Single()).Items.Cast<ListViewItem>()).Text);
                 TreeNode users = systemNode.Nodes.Cast<TreeNode>().Single(n => ManagedRecord.ManagedRecordType.User.Equals(n.Tag));
                 Assert.EndsWith("(" + created.Users().Count + ")", users.Text);
                 Assert.NotEmpty(created.Users());
+
+                // With the System page's system tab shown, File | Exit ends the window (the unsaved configuration is not kept).
+                Control locale = form.Controls.Find("LocaleCB", true).Single();
+                TabPage systemTab = (TabPage)locale.Parent.Parent;
+                ((TabControl)systemTab.Parent).SelectedTab = systemTab;
+                Application.DoEvents();
+                Timer answer = new Timer { Interval = 300 };
+                answer.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = DialogResult.No);
+                answer.Start();
+                form.Close();
+                answer.Dispose();
+                Assert.True(form.IsDisposed);
             }
             finally
             {

@@ -170,6 +170,25 @@ namespace Manager.Tests
                 Assert.Contains(row.SubItems.Cast<ListViewItem.ListViewSubItem>(), s => s.Text == LocalisedString.GetString("LIC_MGM_INVALID"));
             });
         }
+
+        /// <summary>Listing the entries again, as Copy settings does after its import, keeps the selected record selected.</summary>
+        [Fact]
+        public void RefillingTheEntriesKeepsTheSelectedRecord()
+        {
+            var saved = new ManagedCfgSystem { Name = "Site1" };
+            saved.Add(new ManagedCfgAnalogueLine { LineNumber = 1 });
+            saved.Add(new ManagedCfgAnalogueLine { LineNumber = 2 });
+            WithOpenedConfiguration(saved, form =>
+            {
+                EntriesPaneBase entries = form.StandardView.TreeView.Entries;
+                entries.SetEntries(form.CurrentSystem, RecordType.Line);
+                ((ListView)entries.Controls.Find("lvEntries", true).Single()).Items[1].Selected = true;
+                ManagedRecord selected = entries.GetSelectedItem();
+                entries.PopulateRecordEntries();
+                Assert.Same(selected, entries.GetSelectedItem());
+            });
+        }
+
         [Fact]
         public void UsersButtonOpensInTheButtonProgrammingDialogFromTheUserPage()
         {

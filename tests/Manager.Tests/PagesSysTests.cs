@@ -61,7 +61,7 @@ namespace Manager.Tests
                 new ManagedCfgVoIPLine { Description = "h323" }, new ManagedCfgIPOLine { Description = "scn" },
                 new ManagedCfgPRILine(), new ManagedCfgUnit { Version = "11.1" },
                 new ManagedCfgExtnDS(), analogue, new ManagedCfgExtnVPN(), new ManagedCfgExtnSIP(), new ManagedCfgExtnD100(), new ManagedCfgExtnADMM(),
-                new ManagedCfgHuntGroup { Name = "Sales" }
+                new ManagedCfgHuntGroup { Name = "Sales" }, new ManagedCfgSESLine { ITSPName = "ses" }
             };
             for (int i = 0; i < records.Length; i++)
             {
@@ -89,6 +89,7 @@ namespace Manager.Tests
                 Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("LinePagesVPN", "H323DescriptionText", "h323", "h3232", (s, i) => ((ManagedCfgVoIPLine)s.Lines()[i]).Description),
                 Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("LinePagesVPN", "H323DescriptionText", "scn", "scn2", (s, i) => ((ManagedCfgVoIPLine)s.Lines()[i]).Description),
                 Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>(null, null, null, null, null),
+                Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("LinePagesSES", "ITSPNameText", "ses", "ses2", (s, i) => ((ManagedCfgSIPLine)s.Lines()[i]).ITSPName),
                 Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("ControlUnitPages", "veredit", "11.1", null, null),
                 Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("ExtensionPagesDS", "tbExtn", "207", "307", (s, i) => ((ManagedCfgExtn)s.Extensions()[i]).Extn),
                 Tuple.Create<string, string, string, string, Func<ManagedCfgSystem, int, string>>("ExtensionPagesAlog", "tbExtn", "208", "308", (s, i) => ((ManagedCfgExtn)s.Extensions()[i]).Extn),
