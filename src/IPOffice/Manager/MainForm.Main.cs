@@ -556,6 +556,7 @@ namespace Galdevia.IPOffice.Manager
                 return false;
             }
             CurrentFileName = fileName;
+            Caption = Resources.APP_TITLE + " - " + fileName;
             AddRecentFile(fileName);
             standardView.CheckDirtyRecord();
             DisableSave();

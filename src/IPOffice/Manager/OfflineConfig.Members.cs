@@ -386,6 +386,9 @@ namespace Galdevia.IPOffice.Manager
         {
             ReadSelections();
             SaveData();
+            // A system made offline has no unit MAC yet (SCN.LoadOfflineSystem takes all zeros so), and is named by it.
+            system.Mac = "000000000000";
+            system.Name = system.Mac;
             MainForm.Instance.StandardView.AddSystem(system);
             system = null;
             InitializeControls();
