@@ -190,6 +190,9 @@ namespace Manager.Tests
             foreach (string number in new[] { "201", "202", "203" })
             {
                 ((ManagedCfgExtn)saved.NewItem(ManagedRecord.ManagedRecordType.Extension)).Extn = number;
+                ManagedCfgUser user = (ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User);
+                user.Name = "U" + number;
+                user.Extn = number;
             }
             ((ManagedCfgLine)saved.NewItem(ManagedRecord.ManagedRecordType.Line)).line_number = 1;
             MainForm form = OpenConfig(saved, path);
@@ -208,6 +211,7 @@ namespace Manager.Tests
                     Click(form, "toolStripMenuItemRenumber_Click");
                 }
                 Assert.Equal(new[] { "201", "301", "302" }, system.Extensions().Cast<ManagedCfgExtn>().Select(x => x.Extn).OrderBy(x => x));
+                Assert.Equal(new[] { "201", "301", "302" }, system.Users().Cast<ManagedCfgUser>().Where(u => u.Name.StartsWith("U")).Select(u => u.Extn).OrderBy(x => x));
 
                 using (Answer(form, f =>
                 {

@@ -41,6 +41,30 @@ namespace Galdevia.IPOffice.Manager
         public bool PropagateChangeToUsers { get; set; }
         public bool RequireDTMF { get; set; }
 
+        /// <summary>Commits the extension; with PropagateChangeToUsers, the users on its old number take the new one.</summary>
+        public override void Update()
+        {
+            ManagedCfgSystem system = ObjectsManagedSystem();
+            if (PropagateChangeToUsers && system != null)
+            {
+                foreach (ManagedCfgExtn held in system.Extensions())
+                {
+                    if (held != this && GuidEquals(held) && held.Extn != Extn)
+                    {
+                        foreach (ManagedCfgUser user in system.Users())
+                        {
+                            if (user.Extn == held.Extn)
+                            {
+                                user.PropagateUserExtnChange(held.Extn, Extn);
+                                user.Update();
+                            }
+                        }
+                    }
+                }
+            }
+            base.Update();
+        }
+
         /// <summary>The lowest Id from start that no extension of the system has.</summary>
         public static uint FindNextFreeId(ManagedCfgSystem system, int start)
         {
