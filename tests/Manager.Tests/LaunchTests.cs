@@ -316,6 +316,14 @@ namespace Manager.Tests
                 Assert.Equal(2, ManagedCfgSystem.OpenConfigFile(template).Users().Count);
                 Assert.False(form.Visible);
 
+                // A new template (TemplateForm's /action:new) starts the new configuration's page and is saved to /output.
+                form = Launch("/launch:Template", "/action:new", "/output:" + export + ".cfg");
+                ((Button)form.StandardView.RightPane.Controls.OfType<OfflineConfig>().Single().Controls.Find("btnOk", true).Single()).PerformClick();
+                form.saveToolStripMenuItem_Click(form, EventArgs.Empty);
+                Assert.True(File.Exists(export + ".cfg"));
+                Assert.False(form.Visible);
+                File.Delete(export + ".cfg");
+
                 unit.Config = File.ReadAllBytes(template);
                 form = Launch("/launch:OnlineConfig", "/ip:" + UpgradeWiz.UnitAddress, "/user:" + unit.UserName, "/password:" + unit.Password);
                 for (DateTime end = DateTime.Now.AddSeconds(20); form.Systems.Count == 0 && DateTime.Now < end; )

@@ -235,6 +235,20 @@ namespace Galdevia.IPOffice.Manager
                     }
                     break;
                 case LaunchType.TEMPLATE:
+                    // A template opens its input, or a new configuration, and is saved to /output.
+                    if (string.IsNullOrEmpty(cl.InputFile))
+                    {
+                        createNewToolStripMenuItem_Click(this, EventArgs.Empty);
+                    }
+                    else
+                    {
+                        DoOpenConfigFile(cl.InputFile, "", false);
+                    }
+                    if (!string.IsNullOrEmpty(cl.OutputFile))
+                    {
+                        CurrentFileName = cl.OutputFile;
+                    }
+                    break;
                 case LaunchType.CONFIG_IMPORT:
                 case LaunchType.CONFIG_DIFF:
                     if (!string.IsNullOrEmpty(cl.InputFile))

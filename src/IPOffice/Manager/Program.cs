@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Galdevia.IPOffice.Manager
@@ -11,6 +13,13 @@ namespace Galdevia.IPOffice.Manager
         [STAThread]
         public static void Main(string[] args)
         {
+            // Started under a Windows path (TemplateForm starts "...\\Manager.exe"), Mono misses the program's
+            // folder and Manager.exe.config: the assemblies shipped beside Manager.exe are taken from there.
+            AppDomain.CurrentDomain.AssemblyResolve += delegate(object sender, ResolveEventArgs e)
+            {
+                string file = Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location.Replace('\\', '/')), new AssemblyName(e.Name).Name + ".dll");
+                return File.Exists(file) ? Assembly.LoadFrom(file) : null;
+            };
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(CreateMainForm(args));
