@@ -258,6 +258,10 @@ namespace Galdevia.IPOffice.Manager
                 return;
             }
             _isDirty = false;
+            if (_recStatus == RecordStatus.New && _shownRecord is ManagedCfgUser)
+            {
+                OfferExtnForNewUser((ManagedCfgUser)_shownRecord);
+            }
             RecStatus = RecordStatus.Editable;
             if (_shownRecord != null)
             {
@@ -266,6 +270,34 @@ namespace Galdevia.IPOffice.Manager
             if (MainForm.Instance != null)
             {
                 MainForm.Instance.EnableSave();
+            }
+        }
+
+        /// <summary>
+        /// A new user whose number no extension has is offered a VoIP extension of that number
+        /// (AddNewExtnForUser); the kind chosen is added with the phone password given.
+        /// </summary>
+        private void OfferExtnForNewUser(ManagedCfgUser user)
+        {
+            ManagedCfgSystem system = user.ObjectsManagedSystem();
+            if (system == null || string.IsNullOrEmpty(user.Extn) || system.GetExtnRecordByExtn(user.Extn) != null)
+            {
+                return;
+            }
+            using (AddNewExtnForUser dialog = new AddNewExtnForUser(system, user.Extn))
+            {
+                if (dialog.ShowDialog(MainForm.Instance) != DialogResult.OK || dialog.newextntype == AddNewExtnForUser.NewExtn.NONE)
+                {
+                    return;
+                }
+                // In the order of AddNewExtnForUser.NewExtn: NONE, SIP, H323, D100, ADMM.
+                ManagedRecord.ManagedRecordSubType[] kinds = { ManagedRecord.ManagedRecordSubType.NONE, ManagedRecord.ManagedRecordSubType.SIPExtension, ManagedRecord.ManagedRecordSubType.H323Extension, ManagedRecord.ManagedRecordSubType.WDECTExtension, ManagedRecord.ManagedRecordSubType.IPDECTExtension };
+                ManagedCfgExtnDS extn = (ManagedCfgExtnDS)system.NewItem(ManagedRecord.ManagedRecordType.Extension, kinds[(int)dialog.newextntype]);
+                extn.UpdateCfgExtnFromObjectData();
+                extn.Id = ManagedCfgExtn.FindNextFreeId(system, 8000);
+                extn.Extn = user.Extn;
+                extn.AgentPhonePassword = dialog.GetPassword();
+                extn.Update();
             }
         }
 

@@ -227,6 +227,7 @@ namespace Galdevia.IPOffice.Manager
         /// </summary>
         private void preferencesToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            bool consolidated = _appData.FullyConsolidatedSCN;
             using (Form dialog = new Form())
             {
                 PropertyGrid grid = new PropertyGrid();
@@ -235,6 +236,17 @@ namespace Galdevia.IPOffice.Manager
                 dialog.Text = preferencesToolStripMenuItem.Text.Replace("&", "");
                 dialog.Controls.Add(grid);
                 dialog.ShowDialog(this);
+            }
+            if (!consolidated && CanFullyConsolidateSCN)
+            {
+                // Full consolidation switched on: the records that differ from the primary's are reported.
+                using (ConsolidationReportDlg report = new ConsolidationReportDlg(true))
+                {
+                    if (report.DifferencesDetected)
+                    {
+                        report.ShowDialog(this);
+                    }
+                }
             }
             _appData.WriteAppData();
             standardView.UpdateIcons();

@@ -824,6 +824,17 @@ namespace Galdevia.IPOffice.Manager
                         if (asystem.Count > 0)
                         {
                             MainForm.Instance.GetConsolidatedSCN(asystem);
+                            if (MainForm.Instance.CanFullyConsolidateSCN && CfgPreference.CanSetConsolidation)
+                            {
+                                // A network whose records differ from the primary's offers to consolidate them.
+                                using (ConsolidationReportDlg report = new ConsolidationReportDlg(false))
+                                {
+                                    if (report.DifferencesDetected)
+                                    {
+                                        report.ShowDialog(MainForm.Instance);
+                                    }
+                                }
+                            }
                             this.ErrorListView.SetSystemDataSource();
                             SCNList al;
                             al = MainForm.Instance.SCNList;

@@ -273,9 +273,17 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
+        /// <summary>
+        /// The administration report: the nodes saved elsewhere since their offline copy, whose
+        /// online configuration is kept (Retain) or replaced by the offline one (Replace).
+        /// </summary>
         private void viewAdministraToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            lnkWebMgmt_LinkClicked(sender, null);
+            using (AdministrationReportDlg report = new AdministrationReportDlg())
+            {
+                report.ShowDialog(this);
+            }
+            PopulateNodes();
         }
 
         private void synchronizeConfigurationsToolStripMenuItem_Click(object sender, EventArgs e)

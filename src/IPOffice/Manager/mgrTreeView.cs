@@ -596,7 +596,24 @@ namespace Galdevia.IPOffice.Manager
                         {
                             SCNNode added = new SCNNode(read.IPAddress.ToString()) { AttachedSystem = read };
                             scn.AddSCNElements(added);
-                            scn.GetSCNNodeBySystem(system).LinkExpansionTo(added, LineSubType.PartnerClient, LineIPOSecurityLevel.Preferred, scn.NextSCNGroupId(), string.Empty, lineType.LineType == 1);
+                            SCNNode primary = scn.GetSCNNodeBySystem(system);
+                            primary.LinkExpansionTo(added, LineSubType.PartnerClient, LineIPOSecurityLevel.Preferred, scn.NextSCNGroupId(), string.Empty, lineType.LineType == 1);
+                            using (LinkToIpDlg linkToIp = new LinkToIpDlg(primary, added))
+                            {
+                                // With a public address beside the local one, the user picks the one the new node's line calls.
+                                if (!System.Net.IPAddress.Any.Equals(system.Lan1.PublicIPAddr) || !System.Net.IPAddress.Any.Equals(system.Lan2.PublicIPAddr))
+                                {
+                                    linkToIp.ShowDialog(form);
+                                }
+                                foreach (ManagedCfgLine line in read.Lines())
+                                {
+                                    if (linkToIp.PrimIpSelected != null && line is ManagedCfgIPOLine && line.line_number == added.Neighbours[primary])
+                                    {
+                                        ((ManagedCfgIPOLine)line).GatewayAddress = linkToIp.PrimIpSelected;
+                                        line.Update();
+                                    }
+                                }
+                            }
                         }
                     }
                 }
