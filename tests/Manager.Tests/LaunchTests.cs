@@ -347,6 +347,55 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void ANetworkThatDiffersFromItsPrimaryIsReportedOnLoadingAndInThePreferencesAndReconsolidated()
+        {
+            string expansion = Path.Combine(Path.GetTempPath(), "a" + Path.GetRandomFileName() + ".cfg");
+            string primary = Path.Combine(Path.GetTempPath(), "b" + Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem { Name = "Expansion", IsPrimaryServer = false };
+            ((ManagedCfgAccountCode)saved.NewItem(ManagedRecord.ManagedRecordType.AccountCode)).AccountCode = "12";
+            saved.SaveConfigFile(expansion);
+            saved = new ManagedCfgSystem { Name = "Primary", IsPrimaryServer = true };
+            ((ManagedCfgAccountCode)saved.NewItem(ManagedRecord.ManagedRecordType.AccountCode)).AccountCode = "11";
+            saved.SaveConfigFile(primary);
+            MainForm form = Program.CreateMainForm(new string[0]);
+            int rows = 0;
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                WithDialogs(() => ClickMenu(form, "openFileSetMenuItem"), d => TypeFileName(d, "\"" + expansion + "\" \"" + primary + "\""), report =>
+                {
+                    rows = AllControls(report).OfType<ListView>().Single().Items.Count;
+                    AllControls(report).OfType<Button>().Single(b => b.Name == "btnReconsolidate").PerformClick();
+                });
+                Assert.Equal(2, rows);
+                Assert.Equal(new[] { "11" }, form.Systems.Single(s => s.Name == "Expansion").AccountCodes().Cast<ManagedCfgAccountCode>().Select(c => c.AccountCode));
+
+                // Switched off, then on again in the preferences, full consolidation reports the records that differ again.
+                MainForm._appData.FullyConsolidatedSCN = false;
+                ((ManagedCfgAccountCode)form.Systems.Single(s => s.Name == "Expansion").NewItem(ManagedRecord.ManagedRecordType.AccountCode)).AccountCode = "13";
+                WithDialogs(() => ClickMenu(form, "preferencesToolStripMenuItem"), preferences =>
+                {
+                    MainForm._appData.FullyConsolidatedSCN = true;
+                    preferences.Close();
+                }, report =>
+                {
+                    rows = AllControls(report).OfType<ListView>().Single().Items.Count;
+                    AllControls(report).OfType<Button>().Single(b => b.Name == "btnUpdate").PerformClick();
+                });
+                Assert.Equal(1, rows);
+                Assert.Equal(new[] { "11", "13" }, form.Systems.Single(s => s.Name == "Primary").AccountCodes().Cast<ManagedCfgAccountCode>().Select(c => c.AccountCode).OrderBy(c => c));
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                File.Delete(expansion);
+                File.Delete(primary);
+            }
+        }
+
+        [Fact]
         public void OpenFileSetListsThePrimaryServerFirst()
         {
             string expansion = Path.Combine(Path.GetTempPath(), "a" + Path.GetRandomFileName() + ".cfg");

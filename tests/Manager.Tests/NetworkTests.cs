@@ -84,7 +84,7 @@ namespace Manager.Tests
         /// Opens the local configuration, runs Tools | Connect To on the unit stand-in (picked in
         /// the select-unit dialog), answers the SCN line type dialog with the given button, then checks.
         /// </summary>
-        private static void ConnectTo(ManagedCfgSystem local, bool fallback, string lineTypeButton, Action<MainForm> check)
+        private static void ConnectTo(ManagedCfgSystem local, bool fallback, string lineTypeButton, Action<MainForm> check, Func<Form, bool> linkToIp = null)
         {
             UnitServer unit = StartUnit();
             string localPath = SavedConfig(local);
@@ -102,7 +102,7 @@ namespace Manager.Tests
                     ((RadioButton)dialog.Controls.Find("rbSCNFallback", true).Single()).Checked = fallback;
                     ((Button)dialog.Controls.Find(lineTypeButton, true).Single()).PerformClick();
                     return true;
-                });
+                }, linkToIp ?? (dialog => false));
 
                 typeof(MainForm).GetMethod("connectTotoolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
 
@@ -133,6 +133,28 @@ namespace Manager.Tests
                 Assert.True(local.Visible);
                 Assert.True(form.Systems[0].Lines().OfType<ManagedCfgIPOLine>().Single().SupportsFallback);
                 Assert.Equal(0, form.StandardView.ErrorCount());
+            });
+        }
+
+        [Fact]
+        public void ConnectToAConfigurationWithAPublicAddressLetsTheNewNodesLineCallTheAddressChosen()
+        {
+            ManagedCfgSystem local = new ManagedCfgSystem { Name = "Local", IPAddress = System.Net.IPAddress.Parse("192.168.42.1") };
+            local.Lan1.IPAddress = local.IPAddress;
+            local.Lan1.PublicIPAddr = System.Net.IPAddress.Parse("203.0.113.5");
+            string[] offered = null;
+            ConnectTo(local, false, "btnOk", form =>
+            {
+                Assert.Equal(new[] { "192.168.42.1", "203.0.113.5" }, offered);
+                Assert.Equal("203.0.113.5", form.Systems.Single(s => s.Name == "Remote").Lines().OfType<ManagedCfgIPOLine>().Single().GatewayAddress);
+            }, dialog =>
+            {
+                if (!(dialog is LinkToIpDlg)) return false;
+                ComboBox primary = (ComboBox)dialog.Controls.Find("cmbPrimaryIp", true).Single();
+                offered = primary.Items.Cast<string>().ToArray();
+                primary.SelectedItem = "203.0.113.5";
+                ((Button)dialog.Controls.Find("btnOK", true).Single()).PerformClick();
+                return true;
             });
         }
 
@@ -211,6 +233,53 @@ namespace Manager.Tests
                 form.Close();
                 form.Dispose();
                 unit.Stop();
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void TheAdministrationReportOfTheMidMarketViewerReplacesANodeByItsOfflineCopy()
+        {
+            string path = SavedConfig(new ManagedCfgSystem { Name = "Site1", IsPrimaryServer = false });
+            MainForm form = Program.CreateMainForm(new string[0]);
+            EventHandler dialogs = null;
+            try
+            {
+                form.MidMarketMode = true;
+                form.Show();
+                Application.DoEvents();
+                Assert.True(form.DoOpenConfigFile(path, "", false));
+                Application.DoEvents();
+                AllToolStrips(form).SelectMany(strip => strip.Items.Cast<ToolStripItem>()).First(item => item.Name == "homeToolStripButton").PerformClick();
+                MidMarketViewer viewer = Assert.IsType<MidMarketViewer>(((DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0]).DetailsControl);
+                ListView nodes = viewer.Controls.Find("listViewEX1", true).OfType<ListView>().Single();
+                nodes.Items[0].Selected = true;
+                SCNNode node = (SCNNode)nodes.Items[0].Tag;
+                ((ToolStripMenuItem)typeof(MidMarketViewer).GetField("createOfflineConfigurationToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewer)).PerformClick();
+                ManagedCfgSystem offline = node.OfflineSystem;
+
+                string[] listed = null;
+                dialogs = OnDialogs(dialog =>
+                {
+                    if (!(dialog is AdministrationReportDlg)) return false;
+                    ListView report = dialog.Controls.Find("listViewEX1", true).OfType<ListView>().Single();
+                    listed = report.Items.Cast<ListViewItem>().Select(item => item.Text).ToArray();
+                    report.Items[0].Checked = true;
+                    ((Button)dialog.Controls.Find("btnReplace", true).Single()).PerformClick();
+                    return true;
+                });
+                ((ToolStripMenuItem)typeof(MidMarketViewer).GetField("viewAdministraToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewer)).PerformClick();
+
+                Assert.Equal(new[] { "Site1" }, listed);
+                Assert.Same(offline, node.AttachedSystem);
+                Assert.Null(node.OfflineSystem);
+                Assert.True(offline.RequiresReboot);
+            }
+            finally
+            {
+                Application.Idle -= dialogs;
+                form.Close();
+                form.Dispose();
                 File.Delete(path);
             }
         }

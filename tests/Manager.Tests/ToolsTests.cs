@@ -143,6 +143,47 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void ANewUserWhoseNumberNoExtensionHasIsOfferedAVoIPExtension()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            ((ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Alice";
+            MainForm form = OpenConfig(saved, path);
+            try
+            {
+                ManagedCfgSystem system = form.CurrentSystem;
+                form.StandardView.TreeView.DisplayPage(system.GetKey(), ManagedRecord.ManagedRecordType.User, ((ManagedRecord)system.Users()[0]).GetKey(), true);
+                form.StandardView.TreeView.Entries.newToolStripMenuItem_Click(form, EventArgs.Empty);
+                DetailsPaneBase details = (DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0];
+                ManagedCfgUser bob = system.Users().Cast<ManagedCfgUser>().Single(u => u.Name != "Alice");
+                // The number typed on the page, and on the record for a page that doesn't hand its copy back.
+                AllControls(details).OfType<TextBox>().Single(t => t.DataBindings.Cast<Binding>().Any(b => b.BindingMemberInfo.BindingField == "Extn")).Text = "250";
+                bob.Extn = "250";
+                using (Answer(form, f =>
+                {
+                    if (!(f is AddNewExtnForUser)) return false;
+                    ((RadioButton)Find(f, "EXTNSIP_rb")).Checked = true;
+                    Find(f, "txtPhonePassword").Text = "Pa55word";
+                    Find(f, "txtConfirmPhonePassword").Text = "Pa55word";
+                    ((Button)Find(f, "OKBtn")).PerformClick();
+                    return true;
+                }))
+                {
+                    details.btnOK_Click(form, EventArgs.Empty);
+                    Application.DoEvents();
+                }
+                ManagedCfgExtnSIP added = Assert.IsType<ManagedCfgExtnSIP>(system.GetExtnRecordByExtn("250"));
+                Assert.Equal("Pa55word", added.AgentPhonePassword);
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void ValidationListsErrorsInThePaneThatOpenTheirRecord()
         {
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
