@@ -132,31 +132,13 @@ namespace Manager.Tests
                 Click(form, "pasteToolStripMenuItem_Click");
                 Assert.Equal(users, system.Users().Count);
 
+                ManagedCfgUser[] before = system.Users().Cast<ManagedCfgUser>().ToArray();
                 form.StandardView.TreeView.Entries.newToolStripMenuItem_Click(form, EventArgs.Empty);
                 Assert.Equal(users + 1, system.Users().Count);
-            }
-            finally
-            {
-                Shut(form);
-                File.Delete(path);
-            }
-        }
 
-        [Fact]
-        public void ANewUserWhoseNumberNoExtensionHasIsOfferedAVoIPExtension()
-        {
-            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
-            ManagedCfgSystem saved = new ManagedCfgSystem();
-            saved.Name = "Site1";
-            ((ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Alice";
-            MainForm form = OpenConfig(saved, path);
-            try
-            {
-                ManagedCfgSystem system = form.CurrentSystem;
-                form.StandardView.TreeView.DisplayPage(system.GetKey(), ManagedRecord.ManagedRecordType.User, ((ManagedRecord)system.Users()[0]).GetKey(), true);
-                form.StandardView.TreeView.Entries.newToolStripMenuItem_Click(form, EventArgs.Empty);
+                // The new user's number has no extension: OK offers one (AddNewExtnForUser).
                 DetailsPaneBase details = (DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0];
-                ManagedCfgUser bob = system.Users().Cast<ManagedCfgUser>().Single(u => u.Name != "Alice");
+                ManagedCfgUser bob = system.Users().Cast<ManagedCfgUser>().Single(u => !before.Contains(u));
                 // The number typed on the page, and on the record for a page that doesn't hand its copy back.
                 AllControls(details).OfType<TextBox>().Single(t => t.DataBindings.Cast<Binding>().Any(b => b.BindingMemberInfo.BindingField == "Extn")).Text = "250";
                 bob.Extn = "250";
@@ -173,8 +155,7 @@ namespace Manager.Tests
                     details.btnOK_Click(form, EventArgs.Empty);
                     Application.DoEvents();
                 }
-                ManagedCfgExtnSIP added = Assert.IsType<ManagedCfgExtnSIP>(system.GetExtnRecordByExtn("250"));
-                Assert.Equal("Pa55word", added.AgentPhonePassword);
+                Assert.Equal("Pa55word", Assert.IsType<ManagedCfgExtnSIP>(system.GetExtnRecordByExtn("250")).AgentPhonePassword);
             }
             finally
             {
