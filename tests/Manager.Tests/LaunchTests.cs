@@ -317,6 +317,14 @@ namespace Manager.Tests
                 Assert.Equal(2, ManagedCfgSystem.OpenConfigFile(template).Users().Count);
                 Assert.False(form.Visible);
 
+                // A new template (TemplateForm's /action:new) starts the new configuration's page and is saved to /output.
+                form = Launch("/launch:Template", "/action:new", "/output:" + export + ".cfg");
+                ((Button)form.StandardView.RightPane.Controls.OfType<OfflineConfig>().Single().Controls.Find("btnOk", true).Single()).PerformClick();
+                form.saveToolStripMenuItem_Click(form, EventArgs.Empty);
+                Assert.True(File.Exists(export + ".cfg"));
+                Assert.False(form.Visible);
+                File.Delete(export + ".cfg");
+
                 unit.Config = File.ReadAllBytes(template);
                 form = Launch("/launch:OnlineConfig", "/ip:" + UpgradeWiz.UnitAddress, "/user:" + unit.UserName, "/password:" + unit.Password);
                 for (DateTime end = DateTime.Now.AddSeconds(20); form.Systems.Count == 0 && DateTime.Now < end; )
@@ -372,6 +380,55 @@ namespace Manager.Tests
                 form?.Close();
                 files.Stop();
                 unit.Stop();
+            }
+        }
+
+        [Fact]
+        public void ANetworkThatDiffersFromItsPrimaryIsReportedOnLoadingAndInThePreferencesAndReconsolidated()
+        {
+            string expansion = Path.Combine(Path.GetTempPath(), "a" + Path.GetRandomFileName() + ".cfg");
+            string primary = Path.Combine(Path.GetTempPath(), "b" + Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem { Name = "Expansion", IsPrimaryServer = false };
+            ((ManagedCfgAccountCode)saved.NewItem(ManagedRecord.ManagedRecordType.AccountCode)).AccountCode = "12";
+            saved.SaveConfigFile(expansion);
+            saved = new ManagedCfgSystem { Name = "Primary", IsPrimaryServer = true };
+            ((ManagedCfgAccountCode)saved.NewItem(ManagedRecord.ManagedRecordType.AccountCode)).AccountCode = "11";
+            saved.SaveConfigFile(primary);
+            MainForm form = Program.CreateMainForm(new string[0]);
+            int rows = 0;
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                WithDialogs(() => ClickMenu(form, "openFileSetMenuItem"), d => TypeFileName(d, "\"" + expansion + "\" \"" + primary + "\""), report =>
+                {
+                    rows = AllControls(report).OfType<ListView>().Single().Items.Count;
+                    AllControls(report).OfType<Button>().Single(b => b.Name == "btnReconsolidate").PerformClick();
+                });
+                Assert.Equal(2, rows);
+                Assert.Equal(new[] { "11" }, form.Systems.Single(s => s.Name == "Expansion").AccountCodes().Cast<ManagedCfgAccountCode>().Select(c => c.AccountCode));
+
+                // Switched off, then on again in the preferences, full consolidation reports the records that differ again.
+                MainForm._appData.FullyConsolidatedSCN = false;
+                ((ManagedCfgAccountCode)form.Systems.Single(s => s.Name == "Expansion").NewItem(ManagedRecord.ManagedRecordType.AccountCode)).AccountCode = "13";
+                WithDialogs(() => ClickMenu(form, "preferencesToolStripMenuItem"), preferences =>
+                {
+                    MainForm._appData.FullyConsolidatedSCN = true;
+                    preferences.Close();
+                }, report =>
+                {
+                    rows = AllControls(report).OfType<ListView>().Single().Items.Count;
+                    AllControls(report).OfType<Button>().Single(b => b.Name == "btnUpdate").PerformClick();
+                });
+                Assert.Equal(1, rows);
+                Assert.Equal(new[] { "11", "13" }, form.Systems.Single(s => s.Name == "Primary").AccountCodes().Cast<ManagedCfgAccountCode>().Select(c => c.AccountCode).OrderBy(c => c));
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                File.Delete(expansion);
+                File.Delete(primary);
             }
         }
 

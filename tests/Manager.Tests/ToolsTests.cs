@@ -132,8 +132,30 @@ namespace Manager.Tests
                 Click(form, "pasteToolStripMenuItem_Click");
                 Assert.Equal(users, system.Users().Count);
 
+                ManagedCfgUser[] before = system.Users().Cast<ManagedCfgUser>().ToArray();
                 form.StandardView.TreeView.Entries.newToolStripMenuItem_Click(form, EventArgs.Empty);
                 Assert.Equal(users + 1, system.Users().Count);
+
+                // The new user's number has no extension: OK offers one (AddNewExtnForUser).
+                DetailsPaneBase details = (DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0];
+                ManagedCfgUser bob = system.Users().Cast<ManagedCfgUser>().Single(u => !before.Contains(u));
+                // The number typed on the page, and on the record for a page that doesn't hand its copy back.
+                AllControls(details).OfType<TextBox>().Single(t => t.DataBindings.Cast<Binding>().Any(b => b.BindingMemberInfo.BindingField == "Extn")).Text = "250";
+                bob.Extn = "250";
+                using (Answer(form, f =>
+                {
+                    if (!(f is AddNewExtnForUser)) return false;
+                    ((RadioButton)Find(f, "EXTNSIP_rb")).Checked = true;
+                    Find(f, "txtPhonePassword").Text = "Pa55word";
+                    Find(f, "txtConfirmPhonePassword").Text = "Pa55word";
+                    ((Button)Find(f, "OKBtn")).PerformClick();
+                    return true;
+                }))
+                {
+                    details.btnOK_Click(form, EventArgs.Empty);
+                    Application.DoEvents();
+                }
+                Assert.Equal("Pa55word", Assert.IsType<ManagedCfgExtnSIP>(system.GetExtnRecordByExtn("250")).AgentPhonePassword);
             }
             finally
             {
@@ -190,6 +212,9 @@ namespace Manager.Tests
             foreach (string number in new[] { "201", "202", "203" })
             {
                 ((ManagedCfgExtn)saved.NewItem(ManagedRecord.ManagedRecordType.Extension)).Extn = number;
+                ManagedCfgUser user = (ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User);
+                user.Name = "U" + number;
+                user.Extn = number;
             }
             ((ManagedCfgLine)saved.NewItem(ManagedRecord.ManagedRecordType.Line)).line_number = 1;
             MainForm form = OpenConfig(saved, path);
@@ -208,6 +233,7 @@ namespace Manager.Tests
                     Click(form, "toolStripMenuItemRenumber_Click");
                 }
                 Assert.Equal(new[] { "201", "301", "302" }, system.Extensions().Cast<ManagedCfgExtn>().Select(x => x.Extn).OrderBy(x => x));
+                Assert.Equal(new[] { "201", "301", "302" }, system.Users().Cast<ManagedCfgUser>().Where(u => u.Name.StartsWith("U")).Select(u => u.Extn).OrderBy(x => x));
 
                 using (Answer(form, f =>
                 {
