@@ -202,6 +202,8 @@ namespace Manager.Tests
                     {
                         Application.Idle -= idle;
                         shown = All(dialog).Single(c => c.Name == "tbAction").Text;
+                        ListBox actions = (ListBox)All(dialog).Single(c => c.Name == "listBox1");
+                        actions.SelectedItem = actions.Items.Cast<object>().First(a => a.ToString() == "BlindTransfer");
                         ((Button)All(dialog).Single(c => c.Name == "btnOK")).PerformClick();
                     }
                 };
@@ -209,8 +211,10 @@ namespace Manager.Tests
                 buttons.lv.ContextMenuStrip.Items[0].PerformClick();
                 Application.Idle -= idle;
                 Assert.Equal("CallAppearance", shown);
+                Assert.True(details.IsDirty);
                 details.btnOK_Click(details, EventArgs.Empty);
                 Assert.Equal(3, user.DSSKeys.Count);
+                Assert.Equal("BlindTransfer", ((ManagedDSSKey)user.DSSKeys[1]).Action);
             });
         }
     }

@@ -96,10 +96,21 @@ namespace Galdevia.IPOffice.Manager
             set { _entriesPane = value; }
         }
 
+        /// <summary>
+        /// The record of the page; a page that prepares a new record hands it here, and it is
+        /// bound to the page as ShowRecord binds one.
+        /// </summary>
         public object DataRecord
         {
             get { return _dataRecord; }
-            set { _dataRecord = value; }
+            set
+            {
+                _dataRecord = value;
+                if (_recStatus == RecordStatus.New && value is ManagedRecord && _detailsControl != null)
+                {
+                    BindPage((ManagedRecord)value);
+                }
+            }
         }
 
         public string Caption
@@ -207,16 +218,7 @@ namespace Galdevia.IPOffice.Manager
             _isIgnoreDirty = true;
             try
             {
-                ConvertBindings(_detailsControl);
-                // The page is enabled for the record; its DataRecord may disable it again or mark
-                // the record read-only, which leaves it disabled.
-                _detailsControl.EnablePage(_detailsControl, true);
-                _detailsControl.SetDataRecord(record);
-                BindControls(_detailsControl);
-                if (_recStatus == RecordStatus.ReadOnly)
-                {
-                    _detailsControl.EnablePage(_detailsControl, false);
-                }
+                BindPage(record);
                 _detailsControl.SetCaption();
                 _detailsControl.Visible = true;
             }
@@ -226,6 +228,20 @@ namespace Galdevia.IPOffice.Manager
             }
             _isDirty = false;
             UpdateButtons();
+        }
+
+        private void BindPage(ManagedRecord record)
+        {
+            ConvertBindings(_detailsControl);
+            // The page is enabled for the record; its DataRecord may disable it again or mark
+            // the record read-only, which leaves it disabled.
+            _detailsControl.EnablePage(_detailsControl, true);
+            _detailsControl.SetDataRecord(record);
+            BindControls(_detailsControl);
+            if (_recStatus == RecordStatus.ReadOnly)
+            {
+                _detailsControl.EnablePage(_detailsControl, false);
+            }
         }
 
         /// <summary>
@@ -259,6 +275,7 @@ namespace Galdevia.IPOffice.Manager
             }
             _isDirty = false;
             RecStatus = RecordStatus.Editable;
+            _detailsControl.SetCaption();
             if (_shownRecord != null)
             {
                 RefreshErrorsForRecord(_shownRecord);
@@ -368,8 +385,10 @@ namespace Galdevia.IPOffice.Manager
 
         public void icCallback(object Sender, EventArgs e)
         {
+            // A list editor reports only the user's changes; a bound control also changes while
+            // a record is bound, which is not taken as an edit unless the control has the focus.
             Control control = Sender as Control;
-            if (control == null || control.Focused || control.ContainsFocus)
+            if (control == null || control is ListViewItemEditBase || control.Focused || control.ContainsFocus)
             {
                 IsDirty = true;
             }

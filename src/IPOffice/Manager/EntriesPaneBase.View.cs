@@ -81,11 +81,42 @@ namespace Galdevia.IPOffice.Manager
             _mySystem = system;
             _recordtype = type;
             lbCaption.Text = system != null ? system.GetListName(type, true) : string.Empty;
+            FillNewSubTypes();
             PopulateRecordEntries();
             if (_detailsPane != null && _detailsPane.DetailsControl != null)
             {
                 _detailsPane.DetailsControl.Visible = false;
                 _detailsPane.Caption = string.Empty;
+            }
+        }
+
+        /// <summary>
+        /// The kinds of record that New offers for a record type, each with its menu text; the
+        /// clicked item's Tag tells newToolStripMenuItem_Click the kind to make.
+        /// </summary>
+        private static readonly object[,] NewSubTypes =
+        {
+            { ManagedRecord.ManagedRecordType.Extension, ManagedRecord.ManagedRecordSubType.IP_phone, "H323 Extension" },
+            { ManagedRecord.ManagedRecordType.Extension, ManagedRecord.ManagedRecordSubType.SIPExtension, "SIP Extension" },
+            { ManagedRecord.ManagedRecordType.Extension, ManagedRecord.ManagedRecordSubType.IPDECTExtension, "IP DECT Extension" },
+            { ManagedRecord.ManagedRecordType.Extension, ManagedRecord.ManagedRecordSubType.WDECTExtension, "WDECT Extension" },
+            { ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.LineSIP, "SIP Line" },
+            { ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.Voicemail, "Voicemail Line" },
+            { ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.Voicemail_Ports, "Voicemail Ports Line" },
+            { ManagedRecord.ManagedRecordType.Tunnel, ManagedRecord.ManagedRecordSubType.Tunnel_IPSec_Policy, "IPSec Tunnel" }
+        };
+
+        private void FillNewSubTypes()
+        {
+            newToolStripMenuItem.DropDownItems.Clear();
+            for (int i = 0; i < NewSubTypes.GetLength(0); i++)
+            {
+                if ((ManagedRecord.ManagedRecordType)NewSubTypes[i, 0] == _recordtype)
+                {
+                    ToolStripItem item = newToolStripMenuItem.DropDownItems.Add(Galdevia.IPOffice.Localise.LocalisedString.GetString((string)NewSubTypes[i, 2]));
+                    item.Tag = NewSubTypes[i, 1];
+                    item.Click += newToolStripMenuItem_Click;
+                }
             }
         }
 

@@ -114,9 +114,19 @@ namespace Galdevia.IPOffice.Manager
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
                     Display(row, dialog.DSSKey);
+                    KeepKeys();
                     OnItemChanged();
                 }
             }
+        }
+
+        /// <summary>Hands the listed keys to the user rights or user that are edited.</summary>
+        private void KeepKeys()
+        {
+            if (userRights != null)
+                userRights.DSSKeys = DSSKeys;
+            else if (User != null)
+                User.DSSKeys = DSSKeys;
         }
 
         protected override void btnRemove_Click(object sender, EventArgs e)
@@ -129,6 +139,7 @@ namespace Galdevia.IPOffice.Manager
                 {
                     row.SubItems[i].Text = string.Empty;
                 }
+                KeepKeys();
                 OnItemChanged();
             }
         }

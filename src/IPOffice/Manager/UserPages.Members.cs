@@ -586,6 +586,17 @@ namespace Galdevia.IPOffice.Manager
                 Caption = _currentRecord.Name;
         }
 
+        /// <summary>
+        /// Writes the edited clone back to the user.
+        /// </summary>
+        public override void btnOK_Click(object sender, CancelEventArgs e)
+        {
+            CurrentDataRecord.Update();
+            EntriesPane.DisplayRecordEntry(_currentRecord);
+            DataRecord = _currentRecord;
+            base.btnOK_Click(sender, e);
+        }
+
         private void UserRightsComboBox_TextChanged(object sender, EventArgs e)
         {
             IsDirty = true;

@@ -90,6 +90,13 @@ namespace Galdevia.IPOffice.Manager
 
         public bool SetSystems(List<ManagedCfgSystem> systems)
         {
+            // An opened, received or created configuration is edited as the Administrator
+            // operator, as Change To Edit Mode sets.
+            foreach (ManagedCfgSystem system in systems)
+            {
+                if (system.Operator == null && !(system is DummyManagedCfgSystem))
+                    system.Operator = new ManagedCfgOperator(system, "Administrator", OperatorGroup.Administrator);
+            }
             _systems = systems;
             Populate();
             return true;
