@@ -199,6 +199,8 @@ namespace Galdevia.IPOffice.Manager.UserControls
         /// </summary>
         private void PopulateRetryTimeoutUpDown()
         {
+            // Mono keeps the selected index through Clear, and selecting in the refilled list then throws.
+            this.UpdRetryTimeout.SelectedIndex = -1;
             this.UpdRetryTimeout.Items.Clear();
             // The list runs from "5:15" at index 0 down to "0:00" at index 21 (1 + 5 × 4 + 1 = 22
             // items). The two end entries exist only so UpdRetryTimeout_TextChanged can wrap the
