@@ -130,7 +130,13 @@ namespace Galdevia.IPOffice.Manager
             }
             if (_mySystem != null)
             {
-                foreach (ManagedRecord record in _mySystem.ManagedList(_recordtype))
+                ArrayList records = _mySystem.ManagedList(_recordtype);
+                // IPsec tunnels are records of a type of their own, listed with the tunnels.
+                if (_recordtype == ManagedRecord.ManagedRecordType.Tunnel)
+                {
+                    records.AddRange(_mySystem.ManagedList(ManagedRecord.ManagedRecordType.IPSecPolicy));
+                }
+                foreach (ManagedRecord record in records)
                 {
                     lvEntries.Items.Add(CreateItem(record));
                 }

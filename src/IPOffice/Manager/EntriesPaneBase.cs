@@ -21,9 +21,9 @@ namespace Galdevia.IPOffice.Manager
     {
         public void newToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // When a tree view sends the event and the New item has a submenu, the subtype has to
-            // be picked from the submenu, so nothing is added here.
-            if ((sender is mgrTreeView) && (this.newToolStripMenuItem.DropDownItems.Count != 0))
+            // When a tree view or the New item itself sends the event and the New item has a
+            // submenu, the subtype has to be picked from the submenu, so nothing is added here.
+            if (((sender is mgrTreeView) || (sender == this.newToolStripMenuItem)) && (this.newToolStripMenuItem.DropDownItems.Count != 0))
             {
                 return;
             }

@@ -666,6 +666,11 @@ namespace Galdevia.IPOffice.Manager
         {
             ManagedRecord record = CreateRecord(RecordClass(type, subType), this);
             Add(record);
+            // A new line takes the first free line number (the New handler tests it).
+            if (record is ManagedCfgLine)
+            {
+                ((ManagedCfgLine)record).line_number = ((ManagedCfgLine)record).FindNextFreeID(GetBaseLineNumber());
+            }
             return record;
         }
 
@@ -746,6 +751,11 @@ namespace Galdevia.IPOffice.Manager
                     break;
                 case ManagedRecordSubType.LineSIP:
                     name = "ManagedCfgSIPLine";
+                    break;
+                case ManagedRecordSubType.Voicemail:
+                case ManagedRecordSubType.Voicemail_Ports:
+                    // A line to voicemail on another system is an IP Office (SCN) line.
+                    name = "ManagedCfgIPOLine";
                     break;
                 case ManagedRecordSubType.Tunnel_L2TP:
                     name = "ManagedCfgTunnelL2TP";

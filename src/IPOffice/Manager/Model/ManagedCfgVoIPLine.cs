@@ -7,10 +7,11 @@ namespace Galdevia.IPOffice.Manager
     /// </summary>
     public class ManagedCfgVoIPLine : ManagedCfgLine
     {
-        /// <summary>A new line of this kind.</summary>
+        /// <summary>A new line of this kind: one channel, the least its page takes.</summary>
         public ManagedCfgVoIPLine()
         {
             line_type.line_type = LineTypeInfo.IP;
+            number_of_channels = 1;
         }
 
         private readonly ArrayList _groupTemplateFlags = new ArrayList();
