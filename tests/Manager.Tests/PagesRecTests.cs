@@ -217,5 +217,38 @@ namespace Manager.Tests
                 Assert.Equal("BlindTransfer", ((ManagedDSSKey)user.DSSKeys[1]).Action);
             });
         }
+
+        [Fact]
+        public void NewOffersTheKindsOfItsRecordTypeAndTheNewRecordsPageKeepsWhatIsTyped()
+        {
+            WithOpenedConfiguration(new ManagedCfgSystem { Name = "Site1" }, form =>
+            {
+                // The opened configuration is edited as an operator that may make records.
+                EntriesPaneBase entries = form.StandardView.TreeView.Entries;
+                entries.SetEntries(form.CurrentSystem, RecordType.TimeProfile);
+                bool newItem = false, cut = false, copy = false, paste = false, delete = false;
+                form.StandardView.CutCopyPasteConditions(ref newItem, ref cut, ref copy, ref paste, ref delete);
+                Assert.True(newItem);
+                ToolStripMenuItem menuNew = (ToolStripMenuItem)All(entries).OfType<ListView>().First().ContextMenuStrip.Items["newToolStripMenuItem"];
+                menuNew.PerformClick();
+                Application.DoEvents();
+                DetailsPaneBase details = entries.DetailsPane;
+                Assert.IsType<TimeProfilePages>(details.DetailsControl);
+                Control box = All(details.DetailsControl).First(x => x.DataBindings.Cast<Binding>().Any(b => b.PropertyName == "Text" && b.BindingMemberInfo.BindingField == "Name"));
+                box.Text = "Nights";
+                box.DataBindings.Cast<Binding>().First(b => b.PropertyName == "Text").WriteValue();
+                details.btnOK_Click(details, EventArgs.Empty);
+                Assert.Equal("Nights", ((ManagedCfgTimeProfile)Assert.Single(form.CurrentSystem.ManagedList(RecordType.TimeProfile))).Name);
+
+                // A type of several kinds waits for a kind; the IPsec tunnel opens its own page.
+                entries.SetEntries(form.CurrentSystem, RecordType.Tunnel);
+                menuNew.PerformClick();
+                Assert.Empty(form.CurrentSystem.ManagedList(RecordType.Tunnel));
+                menuNew.DropDownItems.Cast<ToolStripItem>().Single(i => (ManagedRecord.ManagedRecordSubType)i.Tag == ManagedRecord.ManagedRecordSubType.Tunnel_IPSec_Policy).PerformClick();
+                Application.DoEvents();
+                Assert.IsType<TunnelIPsecPages>(details.DetailsControl);
+                Assert.IsType<ManagedCfgTunnelIPSecPolicy>(Assert.Single(form.CurrentSystem.ManagedList(RecordType.IPSecPolicy)));
+            });
+        }
     }
 }
