@@ -139,9 +139,10 @@ namespace Manager.Tests
                 // The new user's number has no extension: OK offers one (AddNewExtnForUser).
                 DetailsPaneBase details = (DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0];
                 ManagedCfgUser bob = system.Users().Cast<ManagedCfgUser>().Single(u => !before.Contains(u));
-                // The number typed on the page, and on the record for a page that doesn't hand its copy back.
-                AllControls(details).OfType<TextBox>().Single(t => t.DataBindings.Cast<Binding>().Any(b => b.BindingMemberInfo.BindingField == "Extn")).Text = "250";
-                bob.Extn = "250";
+                // The number typed on the page, as leaving the box writes it to the page's copy.
+                TextBox number = AllControls(details).OfType<TextBox>().Single(t => t.DataBindings.Cast<Binding>().Any(b => b.BindingMemberInfo.BindingField == "Extn"));
+                number.Text = "250";
+                number.DataBindings.Cast<Binding>().Single(b => b.BindingMemberInfo.BindingField == "Extn").WriteValue();
                 using (Answer(form, f =>
                 {
                     if (!(f is AddNewExtnForUser)) return false;
