@@ -459,6 +459,7 @@ namespace Galdevia.IPOffice.Manager
         private void OnViewToolStripAdminTaskMenuItemClick(object sender, EventArgs e)
         {
             toolTipStripAdminTaskMenuItem.Checked = _appData.ShowToolTip;
+            hideAdminTasksMenuItem.Checked = !standardView.PrevAdminTaskNavigationPaneState;
         }
 
         private void toolTipStripAdminTaskMenuItem_Click(object sender, EventArgs e)
@@ -493,8 +494,9 @@ namespace Galdevia.IPOffice.Manager
 
         private void hideAdminTasksMenuItem_Click(object sender, EventArgs e)
         {
-            hideAdminTasksMenuItem.Checked = !hideAdminTasksMenuItem.Checked;
-            standardView.HideNavigationPane(hideAdminTasksMenuItem.Checked);
+            // CheckOnClick has turned the item already: checked hides the admin tasks' setups pane.
+            standardView.PrevAdminTaskNavigationPaneState = !hideAdminTasksMenuItem.Checked;
+            standardView.UpdateView(ViewInfo);
         }
 
         /// <summary>

@@ -734,6 +734,15 @@ namespace Galdevia.IPOffice.Manager
                     bResult = _mgrTv.SetSystems(asystem);
                 }
 
+                if (asystem.Count > 0)
+                {
+                    // The system being edited is a partner one when its partner emulation is in key
+                    // system or PBX mode, as a new partner configuration sets it; its admin tasks
+                    // open with the setups pane shown (the pane's state is taken as the view leaves).
+                    ManagedCfgSystem.PartnerSystem = asystem[0].PartnerEmulation != null && (asystem[0].PartnerEmulation.SystemModeProp.Native == MSystemMode.Keyphone || asystem[0].PartnerEmulation.SystemModeProp.Native == MSystemMode.PBX);
+                    prevAdminTaskNavigationPaneState = ShowNavigationPane = true;
+                }
+
                 // Template launches, and online edits of user and extension templates, use a
                 // one-system set-up: networkable voicemail and the Advance view.
                 if (_currentManagerMode.LaunchType == LaunchType.TEMPLATE || (_currentManagerMode.LaunchType == LaunchType.ABG_ONLINE && _currentManagerMode.TemplateType == TemplateType.UserandExtn && _currentManagerMode.ActionType == ActionType.EDIT))

@@ -383,7 +383,6 @@ namespace Galdevia.IPOffice.Manager
             setupbtn.Click += new EventHandler(btnSetup_Click);
             setupbtn.MouseHover += new EventHandler(btn_MouseHover);
             setupbtn.MouseLeave += new EventHandler(btn_MouseLeave);
-            font.Dispose();
             return setupbtn;
         }
 
