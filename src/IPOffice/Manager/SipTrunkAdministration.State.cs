@@ -159,6 +159,20 @@ namespace Galdevia.IPOffice.Manager
         {
             IsCopying = false;
             channelToCopy = null;
+            // As the trunks page does, the routes made for the page's unsaved entries leave the
+            // system with the page, so no other page finds their placeholders.
+            foreach (ManagedCfgInCallRoute icr in _system.InCallRoutes())
+            {
+                foreach (ManagedCfgInCallRoute added in tempAddedICR)
+                {
+                    if (added.GuidEquals(icr))
+                    {
+                        _system.DeleteItem(icr);
+                        break;
+                    }
+                }
+            }
+            tempAddedICR = new ArrayList();
         }
 
         /// <summary>
