@@ -150,7 +150,7 @@ namespace Galdevia.IPOffice.Manager
             BusyToneFrequencyTypeInfo tone = new BusyToneFrequencyTypeInfo();
             tone.BusyToneDetection = BusyToneDetection;
             tone.Mode = BusyToneDetectionType;
-            tone.FirstFrequency = (int)DualBusyToneFrequency1 * 10;
+            tone.FirstFrequency = (int)SingleBusyToneFrequency * 10;
             tone.SecondFrequency = (int)DualBusyToneFrequency2 * 10;
             tone.OnWidth = (int)BusyToneOnWidth * 10;
             tone.OffWidth = (int)BusyToneOffWidth * 10;

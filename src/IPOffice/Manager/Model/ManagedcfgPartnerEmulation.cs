@@ -11,7 +11,7 @@ namespace Galdevia.IPOffice.Manager
         public bool NetworkTimeSynchronize { get; set; }
         public ManagedTollCallPrefix TollCallPrefixProp { get; set; } = new ManagedTollCallPrefix();
         public bool OutsideConferencing { get; set; }
-        public uint RecallTimerDuration { get; set; }
+        public uint RecallTimerDuration { get; set; } = 500;
         public bool RingOnTransfer { get; set; }
         public uint StarCodeDialDelay { get; set; }
         public uint TransferReturnRings { get; set; }
