@@ -15,9 +15,9 @@ namespace Manager.Tests
         readonly ManagedCfgSystem system;
 
         /// <summary>
-        /// Creates a key system's configuration as File | New does, adds a user, a hunt group, a
-        /// speed dial and a licence to it, and switches the main window to the admin tasks view
-        /// through its View menu.
+        /// Creates a key system's configuration as File | New does, adds a user and her extension, a
+        /// hunt group, a speed dial and a licence to it, and switches the main window to the admin
+        /// tasks view through its View menu.
         /// </summary>
         public AdminTasksTests()
         {
@@ -46,6 +46,7 @@ namespace Manager.Tests
             speedDial.Name = "Plumber";
             speedDial.Number = "0123456";
             ((ManagedCfgLicence)system.NewItem(ManagedRecord.ManagedRecordType.Licence)).LicenceKey = "ABCDEFGHIJKLMNOPQRSTUVWXYZ012345";
+            ((ManagedCfgExtn)system.NewItem(ManagedRecord.ManagedRecordType.Extension)).Extn = "201";
             // View | Admin Tasks: the item is enabled once the new configuration is shown.
             ((ToolStripMenuItem)typeof(MainForm).GetField("AdminTaskViewToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
             Application.DoEvents();
@@ -133,7 +134,7 @@ namespace Manager.Tests
                 "DoNotDisturbExceptionList", "GroupSetup", "Inventory", "LicenseManagement", "ListManagement", "SIPTrunks", "SpeedDial", "SystemSetup",
                 "Trunks", "UsersSetup" }, shown.Keys.OrderBy(k => k));
             Assert.Contains("Site1", shown["SystemSetup"]);
-            Assert.Contains("#201|Alice Smith", shown["UsersSetup"]);
+            Assert.Contains("|201|Alice Smith", shown["UsersSetup"]);
             Assert.Contains("|779|", shown["GroupSetup"]);
             Assert.Contains("Plumber|0123456", shown["SpeedDial"]);
             Assert.Contains("ABCDEFGHIJKLMNOPQRSTUVWXYZ012345|", shown["LicenseManagement"]);
@@ -174,6 +175,80 @@ namespace Manager.Tests
 
             Click(PaneButton("btnHome"));
             Assert.IsType<Inventory>(pane.TaskControl);
+        }
+
+        static T MenuItem<T>(MainForm form, string name)
+        {
+            return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        [Fact]
+        public void TheSetupButtonsAreOnScreenAndHideAdminTasksTogglesThem()
+        {
+            Control container = (Control)SetupController.Instance.SetupContainer;
+            List<Button> setupButtons = Buttons<Setup>(container);
+            Assert.Equal(7, setupButtons.Count);
+            Assert.All(setupButtons, b => Assert.True(b.Visible && b.Bottom <= b.Parent.Height, b.Text));
+
+            ToolStripMenuItem hide = MenuItem<ToolStripMenuItem>(form, "hideAdminTasksMenuItem");
+            hide.PerformClick();
+            Assert.False(form.StandardView.ShowNavigationPane);
+            Assert.False(setupButtons[0].Visible);
+            hide.PerformClick();
+            Assert.True(form.StandardView.ShowNavigationPane);
+            Assert.True(setupButtons[0].Visible);
+        }
+
+        static void OpenSetup(Type type)
+        {
+            Click(Buttons<Setup>((Control)SetupController.Instance.SetupContainer).Single(b => ((Setup)b.Tag).Type == type));
+        }
+
+        static void OpenTask(Type type)
+        {
+            Click(Buttons<Task>(TaskController.Instance.TaskContainer).Single(b => ((Task)b.Tag).Type == type));
+        }
+
+        [Fact]
+        public void OnAPartnerSystemADndExceptionAndADoorPhoneAreKept()
+        {
+            Assert.True(ManagedCfgSystem.PartnerSystem);
+            ManagedCfgUser alice = system.Users().Cast<ManagedCfgUser>().Single(u => u.Name == "Alice");
+
+            OpenSetup(typeof(UsersSetup));
+            OpenTask(typeof(DoNotDisturbExceptionList));
+            Control page = TaskController.Instance.TaskPane.TaskControl;
+            ComboBox user = (ComboBox)page.Controls.Find("comboBoxSelectUser", true).Single();
+            user.SelectedItem = user.Items.Cast<object>().Single(i => i.ToString().StartsWith("201::"));
+            DataGridView exceptions = (DataGridView)page.Controls.Find("dgvDnDExceptionList", true).Single();
+            exceptions.Rows[0].Cells[0].Value = "5551234";
+            All(page).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == "Add").PerformClick();
+            Assert.True(PaneButton("btnSave").Enabled);
+            Click(PaneButton("btnSave"));
+            Assert.Equal(new[] { "5551234" }, alice.DNDExceptions.Cast<string>());
+
+            OpenSetup(typeof(AuxiliaryEquipmentSetup));
+            page = TaskController.Instance.TaskPane.TaskControl;
+            ComboBox doorPhone = (ComboBox)page.Controls.Find("cmbBoxExtn", true).Single();
+            doorPhone.SelectedItem = doorPhone.Items.Cast<object>().Single(i => i.ToString() == "201");
+            Assert.True(PaneButton("btnSave").Enabled);
+            Click(PaneButton("btnSave"));
+            Assert.Equal(ExtnClassificationType.AuxA.ToString(), system.GetExtnRecordByExtn("201").ExtnClassification.Value.ToString());
+        }
+
+        [Fact]
+        public void AnAnalogueTrunkIsListedAndItsEditReachesTheLineBesideASipLine()
+        {
+            system.Add(new ManagedCfgAnalogueLine { line_number = 1 });
+            ((ManagedCfgSIPLine)system.NewItem(ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.LineSIP)).line_number = 17;
+            OpenSetup(typeof(Trunks));
+            Control page = TaskController.Instance.TaskPane.TaskControl;
+            DataGridView trunks = All(page).OfType<HardwareTrunks>().Single().HardwareTrunksDataGridView;
+            Assert.Equal(1, trunks.Rows.Count);
+            All(page).OfType<NumericUpDown>().Single(n => (string)n.Tag == "InterDigitPause").Value = 9;
+            Assert.True(PaneButton("btnSave").Enabled);
+            Click(PaneButton("btnSave"));
+            Assert.Equal(9, system.Lines().OfType<ManagedCfgAnalogueLine>().Single().InterDigitPause);
         }
     }
 }

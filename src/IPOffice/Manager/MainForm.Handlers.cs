@@ -459,7 +459,6 @@ namespace Galdevia.IPOffice.Manager
         private void OnViewToolStripAdminTaskMenuItemClick(object sender, EventArgs e)
         {
             toolTipStripAdminTaskMenuItem.Checked = _appData.ShowToolTip;
-            hideAdminTasksMenuItem.Checked = !standardView.PrevAdminTaskNavigationPaneState;
         }
 
         private void toolTipStripAdminTaskMenuItem_Click(object sender, EventArgs e)

@@ -385,6 +385,7 @@ namespace Galdevia.IPOffice.Manager
             navigationToolStripMenuItem.Checked = vInfo.ShowNavigationToolbar;
             shortCutToolStripMenuItem.Checked = vInfo.ShowShortcutToolbar;
             mainToolStripAdminTaskMenuItem.Checked = vInfo.ShowAdminTasksToolbar;
+            hideAdminTasksMenuItem.Checked = !standardView.PrevAdminTaskNavigationPaneState;
             rightToolStripMenuItem.Checked = !vInfo.DetailsPaneAtBottom;
             bottomToolStripMenuItem.Checked = vInfo.DetailsPaneAtBottom;
             if (_mainView == standardView)
