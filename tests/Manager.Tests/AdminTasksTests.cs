@@ -241,7 +241,11 @@ namespace Manager.Tests
         {
             system.Add(new ManagedCfgAnalogueLine { line_number = 1 });
             ((ManagedCfgSIPLine)system.NewItem(ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.LineSIP)).line_number = 17;
+            // The SIP trunks task shows a placeholder entry; leaving it takes the entry's route away.
             OpenSetup(typeof(Trunks));
+            OpenTask(typeof(SIPTrunks));
+            OpenSetup(typeof(Trunks));
+            Assert.DoesNotContain(system.InCallRoutes().Cast<ManagedCfgInCallRoute>(), r => r.IncomingNumber == LocalisedString.GetString("NEW_ITEM"));
             Control page = TaskController.Instance.TaskPane.TaskControl;
             DataGridView trunks = All(page).OfType<HardwareTrunks>().Single().HardwareTrunksDataGridView;
             Assert.Equal(1, trunks.Rows.Count);
