@@ -505,8 +505,9 @@ namespace Galdevia.IPOffice.Manager
 
         private void hideAdminTasksMenuItem_Click(object sender, EventArgs e)
         {
-            hideAdminTasksMenuItem.Checked = !hideAdminTasksMenuItem.Checked;
-            standardView.HideNavigationPane(hideAdminTasksMenuItem.Checked);
+            // CheckOnClick has turned the item already: checked hides the admin tasks' setups pane.
+            standardView.PrevAdminTaskNavigationPaneState = !hideAdminTasksMenuItem.Checked;
+            standardView.UpdateView(ViewInfo);
         }
 
         /// <summary>
