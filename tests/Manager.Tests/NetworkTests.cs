@@ -81,10 +81,10 @@ namespace Manager.Tests
         }
 
         /// <summary>
-        /// Opens the local configuration, runs Tools | Connect To on the unit stand-in (picked in
-        /// the select-unit dialog), answers the SCN line type dialog with the given button, then checks.
+        /// Opens the local configuration with the unit stand-in running, runs the job while the
+        /// dialogs it opens are answered, then closes both.
         /// </summary>
-        private static void ConnectTo(ManagedCfgSystem local, bool fallback, string lineTypeButton, Action<MainForm> check)
+        private static void OnOpenedConfig(ManagedCfgSystem local, Func<UnitServer, Func<Form, bool>[]> answers, Action<MainForm> job)
         {
             UnitServer unit = StartUnit();
             string localPath = SavedConfig(local);
@@ -96,18 +96,8 @@ namespace Manager.Tests
                 Application.DoEvents();
                 Assert.True(form.DoOpenConfigFile(localPath, "", false));
                 Application.DoEvents();
-                dialogs = OnDialogs(PickUnit(unit), dialog =>
-                {
-                    if (!(dialog is DlgSCNLineType)) return false;
-                    ((RadioButton)dialog.Controls.Find("rbSCNFallback", true).Single()).Checked = fallback;
-                    ((Button)dialog.Controls.Find(lineTypeButton, true).Single()).PerformClick();
-                    return true;
-                });
-
-                typeof(MainForm).GetMethod("connectTotoolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
-
-                Assert.Equal(2, form.Systems.Count);
-                check(form);
+                dialogs = OnDialogs(answers(unit));
+                job(form);
             }
             finally
             {
@@ -117,6 +107,27 @@ namespace Manager.Tests
                 unit.Stop();
                 File.Delete(localPath);
             }
+        }
+
+        /// <summary>
+        /// Opens the local configuration, runs Tools | Connect To on the unit stand-in (picked in
+        /// the select-unit dialog), answers the SCN line type dialog with the given button, then checks.
+        /// </summary>
+        private static void ConnectTo(ManagedCfgSystem local, bool fallback, string lineTypeButton, Action<MainForm> check)
+        {
+            OnOpenedConfig(local, unit => new Func<Form, bool>[] { PickUnit(unit), dialog =>
+            {
+                if (!(dialog is DlgSCNLineType)) return false;
+                ((RadioButton)dialog.Controls.Find("rbSCNFallback", true).Single()).Checked = fallback;
+                ((Button)dialog.Controls.Find(lineTypeButton, true).Single()).PerformClick();
+                return true;
+            } }, form =>
+            {
+                typeof(MainForm).GetMethod("connectTotoolStripMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+
+                Assert.Equal(2, form.Systems.Count);
+                check(form);
+            });
         }
 
         [Fact]
@@ -158,15 +169,15 @@ namespace Manager.Tests
         }
 
         [Fact]
-        public void InMidMarketModeTheViewerListsTheNetworksNodesAddsAnExpansionAndLinksIt()
+        public void InAServerEditionLaunchTheViewerListsTheNodesAddsAndLinksAnExpansionAndSetsTheNodesModes()
         {
             UnitServer unit = StartUnit();
             string path = SavedConfig(new ManagedCfgSystem { Name = "Site1", IsPrimaryServer = false });
-            MainForm form = Program.CreateMainForm(new string[0]);
+            MainForm form = Program.CreateMainForm(new[] { "/launch:ServerEdition" });
             EventHandler dialogs = null;
             try
             {
-                form.MidMarketMode = true;
+                Assert.True(form.MidMarketMode);
                 form.Show();
                 Application.DoEvents();
                 Assert.True(form.DoOpenConfigFile(path, "", false));
@@ -187,7 +198,7 @@ namespace Manager.Tests
                     ((Button)dialog.Controls.Find("btnOK", true).Single()).PerformClick();
                     return true;
                 }, PickUnit(unit));
-                typeof(MidMarketViewer).GetMethod("lnkAddExpansion_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { viewer, null });
+                Link(viewer, "lnkAddExpansion_LinkClicked");
 
                 Assert.Equal(new[] { "Remote", "Site1" }, nodes.Items.Cast<ListViewItem>().Select(item => item.Text).OrderBy(name => name));
 
@@ -201,9 +212,32 @@ namespace Manager.Tests
                     ((Button)dialog.Controls.Find("btnOK", true).Single()).PerformClick();
                     return true;
                 });
-                typeof(MidMarketViewer).GetMethod("lnkLinkExpansion_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { viewer, null });
+                Link(viewer, "lnkLinkExpansion_LinkClicked");
                 ManagedCfgIPOLine link = form.Systems.Single(system => system.Name == "Site1").Lines().OfType<ManagedCfgIPOLine>().Single();
                 Assert.Equal(new[] { "127.0.0.1", "Remote" }, new[] { link.GatewayAddress, link.RemoteSystemName });
+
+                Application.Idle -= dialogs;
+                string message = null;
+                dialogs = OnDialogs(dialog =>
+                {
+                    if (dialog.GetType().Name != "MessageBoxForm") return false;
+                    message = (string)dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                    dialog.Controls.OfType<Button>().First().PerformClick();
+                    return true;
+                });
+                ManagedCfgSystem remote = form.Systems.Single(system => system.Name == "Remote");
+                remote.IsIP1000Expansion = true;
+                form.Systems.Single(system => system.Name == "Site1").IsPrimaryServer = true;
+                ManagedCfgIPOLine back = remote.Lines().OfType<ManagedCfgIPOLine>().Single();
+                back.SupServices.Native = ManagedSupServicesType.TRUNKSTTALL;
+                Link(viewer, "lnkResilience_LinkClicked");
+                Assert.Equal(new System.Resources.ResourceManager("Galdevia.IPOffice.Manager.Properties.Resources", typeof(MainForm).Assembly).GetString("RESILIENCE_UPDATED"), message);
+                Assert.True(back.VoipFields.BackupPhones && back.VoipFields.BackupHuntgroups && back.VoipFields.BackupVoicemail);
+
+                Link(viewer, "linkSetAllNodesToSubscription_LinkClicked");
+                Assert.All(form.Systems, system => Assert.True(system.IsSubscriptionMode && !system.IsGold));
+                Link(viewer, "linkLabel1_LinkClicked");
+                Assert.All(form.Systems, system => Assert.True(system.IsGold && !system.IsSubscriptionMode));
             }
             finally
             {
@@ -213,6 +247,36 @@ namespace Manager.Tests
                 unit.Stop();
                 File.Delete(path);
             }
+        }
+
+        private static void Link(MidMarketViewer viewer, string handler)
+        {
+            typeof(MidMarketViewer).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(viewer, new object[] { viewer, null });
+        }
+
+        [Fact]
+        public void LoadConfigInTheEntriesPaneReadsTheUnitOfAFileOpenedSystem()
+        {
+            ManagedCfgSystem site = new ManagedCfgSystem { Name = "Site1" };
+            site.Lan1.IPAddress = System.Net.IPAddress.Parse("127.0.0.1");
+            OnOpenedConfig(site, unit => new Func<Form, bool>[] { dialog =>
+            {
+                Login3p2 login = dialog as Login3p2;
+                if (login == null) return false;
+                login.UserName = unit.UserName;
+                login.Controls.OfType<TextBox>().Last().Text = unit.Password;
+                login.DialogResult = DialogResult.OK;
+                return true;
+            } }, form =>
+            {
+                // The unit was found by an earlier search; the system is selected in the tree.
+                form.UpgradeWizard = new UpgradeWiz(MainForm.GetDummySystem()) { DiscoveredIPOList = UpgradeWiz.Discover("127.0.0.1") };
+                form.StandardView.TreeView.CurrentTree.SelectedNode = form.StandardView.TreeView.CurrentTree.Nodes[0];
+
+                typeof(EntriesPaneBase).GetMethod("fetchConfigMenuItem_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.StandardView.TreeView.Entries, new object[] { form, EventArgs.Empty });
+
+                Assert.Equal(new[] { "Remote", "Site1" }, form.Systems.Select(system => system.Name).OrderBy(name => name));
+            });
         }
 
         private static System.Collections.Generic.IEnumerable<ToolStrip> AllToolStrips(Control parent)

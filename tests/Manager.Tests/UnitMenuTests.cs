@@ -151,6 +151,27 @@ namespace Manager.Tests
         }
     
         [Fact]
+        public void UnitNewAddsTheDiscoveredWAN3UnitOnce()
+        {
+            Receive("Site1");
+            unit.Type = "WAN3";
+            ManagedCfgSystem system = form.Systems[0];
+            form.StandardView.TreeView.DisplayPage(system.GetKey(), ManagedRecord.ManagedRecordType.Unit, null, false);
+            string question = null;
+            MessageWhenShown(text => question = text);
+            form.StandardView.TreeView.Entries.newToolStripMenuItem_Click(form, EventArgs.Empty);
+
+            Assert.Contains("WAN3", question);
+            ManagedCfgUnit added = Assert.IsType<ManagedCfgUnit>(Assert.Single(system.Units().Cast<object>()));
+            Assert.True(added.Mac.Equals(unit.MAC));
+            Assert.Equal(20, added.DevNo);
+            Assert.Equal(3, system.ManagedList(ManagedRecord.ManagedRecordType.SystemWANPort).Count);
+
+            form.StandardView.TreeView.Entries.newToolStripMenuItem_Click(form, EventArgs.Empty);
+            Assert.Single(system.Units().Cast<object>());
+        }
+
+        [Fact]
         public void SendConfigurationWritesTheEditedConfigurationAndRebootsTheUnit()
         {
             unit.Version = "3.2 (1)";

@@ -913,7 +913,7 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>
         /// Advanced | System Status: reads each chosen unit's status and shows it.
         /// </summary>
-        private void systemStatusToolStripMenuItem_Click(object sender, EventArgs e)
+        public void systemStatusToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ArrayList units = SelectUnits(HelpContextEnum.UpgradeWizNetProgress);
             if (units == null)
@@ -986,7 +986,7 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
-        private void StartTool(string fileName)
+        public void StartTool(string fileName)
         {
             string path = Path.Combine(Application.StartupPath, fileName);
             if (File.Exists(path))

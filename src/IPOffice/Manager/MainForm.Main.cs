@@ -58,6 +58,7 @@ namespace Galdevia.IPOffice.Manager
         private BackgroundWorker bwGetHttpWebRequestForConfig;
         private BackgroundWorker bwGetHttpWebRequestForTemplate;
         private List<string> fileList = new List<string>();
+        private readonly List<string> associatedLANUnits = new List<string>();
         private readonly object lockCheckThread = new object();
         private readonly object LockIPOStatusFlags = new object();
         private int nThreadsCompleted;
@@ -102,6 +103,8 @@ namespace Galdevia.IPOffice.Manager
                 _appData = AppData.ReadAppData();
             }
             _currentManagerMode = mode;
+            // A Server Edition (or Business Edition) launch manages its network in mid-market mode.
+            MidMarketMode = mode.LaunchType == LaunchType.IP1000_ONLINE;
             // The same user setting as the send dialog's: 0 (the default) loads on parallel threads.
             RegistryKey settings = Registry.CurrentUser.OpenSubKey(ManagedCfgSystem.RegKey);
             if (settings != null)
@@ -622,13 +625,27 @@ namespace Galdevia.IPOffice.Manager
             return wis != null ? wis.Password : string.Empty;
         }
 
+        /// <summary>
+        /// A WAN3 unit that discovery finds and that no configuration has taken yet, else null.
+        /// </summary>
         public WISystems GetUnassociatedWAN3()
         {
+            foreach (WISystems unit in UpgradeWiz.Discover(UpgradeWiz.UnitAddress))
+            {
+                if (unit.Type.StartsWith("WAN3", StringComparison.OrdinalIgnoreCase) && !associatedLANUnits.Contains(unit.MAC))
+                {
+                    return unit;
+                }
+            }
             return null;
         }
 
+        /// <summary>
+        /// A discovered unit that a configuration has taken is offered no more.
+        /// </summary>
         public void RemoveLANUnit(WISystems unit)
         {
+            associatedLANUnits.Add(unit.MAC);
         }
 
         public void ValdateUserTemplate()

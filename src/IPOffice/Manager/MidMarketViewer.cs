@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Forms;
 using Galdevia.IPOffice.Help;
+using UpgdWiz;
 
 namespace Galdevia.IPOffice.Manager
 {
@@ -112,19 +113,52 @@ namespace Galdevia.IPOffice.Manager
             MainForm.Instance.VMProToolStripMenuItem_Click(sender, e);
         }
 
-        // System Monitor, System Status and Resilience are separate applications: none is part
-        // of this page.
-
+        /// <summary>
+        /// System Monitor is a separate application, started as Voicemail Pro is.
+        /// </summary>
         private void lnkSystemMonitor_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            MainForm.Instance.StartTool("SysMonitor.exe");
         }
 
         private void lnkSystemStatus_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            MainForm.Instance.systemStatusToolStripMenuItem_Click(sender, e);
         }
 
+        /// <summary>
+        /// Makes the servers back up the expansions: the SCN lines of each expansion system back
+        /// up its phones, hunt groups and voicemail.
+        /// </summary>
         private void lnkResilience_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            SCN scn = Network;
+            if (scn == null)
+            {
+                return;
+            }
+            bool servers = scn.PrimarySystem != null || scn.SecondarySystem != null;
+            string result = servers ? Properties.Resources.RESILIENCE_DISABLED_NO_EXPANSIONS : Properties.Resources.RESILIENCE_DISABLED_NO_SERVER;
+            foreach (SCNNode node in scn.SCNElements)
+            {
+                if (servers && node.AttachedSystem != null && node.AttachedSystem.IsIP1000Expansion)
+                {
+                    foreach (ManagedCfgLine line in node.AttachedSystem.Lines())
+                    {
+                        if (line is ManagedCfgIPOLine && ((ManagedCfgIPOLine)line).CanProvideBackup())
+                        {
+                            line.VoipFields.BackupPhones = line.VoipFields.BackupHuntgroups = line.VoipFields.BackupVoicemail = true;
+                            node.AttachedSystem.AnyModifications = true;
+                        }
+                    }
+                    result = Properties.Resources.RESILIENCE_UPDATED;
+                }
+            }
+            if (result == Properties.Resources.RESILIENCE_UPDATED)
+            {
+                MainForm.Instance.EnableSave();
+            }
+            UpgradeWiz.ShowMessageBox(this, result, Properties.Resources.MIDMARKET_VIEWER_CAPTION, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void lnkAddExpansion_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -175,16 +209,63 @@ namespace Galdevia.IPOffice.Manager
             }
         }
 
+        /// <summary>
+        /// Puts the given nodes' systems (all when node is null) in Gold or subscription mode.
+        /// </summary>
+        private void SetNodesMode(SCNNode only, bool gold)
+        {
+            SCN scn = Network;
+            if (scn == null)
+            {
+                return;
+            }
+            foreach (SCNNode node in scn.SCNElements)
+            {
+                if ((only == null || node == only) && node.AttachedSystem != null)
+                {
+                    node.AttachedSystem.IsGold = gold;
+                    node.AttachedSystem.IsSubscriptionMode = !gold;
+                    node.AttachedSystem.AnyModifications = true;
+                    MainForm.Instance.EnableSave();
+                }
+            }
+        }
+
         private void linkSetAllNodesToSubscription_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            SetNodesMode(null, false);
         }
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            SetNodesMode(null, true);
         }
 
+        /// <summary>
+        /// Gives every node the licence server (WebLM) settings of the primary server.
+        /// </summary>
         private void linkSetAllNodesLicSerType_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            SCN scn = Network;
+            ManagedCfgSystem primary = scn != null ? scn.PrimarySystem : null;
+            if (primary == null)
+            {
+                return;
+            }
+            foreach (SCNNode node in scn.SCNElements)
+            {
+                if (node.AttachedSystem != null && node.AttachedSystem != primary)
+                {
+                    ManagedCfgNetworkServices services = node.AttachedSystem.Network;
+                    services.WebLMEnabled = primary.Network.WebLMEnabled;
+                    services.WebLMURL = primary.Network.WebLMURL;
+                    services.WebLMSecondaryURL = primary.Network.WebLMSecondaryURL;
+                    services.WebLMPort = primary.Network.WebLMPort;
+                    services.WebLMURN = primary.Network.WebLMURN;
+                    node.AttachedSystem.AnyModifications = true;
+                    MainForm.Instance.EnableSave();
+                }
+            }
         }
 
         private void tableLayoutPanel2_MouseMove(object sender, MouseEventArgs e)
@@ -288,6 +369,10 @@ namespace Galdevia.IPOffice.Manager
 
         private void convertToGoldToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (SelectedNode != null)
+            {
+                SetNodesMode(SelectedNode, true);
+            }
         }
     
         /// <summary>The page needs no setup beyond its designer once it is made.</summary>

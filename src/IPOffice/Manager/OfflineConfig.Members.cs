@@ -498,8 +498,22 @@ namespace Galdevia.IPOffice.Manager
                 system.SetDefaultLocaleSettings(locale);
         }
 
+        /// <summary>
+        /// An inside variant keeps only the short codes of features that need no hardware, the
+        /// features its short code page offers (ListViewShortCodeEdit).
+        /// </summary>
         private void FilterShortCodesForGaldeviaInside()
         {
+            if (Hardware.IsGaldeviaInsideVariant(controlUnit))
+            {
+                foreach (ManagedCfgShortCode shortCode in new ArrayList(system.ShortCodes()))
+                {
+                    if (!shortCode.NonHardwareFeatures().Contains(shortCode.Feature))
+                    {
+                        system.DeleteItem(shortCode);
+                    }
+                }
+            }
         }
     }
 }

@@ -239,10 +239,14 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// The view shows no caption of its own: the SIP trunks task sets the pane's.
+        /// While shown in the SIP trunks task, the pane's caption names the trunks setup and this view.
         /// </summary>
         public void UpdateCaption()
         {
+            if (Parent != null && parent != null)
+            {
+                parent.Caption = LocalisedString.GetString("TRUNKS_SETUP_CAPTION") + " - " + LocalisedString.GetString("ADVANCEDPARAMETERS_SETUP_CAPTION");
+            }
         }
     }
 }

@@ -149,10 +149,14 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// The page shows no caption of its own: the SIP trunks task sets the pane's.
+        /// While shown in the SIP trunks task, the pane's caption names the trunks setup and this page.
         /// </summary>
         public void UpdateCaption()
         {
+            if (Parent != null && _parent != null)
+            {
+                _parent.Caption = LocalisedString.GetString("TRUNKS_SETUP_CAPTION") + " - " + Properties.Resources.SIP_TRUNK_ADMIN_CAPTION;
+            }
         }
 
         public void OnPageLeave()

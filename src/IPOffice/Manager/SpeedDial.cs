@@ -17,6 +17,7 @@ namespace Galdevia.IPOffice.Manager
         private DataGridView dgvSpeedDials;
         private List<ManagedCfgDirectory> clonedEntries = new List<ManagedCfgDirectory>();
         private bool loading;
+        private ManagedCfgSystem _system;
 
         public SpeedDial(TaskPane parent, TaskController taskController)
             : base(parent, taskController)
@@ -46,7 +47,7 @@ namespace Galdevia.IPOffice.Manager
         public override void Initialize()
         {
             _parent.Caption = LocalisedString.GetString("SPEED_DIAL_CAPTION");
-            ManagedCfgSystem system = MainForm.Instance.CurrentSystem;
+            ManagedCfgSystem system = _system ?? MainForm.Instance.CurrentSystem;
             loading = true;
             clonedEntries.Clear();
             BindingList<BindableSpeedDial> rows = new BindingList<BindableSpeedDial>();
@@ -68,8 +69,13 @@ namespace Galdevia.IPOffice.Manager
             _parent.Caption = LocalisedString.GetString("SPEED_DIAL_CAPTION");
         }
 
+        /// <summary>
+        /// Another system chosen in the view: its directory's entries are listed.
+        /// </summary>
         public override void UpdateSystem(ManagedCfgSystem system)
         {
+            _system = system;
+            Initialize();
         }
 
         public override void Save()

@@ -522,7 +522,7 @@ namespace Galdevia.IPOffice.Manager
                     {
                         // Binds the first loaded system whose trimmed address equals the node
                         // address.
-                        if (((WISystems)system.WISystem).EndPoint.Address.ToString().Trim() == _node.IPAddress)
+                        if (system.WISystem != null && ((WISystems)system.WISystem).EndPoint.Address.ToString().Trim() == _node.IPAddress)
                         {
                             // A node that comes from the tree is already in the SCN, so it only
                             // gets its config reference and label.

@@ -535,9 +535,13 @@ namespace Galdevia.IPOffice.Manager
             _populatingToolbar = populating;
         }
 
+        /// <summary>
+        /// True while the network page (the network's root node) is shown; the tree holds no
+        /// nodes of the network's shared record types.
+        /// </summary>
         public bool IsSCNNodeSelected(SCNRecordLevel level)
         {
-            return false;
+            return (level == SCNRecordLevel.SCNRootNode || level == SCNRecordLevel.All) && IsNetworkViewerOrIPOfficeNode(true);
         }
 
         public bool IsSharedSCNRecordTypeSelected()
@@ -556,11 +560,23 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// The network node of the selected system; the tree shows no network, so none.
+        /// The network node of the selected system, made for it when the system is in no network:
+        /// the address it was read from, else (opened from a file) its LAN1 address.
         /// </summary>
         public Node GetSelectedSCNNode()
         {
-            return null;
+            ManagedCfgSystem system = CurrentSystem();
+            if (system == null)
+            {
+                return null;
+            }
+            SCNNode node = MainForm.Instance.SCNList != null ? MainForm.Instance.SCNList.GetFirstSCN().GetSCNNodeBySystem(system) : null;
+            if (node == null)
+            {
+                System.Net.IPAddress address = system.WISystem != null || system.Lan1 == null ? system.IPAddress : system.Lan1.IPAddress;
+                node = new SCNNode(address != null ? address.ToString() : string.Empty) { AttachedSystem = system };
+            }
+            return node.GraphicalNode ?? (node.GraphicalNode = new Node(node.IPAddress, node));
         }
 
         public void FetchConfiguration(Node node)

@@ -213,9 +213,20 @@ namespace Galdevia.IPOffice.Manager
             Telephony.Locale = locale;
         }
 
-        /// <summary>Analogue lines keep the defaults of their class; no locale changes them in this model.</summary>
+        /// <summary>
+        /// Gives the analogue lines the impedance their locale defaults to, as the analogue trunk
+        /// template does: 600 ohm 1MF in Brazil ("ptb"), 600 ohm AMB in Korea ("kor").
+        /// </summary>
         public void UpdateAnalogDefaults(string locale)
         {
+            foreach (ManagedCfgLine line in Lines())
+            {
+                ManagedCfgAnalogueLine analogue = line as ManagedCfgAnalogueLine;
+                if (analogue != null && locale != null && (locale.StartsWith("ptb") || locale.StartsWith("kor")))
+                {
+                    analogue.ImpedanceType.Native = locale.StartsWith("ptb") ? AnalogueImpedanceType.IMP_1_600r_1MF : AnalogueImpedanceType.IMP_2_600r_AMB;
+                }
+            }
         }
 
         /// <summary>The telephony settings hold no busy-not-available reason codes in this model, so none are set.</summary>

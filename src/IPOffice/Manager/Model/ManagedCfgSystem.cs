@@ -1086,9 +1086,21 @@ namespace Galdevia.IPOffice.Manager
             return GetRealUserCount();
         }
 
+        /// <summary>
+        /// The users whose extension is centralized (survivable, as ExtensionPagesSIP counts its stations).
+        /// </summary>
         public int NoOfSurvivableUsersConfigured()
         {
-            return 0;
+            int count = 0;
+            foreach (ManagedCfgUser user in Users())
+            {
+                ManagedCfgExtn extn = GetExtnRecordByExtn(user.Extn);
+                if (extn != null && extn.IsExtnCentralized)
+                {
+                    count++;
+                }
+            }
+            return count;
         }
 
         public int GetUsersCountForNonSelectRestrictions()
