@@ -22,5 +22,35 @@ namespace Manager.Tests
             Assert.Equal(new[] { "East", "North 2" }, system.E911Zones().Cast<ManagedCfgE911Zone>().Select(z => z.Name).OrderBy(n => n));
             Assert.Contains(kept, system.E911Zones().Cast<object>());
         }
+
+        [Fact]
+        public void SurvivableUsersAreThoseWhoseExtensionIsCentralized()
+        {
+            var system = new ManagedCfgSystem();
+            foreach (string number in new[] { "201", "202" })
+            {
+                ((ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User)).Extn = number;
+                ((ManagedCfgExtn)system.NewItem(ManagedRecord.ManagedRecordType.Extension)).Extn = number;
+            }
+            system.GetExtnRecordByExtn("202").IsExtnCentralized = true;
+
+            Assert.Equal(1, system.NoOfSurvivableUsersConfigured());
+        }
+
+        [Fact]
+        public void AnalogueLinesTakeTheImpedanceTheirLocaleDefaultsTo()
+        {
+            var system = new ManagedCfgSystem();
+            var line = new ManagedCfgAnalogueLine();
+            system.Add(line);
+
+            system.UpdateAnalogDefaults("ptb");
+            Assert.Equal(AnalogueImpedanceType.IMP_1_600r_1MF, line.ImpedanceType.Native);
+            system.UpdateAnalogDefaults("kor");
+            Assert.Equal(AnalogueImpedanceType.IMP_2_600r_AMB, line.ImpedanceType.Native);
+            line.ImpedanceType.Native = AnalogueImpedanceType.IMP_3_600C;
+            system.UpdateAnalogDefaults("enu");
+            Assert.Equal(AnalogueImpedanceType.IMP_3_600C, line.ImpedanceType.Native);
+        }
     }
 }

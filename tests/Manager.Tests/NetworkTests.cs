@@ -279,6 +279,50 @@ namespace Manager.Tests
             });
         }
 
+        [Fact]
+        public void ANewRecordOfTheNetworksSharedTypeGoesToEverySystem()
+        {
+            string path = SavedConfig(new ManagedCfgSystem { Name = "Primary" });
+            MainForm form = Program.CreateMainForm(new string[0]);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.True(form.DoOpenConfigFile(path, "", false));
+                form.StandardView.TreeView.AddSystem(new ManagedCfgSystem { Name = "Expansion" });
+                TreeView tree = form.StandardView.TreeView.CurrentTree;
+                TreeNode network = tree.Nodes[2];
+                Assert.Equal(new object[] { form.Systems[0], form.Systems[1] }, new[] { tree.Nodes[0].Tag, tree.Nodes[1].Tag });
+
+                tree.SelectedNode = network;
+                Assert.True(form.StandardView.TreeView.IsSCNNodeSelected(SCNRecordLevel.SCNRootNode));
+                Assert.IsType<NetworkViewer>(((DetailsPaneBase)form.StandardView.TreeView.DetailsPane.Controls[0]).DetailsControl);
+
+                tree.SelectedNode = network.Nodes.Cast<TreeNode>().Single(node => ManagedRecord.ManagedRecordType.ShortCode.Equals(node.Tag));
+                Assert.True(form.StandardView.TreeView.IsSCNRecordTypeSelected(ManagedRecord.ManagedRecordType.ShortCode));
+                Assert.False(form.StandardView.TreeView.IsSCNRecordTypeSelected(ManagedRecord.ManagedRecordType.UserRights));
+                int[] before = form.Systems.Select(system => system.ShortCodes().Count).ToArray();
+                form.StandardView.TreeView.Entries.newToolStripMenuItem_Click(form, EventArgs.Empty);
+
+                Assert.Equal(before.Select(count => count + 1), form.Systems.Select(system => system.ShortCodes().Count));
+                Assert.Single(form.Systems.Select(system => system.ShortCodes().Cast<ManagedCfgShortCode>().Last().Code).Distinct());
+            }
+            finally
+            {
+                // The new record's page is left unsaved.
+                EventHandler keep = OnDialogs(dialog =>
+                {
+                    if (dialog.GetType().Name != "MessageBoxForm") return false;
+                    dialog.Close();
+                    return true;
+                });
+                form.Close();
+                form.Dispose();
+                Application.Idle -= keep;
+                File.Delete(path);
+            }
+        }
+
         private static System.Collections.Generic.IEnumerable<ToolStrip> AllToolStrips(Control parent)
         {
             foreach (Control child in parent.Controls)

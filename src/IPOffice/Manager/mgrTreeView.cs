@@ -27,6 +27,21 @@ namespace Galdevia.IPOffice.Manager
             ManagedRecord.ManagedRecordType.Conference, ManagedRecord.ManagedRecordType.BootP
         };
 
+        /// <summary>
+        /// The record types the systems of a network share (those EntriesPaneBase.AddSCNRecord
+        /// adds to every system), listed under the network's node.
+        /// </summary>
+        private static readonly ManagedRecord.ManagedRecordType[] SharedTypes =
+        {
+            ManagedRecord.ManagedRecordType.UserRights, ManagedRecord.ManagedRecordType.TimeProfile, ManagedRecord.ManagedRecordType.ShortCode,
+            ManagedRecord.ManagedRecordType.ICR, ManagedRecord.ManagedRecordType.AccountCode, ManagedRecord.ManagedRecordType.Location
+        };
+
+        /// <summary>
+        /// The tag of the network's node, shown after the systems when several are loaded.
+        /// </summary>
+        private static readonly object NetworkTag = typeof(SCN);
+
         private TreeView tree;
         private MainView _mainView;
         private Panel _entriesPanel;
@@ -156,6 +171,19 @@ namespace Galdevia.IPOffice.Manager
                 tree.Nodes.Add(systemNode);
                 systemNode.Expand();
             }
+            if (_systems.Count > 1)
+            {
+                TreeNode networkNode = new TreeNode(Galdevia.IPOffice.Localise.LocalisedString.GetString("SCN"));
+                networkNode.Tag = NetworkTag;
+                foreach (ManagedRecord.ManagedRecordType type in SharedTypes)
+                {
+                    TreeNode typeNode = new TreeNode();
+                    typeNode.Tag = type;
+                    networkNode.Nodes.Add(typeNode);
+                    UpdateTypeNode(_systems[0], typeNode);
+                }
+                tree.Nodes.Add(networkNode);
+            }
             tree.EndUpdate();
             bool loaded = _systems.Count > 0;
             Visible = loaded;
@@ -196,7 +224,7 @@ namespace Galdevia.IPOffice.Manager
         {
             foreach (TreeNode systemNode in tree.Nodes)
             {
-                if (systemNode.Tag == system)
+                if (systemNode.Tag == system || (systemNode.Tag == NetworkTag && _systems.IndexOf(system) == 0))
                 {
                     foreach (TreeNode typeNode in systemNode.Nodes)
                     {
@@ -233,6 +261,11 @@ namespace Galdevia.IPOffice.Manager
             ManagedCfgSystem system = CurrentSystem();
             if (system == null)
             {
+                return;
+            }
+            if (node.Tag == NetworkTag && MainForm.Instance.SCNList != null)
+            {
+                SelectSCNNode(MainForm.Instance.SCNList.GetFirstSCN().Id);
                 return;
             }
             ShowPanes();
@@ -536,22 +569,37 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// True while the network page (the network's root node) is shown; the tree holds no
-        /// nodes of the network's shared record types.
+        /// The level of the network's node that is selected: its root (or the network page), a
+        /// shared record type, or a record under one; null when none is.
         /// </summary>
+        private SCNRecordLevel? SelectedSCNLevel()
+        {
+            TreeNode node = tree.SelectedNode;
+            for (int depth = 0; node != null; depth++, node = node.Parent)
+            {
+                if (node.Tag == NetworkTag)
+                {
+                    return (SCNRecordLevel)Math.Min(depth, (int)SCNRecordLevel.SCNRecordEntryLevel);
+                }
+            }
+            return IsNetworkViewerOrIPOfficeNode(true) ? SCNRecordLevel.SCNRootNode : (SCNRecordLevel?)null;
+        }
+
         public bool IsSCNNodeSelected(SCNRecordLevel level)
         {
-            return (level == SCNRecordLevel.SCNRootNode || level == SCNRecordLevel.All) && IsNetworkViewerOrIPOfficeNode(true);
+            SCNRecordLevel? selected = SelectedSCNLevel();
+            return selected != null && (level == SCNRecordLevel.All || level == selected);
         }
 
         public bool IsSharedSCNRecordTypeSelected()
         {
-            return false;
+            SCNRecordLevel? selected = SelectedSCNLevel();
+            return selected != null && selected != SCNRecordLevel.SCNRootNode;
         }
 
         public bool IsSCNRecordTypeSelected(ManagedRecord.ManagedRecordType type)
         {
-            return false;
+            return IsSharedSCNRecordTypeSelected() && _entries.RecordType == type;
         }
 
         public bool IsIPOfficeNodeSelected(bool anyLevel)
@@ -654,8 +702,21 @@ namespace Galdevia.IPOffice.Manager
             ntool.Visible = true;
         }
 
+        /// <summary>
+        /// Counts the network's shared records again.
+        /// </summary>
         public void UpdateSCNSharedObjectNodes(bool update)
         {
+            foreach (TreeNode networkNode in tree.Nodes)
+            {
+                if (networkNode.Tag == NetworkTag)
+                {
+                    foreach (TreeNode typeNode in networkNode.Nodes)
+                    {
+                        UpdateTypeNode(_systems[0], typeNode);
+                    }
+                }
+            }
         }
 
         /// <summary>
