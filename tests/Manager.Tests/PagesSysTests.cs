@@ -194,5 +194,98 @@ namespace Manager.Tests
                 File.Delete(path);
             }
         }
+
+        /// <summary>Each page, once shown with every tab, lets the main window close (File | Exit and the window's close).</summary>
+        [Fact]
+        public void ClosingTheWindowEndsItAfterAnyPageWasShown()
+        {
+            var kinds = new List<Func<ManagedCfgSystem, ManagedRecord>> { s => s };
+            foreach (ManagedRecord.ManagedRecordType type in new[]
+            {
+                ManagedRecord.ManagedRecordType.User, ManagedRecord.ManagedRecordType.HuntGroup, ManagedRecord.ManagedRecordType.ShortCode,
+                ManagedRecord.ManagedRecordType.Service, ManagedRecord.ManagedRecordType.RAS, ManagedRecord.ManagedRecordType.WanPort,
+                ManagedRecord.ManagedRecordType.Directory, ManagedRecord.ManagedRecordType.TimeProfile, ManagedRecord.ManagedRecordType.IP_Route,
+                ManagedRecord.ManagedRecordType.ARSRecord, ManagedRecord.ManagedRecordType.Licence, ManagedRecord.ManagedRecordType.Licences_12_0,
+                ManagedRecord.ManagedRecordType.UserRights, ManagedRecord.ManagedRecordType.AuthorizationCode, ManagedRecord.ManagedRecordType.E911ZoneTable,
+                ManagedRecord.ManagedRecordType.BootP, ManagedRecord.ManagedRecordType.LRQSettingSubRecord, ManagedRecord.ManagedRecordType.Conference,
+                ManagedRecord.ManagedRecordType.Location, ManagedRecord.ManagedRecordType.Unit
+            })
+            {
+                kinds.Add(s => s.NewItem(type));
+            }
+            kinds.Add(s => s.NewItem(ManagedRecord.ManagedRecordType.Tunnel, ManagedRecord.ManagedRecordSubType.Tunnel_IPSec_Policy));
+            kinds.Add(s => { var service = (ManagedCfgService)s.NewItem(ManagedRecord.ManagedRecordType.Service); service.SrvType = ServiceType.WAN; return service; });
+            foreach (Func<ManagedRecord> make in new Func<ManagedRecord>[]
+            {
+                () => new ManagedCfgSIPLine(), () => new ManagedCfgSESLine(), () => new ManagedCfgD100Line(), () => new ManagedCfgVoIPLine(),
+                () => new ManagedCfgIPOLine(), () => new ManagedCfgExtnDS(), () => { var a = new ManagedCfgExtnDS(); a.TypeInfo.Native = ExtnType.Analog; return a; },
+                () => new ManagedCfgExtnVPN(), () => new ManagedCfgExtnSIP(), () => new ManagedCfgExtnD100(), () => new ManagedCfgExtnADMM()
+            })
+            {
+                kinds.Add(s =>
+                {
+                    ManagedRecord record = make();
+                    s.Add(record);
+                    ManagedCfgLine line = record as ManagedCfgLine;
+                    if (line != null)
+                    {
+                        line.LineNumber = 1;
+                        line.number_of_channels = 10;
+                        line.VoipFields.AdvCodecPref.Add(new ManagedVoiceCompId { Native = VoiceCompression.ALAW64K });
+                    }
+                    ManagedCfgExtn extn = record as ManagedCfgExtn;
+                    if (extn != null)
+                    {
+                        extn.Extn = "201";
+                        extn.Id = 1;
+                        (extn as ManagedCfgExtnVPN)?.Voip.AdvCodecPref.Add(new ManagedVoiceCompId { Native = VoiceCompression.ALAW64K });
+                        (extn as ManagedCfgExtnSIP)?.Voip.AdvCodecPref.Add(new ManagedVoiceCompId { Native = VoiceCompression.ALAW64K });
+                    }
+                    return record;
+                });
+            }
+            var blocked = new List<string>();
+            Timer answer = new Timer { Interval = 300 };
+            answer.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList().ForEach(f => f.DialogResult = DialogResult.No);
+            answer.Start();
+            try
+            {
+                foreach (Func<ManagedCfgSystem, ManagedRecord> kind in kinds)
+                {
+                    string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+                    ManagedCfgSystem saved = new ManagedCfgSystem { Name = "Site1" };
+                    ManagedRecord made = kind(saved);
+                    int index = made is ManagedCfgSystem ? 0 : saved.ManagedList(made.Type).IndexOf(made);
+                    MainForm form = OpenConfig(saved, path);
+                    ManagedRecord record = made is ManagedCfgSystem ? form.CurrentSystem : (ManagedRecord)form.CurrentSystem.ManagedList(made.Type)[index];
+                    DetailsPaneControl shown = Open(form, record);
+                    foreach (TabControl tabs in AllControls(shown).OfType<TabControl>().ToList())
+                    {
+                        for (int tab = 0; tab < tabs.TabCount; tab++)
+                        {
+                            tabs.SelectedIndex = tab;
+                            Application.DoEvents();
+                        }
+                    }
+                    form.Close();
+                    if (!form.IsDisposed)
+                    {
+                        blocked.Add(shown.GetType().Name);
+                        foreach (DetailsPaneBase details in form.StandardView.TreeView.DetailsPane.Controls.OfType<DetailsPaneBase>())
+                        {
+                            details.Dispose();
+                        }
+                        form.Close();
+                    }
+                    form.Dispose();
+                    File.Delete(path);
+                }
+            }
+            finally
+            {
+                answer.Dispose();
+            }
+            Assert.Empty(blocked);
+        }
     }
 }

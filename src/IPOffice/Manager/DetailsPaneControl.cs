@@ -474,6 +474,7 @@ namespace Galdevia.IPOffice.Manager
 				DetailsPaneParent.ResumeDisplay(this);
 			}
 
+            ListBoundValues(this);
             bCalledFromParent = false;
 
             //Hook into Key Down 
@@ -486,6 +487,37 @@ namespace Galdevia.IPOffice.Manager
             }
 
 		}
+
+        /// <summary>
+        /// Lists in each combo box bound by SelectedItem the value its record holds, where its list
+        /// lacks it: a combo box that can't select its bound value fails its validation, and with it
+        /// the window's close.
+        /// </summary>
+        private static void ListBoundValues(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                ComboBox combo = control as ComboBox;
+                if (combo != null && combo.DataSource == null)
+                {
+                    foreach (Binding binding in combo.DataBindings)
+                    {
+                        BindingSource source = binding.DataSource as BindingSource;
+                        if (binding.PropertyName == "SelectedItem" && binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && source != null && source.Count > 0 && binding.BindingMemberInfo.BindingPath.Length == 0)
+                        {
+                            PropertyDescriptor field = TypeDescriptor.GetProperties(source.Current).Find(binding.BindingMemberInfo.BindingField, true);
+                            object value = field != null ? field.GetValue(source.Current) : null;
+                            if (value != null && !combo.Items.Contains(value))
+                            {
+                                combo.Items.Add(value);
+                                binding.ReadValue();
+                            }
+                        }
+                    }
+                }
+                ListBoundValues(control);
+            }
+        }
 		#endregion
 
         //Sets the necessary key-down event for tracking modified data

@@ -224,6 +224,7 @@ namespace Galdevia.IPOffice.Manager
         {
             InitializeComponent();
             controlLimitsBindingSource.DataSource = new ControlLimits();
+            cmbImmediateOverflow.Items.Add(Properties.Resources.IMMEDIATEOVERFLOWOFF);
             managedCfgHuntGroupBindingSource.ListChanged += new ListChangedEventHandler(lcCallback);
             EnablePage(this, false);
         }

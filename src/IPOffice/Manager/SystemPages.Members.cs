@@ -1426,6 +1426,10 @@ namespace Galdevia.IPOffice.Manager
             InitializeComponent();
             controlLimitsBindingSource.DataSource = new ControlLimits();
             LocaleCB.Items.AddRange(mSystem.SupportedLocales(true, false, false));
+            CurrencyCB.Items.AddRange(new ManagedAOCCurrencyId().Values(true));
+            BusyToneDetectionModeCB.Items.AddRange(new BusyToneDetectionTypeInfo().Values(false));
+            Lan1RipModeCB.Items.AddRange(RIPModeInfo.RIPModes().ToArray());
+            Lan2RipModeCB.Items.AddRange(RIPModeInfo.RIPModes().ToArray());
             managedCfgSystemBindingSource.ListChanged += new ListChangedEventHandler(lcCallback);
             EnablePage(this, false);
         }

@@ -28,6 +28,7 @@ namespace Galdevia.IPOffice.Manager
             urcTextChangedEvent = UserRightsComboBox_TextChanged; // Stored here to avoid repeated instance creation as it is continuously linked/unlinked again.
 
             this.InitializeComponent();
+            LocaleComboBox.Items.AddRange(mSystem.SupportedLocales(true, true, true));
 
             // The after-call-work minimum depends on the system version. It is 9 on 10.1 and
             // later, otherwise -1, so the control's range changes with the loaded system.
