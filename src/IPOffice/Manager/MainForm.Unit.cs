@@ -154,7 +154,12 @@ namespace Galdevia.IPOffice.Manager
         private void Timer_ElapsedForGetConfigFiles(object sender, System.Timers.ElapsedEventArgs e)
         {
             ((System.Timers.Timer)sender).Stop();
-            GetTemplateFiles();
+            // The timer runs on a pool thread: the fetch, which reads the window's current system,
+            // runs on the window's thread, and not at all once the window is closed.
+            if (IsHandleCreated && !IsDisposed)
+            {
+                BeginInvoke(new MethodInvoker(GetTemplateFiles));
+            }
         }
 
         /// <summary>
