@@ -278,6 +278,11 @@ namespace Galdevia.IPOffice.Manager
             {
                 OfferExtnForNewUser((ManagedCfgUser)_shownRecord);
             }
+            if (_recStatus == RecordStatus.New && _entriesPane != null)
+            {
+                // The tree counts the records of the listed type, the new one now among them.
+                _entriesPane.UpdateTreeView(_entriesPane.CurrentSystem, _entriesPane.RecordType);
+            }
             RecStatus = RecordStatus.Editable;
             _detailsControl.SetCaption();
             if (_shownRecord != null)
@@ -315,6 +320,7 @@ namespace Galdevia.IPOffice.Manager
                 extn.Extn = user.Extn;
                 extn.AgentPhonePassword = dialog.GetPassword();
                 extn.Update();
+                _entriesPane?.UpdateTreeView(system, ManagedRecord.ManagedRecordType.Extension);
             }
         }
 

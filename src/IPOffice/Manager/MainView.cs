@@ -2156,9 +2156,6 @@ namespace Galdevia.IPOffice.Manager
             {
                 if (!string.IsNullOrEmpty(ext.Extn))
                 {
-                    // Convert.ToInt64 throws on a number with non-digit characters, and that
-                    // exception leaves this method, so every stored extension number must be
-                    // numeric.
                     if (Convert.ToInt64(ext.Extn) > maxExtn)
                         maxExtn = Convert.ToInt64(ext.Extn);
 
@@ -2171,7 +2168,8 @@ namespace Galdevia.IPOffice.Manager
 
             foreach (ManagedCfgHuntGroup hg in managedCfgHuntGrp)
             {
-                if (!string.IsNullOrEmpty(hg.Extn))
+                // Pickup, night service and door groups are numbered P01, N01, D01: they take no part.
+                if (long.TryParse(hg.Extn, out _))
                 {
                     if (Convert.ToInt64(hg.Extn) > maxExtn)
                         maxExtn = Convert.ToInt64(hg.Extn);

@@ -9,7 +9,8 @@ namespace Galdevia.IPOffice.Manager
     public class ManagedCfgVoIP : ManagedCfgBaseVoIP
     {
         public bool MediaSecurityOption { get; set; }
-        public ArrayList AdvCodecPref { get; set; } = new ArrayList();
+        /// <summary>A new record starts with every codec, in the order the codec list offers them.</summary>
+        public ArrayList AdvCodecPref { get; set; } = new ArrayList(new ManagedVoiceCompId().Values(false));
         public ArrayList MediaSecurity_Crypto_Suite { get; set; } = new ArrayList();
         public bool AllowDirectMediaPath { get; set; }
         public bool AllowEmptyInvite { get; set; }
