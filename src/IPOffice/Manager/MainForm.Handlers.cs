@@ -366,6 +366,19 @@ namespace Galdevia.IPOffice.Manager
             deleteToolStripMenuItem.Enabled = delete;
         }
 
+        /// <summary>
+        /// The Edit menu's shortcuts (Ctrl+X, Ctrl+C, Ctrl+V) follow the selection and the clipboard
+        /// as the menu does when it opens.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if ((keyData & Keys.Control) != 0 && standardView != null)
+            {
+                editToolStripMenuItem_DropDownOpening(this, EventArgs.Empty);
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         private void OnAdminTaskEditMenustripClick(object sender, EventArgs e)
         {
             bool active = standardView.ActiveControlSupportsCutCopyPaste();

@@ -2154,7 +2154,7 @@ namespace Galdevia.IPOffice.Manager
             ArrayList managedCfgExtList = CurrentSystem().Extensions();
             foreach (ManagedCfgExtn ext in managedCfgExtList)
             {
-                if (!string.IsNullOrEmpty(ext.Extn))
+                if (long.TryParse(ext.Extn, out _))
                 {
                     if (Convert.ToInt64(ext.Extn) > maxExtn)
                         maxExtn = Convert.ToInt64(ext.Extn);
@@ -2168,7 +2168,7 @@ namespace Galdevia.IPOffice.Manager
 
             foreach (ManagedCfgHuntGroup hg in managedCfgHuntGrp)
             {
-                // Pickup, night service and door groups are numbered P01, N01, D01: they take no part.
+                // Numbers that are not numeric (the P01, N01, D01 of pickup, night service and door groups) take no part.
                 if (long.TryParse(hg.Extn, out _))
                 {
                     if (Convert.ToInt64(hg.Extn) > maxExtn)

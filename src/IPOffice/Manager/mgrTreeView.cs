@@ -448,7 +448,8 @@ namespace Galdevia.IPOffice.Manager
             {
                 control = ((ContainerControl)control).ActiveControl;
             }
-            return control as TextBoxBase;
+            // The page keeps its active box while the focus is in the lists: only a focused box takes the edit.
+            return control is TextBoxBase && control.Focused ? (TextBoxBase)control : null;
         }
 
         public bool ActiveControlSupportsCutCopyPaste()
