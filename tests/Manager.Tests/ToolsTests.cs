@@ -157,6 +157,81 @@ namespace Manager.Tests
                     Application.DoEvents();
                 }
                 Assert.Equal("Pa55word", Assert.IsType<ManagedCfgExtnSIP>(system.GetExtnRecordByExtn("250")).AgentPhonePassword);
+                // The tree counts the new user and the extension offered to it.
+                Assert.EndsWith("(" + (users + 1) + ")", TypeNode(form, ManagedRecord.ManagedRecordType.User).Text);
+                Assert.EndsWith("(" + system.Extensions().Count + ")", TypeNode(form, ManagedRecord.ManagedRecordType.Extension).Text);
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+            }
+        }
+
+        /// <summary>Presses a key combination in the main window, as its menus' shortcuts take it.</summary>
+        private static void Key(MainForm form, Keys keys)
+        {
+            Message msg = Message.Create(form.Handle, 0x100, (IntPtr)(keys & Keys.KeyCode), IntPtr.Zero);
+            typeof(MainForm).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { msg, keys });
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void CtrlCAndCtrlVPasteAUserOnTheNumberAfterTheNumberedGroupsOnly()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            ((ManagedCfgUser)saved.NewItem(ManagedRecord.ManagedRecordType.User)).Name = "Alice";
+            ((ManagedCfgHuntGroup)saved.NewItem(ManagedRecord.ManagedRecordType.HuntGroup)).Extn = "900";
+            // A new configuration's pickup groups are numbered P01 on: they take no number part.
+            ((ManagedCfgHuntGroup)saved.NewItem(ManagedRecord.ManagedRecordType.HuntGroup)).Extn = "P01";
+            MainForm form = OpenConfig(saved, path);
+            try
+            {
+                ManagedCfgSystem system = form.CurrentSystem;
+                ManagedRecord alice = system.Users().Cast<ManagedCfgUser>().Single(u => u.Name == "Alice");
+                form.StandardView.TreeView.DisplayPage(system.GetKey(), ManagedRecord.ManagedRecordType.User, alice.GetKey(), true);
+                // The Edit menu, opened with nothing copied, left Paste disabled; the keys see the copy.
+                Clipboard.Clear();
+                Click(form, "editToolStripMenuItem_DropDownOpening");
+                Key(form, Keys.Control | Keys.C);
+                Key(form, Keys.Control | Keys.V);
+                ManagedCfgUser pasted = Assert.IsType<ManagedCfgUser>(form.StandardView.TreeView.GetSelectedItem());
+                Assert.NotSame(alice, pasted);
+                Assert.Equal("901", pasted.Extn);
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void NewVoicemailLineKeepsItsCodecsOnOk()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            MainForm form = OpenConfig(saved, path);
+            try
+            {
+                ManagedCfgSystem system = form.CurrentSystem;
+                EntriesPaneBase entries = form.StandardView.TreeView.Entries;
+                entries.SetEntries(system, ManagedRecord.ManagedRecordType.Line);
+                ToolStripMenuItem menuNew = (ToolStripMenuItem)AllControls(entries).OfType<ListView>().First().ContextMenuStrip.Items["newToolStripMenuItem"];
+                menuNew.DropDownItems.Cast<ToolStripItem>().Single(i => ManagedRecord.ManagedRecordSubType.Voicemail.Equals(i.Tag)).PerformClick();
+                Application.DoEvents();
+                var shown = new System.Collections.Generic.List<string>();
+                using (Answer(form, f => { shown.Add(f.Text); return Reply(f, DialogResult.OK); }))
+                {
+                    entries.DetailsPane.btnOK_Click(form, EventArgs.Empty);
+                    Application.DoEvents();
+                }
+                Assert.Empty(shown); // no "Codec list empty"
+                Assert.IsType<LinePagesVPN>(entries.DetailsPane.DetailsControl);
+                Assert.NotEmpty(((ManagedCfgLine)Assert.Single(system.Lines())).VoipFields.AdvCodecPref);
             }
             finally
             {
