@@ -2154,11 +2154,8 @@ namespace Galdevia.IPOffice.Manager
             ArrayList managedCfgExtList = CurrentSystem().Extensions();
             foreach (ManagedCfgExtn ext in managedCfgExtList)
             {
-                if (!string.IsNullOrEmpty(ext.Extn))
+                if (long.TryParse(ext.Extn, out _))
                 {
-                    // Convert.ToInt64 throws on a number with non-digit characters, and that
-                    // exception leaves this method, so every stored extension number must be
-                    // numeric.
                     if (Convert.ToInt64(ext.Extn) > maxExtn)
                         maxExtn = Convert.ToInt64(ext.Extn);
 
@@ -2171,7 +2168,8 @@ namespace Galdevia.IPOffice.Manager
 
             foreach (ManagedCfgHuntGroup hg in managedCfgHuntGrp)
             {
-                if (!string.IsNullOrEmpty(hg.Extn))
+                // Numbers that are not numeric (the P01, N01, D01 of pickup, night service and door groups) take no part.
+                if (long.TryParse(hg.Extn, out _))
                 {
                     if (Convert.ToInt64(hg.Extn) > maxExtn)
                         maxExtn = Convert.ToInt64(hg.Extn);
