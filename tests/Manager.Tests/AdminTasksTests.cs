@@ -254,5 +254,31 @@ namespace Manager.Tests
             Click(PaneButton("btnSave"));
             Assert.Equal(9, system.Lines().OfType<ManagedCfgAnalogueLine>().Single().InterDigitPause);
         }
+
+        [Fact]
+        public void ButtonProgrammingAddsACallAppearanceToTheAlsSequenceAndOkKeepsIt()
+        {
+            OpenSetup(typeof(UsersSetup));
+            OpenTask(typeof(ButtonProgramming));
+            Control page = TaskController.Instance.TaskPane.TaskControl;
+            Assert.Equal("201::", ((ComboBox)page.Controls.Find("cmbBoxUser", true).Single()).Text);
+            ((CheckBox)page.Controls.Find("chkBoxEnableALS", true).Single()).Checked = true;
+            Assert.True(page.Controls.Find("alsSequenceProgramming", true).Single().Visible);
+
+            // The first key of a partner user is a call appearance: a click on its action adds it to the sequence.
+            ListView keys = (ListView)page.Controls.Find("lvEntries", true).Single();
+            Assert.True(keys.Height > 0);
+            keys.Items[0].Selected = true;
+            System.Drawing.Rectangle action = keys.Items[0].SubItems[2].Bounds;
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(keys,
+                new object[] { new MouseEventArgs(MouseButtons.Left, 1, action.X + 2, action.Y + 2, 0) });
+            Assert.Equal("a=", page.Controls.Find("txtBoxALSSequence", true).Single().Text);
+            Assert.True(PaneButton("btnSave").Enabled);
+            Click(PaneButton("btnSave"));
+
+            ManagedCfgUser user = system.Users().Cast<ManagedCfgUser>().Single(u => u.Extn == "201");
+            Assert.True(user.IdleLinePreference);
+            Assert.Equal("a=", user.InitializeIdlePos());
+        }
     }
 }

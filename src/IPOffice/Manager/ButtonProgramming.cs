@@ -710,6 +710,7 @@ namespace Galdevia.IPOffice.Manager
                     // this page. Everything else is taken from the fresh clone of the system
                     // record.
                     user.SpecificBstType = orgUser.SpecificBstType;
+                    user.IdleLinePreference = orgUser.IdleLinePreference;
 
 
                     user.DoNotDisturb = orgUser.DoNotDisturb;

@@ -999,16 +999,16 @@ namespace Galdevia.IPOffice.Manager
 					newUserDSSKeys = new ArrayList();
                     if (this.GetExtensionType(user) != ExtnType.SOFTPHONE)
                     {
-                        // Keys 1 and 2 carry ACD_Hold with data "a=" and "b=". Softphone users do
-                        // not get them.
+                        // Keys 1 and 2 are call appearances with data "a=" and "b=". Softphone
+                        // users do not get them.
                         newUserPartnerKey = new ManagedDSSKey(system, user, 1, string.Empty, new ManagedFeatureId(ShortCodeFeature.Privacy), string.Empty, false);
-						emulationFunction = new ManagedEmulationFunction(EmulationFunction.ACD_Hold);
+						emulationFunction = new ManagedEmulationFunction(EmulationFunction.CallAppearance);
 						newUserPartnerKey.ActionObject = emulationFunction;
 						newUserPartnerKey.Data = "a=";
 						newUserDSSKeys.Add(newUserPartnerKey);
 
 						newUserPartnerKey = new ManagedDSSKey(system, user, 2, string.Empty, new ManagedFeatureId(ShortCodeFeature.Privacy), string.Empty, false);
-						emulationFunction = new ManagedEmulationFunction(EmulationFunction.ACD_Hold);
+						emulationFunction = new ManagedEmulationFunction(EmulationFunction.CallAppearance);
 						newUserPartnerKey.ActionObject = emulationFunction;
 						newUserPartnerKey.Data = "b=";
 						newUserDSSKeys.Add(newUserPartnerKey);
@@ -1033,7 +1033,7 @@ namespace Galdevia.IPOffice.Manager
 									if (Convert.ToInt32(line.GetLineAppearanceId(i)) > 0)
 									{
 										newUserPartnerKey = new ManagedDSSKey(system, user, keyNum, string.Empty, new ManagedFeatureId(ShortCodeFeature.Privacy), string.Empty, false);
-										emulationFunction = new ManagedEmulationFunction(EmulationFunction.AA_Hold);
+										emulationFunction = new ManagedEmulationFunction(EmulationFunction.LineAppearance);
 										newUserPartnerKey.ActionObject = emulationFunction;
 										newUserPartnerKey.Data = line.GetLineAppearanceId(i);
 										newUserDSSKeys.Add(newUserPartnerKey);
