@@ -119,6 +119,7 @@ namespace Manager.Tests
                 shown[pane.TaskControl.GetType().Name] = Shown(pane.TaskControl);
                 foreach (Button taskButton in Buttons<Task>(TaskController.Instance.TaskContainer))
                 {
+                    Assert.DoesNotContain("_CAPTION", taskButton.Text);
                     Click(taskButton);
                     Assert.IsType(((Task)taskButton.Tag).Type, pane.TaskControl);
                     shown[pane.TaskControl.GetType().Name] = Shown(pane.TaskControl);
@@ -279,6 +280,33 @@ namespace Manager.Tests
             ManagedCfgUser user = system.Users().Cast<ManagedCfgUser>().Single(u => u.Extn == "201");
             Assert.True(user.IdleLinePreference);
             Assert.Equal("a=", user.InitializeIdlePos());
+        }
+
+        [Fact]
+        public void ASecondFileOpenedInTheWindowShowsItsTasksInAdminTasks()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".cfg");
+            try
+            {
+                system.SaveConfigFile(path);
+                Assert.True(form.DoOpenConfigFile(path, "", false));
+                Application.DoEvents();
+                MenuItem<ToolStripMenuItem>(form, "AdminTaskViewToolStripMenuItem").PerformClick();
+                Application.DoEvents();
+
+                TaskPane pane = TaskController.Instance.TaskPane;
+                Assert.Equal(ApplicationView.AdminTasks, form.StandardView.CurrentView);
+                Assert.Same(form.StandardView.RightPane, pane.Parent);
+                Assert.True(pane.Visible);
+                Assert.All(form.StandardView.RightPane.Controls.OfType<DetailsPaneBase>(), d => Assert.False(d.Visible));
+                OpenSetup(typeof(UsersSetup));
+                Assert.IsType<UsersSetup>(pane.TaskControl);
+                Assert.True(pane.TaskControl.Visible);
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
         }
     }
 }

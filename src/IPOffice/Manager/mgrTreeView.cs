@@ -273,13 +273,16 @@ namespace Galdevia.IPOffice.Manager
                 _entriesPanel.Controls.Clear();
                 _entriesPanel.Controls.Add(_entries);
             }
-            if (!_detailsPanel.Controls.Contains(_details))
+            // The admin tasks' pane, left in the details pane by that view, goes once the advanced view shows a page;
+            // in admin tasks the page stays behind the task pane.
+            bool adminTasks = MainForm.Instance.StandardView != null && MainForm.Instance.StandardView.CurrentView == ApplicationView.AdminTasks;
+            if (!_detailsPanel.Controls.Contains(_details) || (_detailsPanel.Controls.Count > 1 && !adminTasks))
             {
                 _detailsPanel.Controls.Clear();
                 _detailsPanel.Controls.Add(_details);
             }
             // The advanced view hides the details pane's controls until a page is shown (UserPane.UpdateUI).
-            _details.Visible = true;
+            _details.Visible = !adminTasks;
         }
 
         /// <summary>
