@@ -308,5 +308,31 @@ namespace Manager.Tests
                 System.IO.File.Delete(path);
             }
         }
+
+        [Fact]
+        public void AnIp500PartnerFileOpensStraightIntoAdminTasksOnItsFirstSetup()
+        {
+            ManagedCfgUnit controlUnit = system.Units().Cast<ManagedCfgUnit>().Single(u => u.IClass.Native == UnitClassType.ControlUnit);
+            controlUnit.DevType = "IP 500 V2";
+            Assert.True(system.IsIP500Series);
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".cfg");
+            try
+            {
+                system.SaveConfigFile(path);
+                Assert.True(form.DoOpenConfigFile(path, "", false));
+                Application.DoEvents();
+
+                TaskPane pane = TaskController.Instance.TaskPane;
+                Assert.Equal(ApplicationView.AdminTasks, form.StandardView.CurrentView);
+                Assert.Same(form.StandardView.RightPane, pane.Parent);
+                Assert.True(pane.Visible);
+                Assert.IsType<Inventory>(pane.TaskControl);
+                Assert.All(form.StandardView.RightPane.Controls.OfType<DetailsPaneBase>(), d => Assert.False(d.Visible));
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
+        }
     }
 }

@@ -274,12 +274,15 @@ namespace Galdevia.IPOffice.Manager
                 _entriesPanel.Controls.Add(_entries);
             }
             // The admin tasks' pane, left in the details pane by that view, goes once the advanced view shows a page;
-            // in admin tasks the page stays behind the task pane.
+            // in admin tasks the page stays hidden behind the task pane, which stays.
             bool adminTasks = MainForm.Instance.StandardView != null && MainForm.Instance.StandardView.CurrentView == ApplicationView.AdminTasks;
             if (!_detailsPanel.Controls.Contains(_details) || (_detailsPanel.Controls.Count > 1 && !adminTasks))
             {
+                bool keepTasks = adminTasks && _detailsPanel.Controls.Contains(TaskController.Instance.TaskPane);
                 _detailsPanel.Controls.Clear();
                 _detailsPanel.Controls.Add(_details);
+                if (keepTasks)
+                    _detailsPanel.Controls.Add(TaskController.Instance.TaskPane);
             }
             // The advanced view hides the details pane's controls until a page is shown (UserPane.UpdateUI).
             _details.Visible = !adminTasks;

@@ -81,7 +81,24 @@ namespace Galdevia.IPOffice.Manager
 
         public string Password { get; set; }
 
-        public string PlatformType { get; set; } = "";
+        /// <summary>The system's type; when none is recorded, its control unit's (as a new offline configuration gets).</summary>
+        public string PlatformType
+        {
+            get
+            {
+                if (string.IsNullOrEmpty(_platformType) && _records != null)
+                {
+                    foreach (ManagedCfgUnit unit in Units())
+                    {
+                        if (unit.IClass != null && unit.IClass.Native == UnitClassType.ControlUnit)
+                            return unit.DevType;
+                    }
+                }
+                return _platformType;
+            }
+            set { _platformType = value; }
+        }
+        private string _platformType = "";
 
         public string Language { get; set; } = "";
 
