@@ -60,6 +60,11 @@ namespace Manager.Tests
                 Application.DoEvents();
 
                 ManagedCfgSystem created = Assert.Single(form.Systems);
+                // A key system's IP500 configuration opens in admin tasks; View | Advanced view shows its tree, on its system.
+                Assert.Equal(ApplicationView.AdminTasks, form.StandardView.CurrentView);
+                ((ToolStripMenuItem)typeof(MainForm).GetField("AdvViewtoolStripAdminTaskMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).PerformClick();
+                form.StandardView.TreeView.DisplayDefaultPage();
+                Application.DoEvents();
                 Assert.Equal("eng", created.Telephony.Locale);
                 // The DS 16 module and the Phone 8 base card bring 24 extensions, each with a user.
                 Assert.Equal(24, created.Extensions().Count);
