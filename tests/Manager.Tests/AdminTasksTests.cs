@@ -119,6 +119,7 @@ namespace Manager.Tests
                 shown[pane.TaskControl.GetType().Name] = Shown(pane.TaskControl);
                 foreach (Button taskButton in Buttons<Task>(TaskController.Instance.TaskContainer))
                 {
+                    Assert.DoesNotContain("_CAPTION", taskButton.Text);
                     Click(taskButton);
                     Assert.IsType(((Task)taskButton.Tag).Type, pane.TaskControl);
                     shown[pane.TaskControl.GetType().Name] = Shown(pane.TaskControl);
@@ -253,6 +254,85 @@ namespace Manager.Tests
             Assert.True(PaneButton("btnSave").Enabled);
             Click(PaneButton("btnSave"));
             Assert.Equal(9, system.Lines().OfType<ManagedCfgAnalogueLine>().Single().InterDigitPause);
+        }
+
+        [Fact]
+        public void ButtonProgrammingAddsACallAppearanceToTheAlsSequenceAndOkKeepsIt()
+        {
+            OpenSetup(typeof(UsersSetup));
+            OpenTask(typeof(ButtonProgramming));
+            Control page = TaskController.Instance.TaskPane.TaskControl;
+            Assert.Equal("201::", ((ComboBox)page.Controls.Find("cmbBoxUser", true).Single()).Text);
+            ((CheckBox)page.Controls.Find("chkBoxEnableALS", true).Single()).Checked = true;
+            Assert.True(page.Controls.Find("alsSequenceProgramming", true).Single().Visible);
+
+            // The first key of a partner user is a call appearance: a click on its action adds it to the sequence.
+            ListView keys = (ListView)page.Controls.Find("lvEntries", true).Single();
+            Assert.True(keys.Height > 0);
+            keys.Items[0].Selected = true;
+            System.Drawing.Rectangle action = keys.Items[0].SubItems[2].Bounds;
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(keys,
+                new object[] { new MouseEventArgs(MouseButtons.Left, 1, action.X + 2, action.Y + 2, 0) });
+            Assert.Equal("a=", page.Controls.Find("txtBoxALSSequence", true).Single().Text);
+            Assert.True(PaneButton("btnSave").Enabled);
+            Click(PaneButton("btnSave"));
+
+            ManagedCfgUser user = system.Users().Cast<ManagedCfgUser>().Single(u => u.Extn == "201");
+            Assert.True(user.IdleLinePreference);
+            Assert.Equal("a=", user.InitializeIdlePos());
+        }
+
+        [Fact]
+        public void ASecondFileOpenedInTheWindowShowsItsTasksInAdminTasks()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".cfg");
+            try
+            {
+                system.SaveConfigFile(path);
+                Assert.True(form.DoOpenConfigFile(path, "", false));
+                Application.DoEvents();
+                MenuItem<ToolStripMenuItem>(form, "AdminTaskViewToolStripMenuItem").PerformClick();
+                Application.DoEvents();
+
+                TaskPane pane = TaskController.Instance.TaskPane;
+                Assert.Equal(ApplicationView.AdminTasks, form.StandardView.CurrentView);
+                Assert.Same(form.StandardView.RightPane, pane.Parent);
+                Assert.True(pane.Visible);
+                Assert.All(form.StandardView.RightPane.Controls.OfType<DetailsPaneBase>(), d => Assert.False(d.Visible));
+                OpenSetup(typeof(UsersSetup));
+                Assert.IsType<UsersSetup>(pane.TaskControl);
+                Assert.True(pane.TaskControl.Visible);
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void AnIp500PartnerFileOpensStraightIntoAdminTasksOnItsFirstSetup()
+        {
+            ManagedCfgUnit controlUnit = system.Units().Cast<ManagedCfgUnit>().Single(u => u.IClass.Native == UnitClassType.ControlUnit);
+            controlUnit.DevType = "IP 500 V2";
+            Assert.True(system.IsIP500Series);
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".cfg");
+            try
+            {
+                system.SaveConfigFile(path);
+                Assert.True(form.DoOpenConfigFile(path, "", false));
+                Application.DoEvents();
+
+                TaskPane pane = TaskController.Instance.TaskPane;
+                Assert.Equal(ApplicationView.AdminTasks, form.StandardView.CurrentView);
+                Assert.Same(form.StandardView.RightPane, pane.Parent);
+                Assert.True(pane.Visible);
+                Assert.IsType<Inventory>(pane.TaskControl);
+                Assert.All(form.StandardView.RightPane.Controls.OfType<DetailsPaneBase>(), d => Assert.False(d.Visible));
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
         }
     }
 }
