@@ -225,6 +225,20 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>
         /// File | Preferences: the preferences in a property grid.
         /// </summary>
+        /// <summary>
+        /// Shows the network's records that differ from the primary's, when there are any.
+        /// </summary>
+        public void ReportConsolidation(bool fromPreferences)
+        {
+            using (ConsolidationReportDlg report = new ConsolidationReportDlg(fromPreferences))
+            {
+                if (report.DifferencesDetected)
+                {
+                    report.ShowDialog(this);
+                }
+            }
+        }
+
         private void preferencesToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             bool consolidated = _appData.FullyConsolidatedSCN;
@@ -240,13 +254,7 @@ namespace Galdevia.IPOffice.Manager
             if (!consolidated && CanFullyConsolidateSCN)
             {
                 // Full consolidation switched on: the records that differ from the primary's are reported.
-                using (ConsolidationReportDlg report = new ConsolidationReportDlg(true))
-                {
-                    if (report.DifferencesDetected)
-                    {
-                        report.ShowDialog(this);
-                    }
-                }
+                ReportConsolidation(true);
             }
             _appData.WriteAppData();
             standardView.UpdateIcons();

@@ -836,13 +836,7 @@ namespace Galdevia.IPOffice.Manager
                             if (MainForm.Instance.CanFullyConsolidateSCN && CfgPreference.CanSetConsolidation)
                             {
                                 // A network whose records differ from the primary's offers to consolidate them.
-                                using (ConsolidationReportDlg report = new ConsolidationReportDlg(false))
-                                {
-                                    if (report.DifferencesDetected)
-                                    {
-                                        report.ShowDialog(MainForm.Instance);
-                                    }
-                                }
+                                MainForm.Instance.ReportConsolidation(false);
                             }
                             this.ErrorListView.SetSystemDataSource();
                             SCNList al;

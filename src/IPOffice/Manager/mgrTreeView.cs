@@ -184,12 +184,10 @@ namespace Galdevia.IPOffice.Manager
                 networkNode.Tag = NetworkTag;
                 foreach (ManagedRecord.ManagedRecordType type in SharedTypes)
                 {
-                    TreeNode typeNode = new TreeNode();
-                    typeNode.Tag = type;
-                    networkNode.Nodes.Add(typeNode);
-                    UpdateTypeNode(_systems[0], typeNode);
+                    networkNode.Nodes.Add(new TreeNode { Tag = type });
                 }
                 tree.Nodes.Add(networkNode);
+                UpdateSCNSharedObjectNodes(true);
             }
             tree.EndUpdate();
             bool loaded = _systems.Count > 0;
