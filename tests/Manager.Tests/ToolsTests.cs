@@ -241,6 +241,56 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void NewBootPEntryIsListedWithItsFileAndAgainAfterARestart()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem();
+            saved.Name = "Site1";
+            MainForm form = OpenConfig(saved, path);
+            ManagedRecord made;
+            try
+            {
+                EntriesPaneBase entries = form.StandardView.TreeView.Entries;
+                entries.SetEntries(form.CurrentSystem, ManagedRecord.ManagedRecordType.BootP);
+                entries.newToolStripMenuItem_Click(form, EventArgs.Empty);
+                Application.DoEvents();
+                foreach (Binding binding in AllControls(entries.DetailsPane).SelectMany(c => c.DataBindings.Cast<Binding>()))
+                {
+                    string field = binding.BindingMemberInfo.BindingField;
+                    if (field == "Filename" || field == "Mac")
+                    {
+                        binding.Control.Text = field == "Mac" ? "00E007112233" : "boot.bin";
+                        binding.WriteValue();
+                    }
+                }
+                using (Answer(form, f => Reply(f, DialogResult.OK)))
+                {
+                    entries.DetailsPane.btnOK_Click(form, EventArgs.Empty);
+                    Application.DoEvents();
+                }
+                Assert.Contains(AllControls(entries).OfType<ListView>().First().Items.Cast<ListViewItem>(), i => i.Text == "00E007112233 boot.bin");
+                made = form.CurrentSystem.ManagedList(ManagedRecord.ManagedRecordType.BootP).Cast<ManagedCfgBootP>().Single(b => b.Mac == "00E007112233");
+            }
+            finally
+            {
+                Shut(form);
+            }
+            MainForm._appData = null;
+            form = OpenConfig(saved, path);
+            try
+            {
+                ManagedCfgBootP read = form.CurrentSystem.ManagedList(ManagedRecord.ManagedRecordType.BootP).Cast<ManagedCfgBootP>().Single(b => b.Mac == "00E007112233");
+                Assert.NotSame(made, read);
+                Assert.Equal("boot.bin", read.Filename);
+            }
+            finally
+            {
+                Shut(form);
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
         public void ValidationListsErrorsInThePaneThatOpenTheirRecord()
         {
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");

@@ -56,6 +56,30 @@ namespace Galdevia.IPOffice.SecurityManager
         public StringCollection RecentlyUsedFiles { get; set; } = new StringCollection();
         public MainViewInfo ViewInfo { get; set; } = new MainViewInfo();
 
+        /// <summary>The Manager's BootP entries (ManagedCfgSystem.BootPEntries), each as its delimited text.</summary>
+        public string[] BootP
+        {
+            get
+            {
+                string[] lines = new string[ManagedCfgSystem.BootPEntries.Count];
+                for (int i = 0; i < lines.Length; i++)
+                {
+                    lines[i] = ((ManagedCfgBootP)ManagedCfgSystem.BootPEntries[i]).WriteDelimitedText("", ",");
+                }
+                return lines;
+            }
+            set
+            {
+                ManagedCfgSystem.BootPEntries.Clear();
+                foreach (string line in value)
+                {
+                    ManagedCfgBootP bootP = new ManagedCfgBootP();
+                    bootP.ReadDelimitedText("", line, ",");
+                    ManagedCfgSystem.AddBootP(bootP);
+                }
+            }
+        }
+
         /// <summary>
         /// The file the preferences are kept in; the MANAGER_APPDATA variable may name another.
         /// </summary>

@@ -51,6 +51,12 @@ namespace Galdevia.IPOffice.Manager
             return changed;
         }
 
+        /// <summary>The entry as its list and page show it: its MAC address and file name.</summary>
+        public override string ToString()
+        {
+            return Mac + " " + Filename;
+        }
+
         public bool Enabled { get; set; }
         public string Filename { get; set; } = "";
         public string IpAddr { get; set; } = "";

@@ -27,12 +27,20 @@ namespace Galdevia.IPOffice.Manager
 
         public ManagedCfgApplicationProactive ProactiveApp { get; set; }
 
-        /// <summary>The BootP entries the Manager serves, shared by every configuration.</summary>
-        private static readonly System.Collections.ArrayList BootPEntries = new System.Collections.ArrayList();
+        /// <summary>
+        /// The BootP entries the Manager serves, shared by every configuration: the BootP list of each
+        /// system, kept with the preferences (AppData.BootP).
+        /// </summary>
+        internal static readonly System.Collections.ArrayList BootPEntries = new System.Collections.ArrayList();
 
         public static void AddBootP(ManagedCfgBootP bootP)
         {
-            if (!BootPEntries.Contains(bootP))
+            if (bootP.IsCloned)
+            {
+                // The page's edited copy of the entry that New made: the entry takes its values.
+                bootP.Update();
+            }
+            else if (!BootPEntries.Contains(bootP))
             {
                 BootPEntries.Add(bootP);
             }

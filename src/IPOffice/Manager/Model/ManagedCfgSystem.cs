@@ -640,6 +640,10 @@ namespace Galdevia.IPOffice.Manager
 
         private ArrayList List(ManagedRecordType type)
         {
+            if (type == ManagedRecordType.BootP)
+            {
+                return BootPEntries;
+            }
             ArrayList list;
             if (!_records.TryGetValue(type, out list))
             {
