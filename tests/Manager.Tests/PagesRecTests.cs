@@ -269,5 +269,23 @@ namespace Manager.Tests
                 Assert.IsType<ManagedCfgTunnelIPSecPolicy>(Assert.Single(form.CurrentSystem.ManagedList(RecordType.IPSecPolicy)));
             });
         }
+
+        [Fact]
+        public void NewOfAKindWithoutAPageMakesTheRecordAndLeavesTheShownPageAlone()
+        {
+            WithOpenedConfiguration(new ManagedCfgSystem { Name = "Site1" }, form =>
+            {
+                ManagedRecord system = form.CurrentSystem.ManagedList(RecordType.System).Cast<ManagedRecord>().Single();
+                DetailsPaneBase details = Display(form, system);
+                Assert.IsType<SystemPages>(details.DetailsControl);
+                EntriesPaneBase entries = form.StandardView.TreeView.Entries;
+                entries.SetEntries(form.CurrentSystem, RecordType.ICR);
+                ((ToolStripMenuItem)All(entries).OfType<ListView>().First().ContextMenuStrip.Items["newToolStripMenuItem"]).PerformClick();
+                Application.DoEvents();
+                Assert.IsType<ManagedCfgInCallRoute>(Assert.Single(form.CurrentSystem.ManagedList(RecordType.ICR)));
+                Assert.Null(details.DetailsControl);
+                Assert.IsType<SystemPages>(Display(form, system).DetailsControl);
+            });
+        }
     }
 }

@@ -245,10 +245,15 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// Shows a record that is being created: it is only kept once OK is pressed.
+        /// Shows a record that is being created: it is only kept once OK is pressed. A kind
+        /// without a page has nothing to show.
         /// </summary>
         public void PrepareNewRecord(ManagedRecord record)
         {
+            if (_detailsControl == null)
+            {
+                return;
+            }
             _shownRecord = record;
             _recStatus = RecordStatus.New;
             _detailsControl.PrepareNewRecord(record);

@@ -397,13 +397,18 @@ namespace Galdevia.IPOffice.Manager
 
         /// <summary>
         /// Puts the details page of a record in the details pane; false when the record type has
-        /// no page.
+        /// no page, and the pane then holds none.
         /// </summary>
         public bool CreatePage(ManagedRecord.ManagedRecordType type, ManagedRecord record)
         {
             Type pageType = PageType(type, record);
-            if (pageType == null || _detailsPane == null)
+            if (_detailsPane == null)
             {
+                return false;
+            }
+            if (pageType == null)
+            {
+                _detailsPane.DetailsControl = null;
                 return false;
             }
             DetailsPaneControl page;
