@@ -269,5 +269,53 @@ namespace Manager.Tests
                 Assert.IsType<ManagedCfgTunnelIPSecPolicy>(Assert.Single(form.CurrentSystem.ManagedList(RecordType.IPSecPolicy)));
             });
         }
+
+        [Fact]
+        public void ANewE911ZoneTableKeepsOnlyTheZonesAddedOnItsPage()
+        {
+            ManagedCfgSystem saved = new ManagedCfgSystem { Name = "Site1" };
+            ((ManagedCfgExtn)saved.NewItem(RecordType.Extension)).Extn = "201";
+            WithOpenedConfiguration(saved, form =>
+            {
+                EntriesPaneBase entries = form.StandardView.TreeView.Entries;
+                entries.SetEntries(form.CurrentSystem, RecordType.E911ZoneTable);
+                ToolStripMenuItem menuNew = (ToolStripMenuItem)All(entries).OfType<ListView>().First().ContextMenuStrip.Items["newToolStripMenuItem"];
+                menuNew.PerformClick();
+                Application.DoEvents();
+                DetailsPaneBase details = entries.DetailsPane;
+                ListViewE911ZonesEdit zones = All(details.DetailsControl).OfType<ListViewE911ZonesEdit>().Single();
+                Assert.Empty(zones.E911Zones);
+
+                // Add, name the zone, tick station 201 in the station dialog, OK; then the page's OK.
+                ((Button)All(zones).Single(c => c.Name == "btnAdd")).PerformClick();
+                All(zones).Single(c => c.Name == "tbZoneName").Text = "ZoneNorth";
+                EventHandler idle = null;
+                idle = (sender, e) =>
+                {
+                    StationSelectionDlg dialog = Application.OpenForms.OfType<StationSelectionDlg>().FirstOrDefault();
+                    if (dialog != null)
+                    {
+                        Application.Idle -= idle;
+                        All(dialog).OfType<CheckedListBox>().Single().SetItemChecked(0, true);
+                        All(dialog).OfType<Button>().Single().PerformClick();
+                    }
+                };
+                Application.Idle += idle;
+                ((Button)All(zones).Single(c => c.Name == "btnStationAdd")).PerformClick();
+                Application.Idle -= idle;
+                ((Button)All(zones).Single(c => c.Name == "btnOK")).PerformClick();
+                details.btnOK_Click(details, EventArgs.Empty);
+                ManagedCfgE911Zone kept = (ManagedCfgE911Zone)Assert.Single(form.CurrentSystem.E911Zones());
+                Assert.Equal("ZoneNorth", kept.Name);
+                Assert.Equal("201", ((ManagedCfgExtn)Assert.Single(kept.Stations)).Extn);
+                Assert.DoesNotContain(form.StandardView.ErrorListView.Errors.Cast<ValidationErrorInfo>(), e => e.RecordType == RecordType.E911ZoneTable);
+
+                // New then the page's Cancel leaves the zones as they were.
+                menuNew.PerformClick();
+                Application.DoEvents();
+                details.btnCancel_Click(details, EventArgs.Empty);
+                Assert.Same(kept, Assert.Single(form.CurrentSystem.E911Zones()));
+            });
+        }
     }
 }

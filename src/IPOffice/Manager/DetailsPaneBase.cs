@@ -285,7 +285,8 @@ namespace Galdevia.IPOffice.Manager
             }
             RecStatus = RecordStatus.Editable;
             _detailsControl.SetCaption();
-            if (_shownRecord != null)
+            // A page's OK may drop the new record (the E911 page keeps only the zones it lists).
+            if (_shownRecord != null && !_shownRecord.IsDisposed)
             {
                 RefreshErrorsForRecord(_shownRecord);
             }

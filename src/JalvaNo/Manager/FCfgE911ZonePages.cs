@@ -248,6 +248,24 @@ namespace Galdevia.IPOffice.Manager
     }
     #endregion
 
+    /// <summary>
+    /// New adds an empty zone to the system, but this page makes its zones with Add. The empty
+    /// zone is left out of the list, so OK, which writes the listed zones back, drops it.
+    /// </summary>
+    protected override void PostDataBindRecord( ManagedRecord rec )
+    {
+      foreach (ManagedCfgE911Zone zone in _clonedE911System.Zones)
+      {
+        if (zone.RecordGuid == rec.RecordGuid)
+        {
+          _clonedE911System.Zones.Remove(zone);
+          break;
+        }
+      }
+      InitE911ZonesTab();
+      base.PostDataBindRecord(rec);
+    }
+
     protected override void UpdateCaption()
     {
       if (_currentRecord != null)
