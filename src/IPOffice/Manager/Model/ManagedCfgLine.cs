@@ -14,12 +14,12 @@ namespace Galdevia.IPOffice.Manager
             OUTOFSERVICE
         }
 
-        /// <summary>Whether a line of the system has the given line number.</summary>
-        internal static bool IsLineNumberUsed(ManagedCfgSystem system, int number)
+        /// <summary>Whether a line of the system other than self (or a copy of it) has the given line number.</summary>
+        internal static bool IsLineNumberUsed(ManagedCfgSystem system, int number, ManagedCfgLine self = null)
         {
             foreach (ManagedCfgLine line in system.ManagedList(ManagedRecordType.Line))
             {
-                if (line.line_number == number)
+                if (line.line_number == number && (self == null || line.RecordGuid != self.RecordGuid))
                 {
                     return true;
                 }
@@ -97,7 +97,7 @@ namespace Galdevia.IPOffice.Manager
         {
             int number = baseLineNumber;
             ManagedCfgSystem system = ObjectsManagedSystem();
-            while (system != null && IsLineNumberUsed(system, number))
+            while (system != null && IsLineNumberUsed(system, number, this))
             {
                 number++;
             }
