@@ -97,6 +97,35 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void ToolsSysTemplateNewOpensTheTemplateDialogWithNothingOpen()
+        {
+            MainForm form = Program.CreateMainForm(new string[0]);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                Func<string, ToolStripMenuItem> item = name => (ToolStripMenuItem)typeof(MainForm).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+
+                // The Tools menu opens with nothing loaded; only its items that need no configuration are enabled.
+                Assert.True(item("toolsToolStripMenuItem").Enabled);
+                item("toolsToolStripMenuItem").ShowDropDown();
+                Application.DoEvents();
+                Assert.True(item("createNewConfigurationToolStripMenuItem").Enabled);
+                Assert.False(item("toolStripMenuItemRenumber").Enabled);
+                Assert.True(item("sysTemplateToolStripMenuItem").Enabled);
+                item("newSystemTemplateToolStripMenuItem").PerformClick();
+                Application.DoEvents();
+                TemplateForm template = Assert.Single(Application.OpenForms.OfType<TemplateForm>());
+                template.Close();
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void MainFormShowsAnOpenedConfigurationAndOpensAUsersPage()
         {
             string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");

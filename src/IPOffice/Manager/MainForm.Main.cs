@@ -385,7 +385,7 @@ namespace Galdevia.IPOffice.Manager
             bool loaded = CurrentSystem != null && !(CurrentSystem is DummyManagedCfgSystem);
             foreach (ToolStripItem item in new ToolStripItem[] {
                 closeToolStripMenuItem, closeToolStripAdminTaskMenuItem, saveAsToolStripMenuItem, saveAsToolStripAdminTaskMenuItem,
-                sendFileToolStripMenuItem, sendFileToolStripAdminTaskMenuItem, editToolStripMenuItem, toolsToolStripMenuItem,
+                sendFileToolStripMenuItem, sendFileToolStripAdminTaskMenuItem, editToolStripMenuItem,
                 importExportToolStripMenuItem, ChangeToEditModetoolStripMenuItem, AdminTaskViewToolStripMenuItem })
             {
                 item.Enabled = loaded;
