@@ -701,6 +701,11 @@ namespace Galdevia.IPOffice.Manager
             {
                 ((ManagedCfgLine)record).line_number = ((ManagedCfgLine)record).FindNextFreeID(GetBaseLineNumber());
             }
+            // An extension made in the Manager is a persistent one (the SIP page enables its tabs for it).
+            if (record is ManagedCfgExtn)
+            {
+                ((ManagedCfgExtn)record).IsExtnPersistent = true;
+            }
             return record;
         }
 
