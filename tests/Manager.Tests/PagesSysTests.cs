@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -162,6 +163,96 @@ namespace Manager.Tests
                 form.Close();
                 form.Dispose();
                 watchdog.Dispose();
+                File.Delete(path);
+            }
+        }
+
+        /// <summary>Whether a control can be seen on its tab page: inside each parent's area and covered by no sibling in front of it.</summary>
+        private static bool Shown(Control control)
+        {
+            for (Control c = control; !(c is TabPage); c = c.Parent)
+            {
+                Control parent = c.Parent;
+                if (!c.Visible || !Rectangle.Intersect(parent.DisplayRectangle, c.Bounds).Equals(c.Bounds)
+                    || parent.Controls.Cast<Control>().TakeWhile(s => s != c).Any(s => s.Visible && s.Bounds.IntersectsWith(c.Bounds)))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>Extensions, New > SIP Extension: the page opens enabled, OK keeps the number typed and a VoIP tab setting, and both are saved.</summary>
+        [Fact]
+        public void ANewSIPExtensionKeepsItsNumberAndVoIPSettingInTheSavedFile()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            MainForm form = OpenConfig(new ManagedCfgSystem { Name = "Site1" }, path);
+            // A message box of a refused OK or of closing with the page unsaved is answered, so that the test fails instead of waiting.
+            Timer watchdog = new Timer { Interval = 300 };
+            watchdog.Tick += (o, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList().ForEach(f => f.DialogResult = DialogResult.No);
+            watchdog.Start();
+            try
+            {
+                ManagedCfgSystem system = form.CurrentSystem;
+                form.StandardView.TreeView.DisplayPage(system.GetKey(), ManagedRecord.ManagedRecordType.Extension, null, false);
+                ToolStripMenuItem menu = (ToolStripMenuItem)typeof(EntriesPaneBase).GetField("newToolStripMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form.StandardView.TreeView.Entries);
+                menu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "SIP Extension").PerformClick();
+                Application.DoEvents();
+                DetailsPaneControl page = Details(form).DetailsControl;
+                Assert.IsType<ExtensionPagesSIP>(page);
+                Assert.All(AllControls(page).OfType<TabPage>(), tab => Assert.True(tab.Enabled, tab.Name));
+                Control number = AllControls(page).Single(c => c.Name == "tbExtn");
+                Assert.True(Shown(number));
+                number.Focus();
+                number.Text = "301";
+                AllControls(page).OfType<TabControl>().First().SelectedIndex = 1;
+                CheckBox setting = AllControls(page).OfType<CheckBox>().Single(c => c.Name == "LocalToneschb");
+                Assert.True(Shown(setting));
+                bool wanted = !setting.Checked;
+                setting.Checked = wanted;
+                Application.DoEvents();
+                Details(form).btnOK_Click(form, EventArgs.Empty);
+                Application.DoEvents();
+                form.CurrentSystem.SaveConfigFile(path);
+                ManagedCfgSystem read = new ManagedCfgSystem();
+                using (FileStream stream = File.OpenRead(path))
+                {
+                    read.OpenConfigStream(stream);
+                }
+                ManagedCfgExtnSIP made = Assert.IsType<ManagedCfgExtnSIP>(read.GetExtnRecordByExtn("301"));
+                Assert.Equal(wanted, made.Voip.LocalTones);
+                Assert.True(made.IsExtnPersistent);
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                watchdog.Dispose();
+                File.Delete(path);
+            }
+        }
+
+        /// <summary>A SIP extension opened from a file keeps the persistence it was saved with: only a persistent one's page has its tabs enabled.</summary>
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void AnOpenedSIPExtensionsTabsFollowItsSavedPersistence(bool persistent)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem { Name = "Site1" };
+            saved.Add(new ManagedCfgExtnSIP { Extn = "201", Id = 1, IsExtnPersistent = persistent });
+            MainForm form = OpenConfig(saved, path);
+            try
+            {
+                ManagedCfgExtn opened = (ManagedCfgExtn)form.CurrentSystem.Extensions()[0];
+                Assert.Equal(persistent, opened.IsExtnPersistent);
+                Assert.All(AllControls(Open(form, opened)).OfType<TabPage>(), tab => Assert.Equal(persistent, tab.Enabled));
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
                 File.Delete(path);
             }
         }
