@@ -14,12 +14,7 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>The lowest line number from the system's base that no line uses.</summary>
         public static int FindNextFreeId(ManagedCfgSystem system, bool fromBase)
         {
-            int number = fromBase ? system.GetBaseLineNumber() : 1;
-            while (IsLineNumberUsed(system, number))
-            {
-                number++;
-            }
-            return number;
+            return NextFreeLineNumber(system, fromBase ? system.GetBaseLineNumber() : 1);
         }
 
         public bool AdmmProvisioning { get; set; }

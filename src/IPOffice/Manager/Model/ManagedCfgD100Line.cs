@@ -41,12 +41,7 @@ namespace Galdevia.IPOffice.Manager
         public string Description { get; set; } = "";
         public static int FindNextFreeId(ManagedCfgSystem system)
         {
-            int number = 1;
-            while (IsLineNumberUsed(system, number))
-            {
-                number++;
-            }
-            return number;
+            return NextFreeLineNumber(system, 1);
         }
         public IPAddress IPAddress { get; set; } = IPAddress.Any;
         public IPAddress IPGateway { get; set; } = IPAddress.Any;

@@ -95,9 +95,14 @@ namespace Galdevia.IPOffice.Manager
 
         public int FindNextFreeID(int baseLineNumber)
         {
-            int number = baseLineNumber;
             ManagedCfgSystem system = ObjectsManagedSystem();
-            while (system != null && IsLineNumberUsed(system, number, this))
+            return system == null ? baseLineNumber : NextFreeLineNumber(system, baseLineNumber, this);
+        }
+
+        /// <summary>The lowest line number from number up that no line of the system other than self uses.</summary>
+        internal static int NextFreeLineNumber(ManagedCfgSystem system, int number, ManagedCfgLine self = null)
+        {
+            while (IsLineNumberUsed(system, number, self))
             {
                 number++;
             }
