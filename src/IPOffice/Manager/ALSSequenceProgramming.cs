@@ -20,8 +20,8 @@ namespace Galdevia.IPOffice.Manager
         public bool AddLineToALSSequence(String Line)
         {
             String sOld = txtBoxALSSequence.Text.Trim();
-            // Substring test over the whole text, not a per-entry match.
-            if (false == sOld.Contains(Line))
+            // Per-entry match against the comma-separated list.
+            if (false == Array.Exists(sOld.Split(','), s => s.Trim() == Line))
             {
                 // No separator before the first entry: adding "12" to an empty box gives "12",
                 // then adding "14" gives "12, 14".
