@@ -185,8 +185,9 @@ namespace Galdevia.IPOffice.Manager
         {
             List<string> IPAddressList = new List<string>();
             // Addresses already in the network are passed to the wizard's rules with SCNRuleData.
-            foreach (SCNNode scn in MainForm.Instance.SCNList.GetFirstSCN().SCNElements)
-                IPAddressList.Add(scn.IPAddress);
+            if (_scn != null)
+                foreach (SCNNode scn in _scn.SCNElements)
+                    IPAddressList.Add(scn.IPAddress);
 
             SCNRuleData scnruledata = new SCNRuleData(IPAddressList, "8.1");
 
