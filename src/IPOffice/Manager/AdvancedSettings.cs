@@ -192,8 +192,11 @@ namespace Galdevia.IPOffice.Manager
             {
                 // Errors are keyed by label text and the selected user's key, the same keys used
                 // when they were raised.
-                parent.RemoveError(system.GetKey(), ManagedRecord.ManagedRecordType.User, ValidationErrorType.Undefined, lblVoicemailCode.Text, selectedUser.GetKey());
-                parent.RemoveError(system.GetKey(), ManagedRecord.ManagedRecordType.User, ValidationErrorType.Undefined, lblVoicemailEmail.Text, selectedUser.GetKey());
+                if (selectedUser != null)
+                {
+                    parent.RemoveError(system.GetKey(), ManagedRecord.ManagedRecordType.User, ValidationErrorType.Undefined, lblVoicemailCode.Text, selectedUser.GetKey());
+                    parent.RemoveError(system.GetKey(), ManagedRecord.ManagedRecordType.User, ValidationErrorType.Undefined, lblVoicemailEmail.Text, selectedUser.GetKey());
+                }
                 parent.ClearErrorsForControl(txtVMCode);
                 parent.ClearErrorsForControl(txtConfVMCode);
                 parent.ClearErrorsForControl(txtVoicemailEmail);
@@ -544,7 +547,7 @@ namespace Galdevia.IPOffice.Manager
             {
                 if (line.USPRIChannels != null && line.USPRIChannels.Count > 0)
                 {
-                    channels = line.USPRIChannels;
+                    channels.AddRange(line.USPRIChannels);
                 }
             }
             else if (line.line_subtype != null && line.line_subtype.ToString() == _managedLineSubTypeId.Translate2(LineSubType.TEI).ToString())
@@ -554,14 +557,14 @@ namespace Galdevia.IPOffice.Manager
                 if (line.GetType() == typeof(ManagedCfgUSPRILine))
                     if (((ManagedCfgUSPRILine)line).T1Channels != null && ((ManagedCfgUSPRILine)line).T1Channels.Count > 0)
                     {
-                        channels = ((ManagedCfgUSPRILine)line).T1Channels;
+                        channels.AddRange(((ManagedCfgUSPRILine)line).T1Channels);
                     }
             }
             else if (line.line_type.line_type == LineTypeInfo.SIP)
             {
                 if (((ManagedCfgSIPLine)line).Channels != null && ((ManagedCfgSIPLine)line).Channels.Count > 0)
                 {
-                    channels = ((ManagedCfgSIPLine)line).Channels;
+                    channels.AddRange(((ManagedCfgSIPLine)line).Channels);
                 }
             }
             return channels;
@@ -1367,7 +1370,8 @@ namespace Galdevia.IPOffice.Manager
                     // The row is matched to its channel by the text in the "Trunk" column, and the
                     // first channel with that text wins.
                     string _channelInfo = (string)(_comboBoxCell.OwningRow.Cells["Trunk"].Value);
-                    foreach (BindableChannel _bindableChannel in bindableChannels)
+                    List<BindableChannel> _userChannels = (selectedUser != null && userTrunkMappings.ContainsKey(selectedUser)) ? userTrunkMappings[selectedUser] : bindableChannels;
+                    foreach (BindableChannel _bindableChannel in _userChannels)
                     {
                         if (_bindableChannel.ChannelInfo == _channelInfo)
                         {
