@@ -429,7 +429,8 @@ namespace Galdevia.IPOffice.Manager
 
                     // The out-of-hours id and time profile are written to the bound clone first,
                     // so PerformValidation checks the values currently selected.
-                    ars.TimeProfile = time_profile_comboBox.SelectedItem.ToString();
+                    if (time_profile_comboBox.SelectedItem != null)
+                        ars.TimeProfile = time_profile_comboBox.SelectedItem.ToString();
                     ArrayList outval = PerformValidation(time_profile_comboBox, ars, "TimeProfile");
                     DisplayErrorInformation(time_profile_comboBox, outval, true, ars.GetKey());
                 }
@@ -612,7 +613,6 @@ namespace Galdevia.IPOffice.Manager
                     else
                     {
                         PartialTemplateCheckBox.Checked = false;
-                        EnablePage(gdet.TemplateTabPage, false);
                     }
                 }
 
