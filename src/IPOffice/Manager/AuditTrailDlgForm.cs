@@ -193,9 +193,8 @@ namespace Galdevia.IPOffice.Manager
             if (AuditsLV.SelectedItems.Count > 0)
             {
                 ListView.SelectedIndexCollection sic = AuditsLV.SelectedIndices;
-                // recordIndex is the row's position in the list view, not its Tag. The lines below
-                // turn it into the index passed to GetAuditByIndex.
-                int recordIndex = sic[0];
+                // recordIndex is the selected row's Tag, which is the record's position in Audits().
+                int recordIndex = (int)AuditsLV.Items[sic[0]].Tag;
                 bool originalSorting = false;
                 // Sorting None counts as the original order, because rows then stay in insertion
                 // order, which is Tag order.
@@ -215,8 +214,8 @@ namespace Galdevia.IPOffice.Manager
                     }
                 }
 
-                // When sorted descending with more than one failure entry, the row index is
-                // shifted by one before it is mirrored.
+                // When sorted descending with more than one failure entry, recordIndex is
+                // shifted by one; the descending branch below reads the Tag instead.
                 if (!originalSorting && countOfFailurAccesses > 1)
                 {
                     recordIndex++;
@@ -229,9 +228,8 @@ namespace Galdevia.IPOffice.Manager
                 }
                 else
                 {
-                    // Mirrors the row index for descending order. With 3 rows, 2 failure entries
-                    // and the top row selected: 0 becomes 1, then 3 - 1 - 1 = 1.
-                    _currentRecord = mSystem.GetAuditByIndex(AuditsLV.Items.Count - recordIndex - 1);
+                    // Uses the selected row's Tag, so the shown row's record is loaded.
+                    _currentRecord = mSystem.GetAuditByIndex((int)AuditsLV.Items[sic[0]].Tag);
                 }
                 InitializeChangedItemsListView();
                 if (_currentRecord != null)
