@@ -82,7 +82,7 @@ namespace Galdevia.IPOffice.Manager
                 {
                     return DoAllDigitsValidations();
                 }
-                else
+                else if (_mySystem != null)
                 {
                     ArrayList errorMsgs = new ArrayList();
                     // A throwaway extension record is created only to run its validation, then
