@@ -1257,14 +1257,14 @@ namespace Galdevia.IPOffice.Manager
             ManagedCfgExtn extn = system.GetExtnRecordByExtn(this.cmbBoxExtn.SelectedItem.ToString());
             // Choosing an extension that is already assigned to the other door phone clears that
             // other assignment. This keeps the same extension from being left on both door phones.
-            if (extn != null && DoorPhone2Extension != null && selectedGroupExtn == ((ManagedCfgHuntGroup)DoorPhones[0]).Extn)
+            if (extn != null && DoorPhone2Extension != null && DoorPhones.Count > 0 && selectedGroupExtn == ((ManagedCfgHuntGroup)DoorPhones[0]).Extn)
             {
                 if (extn.Extn == DoorPhone2Extension.Extn)
                 {
                     DoorPhone2Extension = null;
                 }
             }
-            else if (extn != null && DoorPhone1Extension != null && selectedGroupExtn == ((ManagedCfgHuntGroup)DoorPhones[1]).Extn)
+            else if (extn != null && DoorPhone1Extension != null && DoorPhones.Count > 1 && selectedGroupExtn == ((ManagedCfgHuntGroup)DoorPhones[1]).Extn)
             {
                 if (extn.Extn == DoorPhone1Extension.Extn)
                 {
