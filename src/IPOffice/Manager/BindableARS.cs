@@ -431,18 +431,18 @@ namespace Galdevia.IPOffice.Manager
                 refARS.Id = _selector;
 
                 // Standard class-of-call names are kept as they are. Any other route is renamed to
-                // its numeric id, and only those renames tell the parent control about the change.
+                // its numeric id, and every id change is passed on to the parent control.
                 if ((this.refARS.Name != "Local") && (this.refARS.Name != "National") && (this.refARS.Name != "International") && (this.refARS.Name != "Emergency") && (this.refARS.Name != "Cell") && (this.refARS.Name != "TollFree"))
                 {
                     refARS.Name = _selector.ToString();
-                    if (OldID != _selector)
+                }
+                if (OldID != _selector)
+                {
+                    if (parentCtrl != null)
                     {
-                        if (parentCtrl != null)
+                        if (parentCtrl is OutgoingCallHandling)
                         {
-                            if (parentCtrl is OutgoingCallHandling)
-                            {
-                                ((OutgoingCallHandling)parentCtrl).UpdateARSId(OldID, _selector);
-                            }
+                            ((OutgoingCallHandling)parentCtrl).UpdateARSId(OldID, _selector);
                         }
                     }
                 }
@@ -572,7 +572,7 @@ namespace Galdevia.IPOffice.Manager
                 {
                     if (value != null)
                     {
-                        // Each comma-separated entry becomes its own "<entry>N" code on the main
+                        // Each comma-separated entry (the localised default becomes "?") becomes its own "<entry>N" code on the main
                         // route that dials through to this route. For example, "9,0" gives "9N"
                         // and "0N".
                         String[] tmpArr = value.Split(',');
@@ -596,7 +596,7 @@ namespace Galdevia.IPOffice.Manager
 
                             // The route id goes in as the line group id, which links the main
                             // route's code to this route.
-                            ManagedCfgShortCode sc = CreateShortCode(s + "N", ".", found);
+                            ManagedCfgShortCode sc = CreateShortCode(s == LocalisedString.GetString("SM_QUICKMODE_DEFAULT") ? "?" : s + "N", ".", found);
                             ArrayList tempSCList = new ArrayList();
                             //Create a clone copy from the existing shortcode list array
                             foreach (ManagedCfgShortCode scItem in mainARS.ShortCodeList)
