@@ -156,7 +156,7 @@ namespace Galdevia.IPOffice.Manager
 						break; 		
 					}
 				}
-				if (Destination == "" || RingPattern == "") {
+				if (string.IsNullOrEmpty(Destination) || string.IsNullOrEmpty(RingPattern)) {
 					Destination = LocalisedString.GetString("NONE");
 					RingPattern = LocalisedString.GetString("RINGPATTERN") + " " + 1;
 					AppearanceID = "";
