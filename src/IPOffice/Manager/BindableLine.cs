@@ -185,8 +185,8 @@ namespace Galdevia.IPOffice.Manager
                 if (MainForm.Instance.IsProductionBuild)
                 {
                     // Production builds always mask, whatever the development setting; the mask
-                    // keeps the real length and throws if no password was read.
-                    return new String('*', password.Length);
+                    // keeps the real length and is empty if no password was read.
+                    return new String('*', (password ?? String.Empty).Length);
                 }
 
                 if (MainForm.Instance.CurrentSystem.DevelopmentOn)
@@ -195,7 +195,7 @@ namespace Galdevia.IPOffice.Manager
                 }
                 else
                 {
-                    return new String('*', password.Length);
+                    return new String('*', (password ?? String.Empty).Length);
                 }
                 //IPOffice-Security-Password
             }
@@ -237,8 +237,8 @@ namespace Galdevia.IPOffice.Manager
             set
             {
                 int noOfChannelsToBeSave = 0;
-                // Non-numeric input is dropped silently and the cached count stays as it was.
-                if (!int.TryParse(value, out noOfChannelsToBeSave))
+                // Non-numeric or negative input is dropped silently and the cached count stays as it was.
+                if (!int.TryParse(value, out noOfChannelsToBeSave) || noOfChannelsToBeSave < 0)
                 {
                     return;
                 }
