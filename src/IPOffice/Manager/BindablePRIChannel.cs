@@ -83,8 +83,8 @@ namespace Galdevia.IPOffice.Manager
                 Destination = LocalisedString.GetString("NONE");
                 RingPattern = LocalisedString.GetString("RINGPATTERN") + " " + Convert.ToString(1);
             }
-            // AdminState's setter needs a numeric string here, because Convert.ToByte fails on the
-            // display names the getter also accepts.
+            // AdminState's setter takes the stored numeric code here; display names are mapped back
+            // to that code.
             AdminState = ch.AdminState.ToString();
             LocalNumber = ch.Name;
             Anonymous = ch.Privacy;
@@ -152,9 +152,18 @@ namespace Galdevia.IPOffice.Manager
             }
             set 
             {
-                adminState = value;
+                adminState = ToAdminStateCode(value);
                 originalPRIChannel.AdminState = Convert.ToByte(adminState);
             }
+        }
+
+        private static String ToAdminStateCode(String value)
+        {
+            if (value == LocalisedString.GetString("INSERVICE") || value == "In Service") return "1";
+            if (value == LocalisedString.GetString("OUTOFSERVICE") || value == "Out Of Service") return "2";
+            if (value == LocalisedString.GetString("MAINTENANCE") || value == "Maintenance") return "3";
+            if (value == LocalisedString.GetString("DIDONLY") || value == "DID Only") return "4";
+            return value;
         }
 
         public String LocalNumber
