@@ -121,7 +121,7 @@ namespace Galdevia.IPOffice.Manager
                     return;
                 }
 
-                originalShortCode.TelephoneNumber = result;
+                originalShortCode.TelephoneNumber = value ?? "";
             }
         }
 
@@ -152,7 +152,7 @@ namespace Galdevia.IPOffice.Manager
             set
             {
                 action = value;
-                if (action == ShortCodeFeature.Dial.ToString())
+                if ((action == ShortCodeFeature.Dial.ToString()) || (action == Galdevia.IPOffice.Localise.LocalisedString.GetString("DIAL")))
                 {
                     action = Galdevia.IPOffice.Localise.LocalisedString.GetString("DIAL");
                     originalShortCode.Feature = new ManagedFeatureId(ShortCodeFeature.Dial);
@@ -178,7 +178,7 @@ namespace Galdevia.IPOffice.Manager
                 }
                 // Any other value, including Anonymous with no NWS or NAS marker, matches no
                 // branch here. It is kept as given and the short code is left unchanged.
-                if (action == ShortCodeFeature.BarredNum.ToString())
+                if ((action == ShortCodeFeature.BarredNum.ToString()) || (action == Galdevia.IPOffice.Localise.LocalisedString.GetString("BARRED")))
                 {
                     action = Galdevia.IPOffice.Localise.LocalisedString.GetString("BARRED");
                     originalShortCode.Feature = new ManagedFeatureId(ShortCodeFeature.BarredNum);
