@@ -46,11 +46,12 @@ namespace Galdevia.IPOffice.Manager
             {
                 // A channel with no appearance that is not call-by-call gets a new incoming call
                 // route, numbered one above the current maximum group ID. The local appearance
-                // field stays empty, so the route lookup below is skipped for it.
+                // field takes the new group ID, so the route lookup below finds it.
                 ManagedCfgInCallRoute icr = (ManagedCfgInCallRoute)((SipTrunkAdministration)parentTaskControl).CurrentSystem.NewItem(ManagedRecord.ManagedRecordType.IncomingCallRoute, ManagedRecord.ManagedRecordSubType.Default);
                 //IP Office 8.0-Min-Support-channel
                 icr.LineGroupId = ((SipTrunkAdministration)parentTaskControl).GetMaxICRLineGroupID() + 1;
                 this.RefSipChannel.AppearanceId = icr.LineGroupId.ToString();
+                appearance = RefSipChannel.AppearanceId;
                 ((SipTrunkAdministration)parentTaskControl).IncomingCallRoutes.Add(icr);
             }
             else
