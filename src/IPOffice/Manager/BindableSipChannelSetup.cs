@@ -257,7 +257,7 @@ namespace Galdevia.IPOffice.Manager
             {
                 return vmsAutoAttendant;
             }
-            // Unlike the other setters, this one does not set the parent's dirty flag.
+            // Like the other setters, this one sets the parent's dirty flag.
             set
             {
                 vmsAutoAttendant = value;
@@ -273,6 +273,10 @@ namespace Galdevia.IPOffice.Manager
                             break;
                         }
                     }
+                }
+                if (parentTaskControl is SIPTrunkAdvancedParameters)
+                {
+                    ((SIPTrunkAdvancedParameters)parentTaskControl).parent.IsDirty = true;
                 }
             }
         }
