@@ -660,11 +660,12 @@ namespace Galdevia.IPOffice.Manager
          /// </summary>
          public void UpdateListAndGroupMembershipDetails()
         {
-            // List text and the clearing of the group text happen only in partner system mode;
-            // otherwise the group lines are appended to whatever the group text already holds.
+            // List text is built only in partner system mode; the group text is rebuilt from
+            // empty on every call.
+            _groupMembership = string.Empty;
             if (ManagedCfgSystem.PartnerSystem)
             {
-                _listMembership = string.Empty; _groupMembership = string.Empty;
+                _listMembership = string.Empty;
                 if (_originalUser.PartnerUser != null && _originalUser.PartnerUser.GetAllowedListsForUser() != null)
                 {
                     if (_originalUser.PartnerUser.GetAllowedListsForUser().Count > 0)
