@@ -2077,6 +2077,7 @@ namespace Galdevia.IPOffice.Manager
                     break;
                 case PhoneTypes.NortelT7208:
                 case PhoneTypes.NortelM7208:
+                case PhoneTypes.NortelM7208N:
                     buttoncount = 7;
                     break;
                 case PhoneTypes.NortelM7310:
