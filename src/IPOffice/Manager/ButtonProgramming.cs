@@ -2012,9 +2012,11 @@ namespace Galdevia.IPOffice.Manager
                             selectedUser = (ManagedCfgUser)item.Tag;
                             if (selectedUser != null)
                             {
-                                // Every checked user receives the same ArrayList, holding the same
-                                // key clones. Save later clones each key per user.
-                                selectedUser.DSSKeys = dssKeys;
+                                // Every checked user receives its own list of key clones.
+                                ArrayList userKeys = new ArrayList();
+                                foreach (ManagedDSSKey k in dssKeys)
+                                    userKeys.Add(k.Clone());
+                                selectedUser.DSSKeys = userKeys;
 
                                 foreach (ManagedCfgUser user in this.clonedUsers)
                                 {
