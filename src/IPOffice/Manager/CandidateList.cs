@@ -33,7 +33,7 @@ namespace Galdevia.IPOffice.Manager
                 {
                     Array.Clear(candidateItems, 0, size);
                 }
-                candidateItems = newCandidateList;
+                candidateItems = newCandidateList ?? new string[0];
 
                 current = 0;
                 size = (candidateItems == null) ? 0 : candidateItems.Length;
