@@ -239,6 +239,10 @@ namespace Galdevia.IPOffice.Manager
                     File.Delete(FileName);
                     File.Move(FileName + "_enc", FileName);
                 }
+                else
+                {
+                    return ConfigFileStatus.FileWasNotEncrypted;
+                }
             }
             return ConfigFileStatus.NoError;
         }
