@@ -548,7 +548,7 @@ namespace Galdevia.IPOffice.Manager
 
         private void SelectSameAsSysteminSpeechLanCombo()
         {
-            if (_mySystem != null)
+            if (_mySystem != null && ttsLocalInfo != null)
             {
                 string systemLangeuage = _mySystem.Voice.SpeechLangauge;
                 string systemVoice = _mySystem.Voice.SpeechVoice;
@@ -702,7 +702,6 @@ namespace Galdevia.IPOffice.Manager
                     else
                     {
                         PartialTemplateCheckBox.Checked = false;
-                        EnablePage(tmpGroup.TemplateTabPage, false);
                     }
                 }
                 PartialTemplateCBEvent(false);
@@ -845,7 +844,7 @@ namespace Galdevia.IPOffice.Manager
 
             // The text-to-speech entry exists only when GoogleSpeechAPI is on, so without it
             // UseTTS is always saved as false.
-            if (cmbAudioOutput.SelectedItem.ToString() == Galdevia.IPOffice.Manager.Properties.Resources.TEXT_TO_SPEECH)
+            if (cmbAudioOutput.SelectedItem != null && cmbAudioOutput.SelectedItem.ToString() == Galdevia.IPOffice.Manager.Properties.Resources.TEXT_TO_SPEECH)
             {
                 _currentRecord.UseTTS = true;
             }
@@ -947,14 +946,14 @@ namespace Galdevia.IPOffice.Manager
         {
             managedCfgConferenceBindingSource.Clear();
             // Cancelling a new record removes it. Cancelling an edit reloads the page from
-            // _currentRecord, which drops the changes made to the clone.
+            // _origDataRecord, which drops the changes made to the clone.
             if (RecStatus == RecordStatus.New)
             {
                 CleanUpCanceledNewRecord(_currentRecord);
             }
             else
             {
-                DataRecord = _currentRecord;
+                DataRecord = _origDataRecord;
             }
             base.btnCancel_Click(sender, e);
         }
