@@ -309,7 +309,7 @@ namespace Galdevia.IPOffice.Manager
 					}
 				}
 
-				ManagedRecord mrec = this.DataRecord as ManagedRecord;
+				ManagedRecord mrec = value as ManagedRecord;
 				this._clonedDataRecord = mrec == null ? null : mrec.Clone() as ManagedRecord;		
 
 				// This is skipped while SetDataRecord is running, so a value coming from the
