@@ -580,6 +580,10 @@ namespace Galdevia.IPOffice.Manager
                 {
                     //select the speed dial index
                     cmbIndex.SelectedItem = ResolveSpeedDialToIndex(_currentRecord.SpeedDial);
+                    if (strSelect != string.Empty && _currentRecord.SpeedDial == 0 && cmbIndex.Items.Contains(strSelect))
+                    {
+                        cmbIndex.SelectedItem = strSelect;
+                    }
                 }
 
                 // Reattached only inside the null check, so the handler is never attached twice by
