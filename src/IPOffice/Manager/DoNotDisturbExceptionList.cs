@@ -203,7 +203,7 @@ namespace Galdevia.IPOffice.Manager
                     // total.
                     if (userDndExceptions != null && userDndExceptions.Count < MAX_DND_EXCEPTIONS)
                     {
-                        string telNumber = dgvDnDExceptionList.Rows[dgvDnDExceptionList.Rows.Count - 1].Cells["colTelephoneNumber"].EditedFormattedValue as string;
+                        string telNumber = dgvDnDExceptionList.Rows[sortableDndExceptions.IndexOf(userDndExceptions[userDndExceptions.Count - 1])].Cells["colTelephoneNumber"].EditedFormattedValue as string;
                         // The list is never empty here, because LoadDnDExceptionNumbers adds a
                         // placeholder to an empty list. The last row's uncommitted edit text is
                         // copied into the last entry before it is checked.
