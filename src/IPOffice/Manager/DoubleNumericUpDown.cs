@@ -197,9 +197,9 @@ namespace Galdevia.IPOffice.Manager
                 }
                 else if ((oldVal % incr) != 0)
                 {
-                    // Both parts are truncated before adding, e.g. 2.6 with incr 1 gives 2 + 1 =
-                    // 3.
-                    int newVal = (int)oldVal + (int)incr;
+                    // The value is truncated to a multiple of incr before adding, e.g. 2.6 with
+                    // incr 1 gives 2 + 1 = 3.
+                    double newVal = Math.Truncate(oldVal / incr) * incr + incr;
                     Value = newVal;
                 }
                 else
@@ -232,7 +232,7 @@ namespace Galdevia.IPOffice.Manager
                 else if ((oldVal % incr) != 0)
                 {
                     // Truncated as in UpButton, e.g. 2.6 with incr 1 gives 1.
-                    int newVal = (int)oldVal - (int)incr;
+                    double newVal = Math.Truncate(oldVal / incr) * incr - incr;
                     Value = newVal;
                 }
                 else
