@@ -710,8 +710,8 @@ namespace Galdevia.IPOffice.Manager
                     if (ret == DialogResult.OK)
                     {
                         //If first item was selected and previously saved file name ends with xml. Note this is for Line. In any other case apply .bin as template format
-                        if (recordSelected.Type == ManagedRecord.ManagedRecordType.Line && SaveAsFilename.EndsWith("xml", true, null))
-                            pDlg.FilterIndex = 2;
+                        if (recordSelected.Type == ManagedRecord.ManagedRecordType.Line)
+                            pDlg.FilterIndex = SaveAsFilename.EndsWith("xml", true, null) ? 2 : 1;
                         // Index 1 is the first filter entry. For a SIP line that entry is the .xml
                         // filter, but a name not ending in xml still takes this stream-copy path.
                         if (pDlg.FilterIndex == 1)
