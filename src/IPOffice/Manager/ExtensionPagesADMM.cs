@@ -253,6 +253,21 @@ namespace Galdevia.IPOffice.Manager
         {
             // This shows the record's message-waiting type in the combo.
             cbMsgWaitingLampType.SelectedItem = extnDS.MessageLampType;
+
+            // This shows the record's remote DECT line in the line combo.
+            ManagedCfgExtnADMM admmExtn = extnDS as ManagedCfgExtnADMM;
+            if (null != admmExtn)
+            {
+                for (int i = 0; i < DECTLineddl.Items.Count; i++)
+                {
+                    Match match = Regex.Match((string)DECTLineddl.Items[i], @"(?<lineno>\d+)\s+\((?<ipaddr>.*)\)");
+                    if (match.Success && match.Groups["lineno"].ToString() == admmExtn.RemoteLineNumber.ToString())
+                    {
+                        DECTLineddl.SelectedIndex = i;
+                        break;
+                    }
+                }
+            }
         }
 
         #endregion
