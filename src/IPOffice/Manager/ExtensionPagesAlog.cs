@@ -268,7 +268,7 @@ namespace Galdevia.IPOffice.Manager
                 MessageLampTypeInfo lampType = new MessageLampTypeInfo();
                 lampType.SetValue(MessageLampType.None);
                 extnRecord.MessageLampType = lampType;
-                cbBoxMsgWaitingLampType.SelectedItem = MessageLampType.None;
+                cbBoxMsgWaitingLampType.SelectedItem = lampType;
             }
             	
 		}
