@@ -1053,15 +1053,20 @@ namespace Galdevia.IPOffice.Manager
                                 }
                             }
 
-                            // update Alarm Extension Number in all their Auto Attendants
-                            foreach (ManagedCfgAutoAttendant obj in system.AutoAttendants())
-                            {
-                                ManagedCfgAutoAttendant autoattendant = (ManagedCfgAutoAttendant)obj.Clone();
+                        }
 
+                        // update Alarm Extension Number in all their Auto Attendants
+                        foreach (ManagedCfgAutoAttendant obj in system.AutoAttendants())
+                        {
+                            ManagedCfgAutoAttendant autoattendant = (ManagedCfgAutoAttendant)obj.Clone();
+
+                            for (int i = Convert.ToInt32(cmbRenumberFromStartExtn.Text); i <= Convert.ToInt32(cmbRenumberFromEndExtn.Text); i++)
+                            {
                                 if (autoattendant.PartnerAttendant.AlarmExtensionNumber == i.ToString())
                                 {
                                     autoattendant.PartnerAttendant.AlarmExtensionNumber = hash[i].ToString();
                                     autoattendant.Update();
+                                    break;
                                 }
                             }                           
                         }
