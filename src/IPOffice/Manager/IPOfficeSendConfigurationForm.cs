@@ -502,8 +502,8 @@ namespace Galdevia.IPOffice.Manager
                             SMAServiceAccessHost smaAccessHost = IPOSMAServiceAccess.Login(smaIPAddress, MainForm._appData.SECentralAccessPort, smaUserName, smaPassword, out smaErrorCode, SMALoginType.Configuration, true);
 
                             // iRet 1 means success and leaves the loop; 0, -1 and -2 end the send
-                            // with a message. -3 (too many sessions) shows a message and then
-                            // retries the login.
+                            // with a message. -3 (too many sessions) shows a message and also
+                            // ends the send.
                             if (smaAccessHost.iRet == 1)
                             {
                                 bsuccess = true;
@@ -528,8 +528,8 @@ namespace Galdevia.IPOffice.Manager
                             {
                                 MessageBox.Show(Properties.Resources.SMA_ERR_MAX_USR_SESSION, Properties.Resources.SMA_CONFIG_ACCESS_CAPTION, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
-                            // Any other iRet value retries without a message.
-                            continue;
+                            // Any other iRet value ends the send without a message.
+                            return;
                         }
                     }
 
@@ -1275,10 +1275,9 @@ namespace Galdevia.IPOffice.Manager
 
 		private void UpLoadWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
-			// A null argument comes from UploadNonThreaded, so a failed synchronous upload matches
-			// no branch and reaches the success branch, closing the dialog with OK; Cancelled is
-			// only checked when the argument exists.
-			if ((m_bUploadResult == false) && e != null && !e.Cancelled)
+			// A null argument comes from UploadNonThreaded; a failed synchronous upload takes the
+			// failure branch too. Cancelled is only checked when the argument exists.
+			if ((m_bUploadResult == false) && (e == null || !e.Cancelled))
 			{
 				ProgressBar.Value = ProgressBar.Minimum;
 				StringBuilder errorString = new StringBuilder();
@@ -1425,6 +1424,14 @@ namespace Galdevia.IPOffice.Manager
 				//acquire lock to run just one process at a time.
 				lock (locker)
 				{
+					if (e.Error != null)
+					{
+						MessageBox.Show(String.Format(Properties.Resources.SEND_UNEXPECTED_ERROR, e.Error.ToString()),
+										Properties.Resources.ERROR_TITLE, MessageBoxButtons.OK, MessageBoxIcon.Error);
+						OKBtn.Enabled = true;
+						return;
+					}
+
 					var Result = e.Result as IPOInfo;
 
 					// Set Thread culture to Current Culture.
