@@ -42,9 +42,9 @@ namespace Galdevia.IPOffice.Manager
                 }
                 cmbSystemMode.Items.Add(Galdevia.IPOffice.Localise.LocalisedString.GetString(InitialInstallationIP1000.sysModeEnum.SYS_MODE_SER_EXPANSION.ToString()));
             }
-            // Preselection only happens when two or more modes are listed; with a single entry
-            // (server expansion only) or none (APPSERVER), SelectedIndex stays unset.
-            if (1 < cmbSystemMode.Items.Count)
+            // The first listed mode is preselected, including a single entry (server expansion
+            // only); with none (APPSERVER), SelectedIndex stays unset.
+            if (0 < cmbSystemMode.Items.Count)
             {
                 cmbSystemMode.SelectedIndex = 0;
             }
