@@ -92,7 +92,8 @@ namespace Galdevia.IPOffice.Manager
             else
             {
                 // A hunt group is matched on exact name. When nothing matches, strDestination
-                // keeps its default null rather than falling back to the raw destination.
+                // keeps the raw destination.
+                strDestination = destination;
                 foreach (ManagedCfgHuntGroup huntgroup in MainForm.Instance.CurrentSystem.HuntGroups())
                 {
                     if (huntgroup.Name == destination)
