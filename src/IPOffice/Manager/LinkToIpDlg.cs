@@ -65,7 +65,7 @@ namespace Galdevia.IPOffice.Manager
             lblSecondaryIP.Visible = cmbSecondaryIp.Visible = cmbSecondaryIp.Items.Count > 1;
             // By default a secondary server gets the local address and an IP1000 expansion gets
             // the public one. Any other node gets no default choice.
-            if (cmbPrimaryIp.Items.Count > 1)
+            if (cmbPrimaryIp.Items.Count > 1 && newnode.AttachedSystem != null)
             {
                 if (newnode.AttachedSystem.IsSecondaryServer)
                 {
