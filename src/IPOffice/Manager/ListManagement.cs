@@ -148,15 +148,21 @@ namespace Galdevia.IPOffice.Manager
                     case CustomType.AllowedList:
                         // PropertyInfo["1"] carries the 1-based list number, for example "3" opens
                         // allowed list 3.
+                        this.ToggleListNumberSelectionVisibility(true);
                         JumpToList(ListType.Allowed, Convert.ToInt16(value.PropertyInfo["1"]));
+                        this.selectedListType = ListType.Allowed;
                         break;
 
                     case CustomType.DisallowedList:
+                        this.ToggleListNumberSelectionVisibility(true);
                         JumpToList(ListType.Disallowed, Convert.ToInt16(value.PropertyInfo["1"]));
+                        this.selectedListType = ListType.Disallowed;
                         break;
                     
                     case CustomType.EmergencyList:
+                        this.ToggleListNumberSelectionVisibility(false);
                         JumpToList(ListType.Emergency, Convert.ToInt16(value.PropertyInfo["1"]));
+                        this.selectedListType = ListType.Emergency;
                         break;
                 }
             }
@@ -560,9 +566,12 @@ namespace Galdevia.IPOffice.Manager
         private void JumpToList(ListType lType, int listNumber)
         {
             isCategoryOrListchanged = true;
-            // Changing the number first can fire cmbListNumber_SelectedIndexChanged for the type
-            // still showing. The explicit load below then loads the requested type.
+            // The number handler is detached while the number is set, as it would load the type
+            // still showing. The explicit load below loads the requested type.
+            this.cmbListNumber.SelectedIndexChanged -= new EventHandler(this.cmbListNumber_SelectedIndexChanged);
+            LoadListNumberCombo(lType == ListType.Emergency ? 1 : 8);
             cmbListNumber.SelectedItem = listNumber.ToString();
+            this.cmbListNumber.SelectedIndexChanged += new EventHandler(this.cmbListNumber_SelectedIndexChanged);
             if (lType.ToString() != "" && cmbListNumber.SelectedItem.ToString() != "")
             {
                 LoadTelePhoneNumbers(lType.ToString(), listNumber);
