@@ -291,7 +291,7 @@ namespace Galdevia.IPOffice.Manager
         {
             FrameLinkTypeInfo selectedItem = cbFrameLinkType.SelectedItem as FrameLinkTypeInfo;
             // The header-compression controls appear only for the IPHC link type.
-            bool isIPHC = (selectedItem.Native == mFrameLinkType.IPHC) ? true : false;
+            bool isIPHC = (selectedItem != null && selectedItem.Native == mFrameLinkType.IPHC) ? true : false;
             ShowIPHC(isIPHC);
         }
 
