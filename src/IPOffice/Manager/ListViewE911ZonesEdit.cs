@@ -25,6 +25,11 @@ namespace Galdevia.IPOffice.Manager
         /// </summary>
         private ManagedCfgE911Zone _defaultZone = null;
 
+        /// <summary>
+        /// Stations removed from an existing zone's panel. They go to the default zone on OK.
+        /// </summary>
+        private ArrayList _removedStations = new ArrayList();
+
         private System.ComponentModel.IContainer components;
         private TableLayoutPanel tableLayoutPanel7;
         private GroupBox groupBox7;
@@ -279,6 +284,7 @@ namespace Galdevia.IPOffice.Manager
         protected override void btnAdd_Click(object sender, EventArgs e)
         {
             ManagedCfgE911Zone zone = new ManagedCfgE911Zone(_mySystem);
+            _removedStations.Clear();
             // The row is added with empty text before the name is chosen, so it does not block any
             // NewZone name.
             ListViewItem item = lvEntries.Items.Add("");
@@ -340,6 +346,7 @@ namespace Galdevia.IPOffice.Manager
             {
                 // The row being edited is kept in EditPanelGroupBox.Tag. OK, Cancel and the
                 // station and trunk dialogs all read it from there.
+                _removedStations.Clear();
                 EditPanelGroupBox.Tag = lvEntries.SelectedItems[0];
                 DisplayZoneDetails(lvEntries.SelectedItems[0]);
             }
@@ -375,6 +382,11 @@ namespace Galdevia.IPOffice.Manager
                 ManagedCfgE911Zone zone = item.Tag as ManagedCfgE911Zone;
                 string szOldName = zone.Name;
                 zone.Name = tbZoneName.Text;
+                ArrayList shownStations = GetStations();
+                foreach (ManagedCfgExtn extn in _removedStations)
+                    if (!shownStations.Contains(extn))
+                        AddExtnToDefaultZone(extn);
+                _removedStations.Clear();
                 zone.Stations = GetStations();
                 zone.Trunks = GetTrunks();
 
@@ -446,7 +458,12 @@ namespace Galdevia.IPOffice.Manager
                     {
                         ManagedCfgExtn extn = item.Tag as ManagedCfgExtn;
                         if (extn != null)
-                            AddExtnToDefaultZone(extn);
+                        {
+                            if (_newEntry)
+                                AddExtnToDefaultZone(extn);
+                            else
+                                _removedStations.Add(extn);
+                        }
                     }
                     lv.Items.Remove(item);
                 }
