@@ -149,19 +149,19 @@ namespace Galdevia.IPOffice.Manager
 
         /// <summary>
         /// Returns true when the text is acceptable. It needs exactly four dot-separated parts that
-        /// each parse as Int16, in at most 15 characters.
+        /// each parse as Byte, in at most 15 characters.
         /// </summary>
         private bool ValidateIpErr(string ip)
         {
             string[] ipPart = ip.Split('.');
-            Int16 o = 0;
+            Byte o = 0;
 
             if (ip.Length > 15 || ipPart.Length != 4)
             {
                 return false;
             }
             // Quad is not a number?
-            if (!Int16.TryParse(ipPart[0], out o) || !Int16.TryParse(ipPart[1], out o) || !Int16.TryParse(ipPart[2], out o) || !Int16.TryParse(ipPart[3], out o))
+            if (!Byte.TryParse(ipPart[0], out o) || !Byte.TryParse(ipPart[1], out o) || !Byte.TryParse(ipPart[2], out o) || !Byte.TryParse(ipPart[3], out o))
             {
                 return false;
             }
