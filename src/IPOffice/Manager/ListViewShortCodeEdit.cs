@@ -1106,7 +1106,7 @@ namespace Galdevia.IPOffice.Manager
 
 			if ( _newEntry ) 
 			{
-				((ManagedCfgShortCode)DataRecord).RemoveFromList();
+				_currentRecord.RemoveFromList();
 			}
             if (ContainingParent is ManagedCfgARS && lvEntries.Items.Count < MAX_ENTRIES) btnAdd.Enabled = true;
         }
@@ -1184,7 +1184,7 @@ namespace Galdevia.IPOffice.Manager
         /// <summary>
         /// In dialog mode, starting an edit locks the list and buttons and blocks in a modal
         /// ShortCodeEditDlg until it closes. Leaving edit mode re-enables the list. Add is
-        /// re-enabled here only for an ARS below the cap.
+        /// re-enabled here unless an ARS is at the cap.
         /// </summary>
         protected override void UpdateUI()
         {
@@ -1213,7 +1213,7 @@ namespace Galdevia.IPOffice.Manager
                 }
                 else
                 {
-                    if (ContainingParent is ManagedCfgARS && lvEntries.Items.Count < MAX_ENTRIES) btnAdd.Enabled = true;
+                    if (!(ContainingParent is ManagedCfgARS) || lvEntries.Items.Count < MAX_ENTRIES) btnAdd.Enabled = true;
                     this.btnRemove.Enabled = false;
                     this.btnEdit.Enabled = false;
                     this.btnCopy.Enabled = false;
