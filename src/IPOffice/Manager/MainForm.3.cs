@@ -436,9 +436,9 @@ namespace Galdevia.IPOffice.Manager
 
                 } while (dialogResult == System.Windows.Forms.DialogResult.Retry);
 
-                // A configuration object is built only when the last login produced a result.
-                // Otherwise a load failure message is shown.
-                if (ipoService != null && ipoService.Result != null)
+                // A configuration object is built only when the last login produced a result and
+                // a data stream. Otherwise a load failure message is shown.
+                if (ipoService != null && ipoService.Result != null && os != null)
                 {
                     managedSecurity = new ManagedCfgSecurity();
                     managedSecurity.OpenConfigStream(os);
