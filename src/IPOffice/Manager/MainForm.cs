@@ -348,7 +348,7 @@ namespace Galdevia.IPOffice.Manager
             else
             {
                 ArrayList items = (ArrayList)e.Argument;
-                e.Result = false;
+                e.Result = true;
                 foreach (WISystems item in items)
                 {
                     MemoryStream memStream = new MemoryStream();
