@@ -56,7 +56,7 @@ namespace Galdevia.IPOffice.Manager
                                 {
                                     foreach (ManagedCfgIPOLine lIPOLine in deleteList)
                                     {
-                                        if (!item.GuidEquals(lIPOLine))
+                                        if (item.GuidEquals(lIPOLine))
                                         {
                                             condition = true;
                                             break;
