@@ -493,7 +493,7 @@ namespace Galdevia.IPOffice.Manager
 						if (managedCfgUnitExp.DevType == Hardware.ExpModuleEnumToString(Hardware.ExpModuleEnum.ATM16))
 						{
 							int noOfLines = 16; //ATM16 has 16 analog trunks
-							CreateLines(noOfLines, iSlotStartLineNum, LineTypeInfo.SipPrivate, false, false);
+							CreateLines(noOfLines, iSlotStartLineNum, LineTypeInfo.AnalogTrunk, false, false);
 						}
 						else if (managedCfgUnitExp.DevType == Hardware.ExpModuleEnumToString(Hardware.ExpModuleEnum.S08))
 						{
@@ -595,12 +595,14 @@ namespace Galdevia.IPOffice.Manager
 						}
 
 						unit.IPAddress = wanUnitIPAddress;
+						unit.Update();
 
 						//Create the wan ports as well
 						for (int i = 1; i < 4; i++)
 						{
 							ManagedCfgWANPort wanPort = (ManagedCfgWANPort)system.NewItem(ManagedRecord.ManagedRecordType.cfgWANPort);
 							wanPort.Name = "WAN20" + Convert.ToString(i);
+							wanPort.Update();
 						}
 					}
 				}
