@@ -19,8 +19,8 @@ namespace Galdevia.IPOffice.Manager
             //assiciate originalTNSCode and tnsCode
             Key = Guid.NewGuid().ToString();
             Code = code;
-            // This repeats what the Code setter already did, so the hidden value still ends up as
-            // the placeholder when code is empty.
+            // This repeats what the Code setter already did, so the hidden value is the code as
+            // given, even when code is empty.
             originalTNSCode = code;
         }
 
@@ -50,9 +50,9 @@ namespace Galdevia.IPOffice.Manager
                 {
                     tnsCode = "";
                 }
-                // The hidden code follows the shown code, so after this TNSCode holds the
-                // placeholder text rather than "" for an empty input.
-                originalTNSCode = tnsCode;
+                // The hidden code follows the value given, so after this TNSCode holds ""
+                // rather than the placeholder text for an empty input.
+                originalTNSCode = value ?? "";
             }
         }
 
