@@ -237,9 +237,13 @@ namespace Galdevia.IPOffice.Manager
 		/// <returns></returns>
 		public override int GetHashCode()
 		{
-			// The hash is per instance, so two equal records can give different hash codes, and
-			// hashed collections may treat them as distinct.
-			return base.GetHashCode();
+			// The hash follows the same field that Equals compares: the Guid when supported,
+			// otherwise the key field value.
+			if (this._guidSupported)
+			{
+				return this._guid.GetHashCode();
+			}
+			return this._keyFieldValue == null ? 0 : this._keyFieldValue.GetHashCode();
 		}
 
 	}
