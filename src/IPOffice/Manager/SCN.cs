@@ -281,12 +281,11 @@ namespace Galdevia.IPOffice.Manager
 										{
 											ManagedCfgIPOLine ipolLine = (ManagedCfgIPOLine) line;
 											
-											// The secondary is read from IPAddr here, whereas the
-											// primary lookup reads GatewayAddress on the same kind
-											// of line.
+											// The secondary is read from GatewayAddress here, as the
+											// primary lookup reads it on the same kind of line.
 											if (ipolLine.line_group_id == SecondaryGroupId)
 											{
-												return ipolLine.IPAddr.ToString();
+												return ipolLine.GatewayAddress.ToString();
 											}
 										}
 									}
@@ -377,7 +376,7 @@ namespace Galdevia.IPOffice.Manager
                                         SCNNode node = this.GetSCNNodeByIPAddress(ipaddress);
                                         // GetSCNNodeByIPAddress can return null when no node holds
                                         // this address.
-                                        if (node.AttachedSystem == null)
+                                        if (node != null && node.AttachedSystem == null)
                                         {
                                             node.AttachedSystem = iAmUrPartToo.AttachedSystem;
                                         }
@@ -788,9 +787,9 @@ namespace Galdevia.IPOffice.Manager
 		/// <returns>Unique group id.</returns>
 		public int FirstFreeOutgoingGroupID(List<int> exclusions)
 		{
-			int firstFree = -1;
-			// The scan starts at 0 and stops at the first id not excluded, or at 99998 when all
-			// lower ids are excluded; a null list returns 0 at once.
+			int firstFree = 0;
+			// The scan starts at 1 and stops at the first id not excluded, or at 99998 when all
+			// lower ids are excluded; a null list returns 1 at once.
 			while (++firstFree < SecondaryGroupId)
 			{
 				if (exclusions == null || !exclusions.Contains(firstFree))
@@ -798,7 +797,7 @@ namespace Galdevia.IPOffice.Manager
 					break;
 				}
 			}
-			// Landing on 99001 means everything from 0 to 99000 is taken; 0 is returned to signal
+			// Landing on 99001 means everything from 1 to 99000 is taken; 0 is returned to signal
 			// that no outgoing id fits.
 			if(firstFree == (FirstSCNGroupId + 1))
 			{
