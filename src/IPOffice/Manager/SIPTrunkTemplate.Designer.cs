@@ -1006,7 +1006,7 @@ namespace Galdevia.IPOffice.Manager {
             // lbCheckOOS
             // 
             resources.ApplyResources(this.lbCheckOOS, "lbCheckOOS");
-            this.lbCheckOOS.LinkedCheckBox = this.chbTelURI;
+            this.lbCheckOOS.LinkedCheckBox = this.chkCheckOOS;
             this.lbCheckOOS.Name = "lbCheckOOS";
             this.lbCheckOOS.TabStop = true;
             // 
