@@ -411,7 +411,7 @@ namespace Galdevia.IPOffice.Manager
                             }
                         }
                         BridgeApNumComboBox.SelectedItem = buttonNumber.ToString();
-                        if (BridgeApNumComboBox.SelectedIndex == -1)
+                        if (BridgeApNumComboBox.SelectedIndex == -1 && BridgeApNumComboBox.Items.Count > 0)
                         {
                             BridgeApNumComboBox.SelectedIndex = 0;
                             key.BridgeAppButton = defButton;
@@ -675,7 +675,8 @@ namespace Galdevia.IPOffice.Manager
                 PrimaryActionParamComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
                 PrimaryActionParamComboBox.Items.Clear();
                 // Sorted is on for lines, so Items.Add returns the item's sorted position rather
-                // than a running count. That return value is what the selection below relies on.
+                // than a running count. Later adds can shift that position, so the selection is
+                // made again once all lines are in.
                 PrimaryActionParamComboBox.Sorted = true;
                 string lineID = string.Empty;
 
@@ -700,6 +701,8 @@ namespace Galdevia.IPOffice.Manager
                         }
                     }
                 }
+                if (PrimaryActionParamComboBox.Items.Contains(key.LineAppId))
+                    PrimaryActionParamComboBox.SelectedItem = key.LineAppId;
 
 
             }
@@ -1239,7 +1242,7 @@ namespace Galdevia.IPOffice.Manager
                             }
                         }
                         BridgeApNumComboBox.SelectedItem = buttonNumber.ToString();
-                        if (BridgeApNumComboBox.SelectedIndex == -1)
+                        if (BridgeApNumComboBox.SelectedIndex == -1 && BridgeApNumComboBox.Items.Count > 0)
                         {
                             BridgeApNumComboBox.SelectedIndex = 0;
                             managedDSSKey.BridgeAppButton = defButton;
