@@ -36,9 +36,9 @@ namespace Galdevia.IPOffice.Manager
                                 lastVisibleCell = column;
                         }
 
-                        // CurrentCell is used without a null check. When true is returned, Tab
+                        // CurrentCell is checked for null before use. When true is returned, Tab
                         // does not move focus out of the grid.
-                        if ((lastVisibleCell != null) && (this.CurrentCell.ColumnIndex == lastVisibleCell.Index) && (this.CurrentCell.RowIndex == this.Rows.Count - 1))
+                        if ((lastVisibleCell != null) && (this.CurrentCell != null) && (this.CurrentCell.ColumnIndex == lastVisibleCell.Index) && (this.CurrentCell.RowIndex == this.Rows.Count - 1))
                         {
                             ((SIPTrunkAdvancedParameters)parent).DialPlan_Add_Click(this, new EventArgs());
                             return true;
@@ -53,7 +53,7 @@ namespace Galdevia.IPOffice.Manager
                                 lastVisibleCell = column;
                         }
 
-                        if ((lastVisibleCell != null) && (this.CurrentCell.ColumnIndex == lastVisibleCell.Index) && (this.CurrentCell.RowIndex == this.Rows.Count - 1))
+                        if ((lastVisibleCell != null) && (this.CurrentCell != null) && (this.CurrentCell.ColumnIndex == lastVisibleCell.Index) && (this.CurrentCell.RowIndex == this.Rows.Count - 1))
                         {
                             ((SIPTrunkAdvancedParameters)parent).IncomingCallFilter_Add_Click(this, new EventArgs());
                             return true;
