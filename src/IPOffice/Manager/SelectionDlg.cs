@@ -254,12 +254,12 @@ namespace Galdevia.IPOffice.Manager
                 lvDestination.Items.Remove(IC);
                 // With system names shown, matches by text are skipped until one has the same
                 // system cell, so equal names from different systems are kept apart.
-                ListViewItem Tmp = this.lvSrc.FindItemWithText(Content.ToString());
+                ListViewItem Tmp = FindSrcItem(Content.ToString(), 0);
                 if (Tmp != null && _showSystemName && IC.SubItems.Count > 1)
                 {
                     while (Tmp != null && Tmp.SubItems.Count > 1 && Tmp.SubItems[1].Text != IC.SubItems[1].Text)
                     {
-                        Tmp = this.lvSrc.FindItemWithText(Content.ToString(), false, Tmp.Index + 1);
+                        Tmp = FindSrcItem(Content.ToString(), Tmp.Index + 1);
                     }
                 }
                 // Only move to the available list if there is no similar item already there
@@ -276,6 +276,18 @@ namespace Galdevia.IPOffice.Manager
                 }
             }
             ValidateAddRemoveButton();
+        }
+
+        private ListViewItem FindSrcItem(string text, int startIndex)
+        {
+            for (int i = startIndex; i < lvSrc.Items.Count; i++)
+            {
+                if (String.Equals(lvSrc.Items[i].Text, text, StringComparison.CurrentCultureIgnoreCase))
+                {
+                    return lvSrc.Items[i];
+                }
+            }
+            return null;
         }
 
         private void btnAdd_Click(object sender, EventArgs e)
