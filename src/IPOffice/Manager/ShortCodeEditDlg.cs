@@ -709,7 +709,12 @@ namespace Galdevia.IPOffice.Manager
             // owner's handler runs.
             ManagedCfgShortCode sc = short_code_edit.DataRecord as ManagedCfgShortCode;
             sc.Code = CodeTextBox.Text;
-            sc.Feature = (ManagedFeatureId)cbFeature.SelectedItem;
+            // A feature outside the offered list leaves the combo without a selection, so the
+            // stored feature is kept as it is.
+            if (cbFeature.SelectedItem != null)
+            {
+                sc.Feature = (ManagedFeatureId)cbFeature.SelectedItem;
+            }
             sc.TelephoneNumber = TelephoneNumTextBox.Text;
             // The locale is saved from the combo's text, while Populate set it by SelectedItem.
             // With DropDownList style, the text is the displayed form of the selected locale.
