@@ -297,10 +297,10 @@ namespace Galdevia.IPOffice.Manager
         {
             foreach (ManagedCfgARS ars in this._system.AlternateRoutes())
             {
-                // Substring(0, 2) throws if the number is shorter than two characters. The id and
+                // Numbers shorter than the ".S" prefix simply do not match. The id and
                 // count checks come first, so that evaluation stops early on routes that cannot
                 // match.
-                if (ars.Id >= 68 && ars.Id <= 99 && ars.ShortCodeList.Count > 0 && ((ManagedCfgShortCode)ars.ShortCodeList[0]).LineGroupId == ARS_START_LINE_GROUP_ID + line.line_number && ((ManagedCfgShortCode)ars.ShortCodeList[0]).TelephoneNumber.Substring(0, 2) == ".S")
+                if (ars.Id >= 68 && ars.Id <= 99 && ars.ShortCodeList.Count > 0 && ((ManagedCfgShortCode)ars.ShortCodeList[0]).LineGroupId == ARS_START_LINE_GROUP_ID + line.line_number && ((ManagedCfgShortCode)ars.ShortCodeList[0]).TelephoneNumber.StartsWith(".S", StringComparison.Ordinal))
                 {
                     string telephoneNumber = ((ManagedCfgShortCode)ars.ShortCodeList[0]).TelephoneNumber.Substring(2, ((ManagedCfgShortCode)ars.ShortCodeList[0]).TelephoneNumber.Length - 2);
                     if (telephoneNumber == localUri)
