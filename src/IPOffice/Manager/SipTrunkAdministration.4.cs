@@ -181,7 +181,7 @@ namespace Galdevia.IPOffice.Manager
             // instead of leaving the grid. This check is separate because the trunk wrapper holds
             // tableLayoutPanelSipLines, not the grid.
             if (keyData == Keys.Tab && wrapper != null && wrapper.ControlToWrap != null && wrapper.ControlToWrap.Name == "tableLayoutPanelSipLines" && lastVisibleColumn != null
-                && dgvSIPLines.CurrentCell.ColumnIndex == lastVisibleColumn.Index && dgvSIPLines.CurrentCell.RowIndex == dgvSIPLines.Rows.Count - 1)
+                && dgvSIPLines.CurrentCell != null && dgvSIPLines.CurrentCell.ColumnIndex == lastVisibleColumn.Index && dgvSIPLines.CurrentCell.RowIndex == dgvSIPLines.Rows.Count - 1)
             {
                 CreateNewSipLine();
                 return true;
