@@ -17,7 +17,7 @@ namespace Galdevia.IPOffice.Manager
         private void CreateNewSipChannel()
         {
             BindableLine bLine = null;
-            if (dgvSIPChannels.CurrentCell.Value != null && !ChannelsSortingIsOn)
+            if (dgvSIPChannels.CurrentCell != null && dgvSIPChannels.CurrentCell.Value != null && !ChannelsSortingIsOn)
             {
                 bLine = bindableLines.Find((line) => { return line.Key == selectedSipLine.GetKey(); });
                 if (bLine != null)
@@ -445,15 +445,16 @@ namespace Galdevia.IPOffice.Manager
                 _clonedIncomingCallRoutes.Add(clonedICR);
                 tempAddedICR.Add(clonedICR);
             }
-            // Each list gets its own Clone of the new channel rather than one shared object.
-            _clonedSipChannels.Add(NewSIPChannel.Clone());
-            tempAddedSIPChannels.Add(NewSIPChannel.Clone());
+            // The clone list, the added list and the line share one Clone of the new channel.
+            ManagedSIPChannel addedSIPChannel = (ManagedSIPChannel)NewSIPChannel.Clone();
+            _clonedSipChannels.Add(addedSIPChannel);
+            tempAddedSIPChannels.Add(addedSIPChannel);
             ArrayList CLONSEDSIPCHANNELS = new ArrayList();
             foreach (ManagedSIPChannel item in selectedSipLine.Channels)
             {
                 CLONSEDSIPCHANNELS.Add(item.Clone());
             }
-            CLONSEDSIPCHANNELS.Add(NewSIPChannel.Clone());
+            CLONSEDSIPCHANNELS.Add(addedSIPChannel);
             // Channels is replaced with a new list of clones rather than having the channel
             // appended in place.
             selectedSipLine.Channels.Clear();
