@@ -552,6 +552,7 @@ namespace Galdevia.IPOffice.Manager
                 }
                 else //otherwise set it back to its last selection
                 {
+                    bool wasDirty = IsDirty;
                     // When the old setting was NONE, the DISABLED string item is selected again,
                     // because NONE is not in the list as a type object.
                     if (oldType.Native == MEDIASecurityVal.NONE)
@@ -565,8 +566,8 @@ namespace Galdevia.IPOffice.Manager
                         cmbMediaSecurity_VS.SelectedItem = oldType;
                     }
 
-                    // Cancelling counts as no change.
-                    IsDirty = false;
+                    // Cancelling leaves the dirty state as it was before this choice.
+                    IsDirty = wasDirty;
                 }
             }
             else
