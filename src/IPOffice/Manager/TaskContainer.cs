@@ -133,8 +133,8 @@ namespace Galdevia.IPOffice.Manager
 
         public void SelectTask(string taskName)
         {
-            // The break only leaves the inner loop. A task with the same name in a later setup is
-            // selected again and becomes the current setup.
+            // Only the first task with the given name is selected, and its setup becomes the
+            // current setup.
             foreach (var setup in SetupController.Instance.Setups)
             {
                 foreach (var task in setup.Tasks)
@@ -144,7 +144,7 @@ namespace Galdevia.IPOffice.Manager
                         // The current setup must be switched before the task is selected.
                         SetupController.Instance.CurrentSetup = task.Setup;
                         SelectTask(task);
-                        break;
+                        return;
                     }
 
                 }
