@@ -66,6 +66,7 @@ namespace Galdevia.IPOffice.Manager
                 this.lblInputFile.Visible = false;
                 this.txtInputFile.Visible = false;
                 this.btnBrowseFile.Visible = false;
+                this.btnOk.Enabled = false;
                 this.cmbSelectVersion.Visible = true;
                 this.lblSelectVersion.Visible = true;
             }
