@@ -105,7 +105,7 @@ namespace Galdevia.IPOffice.Manager
                 ListViewItem lvi = lvTimeEntry.Items.Add(ToTimeString(te.StartTime));
                 lvi.SubItems.Add(ToTimeString(te.EndTime));
                 lvi.SubItems.Add(te.RecurrenceAsString);
-                lvi.Tag = te;
+                lvi.Tag = new ManagedCfgTimeEntry(TP(), te);
             }
 
             cbStartTime.Items.Clear();
