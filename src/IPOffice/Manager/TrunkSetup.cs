@@ -25,6 +25,7 @@ namespace Galdevia.IPOffice.Manager
         private ArrayList _sipChannels = new ArrayList();
         private ArrayList _systemIncomingCallRoutes = new ArrayList();
         private ArrayList _incomingCallRoutes = new ArrayList();
+        private ArrayList _deletedIncomingCallRoutes = new ArrayList();
         private ITaskController _taskController;
         private TaskPane _parent;
         private ManagedCfgSystem _system;
@@ -121,6 +122,7 @@ namespace Galdevia.IPOffice.Manager
             _systemIncomingCallRoutes = _system.InCallRoutes();
             _lines = new ArrayList();
             _incomingCallRoutes = new ArrayList();
+            _deletedIncomingCallRoutes = new ArrayList();
             _partnermode = ManagedCfgSystem._partnerSystem;
 
             foreach (ManagedCfgLine line in _systemLines)
@@ -248,12 +250,26 @@ namespace Galdevia.IPOffice.Manager
                     }
                 }
 
+                // Routes of deleted SIP channels are removed from the system only on Save.
+                foreach (ManagedCfgInCallRoute icr in _deletedIncomingCallRoutes)
+                {
+                    _system.DeleteItem(_system.GetRecordByGuid(icr.Type, icr.RecordGuid));
+                }
+                _deletedIncomingCallRoutes.Clear();
+
                 //update Incoming Call routes
                 _systemIncomingCallRoutes = _incomingCallRoutes;
                 // The working route list becomes the system list before each route is updated.
                 foreach (ManagedCfgInCallRoute icr in _systemIncomingCallRoutes)
                 {
                     icr.Update();
+                }
+
+                // Further edits go to fresh copies, so Cancel returns to what was saved.
+                _incomingCallRoutes = new ArrayList();
+                foreach (ManagedCfgInCallRoute icr in _systemIncomingCallRoutes)
+                {
+                    _incomingCallRoutes.Add(icr.Clone());
                 }
 
                 // Rebuilding the type combo re-selects typeSelectedIndex. That raises
@@ -269,6 +285,7 @@ namespace Galdevia.IPOffice.Manager
         {
             _systemLines = _system.Lines();
             _lines = new ArrayList();
+            _deletedIncomingCallRoutes.Clear();
             _incomingCallRoutes = new ArrayList();
             foreach (ManagedCfgLine line in _systemLines)
             {
@@ -511,6 +528,40 @@ namespace Galdevia.IPOffice.Manager
                 }
             }
             return tmpLineGroup;
+        }
+
+        /// <summary>
+        /// Returns the ID after the highest ID held by a PRI or T1 channel, or 5 when none holds one.
+        /// </summary>
+        private int GetSIPStartAppearanceId()
+        {
+            int iStart = 5;
+            ManagedLineSubTypeId managedLineSubTypeIdPRI = new ManagedLineSubTypeId();
+            foreach (ManagedCfgLine tmpLine in _lines)
+            {
+                if (tmpLine.line_type.line_type == LineTypeInfo.PRI ||
+                    tmpLine.line_type.line_type == LineTypeInfo.E_T1 ||
+                    tmpLine.line_type.line_type == LineTypeInfo.BRI)
+                {
+                    if (tmpLine.line_subtype.ToString() == managedLineSubTypeIdPRI.Translate2((int)LineSubType.PRI).ToString())
+                    {
+                        foreach (ManagedUSPRIChannel tmpPRIChannel in tmpLine.USPRIChannels)
+                        {
+                            if (tmpPRIChannel.LineAppearanceID != "" && Convert.ToInt32(tmpPRIChannel.LineAppearanceID) + 1 > iStart)
+                                iStart = Convert.ToInt32(tmpPRIChannel.LineAppearanceID) + 1;
+                        }
+                    }
+                    else if (tmpLine.line_subtype.ToString() == managedLineSubTypeIdPRI.Translate2((int)LineSubType.T1).ToString())
+                    {
+                        foreach (ManagedT1Channel tmpT1Channel in ((ManagedCfgUSPRILine)tmpLine).T1Channels)
+                        {
+                            if (tmpT1Channel.LineAppearanceID != "" && Convert.ToInt32(tmpT1Channel.LineAppearanceID) + 1 > iStart)
+                                iStart = Convert.ToInt32(tmpT1Channel.LineAppearanceID) + 1;
+                        }
+                    }
+                }
+            }
+            return iStart;
         }
 
         /// <summary>
@@ -794,9 +845,11 @@ namespace Galdevia.IPOffice.Manager
                                 // A channel with an empty ID, or with no route holding its ID, is
                                 // skipped and uses up no number. The break ties each channel to a
                                 // single route.
+                                // A renumbered route holds the negative of its new ID until
+                                // RenumberSIPICR ends, so it is not matched again.
                                 if (tmpPRIChannel.LineAppearanceID != "" && tmpICR.LineGroupId == Convert.ToInt32(tmpPRIChannel.LineAppearanceID))
                                 {
-                                    tmpICR.LineGroupId = iCount;
+                                    tmpICR.LineGroupId = -iCount;
                                     tmpPRIChannel.LineAppearanceID = iCount.ToString();
                                     iCount++;
                                     break;
@@ -821,7 +874,7 @@ namespace Galdevia.IPOffice.Manager
                             {
                                 if (tmpT1Channel.LineAppearanceID != "" && tmpICR.LineGroupId == Convert.ToInt32(tmpT1Channel.LineAppearanceID))
                                 {
-                                    tmpICR.LineGroupId = iCount;
+                                    tmpICR.LineGroupId = -iCount;
                                     tmpT1Channel.LineAppearanceID = iCount.ToString();
                                     iCount++;
                                     break;
@@ -869,6 +922,13 @@ namespace Galdevia.IPOffice.Manager
                             // no route and take no slot.
                             if (tmpPRIChannel.AdminState != Convert.ToByte(2))
                             {
+                                // A channel already holding its slot keeps it and uses it up.
+                                if (tmpPRIChannel.LineAppearanceID == iCount.ToString())
+                                {
+                                    iCount++;
+                                    continue;
+                                }
+
                                 foreach (ManagedCfgInCallRoute tmpICR in _incomingCallRoutes)
                                 {
                                     // The route already sitting in slot iCount belongs to another
@@ -910,7 +970,7 @@ namespace Galdevia.IPOffice.Manager
                                 foreach (ManagedCfgInCallRoute tmpICR in _incomingCallRoutes)
                                 {
                                     // The parked route takes the freed ID, which completes the
-                                    // swap. Only then does the slot counter advance.
+                                    // swap, and the slot counter advances.
                                     if (tmpICR.LineGroupId == -1)
                                     {
                                         tmpICR.LineGroupId = iDeletedIncomingGrpId;
@@ -940,6 +1000,12 @@ namespace Galdevia.IPOffice.Manager
                             // localised strings must stay in step.
                             if (tmpT1Channel.T1Type.ToString() != LocalisedString.GetString("OUTOFSERVICE"))
                             {
+                                if (tmpT1Channel.LineAppearanceID == iCount.ToString())
+                                {
+                                    iCount++;
+                                    continue;
+                                }
+
                                 foreach (ManagedCfgInCallRoute tmpICR in _incomingCallRoutes)
                                 {
                                     if (tmpT1Channel.LineAppearanceID != iCount.ToString() && tmpICR.LineGroupId == iCount)
@@ -1094,8 +1160,8 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// Every row needs a display name, a local URI and a password. One empty field rejects the
-        /// whole save.
+        /// Every row needs a display name, a local URI and, in partner mode, a password. One empty
+        /// field rejects the whole save.
         /// </summary>
         private bool ValidateAndUpdateSIPChannelFields()
         {
@@ -1107,7 +1173,7 @@ namespace Galdevia.IPOffice.Manager
                 DataGridViewTextBoxCell cellLocalURI = this.dgvSIPChannels.Rows[i].Cells[4] as DataGridViewTextBoxCell;
                 DataGridViewTextBoxCell cellPassword = this.dgvSIPChannels.Rows[i].Cells[5] as DataGridViewTextBoxCell;
 
-                if (cellDisplayName.Value.ToString() == "" || cellLocalURI.Value.ToString() == "" || cellPassword.Value.ToString() == "")
+                if (Convert.ToString(cellDisplayName.Value) == "" || Convert.ToString(cellLocalURI.Value) == "" || (_partnermode && Convert.ToString(cellPassword.Value) == ""))
                 {
                     UpgradeWiz.ShowMessageBox(this, Galdevia.IPOffice.Manager.Properties.Resources.INVALID_VALUES, String.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
@@ -1143,7 +1209,8 @@ namespace Galdevia.IPOffice.Manager
             //check in call route record to delete            
             ArrayList icrToRemove = new ArrayList();
             // For each selected row, the first route whose LineGroupId equals the channel's
-            // AppearanceId is removed. A route with that ID is expected to exist.
+            // AppearanceId is removed, and deleted from the system on Save. A channel without such
+            // a route removes none.
             for (int i = 0; i < dgvSIPChannels.SelectedRows.Count; i++)
             {
                 ManagedSIPChannel tmpChannel = (ManagedSIPChannel)_sipChannels[dgvSIPChannels.SelectedRows[i].Index];
@@ -1157,14 +1224,18 @@ namespace Galdevia.IPOffice.Manager
                 ArrayList icrToDelete = new ArrayList();
                 foreach (ManagedCfgInCallRoute tmpICR in _incomingCallRoutes)
                 {
-                    if (tmpICR.LineGroupId ==  Convert.ToInt32(appearanceId))
+                    if (appearanceId != "" && tmpICR.LineGroupId ==  Convert.ToInt32(appearanceId))
                     {
                         icrToDelete.Add(tmpICR);
                         break;
                     }
                 }
 
-                _incomingCallRoutes.Remove((ManagedCfgInCallRoute)icrToDelete[0]);                
+                if (icrToDelete.Count > 0)
+                {
+                    _deletedIncomingCallRoutes.Add(icrToDelete[0]);
+                    _incomingCallRoutes.Remove((ManagedCfgInCallRoute)icrToDelete[0]);
+                }
             }
             // Indexes are sorted so removal from the end leaves the earlier indexes valid. For
             // example, with rows 1 and 3 selected, row 3 is removed first, then row 1.
@@ -1246,13 +1317,23 @@ namespace Galdevia.IPOffice.Manager
                         {
                             if (tmpSIPChannel.AppearanceId != "" && tmpICR.LineGroupId == Convert.ToInt32(tmpSIPChannel.AppearanceId))
                             {
-                                tmpICR.LineGroupId = iCount;
+                                tmpICR.LineGroupId = -iCount;
                                 tmpSIPChannel.AppearanceId = iCount.ToString();
                                 iCount++;
                                 break;
                             }
                         }
                     }
+                }
+            }
+
+            // Renumbered routes hold negative IDs until every channel is matched, so a new ID is
+            // never mistaken for an old one.
+            foreach (ManagedCfgInCallRoute tmpICR in _incomingCallRoutes)
+            {
+                if (tmpICR.LineGroupId < 0)
+                {
+                    tmpICR.LineGroupId = -tmpICR.LineGroupId;
                 }
             }
         }
@@ -1361,9 +1442,8 @@ namespace Galdevia.IPOffice.Manager
 
                     if (cbLineNumber.Items.Count > 0)
                     {
-                        // The first SIP line number seeds sipStartAppearanceId. The binding
-                        // handler replaces it with that line's first channel ID.
-                        sipStartAppearanceId = Convert.ToInt32(cbLineNumber.Items[0]);
+                        // SIP IDs start after the IDs held by the PRI and T1 channels.
+                        sipStartAppearanceId = GetSIPStartAppearanceId();
                     }
                 }
                 else if (cbType.SelectedItem.ToString() == LocalisedString.GetString("ANALOGUE"))
@@ -1924,7 +2004,7 @@ namespace Galdevia.IPOffice.Manager
 
                                 cellAppearance.Value = managedSipChannel.AppearanceId;
                                 
-                                // For the first channel of the line whose number seeded
+                                // For the first channel of a line whose number equals
                                 // sipStartAppearanceId, the start becomes that channel's ID.
                                 if (y == 0 && sipStartAppearanceId.ToString() == this.cbLineNumber.Text)
                                 {
