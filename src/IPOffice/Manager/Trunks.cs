@@ -1369,6 +1369,15 @@ namespace Galdevia.IPOffice.Manager
 
             //Create the new list of ICRs
             this.system.UpdateICR(this.system.InCallRoutes(), ManagedRecord.ManagedRecordType.IN_CALL_ROUTE, UpdateType.POST_CLONE);
+
+            // The working copies are taken afresh from the saved records, so they share no objects.
+            this.clonedIncomingCallRoutes = new ArrayList();
+            foreach (ManagedCfgInCallRoute icr in this.incomingCallRoutes)
+            {
+                ManagedCfgInCallRoute workingICR = (ManagedCfgInCallRoute)icr.Clone();
+                workingICR.PartnerConfig = (ManagedPartnerICR)icr.PartnerConfig.Clone();
+                this.clonedIncomingCallRoutes.Add(workingICR);
+            }
         }
 
         /// <summary>
@@ -1565,7 +1574,7 @@ namespace Galdevia.IPOffice.Manager
                         //Check only for one line in case of BRI..so it wont add Extra ICR's and Extra Incoming Numbers
                         if (!tempFlag)
                         {
-                            if (system.Version7AndHigher)
+                            if (system.Version7AndHigher && this.system.PartnerEmulation != null)
                             {
                                 if (this.system.PartnerEmulation.SystemModeProp.Native == MSystemMode.BType)
                                 {
@@ -1603,7 +1612,7 @@ namespace Galdevia.IPOffice.Manager
                             //Check only for one line in case of PRIU..so it wont add Extra ICR's and Extra Incoming Numbers
                             if (!tempFlag)
                             {
-                                if (system.Version7AndHigher)
+                                if (system.Version7AndHigher && this.system.PartnerEmulation != null)
                                 {
                                     if (this.system.PartnerEmulation.SystemModeProp.Native == MSystemMode.BType)
                                     {
@@ -1630,7 +1639,7 @@ namespace Galdevia.IPOffice.Manager
                         //Check only for one line in case of PRI..so it wont add Extra ICR's and Extra Incoming Numbers
                         if (!tempFlag)
                         {
-                            if (system.Version7AndHigher)
+                            if (system.Version7AndHigher && this.system.PartnerEmulation != null)
                             {
                                 if (this.system.PartnerEmulation.SystemModeProp.Native == MSystemMode.BType)
                                 {
@@ -1666,7 +1675,7 @@ namespace Galdevia.IPOffice.Manager
                             //Check only for one line in case of PRIU..so it wont add Extra ICR's and Extra Incoming Numbers
                             if (!tempFlag)
                             {
-                                if (system.Version7AndHigher)
+                                if (system.Version7AndHigher && this.system.PartnerEmulation != null)
                                 {
                                     if (this.system.PartnerEmulation.SystemModeProp.Native == MSystemMode.BType)
                                     {
