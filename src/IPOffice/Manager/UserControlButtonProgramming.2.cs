@@ -59,7 +59,7 @@ namespace Galdevia.IPOffice.Manager
             // keep the counters as they stand when a second or later module is added.
             if (ExpPanelCount == 1)
             {
-                labelIndex = GetFeatureButtonCountOnMainPhone(PhoneTypeForButtonProgramming);
+                labelIndex = GetFeatureButtonCountOnMainPhone(Phonetype);
                 buttonIndex = labelIndex;
             }
             else if (phone_type == SupportedPhoneTypes.galdevia9508)
@@ -67,7 +67,7 @@ namespace Galdevia.IPOffice.Manager
                 // For the 9508, the next module's numbering begins after all main-phone pages and
                 // all pages of earlier modules. For example, 8 buttons times 3 pages, plus 2
                 // module pages times 12 features times 1 earlier module, gives a start of 48.
-                labelIndex = (GetFeatureButtonCountOnMainPhone(PhoneTypeForButtonProgramming) * UserControlButtonProgramming.PageCount) + (UserControlButtonProgramming.ExpPageCount * UserControlButtonProgramming.FeaturesPerExpPage * (ExpPanelCount - 1));
+                labelIndex = (GetFeatureButtonCountOnMainPhone(Phonetype) * UserControlButtonProgramming.PageCount) + (UserControlButtonProgramming.ExpPageCount * UserControlButtonProgramming.FeaturesPerExpPage * (ExpPanelCount - 1));
                 buttonIndex = labelIndex;
             }
 
@@ -426,6 +426,8 @@ namespace Galdevia.IPOffice.Manager
                 if (Phonetype.Length == 0 || ExtractNumber(Phonetype).Length == 0)
                 {
                     ShowButtonProgrammingGrid();
+                    ContainerPanel.ResumeLayout();
+                    ContainerPanel.Visible = true;
                     return;
                 }
                 if (PhotoImagePanel == null)
@@ -487,6 +489,8 @@ namespace Galdevia.IPOffice.Manager
                 PhotoImagePanel.BackgroundImage = null;
                 RemoveOldControls();
                 ShowButtonProgrammingGrid();
+                ContainerPanel.ResumeLayout();
+                ContainerPanel.Visible = true;
             }
 
         }
