@@ -359,7 +359,7 @@ namespace Galdevia.IPOffice.Manager
 				}
 			}
 			lvEntries.SelectedItems.Clear();
-			if (Parent != null && Parent.Parent != null && Parent.Parent is ButtonProgramming)
+			if (bHaveChanges && Parent != null && Parent.Parent != null && Parent.Parent is ButtonProgramming)
 			{
 				((ButtonProgramming)Parent.Parent).IsDirty = bHaveChanges;
 			}
