@@ -491,7 +491,18 @@ namespace Galdevia.IPOffice.Manager.UserControls
                         {
                             plIPOfficeImage.Controls.Clear();
                         }
-                        // Exact matches only. An IP 500, or any unlisted type, keeps the current
+                        else
+                        {
+                            if (plIPOfficeImage.Controls.Count == 0)
+                            {
+                                plIPOfficeImage.Controls.Add(plControlUnit4);
+                                plIPOfficeImage.Controls.Add(plControlUnit3);
+                                plIPOfficeImage.Controls.Add(plControlUnit2);
+                                plIPOfficeImage.Controls.Add(plControlUnit1);
+                            }
+                            plIPOfficeImage.BackgroundImage = Galdevia.IPOffice.Manager.Properties.Resources.IP_500;
+                        }
+                        // Exact matches only. Any other unlisted type keeps the current
                         // background image.
                         if (unit.DevType == "IP 406")
                         {
