@@ -62,11 +62,11 @@ namespace Galdevia.IPOffice.Manager.UserControls
             {
                 return result;
             }
-            // True only when the line is at 4.0 or above and its subtype is not
+            // True only when the line is at 4.0 or above and its subtype is
             // LS_CENTREX_BRI_PT_MP. It is false while no line is set. Every caller hides the group
             // column and group fields when this is true.
             result = this._line.Version40AndHigher
-                && !((LineSubType)(this._line.line_subtype.Value)).Equals(LineSubType.LS_CENTREX_BRI_PT_MP);
+                && ((LineSubType)(this._line.line_subtype.Value)).Equals(LineSubType.LS_CENTREX_BRI_PT_MP);
             return result;
         }
         #endregion
@@ -321,7 +321,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
                 int colOffset = OnlyShowAppearanceID()?1:2;
                 this.lvEntries.SelectedItems[0].SubItems[colOffset].Text = tbLineAppearanceId.Text;
             }
-            foreach (ListViewItem item in this.lvEntries.Items)
+            foreach (ListViewItem item in this.lvEntries.SelectedItems)
             {
                 ManagedChannel sysChannel = item.Tag as ManagedChannel;
                 if (!OnlyShowAppearanceID())
