@@ -286,7 +286,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
                 }
 
                 // A new entry needs a row added here; for an edited entry the record is changed in
-                // place, and its row text is not rebuilt in this method.
+                // place, and its row text is refreshed from the record.
                 if (_newEntry)
                 {
                     ListViewItem lvi = lvEntries.Items.Add(mme.ShortCode);
@@ -295,13 +295,26 @@ namespace Galdevia.IPOffice.Manager.UserControls
                     lvi.SubItems.Add(ServiceToString(mme.Service));
                     lvi.Tag = mme;
                 }
+                else
+                {
+                    foreach (ListViewItem lvi in lvEntries.Items)
+                    {
+                        if (lvi.Tag == mme)
+                        {
+                            lvi.Text = mme.ShortCode;
+                            lvi.SubItems[1].Text = mme.Number;
+                            lvi.SubItems[2].Text = mme.Bearer.ToString();
+                            lvi.SubItems[3].Text = ServiceToString(mme.Service);
+                        }
+                    }
+                }
                 base.btnOK_Click(sender, e);
             }
         }
 
         protected override void btnRemove_Click(object sender, EventArgs e)
         {
-            foreach (ListViewItem lvi in lvEntries.Items)
+            foreach (ListViewItem lvi in lvEntries.SelectedItems)
             {
                 ManagedCfgCBCEntry mse = lvi.Tag as ManagedCfgCBCEntry;
                 if (mse != null)
