@@ -575,6 +575,10 @@ namespace Galdevia.IPOffice.Manager.UserControls
                                         {
                                             li.SubItems.Add(LocalisedString.GetString("NONE"));
                                         }
+                                        else
+                                        {
+                                            li.SubItems.Add(ch.PAIName);
+                                        }
                                     }
                                     else
                                     {
@@ -1606,8 +1610,18 @@ namespace Galdevia.IPOffice.Manager.UserControls
                 ManagedSIPChannel ch = li.Tag as ManagedSIPChannel;
 
                 li.SubItems[1].Text = string.Format("{0}   {1}", Convert.ToString(ch.IncomingGroupID), Convert.ToString(ch.OutGoingGroupID));
-                li.SubItems[3].Text = ch.Name;
-                li.SubItems[4].Text = ch.Contact;
+                if (!Version10AndHigher())
+                {
+                    li.SubItems[2].Text = GetViaText();
+                    li.SubItems[3].Text = ch.Name;
+                    li.SubItems[4].Text = ch.Contact;
+                }
+                else
+                {
+                    ResetDisplayValue(ch);
+                    li.SubItems[2].Text = localUriDisplayValue;
+                    li.SubItems[3].Text = contactDIsplayValue;
+                }
 
                 //Checks for IPO version.
                 if (!Version10AndHigher())
