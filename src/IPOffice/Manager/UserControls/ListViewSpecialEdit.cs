@@ -244,9 +244,9 @@ namespace Galdevia.IPOffice.Manager.UserControls
         }
         protected override void btnRemove_Click(object sender, EventArgs e)
         {
-            // This disposes every entry in the list, not only the selected one, before the base
+            // This disposes only the selected entries before the base
             // handler removes the row.
-            foreach (ListViewItem item in lvEntries.Items)
+            foreach (ListViewItem item in lvEntries.SelectedItems)
             {
                 ManagedCfgSSSEntry entry = item.Tag as ManagedCfgSSSEntry;
                 if (entry != null)
