@@ -1075,7 +1075,7 @@ namespace Galdevia.IPOffice.Manager {
                 // cbAutoRecordOutbound
                 // 
                 resources.ApplyResources(this.cbAutoRecordOutbound, "cbAutoRecordOutbound");
-                this.cbAutoRecordOutbound.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.managedCfgUserBindingSource, "InboundAutoRecord", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+                this.cbAutoRecordOutbound.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.managedCfgUserBindingSource, "OutboundAutoRecord", true, global::System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
                 this.cbAutoRecordOutbound.DropDownStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
                 this.cbAutoRecordOutbound.FormattingEnabled = true;
                 this.cbAutoRecordOutbound.Name = "cbAutoRecordOutbound";
