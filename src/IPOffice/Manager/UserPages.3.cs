@@ -110,16 +110,16 @@ namespace Galdevia.IPOffice.Manager
                     }
                     else
                     {
-                        chkReplayAllRecordings.Enabled = false;
-                        chkReplayOwnRecording.Enabled = false;
-                        chkDownloadRecording.Enabled = false;
-
                         // Turning replay off also clears the dependent permissions and returns
                         // every chosen group to the available list, so no replay right is left
                         // behind once replay is disabled.
                         chkReplayAllRecordings.Checked = false;
                         chkReplayOwnRecording.Checked = false;
                         chkDownloadRecording.Checked = false;
+
+                        chkReplayAllRecordings.Enabled = false;
+                        chkReplayOwnRecording.Enabled = false;
+                        chkDownloadRecording.Enabled = false;
                         DisableWebSelfAdminGroupsGrid();
                     }
                 }
@@ -323,6 +323,7 @@ namespace Galdevia.IPOffice.Manager
                         bChecked = false;
 
                 }
+                IsDirty = true;
 
                 DataGridViewHeaderCell cell = dgHuntGroupMonitoring.Columns[0].HeaderCell;
 
