@@ -231,6 +231,8 @@ namespace Galdevia.IPOffice.Manager
                 {
                     if ( cbCSR.Conditon == null )
                     {
+                        timer.Stop();
+                        timer.Dispose();
                         return;
                     }
                     // Agent status is on with a Never condition. Unless the system supports CC
