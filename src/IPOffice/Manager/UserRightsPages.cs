@@ -52,7 +52,7 @@ namespace Galdevia.IPOffice.Manager
 
                 // Overwrites the record's name with the result of GetUniqueName over the system's
                 // existing restrictions.
-                string s = GetUniqueName(al, Name, "Restrictions");
+                string s = GetUniqueName(al, "Name", "Restrictions");
                 restrictions.Name = s;
                 TabControl1.SelectedIndex = 0;
             }
