@@ -649,6 +649,9 @@ namespace Galdevia.IPOffice.Manager
                 }
 
 
+                clonnedMorningTimeProfile = null;
+                clonnedAfternoonTimeProfile = null;
+                clonnedEveningTimeProfile = null;
                 // Each profile is found by its name built from the attendant number, e.g. "03"
                 // gives PEMorning3. The TextChanged handlers are detached while the stored times
                 // are shown, so that showing them does not replace the profile's time entry
@@ -852,10 +855,11 @@ namespace Galdevia.IPOffice.Manager
                 dgvKeyActions.Columns.Add(columnDestination);
 
                 // clonnedAAActions receives clones of the menu chosen by the radios. When none of
-                // the first three is checked, the attendant's own key actions are used.
+                // the first three is checked, or its profile is missing, the attendant's own key
+                // actions are used.
                 clonnedAAActions.Clear();
 
-                if (rdbMorning.Checked)
+                if (rdbMorning.Checked && clonnedMorningTimeProfile != null)
                 {
 
                     foreach (ManagedCfgAutoAttAction action in
@@ -864,7 +868,7 @@ namespace Galdevia.IPOffice.Manager
                         clonnedAAActions.Add(action.Clone());
                     }
                 }
-                else if (rdbAfternoon.Checked)
+                else if (rdbAfternoon.Checked && clonnedAfternoonTimeProfile != null)
                 {
                     foreach (ManagedCfgAutoAttAction action in
                      clonnedAfternoonTimeProfile.PartnerTimeProfile.KeyActions)
@@ -872,10 +876,17 @@ namespace Galdevia.IPOffice.Manager
                         clonnedAAActions.Add(action.Clone());
                     }
                 }
-                else if (rdbEvening.Checked)
+                else if (rdbEvening.Checked && clonnedEveningTimeProfile != null)
                 {
                     foreach (ManagedCfgAutoAttAction action in
                      clonnedEveningTimeProfile.PartnerTimeProfile.KeyActions)
+                    {
+                        clonnedAAActions.Add(action.Clone());
+                    }
+                }
+                else if (!Version61AndHigher)
+                {
+                    foreach (ManagedCfgAutoAttAction action in clonnedAA.KeyActions)
                     {
                         clonnedAAActions.Add(action.Clone());
                     }
