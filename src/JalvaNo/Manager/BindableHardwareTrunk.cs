@@ -31,6 +31,7 @@ namespace Galdevia.IPOffice.Manager
 
             // Only digital-family and analog lines get a picture; any other type leaves LineImage
             // null.
+            if (line.line_type != null)
             switch (line.line_type.line_type)
             {
                 case LineTypeInfo.BRI:
@@ -74,12 +75,12 @@ namespace Galdevia.IPOffice.Manager
 
             // BRI lines take their channel count from the owning HardwareTrunks control, not from
             // the line, so the parent passed in must be a HardwareTrunks or this cast throws.
-            NumberOfChannels = line.line_type.line_type == LineTypeInfo.BRI
+            NumberOfChannels = line.line_type != null && line.line_type.line_type == LineTypeInfo.BRI
                 ? ((HardwareTrunks)parentTaskControl).briChannelCount
                 : line.number_of_channels;
 
             // This will only effect cfglines that are also of LineSubType PRI
-            if (line.line_type.line_type == LineTypeInfo.PRI)
+            if (line.line_type != null && line.line_type.line_type == LineTypeInfo.PRI)
                 CRC = System.Convert.ToBoolean(line.crc);
 
             // Going through the setters copies these values back onto the same line, which leaves
