@@ -185,7 +185,7 @@ namespace Galdevia.IPOffice.Manager
                     ManagedCfgUser user = null;
                     ManagedCfgExtn extn = null;
 
-                    string[] splitLine = line.Split(',');
+                    string[] splitLine = line.Split(new string[] { delimiter }, StringSplitOptions.None);
                     bool isFiles = false;
 
                     //Only factory template should have 10 fields in .csv
