@@ -590,8 +590,8 @@ namespace Galdevia.IPOffice.Manager
                             ManagedRecord foundSystemRecord = null;
                             foreach (ManagedCfgLocation location in primaryLocations)
                             {
-                                // Locations are matched by Id here.
-                                if (location.Id == mcLocation.Id)
+                                // Locations are matched by Name here.
+                                if (location.Name.Equals(mcLocation.Name))
                                 {
                                     // its there, notOnPrimarySystem
                                     notOnPrimary = false;
@@ -1015,8 +1015,8 @@ namespace Galdevia.IPOffice.Manager
                             List<ManagedCfgLocation> primaryLocations = Utilities.PrimaryLocations();
                             foreach (ManagedCfgLocation loc in primaryLocations)
                             {
-                                // The report matched locations by Id, but this check matches them
-                                // by Name. A primary location with the same name blocks the add
+                                // The report matched locations by Name, and this check matches them
+                                // by Name too. A primary location with the same name blocks the add
                                 // even when its Id differs.
                                 if (loc.Name.Equals(location.Name))
                                 {
