@@ -298,7 +298,7 @@ namespace Galdevia.IPOffice.Manager
       // System record
       ManagedCfgE911System e911 = _mySystem.E911;
       e911.Enable              = chkbEnableE911.Checked;
-      e911.AlarmExtn           = cbAlarmStation.Text;
+      e911.AlarmExtn           = (cbAlarmStation.SelectedIndex == 0) ? "" : cbAlarmStation.Text;
       e911.AdjuntTrunks        = GetAdjunctTrunks();
 
       // The zone list held by the editor is the cloned list, and it is written back as a whole.
