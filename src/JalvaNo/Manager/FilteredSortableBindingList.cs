@@ -62,8 +62,14 @@ namespace Galdevia.IPOffice.Manager
             // ones fall back to comparing their ToString() text.
             int result;
 
+            // A null value sorts before any non-null value
+            if (xValue == null)
+            {
+                result = (yValue == null) ? 0 : -1;
+            }
+
             // If values implement IComparer
-            if (xValue is IComparable)
+            else if (xValue is IComparable)
             {
                 result = ((IComparable)xValue).CompareTo(yValue);
             }
