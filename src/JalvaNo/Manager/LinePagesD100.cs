@@ -843,7 +843,8 @@ namespace Galdevia.IPOffice.Manager
             
             // voipControl is updated with the display text of the selection, and the page is
             // marked dirty even when the record was not changed.
-            voipControl.toggleLinetypechangeforLD100(this.cmbLIineType.SelectedItem.ToString());
+            if (this.cmbLIineType.SelectedItem != null)
+                voipControl.toggleLinetypechangeforLD100(this.cmbLIineType.SelectedItem.ToString());
             IsDirty = true;
         }
 
