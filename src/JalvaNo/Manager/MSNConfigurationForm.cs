@@ -238,6 +238,14 @@ namespace Galdevia.IPOffice.Manager
 				msn = tbMSNDDI.Text;
 			}
 
+			foreach (char c in msn)
+			{
+				if (c < '0' || c > '9')
+				{
+					return;
+				}
+			}
+
 			//Clear out the text box
 			tbMSNDDI.Text = String.Empty;
 
