@@ -59,6 +59,8 @@ namespace Galdevia.IPOffice.Manager
 
             int small = vsb.SmallChange; // default is three
             // With row 2 first and SmallChange 3, the step shrinks to 2, so row 0 becomes first.
+            if (this.FirstDisplayedCell == null)
+                return;
             int firstdisplayed = this.FirstDisplayedCell.RowIndex;
 
             if (firstdisplayed > 0)         // if not at the beginning
@@ -77,6 +79,8 @@ namespace Galdevia.IPOffice.Manager
             int small = vsb.SmallChange; // default is three
             // Counts rows below the fully visible ones. With 20 rows, row 12 first and 6 visible,
             // the result is 2 and row 14 becomes first.
+            if (this.FirstDisplayedCell == null)
+                return;
             int lastdisplayed = this.Rows.Count - (this.FirstDisplayedCell.RowIndex + this.DisplayedRowCount(false));
 
             if (lastdisplayed > 0) {        // if not at the end
