@@ -303,7 +303,19 @@ namespace Galdevia.IPOffice.Manager
             this.btnOK.Enabled = true;
             btnCancel.Enabled = true;
             // This runs whether the worker finished or was cancelled.
-            this.DialogResult = DialogResult.OK;
+            if (e.Error != null)
+            {
+                UpgradeWiz.ShowMessageBox(this, e.Error.Message, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.DialogResult = DialogResult.Cancel;
+            }
+            else if (e.Cancelled)
+            {
+                this.DialogResult = DialogResult.Cancel;
+            }
+            else
+            {
+                this.DialogResult = DialogResult.OK;
+            }
         }
 
         void bwpRenumberExtensions_ProgressChanged(object sender, ProgressChangedEventArgs e)
