@@ -630,7 +630,7 @@ namespace Galdevia.IPOffice.Manager
                 // For the voicemail node feature, one leading and one trailing double quote are
                 // removed. Setting Text raises this event again, so repeated quotes are stripped
                 // too: "\"1234\"" becomes 1234.
-                if ( cbFeature.SelectedItem.ToString() == LocalisedString.GetString( "VOICEMAILNODE" ) )
+                if ( cbFeature.SelectedItem != null && cbFeature.SelectedItem.ToString() == LocalisedString.GetString( "VOICEMAILNODE" ) )
                 {
                     if ( tbTelephoneNum.Text.StartsWith( "\"" ) )
                     {
