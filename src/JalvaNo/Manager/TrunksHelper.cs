@@ -526,7 +526,7 @@ namespace Galdevia.IPOffice.Manager
                     {
                         if (((ManagedCfgAnalogueLine)line).LineAppearanceId != LineAppearanceID.ToString().PadLeft(2, str[0]))
                         {
-                            if (icr.LineGroupId == LineAppearanceID)
+                            if (icr.LineGroupId == LineAppearanceID && ((ManagedCfgAnalogueLine)line).LineAppearanceId != "")
                             {
                                 tempflag = true;
                                 temp = Convert.ToInt32(((ManagedCfgAnalogueLine)line).LineAppearanceId);
@@ -650,7 +650,7 @@ namespace Galdevia.IPOffice.Manager
                         {
                             if (channel.LineAppearanceID != LineAppearanceID.ToString().PadLeft(2, str[0]))
                             {
-                                if (icr.LineGroupId == LineAppearanceID)
+                                if (icr.LineGroupId == LineAppearanceID && channel.LineAppearanceID != "")
                                 {
                                     tempflag = true;
                                     temp = Convert.ToInt32(channel.LineAppearanceID);
@@ -761,7 +761,7 @@ namespace Galdevia.IPOffice.Manager
                                 {
                                     if (channel.LineAppearanceID != LineAppearanceID.ToString().PadLeft(2, str[0]))
                                     {
-                                        if (icr.LineGroupId == LineAppearanceID)
+                                        if (icr.LineGroupId == LineAppearanceID && channel.LineAppearanceID != "")
                                         {
                                             tempflag = true;
                                             temp = Convert.ToInt32(channel.LineAppearanceID);
@@ -868,7 +868,7 @@ namespace Galdevia.IPOffice.Manager
                             {
                                 if (channel.LineAppearanceID != LineAppearanceID.ToString().PadLeft(2, str[0]))
                                 {
-                                    if (icr.LineGroupId == LineAppearanceID)
+                                    if (icr.LineGroupId == LineAppearanceID && channel.LineAppearanceID != "")
                                     {
                                         tempflag = true;
                                         temp = Convert.ToInt32(channel.LineAppearanceID);
@@ -953,7 +953,7 @@ namespace Galdevia.IPOffice.Manager
                                 {
                                     if (channel.LineAppearanceID != LineAppearanceID.ToString().PadLeft(2, str[0]))
                                     {
-                                        if (icr.LineGroupId == LineAppearanceID)
+                                        if (icr.LineGroupId == LineAppearanceID && channel.LineAppearanceID != "")
                                         {
                                             tempflag = true;
                                             temp = Convert.ToInt32(channel.LineAppearanceID);
@@ -1062,7 +1062,7 @@ namespace Galdevia.IPOffice.Manager
                                 {
                                     if (channel.LineAppearanceID != LineAppearanceID.ToString().PadLeft(2, str[0]))
                                     {
-                                        if (icr.LineGroupId == LineAppearanceID)
+                                        if (icr.LineGroupId == LineAppearanceID && channel.LineAppearanceID != "")
                                         {
                                             tempflag = true;
                                             temp = Convert.ToInt32(channel.LineAppearanceID);
