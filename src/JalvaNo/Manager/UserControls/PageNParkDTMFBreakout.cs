@@ -1150,31 +1150,30 @@ namespace Galdevia.IPOffice.Manager.UserControls
             {
               if (cbBreakoutNumber.Name == "cbBreakoutNumber1Edit")
               {
-                // The user's stored value is compared with the localised label, while the load and
-                // save paths store and compare the untranslated "Park & Page" constant, so the two
-                // agree only where the localised text equals that constant.
-                if (managedCfgUser.VoicemailReception1 == this._mStrParkNPageLocalised)
+                // The user's stored value is compared with the untranslated "Park & Page" constant,
+                // which is what the load and save paths store and compare.
+                if (managedCfgUser.VoicemailReception1 == this._mStrParkNPage)
                 {
                   ManagedCfgUser user = (ManagedCfgUser)managedCfgUser.Clone();
-                  user.VoicemailReception1 = this._mStrSystemDefaultLocalised;
+                  user.VoicemailReception1 = string.Empty;
                   user.Update();
                 }
               }
               else if (cbBreakoutNumber.Name == "cbBreakoutNumber2Edit")
               {
-                if (managedCfgUser.VoicemailReception2 == this._mStrParkNPageLocalised)
+                if (managedCfgUser.VoicemailReception2 == this._mStrParkNPage)
                 {
                   ManagedCfgUser user = (ManagedCfgUser)managedCfgUser.Clone();
-                  user.VoicemailReception2 = this._mStrSystemDefaultLocalised;
+                  user.VoicemailReception2 = string.Empty;
                   user.Update();
                 }
               }
               else if (cbBreakoutNumber.Name == "cbBreakoutNumber3Edit")
               {
-                if (managedCfgUser.VoicemailReception3 == this._mStrParkNPageLocalised)
+                if (managedCfgUser.VoicemailReception3 == this._mStrParkNPage)
                 {
                   ManagedCfgUser user = (ManagedCfgUser)managedCfgUser.Clone();
-                  user.VoicemailReception3 = this._mStrSystemDefaultLocalised;
+                  user.VoicemailReception3 = string.Empty;
                   user.Update();
                 }
               }
@@ -1185,19 +1184,19 @@ namespace Galdevia.IPOffice.Manager.UserControls
           foreach (ManagedCfgUserRights managedCfgUserRights in MainForm.Instance.CurrentSystem.UserRestrictions())
           {
             ManagedCfgUserRights user = (ManagedCfgUserRights)managedCfgUserRights.Clone();
-            if (cbBreakoutNumber.Name == "cbBreakoutNumber1Edit" && user.VoicemailReception == this._mStrParkNPageLocalised)
+            if (cbBreakoutNumber.Name == "cbBreakoutNumber1Edit" && user.VoicemailReception == this._mStrParkNPage)
             {
-              user.VoicemailReception = this._mStrSystemDefaultLocalised;
+              user.VoicemailReception = string.Empty;
               user.Update();
             }
-            if (cbBreakoutNumber.Name == "cbBreakoutNumber2Edit" && user.VoicemailReception2 == this._mStrParkNPageLocalised)
+            if (cbBreakoutNumber.Name == "cbBreakoutNumber2Edit" && user.VoicemailReception2 == this._mStrParkNPage)
             {
-              user.VoicemailReception2 = this._mStrSystemDefaultLocalised;
+              user.VoicemailReception2 = string.Empty;
               user.Update();
             }
-            if (cbBreakoutNumber.Name == "cbBreakoutNumber3Edit" && user.VoicemailReception3 == this._mStrParkNPageLocalised)
+            if (cbBreakoutNumber.Name == "cbBreakoutNumber3Edit" && user.VoicemailReception3 == this._mStrParkNPage)
             {
-              user.VoicemailReception3 = this._mStrSystemDefaultLocalised;
+              user.VoicemailReception3 = string.Empty;
               user.Update();
             }
           }
