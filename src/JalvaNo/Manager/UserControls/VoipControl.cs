@@ -258,7 +258,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
 
                 EnableForceDirectMedia();
 
-                if (_mySystem.Version10AndHigher)
+                if (_mySystem != null && _mySystem.Version10AndHigher)
                 {
                     if (_mySystem != null &&
                         ((voipType == VoipType.VOIP_LINE_SIP && _mySystem.IP500V2Platform) || voipType == VoipType.VOIP_LINE_SM || (_mySystem.Version11p1Fp2AndHigher && voipType == VoipType.VOIP_LINE_MSTEAM) || voipType == VoipType.VOIP_LINE_AXP))
@@ -316,7 +316,7 @@ namespace Galdevia.IPOffice.Manager.UserControls
             this.cbLocation.SelectedIndexChanged += new System.EventHandler(this.cbLocation_SelectedIndexChanged);
 
             // Get the parent control.
-            if (_parentCtrl == null && Parent.Name != "VoIPTabTemplate")
+            if (_parentCtrl == null && Parent != null && Parent.Name != "VoIPTabTemplate")
             {
                 // Walks up to the child of the first DetailsPaneBase ancestor and caches that
                 // pane's DetailsControl, so later calls skip the walk.
