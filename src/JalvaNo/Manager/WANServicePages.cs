@@ -125,6 +125,7 @@ namespace Galdevia.IPOffice.Manager
             // previous service's records.
             this.cloned_ras = (ManagedCfgRAS)null;
             this.cloned_user = (ManagedCfgUser)null;
+            this.listViewItemEdit1.Items.Clear();
             // A new service has no stored user or RAS yet; those are created in btnOK_Click.
             if (this._currentRecord != null && this.RecStatus != RecordStatus.New)
             {
