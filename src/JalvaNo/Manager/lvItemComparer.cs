@@ -82,9 +82,9 @@ namespace Galdevia.IPOffice.Manager
           Int64 valChanging64 = Convert.ToInt64(entryChanging.SubItems[col].Text) - Convert.ToInt64(
                       entryCompared.SubItems[col].Text);
 
-          if (valChanging64 < Int32.MinValue)
+          if (valChanging64 <= Int32.MinValue)
           {
-            returnVal = Int32.MinValue;
+            returnVal = -Int32.MaxValue;
           }
           else if (valChanging64 > Int32.MaxValue)
           {
