@@ -9,7 +9,7 @@ namespace Shell32
     /// Late-bound Shell32 Folder; DispIds must match the shell automation interface, since calls go
     /// by dispatch ID.
     /// </summary>
-    [ComImport, Guid("BBCBDE60-C3FF-11CE-8350-444553540000"), DefaultMemberAttribute("Title")]
+    [ComImport, Guid("BBCBDE60-C3FF-11CE-8350-444553540000"), DefaultMemberAttribute("Title"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface Folder
     {
         [DispId(1610743812)]
@@ -22,7 +22,7 @@ namespace Shell32
         void CopyHere([In, MarshalAs(UnmanagedType.Struct)] object vItem, [In, Optional, MarshalAs(UnmanagedType.Struct)] object vOptions);
     }
 
-    [ComImport, Guid("744129E0-CBE5-11CE-8350-444553540000")]
+    [ComImport, Guid("744129E0-CBE5-11CE-8350-444553540000"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface FolderItems : IEnumerable
     {
         int Count { [DispId(1610743808)] get; }
