@@ -274,6 +274,7 @@ buttonIndex++;
 }
 
 Point[] sort = new Point[al.Count];
+int sortIndex = 0;
 
 if (hasLabelNumbering)
 {
@@ -300,7 +301,8 @@ foreach (Point point in pointsToCheck)
 {
 al.Remove(point);
 }
-sort = sortPoints(pointsToCheck);
+sortPoints(pointsToCheck).CopyTo(sort, sortIndex);
+sortIndex += pointsToCheck.Count;
 }
 }
 else
