@@ -759,7 +759,8 @@ namespace Galdevia.IPOffice.Manager
                     else
                     {
                         PartialTemplateCheckBox.Checked = false;
-                        EnablePage(Details.TemplateTabPage, false);
+                        if (Details != null)
+                            EnablePage(Details.TemplateTabPage, false);
                     }
                 }
                 PartialTemplateCBEvent(false);
