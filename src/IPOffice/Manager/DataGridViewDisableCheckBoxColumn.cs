@@ -32,7 +32,7 @@ namespace Galdevia.IPOffice.Manager
                 if (value != enabledValue)
                 {
                     enabledValue = value;
-                    if (Visible)
+                    if (DataGridView != null && Visible)
                     {
                         // Force a repaint
                         DataGridView.InvalidateCell(this);
