@@ -920,7 +920,7 @@ namespace Galdevia.IPOffice.Manager
                             // AdminState follows the order of the PRI type items: 1 is in service,
                             // 2 is out of service, 3 is maintenance. Out-of-service channels hold
                             // no route and take no slot.
-                            if (tmpPRIChannel.AdminState != Convert.ToByte(2))
+                            if (tmpPRIChannel.AdminState != Convert.ToByte(2) && tmpPRIChannel.LineAppearanceID != "")
                             {
                                 // A channel already holding its slot keeps it and uses it up.
                                 if (tmpPRIChannel.LineAppearanceID == iCount.ToString())
@@ -998,7 +998,7 @@ namespace Galdevia.IPOffice.Manager
                             // A T1 channel counts as out of service when its type text equals the
                             // localised OUTOFSERVICE string, so the trunk type names and the
                             // localised strings must stay in step.
-                            if (tmpT1Channel.T1Type.ToString() != LocalisedString.GetString("OUTOFSERVICE"))
+                            if (tmpT1Channel.T1Type.ToString() != LocalisedString.GetString("OUTOFSERVICE") && tmpT1Channel.LineAppearanceID != "")
                             {
                                 if (tmpT1Channel.LineAppearanceID == iCount.ToString())
                                 {
