@@ -238,6 +238,18 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void AdvancedSettingsLeavesTheChannelsOfASipTrunk()
+        {
+            ManagedCfgSIPLine sip = (ManagedCfgSIPLine)system.NewItem(ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.LineSIP);
+            sip.line_number = 17;
+            sip.Channels.Add(new ManagedSIPChannel { AppearanceId = "1" });
+            OpenSetup(typeof(UsersSetup));
+            OpenTask(typeof(AdvancedSettings));
+            Assert.IsType<AdvancedSettings>(TaskController.Instance.TaskPane.TaskControl);
+            Assert.Single(sip.Channels);
+        }
+
+        [Fact]
         public void AnAnalogueTrunkIsListedAndItsEditReachesTheLineBesideASipLine()
         {
             system.Add(new ManagedCfgAnalogueLine { line_number = 1 });
