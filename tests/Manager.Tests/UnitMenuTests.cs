@@ -278,6 +278,28 @@ namespace Manager.Tests
         }
     
         [Fact]
+        public void TheAuditTrailShowsTheRecordOfTheRowSelectedAfterSkippedFailures()
+        {
+            Receive("Site1", system =>
+            {
+                system.Add(new ManagedCfgAudit { Name = "Eve", Outcome = "Failure", IsLastFailureAccess = true });
+                system.Add(new ManagedCfgAudit { Name = "Eve", Outcome = "Failure", IsLastFailureAccess = true });
+                system.Add(new ManagedCfgAudit { Name = "Bob", AccessType = "Configuration", Outcome = "Success" });
+            });
+            string shown = null;
+            WhenShown<AuditTrailDlgForm>(dialog =>
+            {
+                ListView audits = dialog.Controls.Find("AuditsLV", true).OfType<ListView>().Single();
+                audits.SelectedItems.Clear();
+                audits.Items[1].Selected = true;
+                shown = dialog.Controls.Find("UserNameTB", true).Single().Text;
+                dialog.Close();
+            });
+            Menu("auditTrailToolStripMenuItem_Click");
+            Assert.Equal("Bob", shown);
+        }
+    
+        [Fact]
         public void UploadMenusSendTheChosenFileIntoTheirFolderOnTheUnit()
         {
             string file = Path.Combine(Path.GetTempPath(), "unit-upload.bin");
