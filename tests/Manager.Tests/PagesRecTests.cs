@@ -335,5 +335,23 @@ namespace Manager.Tests
                 Assert.Same(kept, Assert.Single(form.CurrentSystem.E911Zones()));
             });
         }
+
+        [Fact]
+        public void AnEditInTheLocationPagesGridReachesTheRecord()
+        {
+            var saved = new ManagedCfgSystem { Name = "Site1" };
+            ((ManagedCfgLocation)saved.NewItem(RecordType.Location)).Name = "North";
+            WithOpenedConfiguration(saved, form =>
+            {
+                ManagedCfgLocation location = form.CurrentSystem.ManagedList(RecordType.Location).Cast<ManagedCfgLocation>().Single();
+                DetailsPaneBase page = Display(form, location);
+                PropertyGrid grid = All(page.DetailsControl).OfType<PropertyGrid>().Single();
+                ManagedCfgLocation shown = Assert.IsType<ManagedCfgLocation>(grid.SelectedObject);
+                Assert.Equal("North", shown.Name);
+                shown.Name = "South";
+                page.btnOK_Click(page, EventArgs.Empty);
+                Assert.Equal("South", location.Name);
+            });
+        }
     }
 }
