@@ -250,6 +250,28 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void ADndExceptionTypedIntoTheNewRowOfASortedListIsKept()
+        {
+            ManagedCfgUser alice = system.Users().Cast<ManagedCfgUser>().Single(u => u.Name == "Alice");
+            OpenSetup(typeof(UsersSetup));
+            OpenTask(typeof(DoNotDisturbExceptionList));
+            Control page = TaskController.Instance.TaskPane.TaskControl;
+            ComboBox user = (ComboBox)page.Controls.Find("comboBoxSelectUser", true).Single();
+            user.SelectedItem = user.Items.Cast<object>().Single(i => i.ToString().StartsWith("301::"));
+            DataGridView exceptions = (DataGridView)page.Controls.Find("dgvDnDExceptionList", true).Single();
+            ToolStripItem add = All(page).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == "Add");
+            exceptions.Rows[0].Cells[0].Value = "5551234";
+            add.PerformClick();
+
+            // Sorted by number, highest first, the new row comes first: the number typed there is added.
+            exceptions.Sort(exceptions.Columns["colTelephoneNumber"], System.ComponentModel.ListSortDirection.Descending);
+            exceptions.Rows[0].Cells[0].Value = "1112222";
+            add.PerformClick();
+            Click(PaneButton("btnSave"));
+            Assert.Equal(new[] { "1112222", "5551234" }, alice.DNDExceptions.Cast<string>().OrderBy(n => n));
+        }
+
+        [Fact]
         public void AnAnalogueTrunkIsListedAndItsEditReachesTheLineBesideASipLine()
         {
             system.Add(new ManagedCfgAnalogueLine { line_number = 1 });
