@@ -272,6 +272,22 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void AnAllowedListOpenedFromTheEmergencyViewTakesTheUserAdded()
+        {
+            ManagedCfgUser alice = system.Users().Cast<ManagedCfgUser>().Single(u => u.Name == "Alice");
+            system.PartnerEmulation.EmergencyList[0] = "911";
+            OpenTask(typeof(ListManagement));
+            ListManagement page = (ListManagement)TaskController.Instance.TaskPane.TaskControl;
+            typeof(ListManagement).GetMethod("linkLabelEmergency_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, null });
+            page.CurrentRecord = new CurrentRecordInfo { CustomType = CustomType.AllowedList, PropertyInfo = new Dictionary<string, string> { { "1", "3" } } };
+            ListView available = (ListView)page.Controls.Find("lvAvailableUsers", true).Single();
+            available.Items.Cast<ListViewItem>().Single(i => i.Text.StartsWith("301")).Selected = true;
+            Click((Button)page.Controls.Find("btnAdd", true).Single());
+            Click(PaneButton("btnSave"));
+            Assert.Equal(new[] { 3 }, alice.PartnerUser.GetAllowedListsForUser().Cast<int>());
+        }
+
+        [Fact]
         public void AnAnalogueTrunkIsListedAndItsEditReachesTheLineBesideASipLine()
         {
             system.Add(new ManagedCfgAnalogueLine { line_number = 1 });
