@@ -49,6 +49,7 @@ namespace Manager.Tests
                 ComboBox controlUnit = (ComboBox)find("ControlUnitComboBox");
                 controlUnit.SelectedItem = controlUnit.Items.Cast<ControlUnitInfo>().Single(c => c.controlUnitEnum == Hardware.ControlUnitEnum.IP500V2);
                 ((ComboBox)find("Slot1ComboBox")).SelectedItem = new ExpansionModule(Hardware.ExpModuleEnum.DS16);
+                ((ComboBox)find("Slot2ComboBox")).SelectedItem = new ExpansionModule(Hardware.ExpModuleEnum.ATM16);
                 ((ComboBox)find("Slot0ExtnCB")).SelectedItem = "IP500 Phone 8";
                 ((ComboBox)find("cmbLocale")).SelectedItem = "English (United Kingdom)";
                 Button ok = (Button)find("btnOk");
@@ -70,6 +71,8 @@ namespace Manager.Tests
                 Assert.Equal(24, created.Extensions().Count);
                 Assert.Equal(8, created.Extensions().Cast<ManagedCfgExtn>().Count(e => e.Module == "BP1" && e.TypeInfo.Type == ExtnType.Analog));
                 Assert.All(created.Extensions().Cast<ManagedCfgExtn>(), e => Assert.NotNull(created.GetUserRecordByExtn(e.Extn)));
+                // The ATM16 module brings 16 analogue trunks.
+                Assert.Equal(16, created.Lines().Cast<ManagedCfgLine>().Count(l => l.line_type.line_type == LineTypeInfo.AnalogTrunk));
                 TreeNode systemNode = Assert.Single(form.StandardView.TreeView.CurrentTree.Nodes.Cast<TreeNode>());
                 Assert.Equal("000000000000", systemNode.Text);
                 Assert.Equal(created.Name, Assert.Single(((ListView)form.StandardView.TreeView.Entries.Controls.Find("lvEntries", true).Single()).Items.Cast<ListViewItem>()).Text);
