@@ -333,6 +333,22 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void AnAttendantWithoutItsTimeProfilesIsLockedAfterOneThatHasThem()
+        {
+            // The new configuration's attendant 1 has its morning, afternoon and evening profiles; attendant 2 has none.
+            ManagedCfgAutoAttendant second = (ManagedCfgAutoAttendant)system.NewItem(ManagedRecord.ManagedRecordType.rtAutoAttend);
+            second.Name = "PEAA2";
+            second.AANumber = "02";
+            OpenSetup(typeof(AutoAttendantSetup));
+            Control page = TaskController.Instance.TaskPane.TaskControl;
+            Control panel = page.Controls.Find("tblPanelMain", true).Single();
+            Assert.True(panel.Enabled);
+
+            ((ComboBox)page.Controls.Find("cmbAA", true).Single()).SelectedIndex = 1;
+            Assert.False(panel.Enabled);
+        }
+
+        [Fact]
         public void ASecondFileOpenedInTheWindowShowsItsTasksInAdminTasks()
         {
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".cfg");
