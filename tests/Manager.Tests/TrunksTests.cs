@@ -29,5 +29,23 @@ namespace Manager.Tests
             Assert.Equal("08", outOfService.LineAppearanceID);
             Assert.Equal(8, route8.LineGroupId);
         }
+
+        [Fact]
+        public void AnalogueRenumberingPassesOverALineWithoutAnIdAndRenumbersTheNextLine()
+        {
+            var noId = new ManagedCfgAnalogueLine();
+            var line9 = new ManagedCfgAnalogueLine { LineAppearanceId = "09" };
+            var route5 = new ManagedCfgInCallRoute { LineGroupId = 5 };
+            var route9 = new ManagedCfgInCallRoute { LineGroupId = 9 };
+            var lines = new ArrayList { noId, line9 };
+            var routes = new ArrayList { route5, route9 };
+            int start = 5, bri = 0, t1 = 0, pri30 = 0, pri = 0, sip = 0;
+
+            TrunksHelper.RenumberAnalogueICR(ref start, ref bri, ref t1, ref pri30, ref pri, ref sip, ref lines, ref routes, 21504);
+
+            Assert.Equal("", noId.LineAppearanceId);
+            Assert.Equal("05", line9.LineAppearanceId);
+            Assert.Equal(5, route9.LineGroupId);
+        }
     }
 }
