@@ -433,6 +433,39 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void UpdatingThePrimaryKeepsALocationThatALinkedSystemHoldsUnderAnotherId()
+        {
+            string expansion = Path.Combine(Path.GetTempPath(), "a" + Path.GetRandomFileName() + ".cfg");
+            string primary = Path.Combine(Path.GetTempPath(), "b" + Path.GetRandomFileName() + ".cfg");
+            ManagedCfgSystem saved = new ManagedCfgSystem { Name = "Expansion", IsPrimaryServer = false };
+            ManagedCfgLocation location = (ManagedCfgLocation)saved.NewItem(ManagedRecord.ManagedRecordType.Location);
+            location.Name = "HQ";
+            location.Id = 2;
+            saved.SaveConfigFile(expansion);
+            saved = new ManagedCfgSystem { Name = "Primary", IsPrimaryServer = true };
+            location = (ManagedCfgLocation)saved.NewItem(ManagedRecord.ManagedRecordType.Location);
+            location.Name = "HQ";
+            location.Id = 1;
+            saved.SaveConfigFile(primary);
+            MainForm form = Program.CreateMainForm(new string[0]);
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                WithDialogs(() => ClickMenu(form, "openFileSetMenuItem"), d => TypeFileName(d, "\"" + expansion + "\" \"" + primary + "\""),
+                    report => AllControls(report).OfType<Button>().Single(b => b.Name == "btnUpdate").PerformClick());
+                Assert.Equal(new[] { "HQ" }, form.Systems.Single(s => s.Name == "Primary").Locations().Cast<ManagedCfgLocation>().Select(l => l.Name));
+            }
+            finally
+            {
+                form.Close();
+                form.Dispose();
+                File.Delete(expansion);
+                File.Delete(primary);
+            }
+        }
+
+        [Fact]
         public void OpenFileSetListsThePrimaryServerFirst()
         {
             string expansion = Path.Combine(Path.GetTempPath(), "a" + Path.GetRandomFileName() + ".cfg");
