@@ -238,6 +238,48 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void AnAlternateRoutesDialShortCodeEditedInItsDialogKeepsItsFeature()
+        {
+            var saved = new ManagedCfgSystem { Name = "Site1" };
+            var route = (ManagedCfgARS)saved.NewItem(RecordType.ARSRecord);
+            route.Name = "Main";
+            route.Id = 50;
+            route.in_service = true;
+            route.ShortCodeList.Add(new ManagedCfgShortCode(saved, route) { Code = "9N", TelephoneNumber = "N", Feature = new ManagedFeatureId(ShortCodeFeature.Dial) });
+
+            WithOpenedConfiguration(saved, form =>
+            {
+                ManagedCfgARS opened = (ManagedCfgARS)Assert.Single(form.CurrentSystem.ManagedList(RecordType.ARSRecord));
+                DetailsPaneBase details = Display(form, opened);
+                ListViewShortCodeEdit codes = All(details.DetailsControl).OfType<ListViewShortCodeEdit>().Single();
+                ListView list = All(codes).OfType<ListView>().Single();
+                list.Items.Cast<ListViewItem>().Single(i => i.Text == "9N").Selected = true;
+                Application.DoEvents();
+                bool shown = false;
+                EventHandler idle = null;
+                idle = (sender, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is ShortCodeEditDlg);
+                    if (dialog != null)
+                    {
+                        Application.Idle -= idle;
+                        shown = true;
+                        ((Button)All(dialog).Single(c => c.Name == "btnOK")).PerformClick();
+                    }
+                };
+                Application.Idle += idle;
+                Button edit = (Button)All(codes).Single(c => c.Name == "btnEdit");
+                Assert.True(edit.Enabled);
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(edit, new object[] { EventArgs.Empty });
+                Application.Idle -= idle;
+                Assert.True(shown);
+                details.btnOK_Click(details, EventArgs.Empty);
+                ManagedCfgShortCode code = opened.ShortCodeList.Cast<ManagedCfgShortCode>().Single(c => c.Code == "9N");
+                Assert.Equal(ShortCodeFeature.Dial, code.Feature.featureId);
+            });
+        }
+
+        [Fact]
         public void NewOffersTheKindsOfItsRecordTypeAndTheNewRecordsPageKeepsWhatIsTyped()
         {
             WithOpenedConfiguration(new ManagedCfgSystem { Name = "Site1" }, form =>
