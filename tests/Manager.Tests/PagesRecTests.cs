@@ -280,6 +280,28 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void ATimeProfileEntryEditedOnItsPageIsKeptAsSavedOnCancel()
+        {
+            var saved = new ManagedCfgSystem { Name = "Site1" };
+            var profile = (ManagedCfgTimeProfile)saved.NewItem(RecordType.TimeProfile);
+            profile.Name = "Nights";
+            profile.TimeEntries.Add(new ManagedCfgTimeEntry(profile) { TimeEntryFormat = ManagedTimeEntryFormat.WeeklyBased });
+
+            WithOpenedConfiguration(saved, form =>
+            {
+                ManagedCfgTimeProfile opened = (ManagedCfgTimeProfile)Assert.Single(form.CurrentSystem.ManagedList(RecordType.TimeProfile));
+                DetailsPaneBase details = Display(form, opened);
+                CheckBox monday = (CheckBox)All(details.DetailsControl).Single(c => c.Name == "chkMonday");
+                Assert.False(monday.Checked);
+                // A click, as the user makes it, ticks Monday for the entry.
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(monday, new object[] { EventArgs.Empty });
+                Assert.True(monday.Checked);
+                details.btnCancel_Click(details, EventArgs.Empty);
+                Assert.False(((ManagedCfgTimeEntry)Assert.Single(opened.TimeEntries)).MondaySelected);
+            });
+        }
+
+        [Fact]
         public void NewOffersTheKindsOfItsRecordTypeAndTheNewRecordsPageKeepsWhatIsTyped()
         {
             WithOpenedConfiguration(new ManagedCfgSystem { Name = "Site1" }, form =>
