@@ -238,6 +238,56 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void AdvancedSettingsLeavesTheChannelsOfASipTrunk()
+        {
+            ManagedCfgSIPLine sip = (ManagedCfgSIPLine)system.NewItem(ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.LineSIP);
+            sip.line_number = 17;
+            sip.Channels.Add(new ManagedSIPChannel { AppearanceId = "1" });
+            OpenSetup(typeof(UsersSetup));
+            OpenTask(typeof(AdvancedSettings));
+            Assert.IsType<AdvancedSettings>(TaskController.Instance.TaskPane.TaskControl);
+            Assert.Single(sip.Channels);
+        }
+
+        [Fact]
+        public void ADndExceptionTypedIntoTheNewRowOfASortedListIsKept()
+        {
+            ManagedCfgUser alice = system.Users().Cast<ManagedCfgUser>().Single(u => u.Name == "Alice");
+            OpenSetup(typeof(UsersSetup));
+            OpenTask(typeof(DoNotDisturbExceptionList));
+            Control page = TaskController.Instance.TaskPane.TaskControl;
+            ComboBox user = (ComboBox)page.Controls.Find("comboBoxSelectUser", true).Single();
+            user.SelectedItem = user.Items.Cast<object>().Single(i => i.ToString().StartsWith("301::"));
+            DataGridView exceptions = (DataGridView)page.Controls.Find("dgvDnDExceptionList", true).Single();
+            ToolStripItem add = All(page).OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == "Add");
+            exceptions.Rows[0].Cells[0].Value = "5551234";
+            add.PerformClick();
+
+            // Sorted by number, highest first, the new row comes first: the number typed there is added.
+            exceptions.Sort(exceptions.Columns["colTelephoneNumber"], System.ComponentModel.ListSortDirection.Descending);
+            exceptions.Rows[0].Cells[0].Value = "1112222";
+            add.PerformClick();
+            Click(PaneButton("btnSave"));
+            Assert.Equal(new[] { "1112222", "5551234" }, alice.DNDExceptions.Cast<string>().OrderBy(n => n));
+        }
+
+        [Fact]
+        public void AnAllowedListOpenedFromTheEmergencyViewTakesTheUserAdded()
+        {
+            ManagedCfgUser alice = system.Users().Cast<ManagedCfgUser>().Single(u => u.Name == "Alice");
+            system.PartnerEmulation.EmergencyList[0] = "911";
+            OpenTask(typeof(ListManagement));
+            ListManagement page = (ListManagement)TaskController.Instance.TaskPane.TaskControl;
+            typeof(ListManagement).GetMethod("linkLabelEmergency_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, null });
+            page.CurrentRecord = new CurrentRecordInfo { CustomType = CustomType.AllowedList, PropertyInfo = new Dictionary<string, string> { { "1", "3" } } };
+            ListView available = (ListView)page.Controls.Find("lvAvailableUsers", true).Single();
+            available.Items.Cast<ListViewItem>().Single(i => i.Text.StartsWith("301")).Selected = true;
+            Click((Button)page.Controls.Find("btnAdd", true).Single());
+            Click(PaneButton("btnSave"));
+            Assert.Equal(new[] { 3 }, alice.PartnerUser.GetAllowedListsForUser().Cast<int>());
+        }
+
+        [Fact]
         public void AnAnalogueTrunkIsListedAndItsEditReachesTheLineBesideASipLine()
         {
             system.Add(new ManagedCfgAnalogueLine { line_number = 1 });
@@ -280,6 +330,22 @@ namespace Manager.Tests
             ManagedCfgUser user = system.Users().Cast<ManagedCfgUser>().Single(u => u.Extn == "201");
             Assert.True(user.IdleLinePreference);
             Assert.Equal("a=", user.InitializeIdlePos());
+        }
+
+        [Fact]
+        public void AnAttendantWithoutItsTimeProfilesIsLockedAfterOneThatHasThem()
+        {
+            // The new configuration's attendant 1 has its morning, afternoon and evening profiles; attendant 2 has none.
+            ManagedCfgAutoAttendant second = (ManagedCfgAutoAttendant)system.NewItem(ManagedRecord.ManagedRecordType.rtAutoAttend);
+            second.Name = "PEAA2";
+            second.AANumber = "02";
+            OpenSetup(typeof(AutoAttendantSetup));
+            Control page = TaskController.Instance.TaskPane.TaskControl;
+            Control panel = page.Controls.Find("tblPanelMain", true).Single();
+            Assert.True(panel.Enabled);
+
+            ((ComboBox)page.Controls.Find("cmbAA", true).Single()).SelectedIndex = 1;
+            Assert.False(panel.Enabled);
         }
 
         [Fact]

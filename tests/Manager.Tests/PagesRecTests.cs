@@ -238,6 +238,70 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void AnAlternateRoutesDialShortCodeEditedInItsDialogKeepsItsFeature()
+        {
+            var saved = new ManagedCfgSystem { Name = "Site1" };
+            var route = (ManagedCfgARS)saved.NewItem(RecordType.ARSRecord);
+            route.Name = "Main";
+            route.Id = 50;
+            route.in_service = true;
+            route.ShortCodeList.Add(new ManagedCfgShortCode(saved, route) { Code = "9N", TelephoneNumber = "N", Feature = new ManagedFeatureId(ShortCodeFeature.Dial) });
+
+            WithOpenedConfiguration(saved, form =>
+            {
+                ManagedCfgARS opened = (ManagedCfgARS)Assert.Single(form.CurrentSystem.ManagedList(RecordType.ARSRecord));
+                DetailsPaneBase details = Display(form, opened);
+                ListViewShortCodeEdit codes = All(details.DetailsControl).OfType<ListViewShortCodeEdit>().Single();
+                ListView list = All(codes).OfType<ListView>().Single();
+                list.Items.Cast<ListViewItem>().Single(i => i.Text == "9N").Selected = true;
+                Application.DoEvents();
+                bool shown = false;
+                EventHandler idle = null;
+                idle = (sender, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is ShortCodeEditDlg);
+                    if (dialog != null)
+                    {
+                        Application.Idle -= idle;
+                        shown = true;
+                        ((Button)All(dialog).Single(c => c.Name == "btnOK")).PerformClick();
+                    }
+                };
+                Application.Idle += idle;
+                Button edit = (Button)All(codes).Single(c => c.Name == "btnEdit");
+                Assert.True(edit.Enabled);
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(edit, new object[] { EventArgs.Empty });
+                Application.Idle -= idle;
+                Assert.True(shown);
+                details.btnOK_Click(details, EventArgs.Empty);
+                ManagedCfgShortCode code = opened.ShortCodeList.Cast<ManagedCfgShortCode>().Single(c => c.Code == "9N");
+                Assert.Equal(ShortCodeFeature.Dial, code.Feature.featureId);
+            });
+        }
+
+        [Fact]
+        public void ATimeProfileEntryEditedOnItsPageIsKeptAsSavedOnCancel()
+        {
+            var saved = new ManagedCfgSystem { Name = "Site1" };
+            var profile = (ManagedCfgTimeProfile)saved.NewItem(RecordType.TimeProfile);
+            profile.Name = "Nights";
+            profile.TimeEntries.Add(new ManagedCfgTimeEntry(profile) { TimeEntryFormat = ManagedTimeEntryFormat.WeeklyBased });
+
+            WithOpenedConfiguration(saved, form =>
+            {
+                ManagedCfgTimeProfile opened = (ManagedCfgTimeProfile)Assert.Single(form.CurrentSystem.ManagedList(RecordType.TimeProfile));
+                DetailsPaneBase details = Display(form, opened);
+                CheckBox monday = (CheckBox)All(details.DetailsControl).Single(c => c.Name == "chkMonday");
+                Assert.False(monday.Checked);
+                // A click, as the user makes it, ticks Monday for the entry.
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(monday, new object[] { EventArgs.Empty });
+                Assert.True(monday.Checked);
+                details.btnCancel_Click(details, EventArgs.Empty);
+                Assert.False(((ManagedCfgTimeEntry)Assert.Single(opened.TimeEntries)).MondaySelected);
+            });
+        }
+
+        [Fact]
         public void NewOffersTheKindsOfItsRecordTypeAndTheNewRecordsPageKeepsWhatIsTyped()
         {
             WithOpenedConfiguration(new ManagedCfgSystem { Name = "Site1" }, form =>
@@ -333,6 +397,24 @@ namespace Manager.Tests
                 Application.DoEvents();
                 details.btnCancel_Click(details, EventArgs.Empty);
                 Assert.Same(kept, Assert.Single(form.CurrentSystem.E911Zones()));
+            });
+        }
+
+        [Fact]
+        public void AnEditInTheLocationPagesGridReachesTheRecord()
+        {
+            var saved = new ManagedCfgSystem { Name = "Site1" };
+            ((ManagedCfgLocation)saved.NewItem(RecordType.Location)).Name = "North";
+            WithOpenedConfiguration(saved, form =>
+            {
+                ManagedCfgLocation location = form.CurrentSystem.ManagedList(RecordType.Location).Cast<ManagedCfgLocation>().Single();
+                DetailsPaneBase page = Display(form, location);
+                PropertyGrid grid = All(page.DetailsControl).OfType<PropertyGrid>().Single();
+                ManagedCfgLocation shown = Assert.IsType<ManagedCfgLocation>(grid.SelectedObject);
+                Assert.Equal("North", shown.Name);
+                shown.Name = "South";
+                page.btnOK_Click(page, EventArgs.Empty);
+                Assert.Equal("South", location.Name);
             });
         }
     }

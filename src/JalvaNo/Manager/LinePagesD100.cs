@@ -759,7 +759,8 @@ namespace Galdevia.IPOffice.Manager
                     else
                     {
                         PartialTemplateCheckBox.Checked = false;
-                        EnablePage(Details.TemplateTabPage, false);
+                        if (Details != null)
+                            EnablePage(Details.TemplateTabPage, false);
                     }
                 }
                 PartialTemplateCBEvent(false);
@@ -843,7 +844,8 @@ namespace Galdevia.IPOffice.Manager
             
             // voipControl is updated with the display text of the selection, and the page is
             // marked dirty even when the record was not changed.
-            voipControl.toggleLinetypechangeforLD100(this.cmbLIineType.SelectedItem.ToString());
+            if (this.cmbLIineType.SelectedItem != null)
+                voipControl.toggleLinetypechangeforLD100(this.cmbLIineType.SelectedItem.ToString());
             IsDirty = true;
         }
 
