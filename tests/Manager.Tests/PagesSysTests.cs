@@ -272,7 +272,7 @@ namespace Manager.Tests
             {
                 foreach (ManagedRecord record in new[] { form.CurrentSystem.AlternateRoutes()[0], form.CurrentSystem.ManagedList(ManagedRecord.ManagedRecordType.Unit)[0] })
                 {
-                    DetailsPaneControl page = Open(form, (ManagedRecord)record);
+                    DetailsPaneControl page = Open(form, record);
                     bool expected = editable || !(record is ManagedCfgUnit);
                     Assert.Equal(expected, AllControls(page).Single(c => c.Name == (record is ManagedCfgUnit ? "devnumedit" : "listViewShortCodeEdit")).Enabled);
                     Assert.Equal(expected, page.LastEnableState());

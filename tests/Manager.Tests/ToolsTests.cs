@@ -500,7 +500,7 @@ namespace Manager.Tests
                 {
                     Click(form, "importToolStripMenuItem_Click");
                 }
-                Assert.Equal("Alice", ((ManagedCfgUser)system.GetUserRecordByExtn("201")).Name);
+                Assert.Equal("Alice", system.GetUserRecordByExtn("201").Name);
 
                 using (Answer(form, f =>
                 {

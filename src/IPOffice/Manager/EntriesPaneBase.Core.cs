@@ -92,7 +92,7 @@ namespace Galdevia.IPOffice.Manager
         /// </summary>
         private static bool Commit(ManagedRecord record, Action<ManagedRecord> change)
         {
-            ManagedRecord clone = (ManagedRecord)record.Clone();
+            ManagedRecord clone = record.Clone();
             change(clone);
             clone.Update();
             return true;

@@ -279,7 +279,7 @@ namespace Galdevia.IPOffice.Manager
                 if (value != null)
                 {
                     _currentRecord = (ManagedCfgSIPLine)value;
-                    ManagedCfgSIPLine LocalCfgRec = (ManagedCfgSIPLine)_currentRecord.Clone();
+                    ManagedCfgSIPLine LocalCfgRec = _currentRecord.Clone();
                     managedCfgSIPLineBindingSource.DataSource = LocalCfgRec;
                     managedCfgVoIPBindingSource.DataSource = LocalCfgRec.VoipFields;
                 }

@@ -117,7 +117,7 @@ namespace Galdevia.IPOffice.Manager
             _clonedIncomingCallRoutes = new ArrayList();
             foreach (ManagedCfgLine line in _systemLines)
             {
-                ManagedCfgLine clone = (ManagedCfgLine)line.Clone();
+                ManagedCfgLine clone = line.Clone();
                 _clonedLines.Add(clone);
                 if (clone is ManagedCfgSIPLine)
                 {

@@ -78,7 +78,7 @@ namespace Galdevia.IPOffice.Manager
         public override void Save()
         {
             grid.EndEdit();
-            ((ManagedRecord)clonedSystem).Update();
+            clonedSystem.Update();
             FillGrid();
         }
 
@@ -92,7 +92,7 @@ namespace Galdevia.IPOffice.Manager
         private void FillGrid()
         {
             loading = true;
-            clonedSystem = (ManagedCfgSystem)((ManagedRecord)system).Clone();
+            clonedSystem = (ManagedCfgSystem)system.Clone();
             isNorstar = clonedSystem.NorstarSystem;
             ClonedHuntGroups = clonedSystem.HuntGroups();
             localeList.Clear();
