@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Manager.Tests
 {
-    public class ModelGapsTests
+    public class ModelSystemTests
     {
         [Fact]
         public void EditedE911ZoneListIsWrittenBackAsAWhole()
