@@ -2823,7 +2823,7 @@ namespace Galdevia.IPOffice.Manager
                     string myDeviceCode = DesiTypeCodeFromPhoneDevString(blpu.BMDeviceType);
 
                     // strip X1??
-                    if (myDeviceCode[myDeviceCode.Length - 2] == 'x')
+                    if (myDeviceCode.Length >= 2 && myDeviceCode[myDeviceCode.Length - 2] == 'x')
                     {
                         myDeviceCode = myDeviceCode.Substring(0, myDeviceCode.Length - 2);
                     }
@@ -2898,7 +2898,7 @@ namespace Galdevia.IPOffice.Manager
                     string myDeviceCode = DesiTypeCodeFromPhoneDevString(blpu.BMDeviceType);
 
                     // strip X1??
-                    if (myDeviceCode[myDeviceCode.Length - 2] == 'x')
+                    if (myDeviceCode.Length >= 2 && myDeviceCode[myDeviceCode.Length - 2] == 'x')
                     {
                         myDeviceCode = myDeviceCode.Substring(0, myDeviceCode.Length - 2);
                     }
@@ -2973,7 +2973,7 @@ namespace Galdevia.IPOffice.Manager
                     string myDeviceCode = DesiTypeCodeFromPhoneDevString(blpu.BMDeviceType);
 
                     // strip X1??
-                    if (myDeviceCode[myDeviceCode.Length - 2] == 'x')
+                    if (myDeviceCode.Length >= 2 && myDeviceCode[myDeviceCode.Length - 2] == 'x')
                     {
                         myDeviceCode = myDeviceCode.Substring(0, myDeviceCode.Length - 2);
                     }
@@ -3020,7 +3020,7 @@ namespace Galdevia.IPOffice.Manager
                     string myDeviceCode = DesiTypeCodeFromPhoneDevString(blpu.BMDeviceType);
 
                     // strip X1??
-                    if (myDeviceCode[myDeviceCode.Length - 2] == 'x')
+                    if (myDeviceCode.Length >= 2 && myDeviceCode[myDeviceCode.Length - 2] == 'x')
                     {
                         myDeviceCode = myDeviceCode.Substring(0, myDeviceCode.Length - 2);
                     }
