@@ -2150,10 +2150,11 @@ namespace Galdevia.IPOffice.Manager
         internal void RemoveLineToALSSequence(string Line)
         {
             ManagedDSSKey key = userControlButtonProgramming.Key;
-            byte nextpos = (byte)clonedUser.NextIdlePos1();
-            clonedUser.SetIdlePos(key.KeyNumber - 1, nextpos);
-            if (this.alsSequenceProgramming.AddLineToALSSequence(Line))
+            string sOld = clonedUser.InitializeIdlePos();
+            clonedUser.ClearILP(key.KeyNumber - 1);
+            if (clonedUser.InitializeIdlePos() != sOld)
             {
+                this.UpdateALS();
                 this.ALSSequenceChanged = true;
                 this.clonedUser.IdleLinePreference = true;
                 this.parent.IsDirty = true;
