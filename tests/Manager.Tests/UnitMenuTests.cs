@@ -375,9 +375,20 @@ namespace Manager.Tests
             Assert.False(upload.Visible);
             bool shown = false;
             shown = false;
-            WhenShown<LVMGreeting>(d => { shown = true; d.Close(); });
+            bool convertible = false;
+            WhenShown<LVMGreeting>(d =>
+            {
+                shown = true;
+                // Paths typed into the boxes, not browsed to, are the ones converted.
+                d.Controls.Find("tbInput", true).Single().Text = "/tmp/in.wav";
+                d.Controls.Find("tbOutput", true).Single().Text = "/tmp/out.c11";
+                d.Controls.Find("tbName", true).Single().Text = "Welcome";
+                convertible = d.Controls.Find("btnOK", true).Single().Enabled && d.InputFile == "/tmp/in.wav" && d.OutputFile == "/tmp/out.c11";
+                d.Close();
+            });
             Menu("lVMGreetingUtilityToolStripMenuItem_Click");
             Assert.True(shown);
+            Assert.True(convertible);
         }
     
         [Fact]

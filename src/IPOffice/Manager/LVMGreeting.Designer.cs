@@ -91,11 +91,13 @@ namespace Galdevia.IPOffice.Manager
             // 
             resources.ApplyResources(this.tbInput, "tbInput");
             this.tbInput.Name = "tbInput";
+            this.tbInput.TextChanged += new System.EventHandler(this.tbInput_TextChanged);
             // 
             // tbOutput
             // 
             resources.ApplyResources(this.tbOutput, "tbOutput");
             this.tbOutput.Name = "tbOutput";
+            this.tbOutput.TextChanged += new System.EventHandler(this.tbOutput_TextChanged);
             // 
             // tbName
             // 
