@@ -43,6 +43,24 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void DoubleNumericUpDownSnapsToItsStepsWhateverTheBinaryRemainder()
+        {
+            // The system page's QoS packet loss box: steps of 0.5 from 0.5 to 5.
+            var control = new DoubleNumericUpDown { Increment = 0.5, Minimum = 0.5, Maximum = 5 };
+            control.Value = 1.3;
+            Assert.Equal(1.5, control.Value, 9);
+            control.Value = 2.3;
+            Assert.Equal(2.5, control.Value, 9);
+
+            control.Minimum = 0;
+            control.Increment = 0.1;
+            control.Value = 0.3;
+            Assert.Equal(0.3, control.Value, 9);
+            control.UpButton();
+            Assert.Equal(0.4, control.Value, 9);
+        }
+
+        [Fact]
         public void NoneComboReadsAndTakesTheNoneEntryAsEmpty()
         {
             var combo = new NoneCombo();

@@ -87,9 +87,10 @@ namespace Galdevia.IPOffice.Manager
             {
                 // Out-of-range values clamp to min or max. Other values snap to a multiple of
                 // incr: a remainder below 0.3 rounds down, anything else rounds up. With incr 1,
-                // 2.2 gives 2 and 2.5 gives 3. The 0.3 is absolute, not a fraction of incr. C# %
-                // keeps the sign of the dividend, so with incr 1, -2.5 has mod -0.5 and becomes
-                // -2.
+                // 2.2 gives 2 and 2.5 gives 3. The 0.3 is absolute, not a fraction of incr. The
+                // remainder is taken in decimal, so 2.3 with incr 0.5 has mod 0.3, as 1.3 has, and
+                // 0.3 with incr 0.1 has none. C# % keeps the sign of the dividend, so with incr 1,
+                // -2.5 has mod -0.5 and becomes -2.
                 double oldvalue = val;
                 if (value > max)
                 {
@@ -99,9 +100,9 @@ namespace Galdevia.IPOffice.Manager
                 {
                     val = min;
                 }
-                else if ((value % incr) != 0)
+                else if (((decimal)value % (decimal)incr) != 0)
                 {
-                    double mod = (value % incr);
+                    double mod = (double)((decimal)value % (decimal)incr);
                     if (mod < 0.3)
                     {
                         val = (value - mod);
@@ -195,7 +196,7 @@ namespace Galdevia.IPOffice.Manager
                 {
                     Value = min;
                 }
-                else if ((oldVal % incr) != 0)
+                else if (((decimal)oldVal % (decimal)incr) != 0)
                 {
                     // The value is truncated to a multiple of incr before adding, e.g. 2.6 with
                     // incr 1 gives 2 + 1 = 3.
