@@ -509,10 +509,9 @@ namespace Galdevia.IPOffice.Manager.UserControls
         {
             try
             {
-                // Validates whatever the binding source currently holds. The design-time type
-                // object is not a ManagedCfgApplicationProactive, so nothing is checked until a
-                // record is bound.
-                ManagedCfgApplicationProactive app = DataRecord as ManagedCfgApplicationProactive;
+                // Validates the clone being edited, which Init runs before the binding source
+                // holds it. Nothing is checked until a record is loaded.
+                ManagedCfgApplicationProactive app = _data;
                 if (app != null)
                 {
                     ArrayList validationResults = app.ValidateRemoteExt();
