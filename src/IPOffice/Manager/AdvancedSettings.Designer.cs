@@ -540,7 +540,7 @@ namespace Galdevia.IPOffice.Manager
             // 
             // comboBoxTransferReturnExtn
             // 
-            this.comboBoxTransferReturnExtn.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.managedPartnerCfgUserbindingSource, "OverrideLineRinging", true));
+            this.comboBoxTransferReturnExtn.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.managedPartnerCfgUserbindingSource, "TransferReturnExtn", true));
             this.comboBoxTransferReturnExtn.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxTransferReturnExtn.FormattingEnabled = true;
             resources.ApplyResources(this.comboBoxTransferReturnExtn, "comboBoxTransferReturnExtn");
