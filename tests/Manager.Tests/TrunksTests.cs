@@ -1,4 +1,7 @@
 using System.Collections;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Galdevia.IPOffice.Manager;
 using Xunit;
 
@@ -46,6 +49,41 @@ namespace Manager.Tests
             Assert.Equal("", noId.LineAppearanceId);
             Assert.Equal("05", line9.LineAppearanceId);
             Assert.Equal(5, route9.LineGroupId);
+        }
+
+        [Fact]
+        public void TheTrunkSetupPageShowsAnInServicePRIChannelWithoutAnId()
+        {
+            FreshPreferences.Use();
+            MainForm form = Program.CreateMainForm(new string[0]);
+            typeof(TaskController).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            bool partner = ManagedCfgSystem._partnerSystem;
+            try
+            {
+                ManagedCfgSystem system = new ManagedCfgSystem();
+                var line = new ManagedCfgPRILine { line_number = 1 };
+                line.line_subtype.Native = LineSubType.PRI;
+                line.USPRIChannels.Add(new ManagedUSPRIChannel { AdminState = 1, LineAppearanceID = "" });
+                line.USPRIChannels.Add(new ManagedUSPRIChannel { AdminState = 1, LineAppearanceID = "5" });
+                system.Add(line);
+                system.Add(new ManagedCfgInCallRoute { LineGroupId = 5 });
+                ManagedCfgSystem._partnerSystem = true;
+                TaskController.Instance.CurrentSystem = system;
+                TrunkSetup page = new TrunkSetup(TaskController.Instance.TaskPane, TaskController.Instance);
+                form.Controls.Add(page);
+                form.Show();
+
+                page.Initialize();
+
+                DataGridView channels = (DataGridView)page.Controls.Find("dgvPRIChannels", true).Single();
+                Assert.Equal(new object[] { "", "5" }, channels.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+            }
+            finally
+            {
+                ManagedCfgSystem._partnerSystem = partner;
+                form.Close();
+                typeof(TaskController).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            }
         }
     }
 }

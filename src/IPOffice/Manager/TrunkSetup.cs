@@ -1603,7 +1603,7 @@ namespace Galdevia.IPOffice.Manager
                                 {
                                     foreach (ManagedCfgInCallRoute tmpICR in _incomingCallRoutes)
                                     {
-                                        if (Convert.ToInt32(cellAppearance.Value) == tmpICR.LineGroupId)
+                                        if ((string)cellAppearance.Value != "" && Convert.ToInt32(cellAppearance.Value) == tmpICR.LineGroupId)
                                         {
                                             cellRingPattern.Value = Convert.ToInt32(tmpICR.PartnerConfig.RingPattern);
 
@@ -1677,7 +1677,7 @@ namespace Galdevia.IPOffice.Manager
                                 {
                                     foreach (ManagedCfgInCallRoute tmpICR in _incomingCallRoutes)
                                     {
-                                        if (Convert.ToInt32(cellAppearance.Value) == tmpICR.LineGroupId)
+                                        if ((string)cellAppearance.Value != "" && Convert.ToInt32(cellAppearance.Value) == tmpICR.LineGroupId)
                                         {
                                             cellRingPattern.Value = Convert.ToInt32(tmpICR.PartnerConfig.RingPattern);
 
