@@ -52,6 +52,28 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void TheT1ChannelGridShowsADisabledChannelAsDisabled()
+        {
+            var line = new ManagedCfgUSPRILine();
+            line.line_subtype.Native = LineSubType.T1;
+            var disabled = new ManagedT1Channel();
+            disabled.T1Type.Native = TrunkType.Disabled;
+            line.T1Channels.Add(new ManagedT1Channel());
+            line.T1Channels.Add(disabled);
+            var setup = new T1ChannelSetup();
+            using (Form form = new Form())
+            {
+                form.Controls.Add(setup);
+                form.Show();
+
+                setup.LoadT1Channels(new ArrayList { line }, line, new ArrayList(), new ManagedCfgSystem(), 0);
+
+                DataGridView grid = setup.Controls.OfType<DataGridView>().Single();
+                Assert.Equal(new object[] { "In service", "Disabled" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["T1Type"].Value));
+            }
+        }
+
+        [Fact]
         public void TheTrunkSetupPageShowsAnInServicePRIChannelWithoutAnId()
         {
             FreshPreferences.Use();

@@ -120,15 +120,15 @@ namespace Galdevia.IPOffice.Manager
         string t1Type;
         public string T1Type
         {
-            // Any stored type other than the in-service value is shown as the localised
-            // "INSERVICE" text.
+            // The in-service value is shown as the localised "INSERVICE" text; any other type as
+            // stored.
             get
             {
                 ManagedTrunkTypeId ttId = new ManagedTrunkTypeId();
                 if (t1Type == ttId.Translate2(TrunkType.Inservice).ToString())
-                    return t1Type;
-                else
                     return LocalisedString.GetString("INSERVICE");
+                else
+                    return t1Type;
                
             }
             set
