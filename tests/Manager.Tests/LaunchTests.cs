@@ -374,6 +374,13 @@ namespace Manager.Tests
                     Assert.Equal(unit.Config, File.ReadAllBytes(fetched));
                     form.Close();
                 }
+
+                // A file that the service doesn't give is reported, and the configuration is still shown.
+                unit.Files["primary/config/site#2.cfg"] = new byte[1];
+                string said = null;
+                WithDialogs(() => form = Launch("/launch:BusinessEdition", "/ip:127.0.0.1", "/user:" + unit.UserName, "/password:" + unit.Password, "/centraldirectory:primary"), d => { said = MessageText(d); d.Close(); });
+                Assert.Contains("404", said);
+                Assert.Equal(unit.Name, form.StandardView.TreeView.CurrentTree.Nodes[0].Text);
             }
             finally
             {

@@ -646,7 +646,8 @@ namespace Galdevia.IPOffice.Manager
 
         /// <summary>
         /// Runs on the worker thread. Every file in fileList is downloaded in order, then
-        /// timestamps are read. Any exception stops the remaining downloads without a report.
+        /// timestamps are read. Any exception stops the remaining downloads and is the result,
+        /// which the completion handler reports.
         /// </summary>
         private void bwGetHttpWebRequestForConfig_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -661,7 +662,7 @@ namespace Galdevia.IPOffice.Manager
             }
             catch (Exception exception)
             {
-                exception.ToString();
+                e.Result = exception;
             }
         }
 

@@ -139,7 +139,8 @@ namespace Galdevia.IPOffice.Manager
         }
 
         /// <summary>
-        /// Shows the configurations the load threads read.
+        /// Reports a failed configuration file download, then shows the configurations the load
+        /// threads read.
         /// </summary>
         private void bwGetHttpWebRequestForConfig_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -147,6 +148,10 @@ namespace Galdevia.IPOffice.Manager
             {
                 BeginInvoke(new RunWorkerCompletedEventHandler(bwGetHttpWebRequestForConfig_RunWorkerCompleted), sender, e);
                 return;
+            }
+            if (e != null && e.Result is Exception)
+            {
+                UpgradeWiz.ShowMessageBox(this, ((Exception)e.Result).Message, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             ShowSystems(new List<ManagedCfgSystem>(mSystems), "", false);
         }
