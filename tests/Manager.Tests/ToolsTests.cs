@@ -409,6 +409,20 @@ namespace Manager.Tests
                     Click(form, "extensionRenumberToolStripMenuItem_Click");
                 }
                 Assert.Equal(new[] { "201", "301", "302" }, form.CurrentSystem.Users().Cast<ManagedCfgUser>().Where(u => u.Name.StartsWith("U")).Select(u => u.Extn).OrderBy(x => x));
+
+                // Two-digit numbering chosen on this three-digit system can be started with OK.
+                using (Answer(form, f =>
+                {
+                    if (!(f is ExtensionRenumberDlg)) return Reply(f, DialogResult.OK);
+                    ((ComboBox)Find(f, "cmbDefaultNumbering")).SelectedItem = Galdevia.IPOffice.Localise.LocalisedString.GetString("_2_DIGIT");
+                    Assert.True(Find(f, "btnOK").Enabled);
+                    ((Button)Find(f, "btnOK")).PerformClick();
+                    return true;
+                }))
+                {
+                    Click(form, "extensionRenumberToolStripMenuItem_Click");
+                }
+                Assert.All(form.CurrentSystem.Users().Cast<ManagedCfgUser>().Where(u => u.Name.StartsWith("U")), u => Assert.Equal(2, u.Extn.Length));
             }
             finally
             {

@@ -694,13 +694,13 @@ namespace Galdevia.IPOffice.Manager
         {
             // The current digit length is judged from the third user record only, so there must be
             // more than two users. OK is enabled only when the choice differs from it. Choosing
-            // two-digit then disables OK anyway.
+            // two-digit otherwise disables OK.
             if ((TrunksHelper.ExtractNumber(cmbDefaultNumbering.SelectedItem.ToString()) == "2" && system.Users().Count > 2 && ((ManagedCfgUser)system.Users()[2]).Extn.Length == 3) ||
                 (TrunksHelper.ExtractNumber(cmbDefaultNumbering.SelectedItem.ToString()) == "3" && system.Users().Count > 2 && ((ManagedCfgUser)system.Users()[2]).Extn.Length == 2))
             {
                 btnOK.Enabled = true;
             }
-            if (TrunksHelper.ExtractNumber(cmbDefaultNumbering.SelectedItem.ToString()) == "2")
+            else if (TrunksHelper.ExtractNumber(cmbDefaultNumbering.SelectedItem.ToString()) == "2")
             {
                 btnOK.Enabled = false;
             }
