@@ -238,6 +238,33 @@ namespace Manager.Tests
         }
 
         [Fact]
+        public void GroupSetupTakesTheMembersLeftInAGroup()
+        {
+            ManagedCfgUser alice = system.Users().Cast<ManagedCfgUser>().Single(u => u.Name == "Alice");
+            ManagedCfgUser bob = (ManagedCfgUser)system.NewItem(ManagedRecord.ManagedRecordType.User);
+            bob.Name = "Bob";
+            bob.FullName = "Bob #2";
+            bob.Extn = "302";
+            ((ManagedCfgExtn)system.NewItem(ManagedRecord.ManagedRecordType.Extension)).Extn = "302";
+            ManagedCfgHuntGroup sales = system.HuntGroups().Cast<ManagedCfgHuntGroup>().Single(g => g.Name == "Sales");
+            sales.AddGroupMember(bob, true);
+            sales.AddGroupMember(alice, true);
+            OpenSetup(typeof(GroupSetup));
+            Control page = TaskController.Instance.TaskPane.TaskControl;
+            DataGridView groups = (DataGridView)page.Controls.Find("dgvGroups", true).Single();
+            SelectionControl members = All(page).OfType<SelectionControl>().Single();
+            Action<bool> selectSales = yes => groups.CurrentCell = groups.Rows.Cast<DataGridViewRow>().First(r => (r.Cells[1].Value.ToString() == "779") == yes).Cells[0];
+
+            // Alice leaves the group; Bob, whose full name holds a '#', stays in it.
+            selectSales(true);
+            ListBox chosen = (ListBox)typeof(SelectionControl).GetField("selectedList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(members);
+            chosen.SelectedItem = "301::Alice Smith";
+            ((Button)typeof(SelectionControl).GetField("removeButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(members)).PerformClick();
+            selectSales(false);
+            Assert.Equal(new[] { "302" }, sales.GroupMembers.Cast<ManagedGroupMember>().Select(m => m.Extn));
+        }
+
+        [Fact]
         public void AdvancedSettingsLeavesTheChannelsOfASipTrunk()
         {
             ManagedCfgSIPLine sip = (ManagedCfgSIPLine)system.NewItem(ManagedRecord.ManagedRecordType.Line, ManagedRecord.ManagedRecordSubType.LineSIP);

@@ -535,7 +535,7 @@ namespace Galdevia.IPOffice.Manager
                         this.selectedUsers = groupsSelectionControl.SelectedItems;
                         for (int i = 0; i < selectedUsers.Count; i++)
                         {
-                            if (Version61AndHigher && selectedUsers[i].Contains("#"))
+                            if (Version61AndHigher && selectedUsers[i].StartsWith("#"))
                             {
                                 // A "#" prefix is stripped on 6.1 and higher, so "#201::Name" and
                                 // "201::Name" both give the number "201". Only the text before the
