@@ -255,6 +255,11 @@ namespace Manager.Tests
             SelectionControl members = All(page).OfType<SelectionControl>().Single();
             Action<bool> selectSales = yes => groups.CurrentCell = groups.Rows.Cast<DataGridViewRow>().First(r => (r.Cells[1].Value.ToString() == "779") == yes).Cells[0];
 
+            // Passing through the group leaves its members in their order.
+            selectSales(true);
+            selectSales(false);
+            Assert.Equal(new[] { "302", "301" }, sales.GroupMembers.Cast<ManagedGroupMember>().Select(m => m.Extn));
+
             // Alice leaves the group; Bob, whose full name holds a '#', stays in it.
             selectSales(true);
             ListBox chosen = (ListBox)typeof(SelectionControl).GetField("selectedList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(members);

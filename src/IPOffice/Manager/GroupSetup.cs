@@ -502,15 +502,10 @@ namespace Galdevia.IPOffice.Manager
                     {
                         foreach (ManagedGroupMember member in group.GroupMembers)
                         {
-                            if (!groupsSelectionControl.SelectedItems.Contains(member.Extn + "::" + member.Name))
-                            {
-                                isModified = true;
-                                break;
-                            }
-                            // On 6.1 and higher, a member counts as unchanged only if both the
-                            // plain "extn::name" form and the "#"-prefixed form are in the
-                            // selection.
-                            if (Version61AndHigher && !groupsSelectionControl.SelectedItems.Contains("#" + member.Extn + "::" + member.Name))
+                            // LoadGroupMembers lists a member as "extn::full name" of the user
+                            // with its extension, so a member counts as unchanged while an item of
+                            // its extension, plain or on 6.1 and higher "#"-prefixed, is selected.
+                            if (!groupsSelectionControl.SelectedItems.Exists(item => item.StartsWith(member.Extn + "::") || (Version61AndHigher && item.StartsWith("#" + member.Extn + "::"))))
                             {
                                 isModified = true;
                                 break;
