@@ -371,6 +371,7 @@ namespace Manager.Tests
                 // Add, name the zone, tick station 201 in the station dialog, OK; then the page's OK.
                 ((Button)All(zones).Single(c => c.Name == "btnAdd")).PerformClick();
                 All(zones).Single(c => c.Name == "tbZoneName").Text = "ZoneNorth";
+                bool tick = true;
                 EventHandler idle = null;
                 idle = (sender, e) =>
                 {
@@ -378,7 +379,7 @@ namespace Manager.Tests
                     if (dialog != null)
                     {
                         Application.Idle -= idle;
-                        All(dialog).OfType<CheckedListBox>().Single().SetItemChecked(0, true);
+                        All(dialog).OfType<CheckedListBox>().Single().SetItemChecked(0, tick);
                         All(dialog).OfType<Button>().Single().PerformClick();
                     }
                 };
@@ -386,6 +387,16 @@ namespace Manager.Tests
                 ((Button)All(zones).Single(c => c.Name == "btnStationAdd")).PerformClick();
                 Application.Idle -= idle;
                 ((Button)All(zones).Single(c => c.Name == "btnOK")).PerformClick();
+
+                // Editing the zone, clearing its name and unticking its station, then Cancel leaves it as it was.
+                All(zones).OfType<ListView>().Single(l => l.Name == "lvEntries").Items[0].Selected = true;
+                ((Button)All(zones).Single(c => c.Name == "btnEdit")).PerformClick();
+                All(zones).Single(c => c.Name == "tbZoneName").Text = "";
+                tick = false;
+                Application.Idle += idle;
+                ((Button)All(zones).Single(c => c.Name == "btnStationAdd")).PerformClick();
+                Application.Idle -= idle;
+                ((Button)All(zones).Single(c => c.Name == "btnCancel")).PerformClick();
                 details.btnOK_Click(details, EventArgs.Empty);
                 ManagedCfgE911Zone kept = (ManagedCfgE911Zone)Assert.Single(form.CurrentSystem.E911Zones());
                 Assert.Equal("ZoneNorth", kept.Name);

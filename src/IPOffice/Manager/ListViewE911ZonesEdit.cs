@@ -30,6 +30,14 @@ namespace Galdevia.IPOffice.Manager
         /// </summary>
         private ArrayList _removedStations = new ArrayList();
 
+        /// <summary>
+        /// The name, stations and trunks of the existing zone being edited, as they were when the
+        /// edit began. The station and trunk dialogs write into the zone, so Cancel puts them back.
+        /// </summary>
+        private string _nameBeforeEdit = "";
+        private ArrayList _stationsBeforeEdit = new ArrayList();
+        private ArrayList _trunksBeforeEdit = new ArrayList();
+
         private System.ComponentModel.IContainer components;
         private TableLayoutPanel tableLayoutPanel7;
         private GroupBox groupBox7;
@@ -348,6 +356,10 @@ namespace Galdevia.IPOffice.Manager
                 // station and trunk dialogs all read it from there.
                 _removedStations.Clear();
                 EditPanelGroupBox.Tag = lvEntries.SelectedItems[0];
+                ManagedCfgE911Zone zone = lvEntries.SelectedItems[0].Tag as ManagedCfgE911Zone;
+                _nameBeforeEdit = zone.Name;
+                _stationsBeforeEdit = zone.Stations;
+                _trunksBeforeEdit = zone.Trunks;
                 DisplayZoneDetails(lvEntries.SelectedItems[0]);
             }
             base.btnEdit_Click(sender, e);
@@ -415,7 +427,8 @@ namespace Galdevia.IPOffice.Manager
         public override void btnCancel_Click(object sender, EventArgs e)
         {
             // The stations shown for an unsaved zone go back to the default zone before its row is
-            // dropped. Existing zones are left as they were.
+            // dropped. An existing zone gets back the name, stations and trunks it had when the
+            // edit began.
             if (_newEntry)
             {
                 ListViewItem item = EditPanelGroupBox.Tag as ListViewItem;
@@ -423,6 +436,13 @@ namespace Galdevia.IPOffice.Manager
                 foreach (ManagedCfgExtn extn in GetStations())
                     AddExtnToDefaultZone(extn);
                 lvEntries.Items.Remove(item);
+            }
+            else
+            {
+                ManagedCfgE911Zone zone = (EditPanelGroupBox.Tag as ListViewItem).Tag as ManagedCfgE911Zone;
+                zone.Name = _nameBeforeEdit;
+                zone.Stations = _stationsBeforeEdit;
+                zone.Trunks = _trunksBeforeEdit;
             }
             base.btnCancel_Click(sender, e);
         }
