@@ -392,6 +392,11 @@ namespace Manager.Tests
                 user.Name = "U" + number;
                 user.Extn = number;
             }
+            // 201 is on the control unit's first port; the others have no extension record.
+            ManagedCfgExtn first = (ManagedCfgExtn)saved.NewItem(ManagedRecord.ManagedRecordType.Extension);
+            first.Extn = "201";
+            first.Module = "0";
+            first.Port = "1";
             MainForm form = OpenConfig(saved, path);
             try
             {

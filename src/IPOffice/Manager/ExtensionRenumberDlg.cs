@@ -267,7 +267,7 @@ namespace Galdevia.IPOffice.Manager
             foreach (ManagedCfgUser user in system.Users())
             {
                 // Phantom users are collected in Users() order first, and the blocks below consume
-                // them from the front.
+                // them from the front while any are left.
                 if (user.IsRealUser && TrunksHelper.IsPhantomExtn(user.Extn, system.Users(), system.Extensions()))
                 {
                     phantomUsers.Add(user);
@@ -292,7 +292,7 @@ namespace Galdevia.IPOffice.Manager
                             // further down.
                             if (!TrunksHelper.IsNumeric(extn.Module) && trunkNumber != Convert.ToInt32(trkNumber) && trunkNumber + 1 != Convert.ToInt32(trkNumber))
                             {
-                                for (int i=0; i<8; i++)
+                                for (int i=0; i<8 && phantomUsers.Count > 0; i++)
                                 {
                                     // remove next phantom unit
                                     if (!sortedUsers.Contains(phantomUsers[0]))
@@ -330,7 +330,7 @@ namespace Galdevia.IPOffice.Manager
                         
                                     if (numberOfPhantomUsersToCopy > 0)
                                     {
-                                        for (int i=0; i<numberOfPhantomUsersToCopy; i++)
+                                        for (int i=0; i<numberOfPhantomUsersToCopy && phantomUsers.Count > 0; i++)
                                         {
                                             // remove next phantom unit
                                             if (!sortedUsers.Contains(phantomUsers[0]))
@@ -364,7 +364,7 @@ namespace Galdevia.IPOffice.Manager
                                 sortedUsers.Add(user);
                             }
                             // remove next phantom unit
-                            for (int i=0; i<2; i++)
+                            for (int i=0; i<2 && phantomUsers.Count > 0; i++)
                             {
                                 if (!sortedUsers.Contains(phantomUsers[0]))
                                 {
@@ -400,7 +400,7 @@ namespace Galdevia.IPOffice.Manager
                                         sortedUsers.Add(user);
                                     }
                                     // remove next phantom unit
-                                    for (int i=0; i<6; i++)
+                                    for (int i=0; i<6 && phantomUsers.Count > 0; i++)
                                     {
                                         if (!sortedUsers.Contains(phantomUsers[0]))
                                         {
